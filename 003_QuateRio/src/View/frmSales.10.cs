@@ -1,0 +1,254 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using QuateRio.Common;
+using QuateRio.Model;
+using MySql.Data.MySqlClient;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace QuateRio.View
+{
+    public partial class frmSales : Form
+    {
+        private const int PageCategoryNos = 10;
+        private const int PageButtonNos = 34;
+        private string employeeID;
+        private ComboBox cboOrderTypeFilter;
+        private GridControl gcSalesHistory;
+        private GridControl gcOrderHistory;
+        private GridView gvOrderHistory;
+        private GridColumn OrderNo;
+        private ComboBox cboPayOrderHistory;
+        private ComboBox cboPayTypeOrderHistory;
+        private ComboBox cboStationNo;
+        private ComboBox cboDone;
+        private ComboBox cboEmployees;
+        private List<SimpleButton> categoryButtons;
+        private List<SimpleButton> itemButtons;
+        private List<Invoice> gridOrderHistoryinvoiceList;
+
+        private void filterOrderHistory_BeforeChowly()
+        {
+            string payStatus = "ALL";
+            string payType = "ALL";
+            string orderType = "ALL";
+            string orderEmployee = "ALL";
+            string orderStation = "ALL";
+            // Both grids are unbound first, so a failed or skipped filter never leaves stale rows
+            // on screen.
+            this.gcOrderHistory.DataSource = (object)null;
+            this.gcSalesHistory.DataSource = (object)null;
+            // Both grids were cleared just above. If any of the five combos has no selection, they
+            // stay empty rather than showing a partly filtered list.
+            if (this.cboEmployees.SelectedIndex < 0 || this.cboPayOrderHistory.SelectedIndex < 0 || this.cboPayTypeOrderHistory.SelectedIndex < 0 || this.cboOrderTypeFilter.SelectedIndex < 0 || this.cboStationNo.SelectedIndex < 0)
+                return;
+            if (this.cboEmployees.Text != "ALL")
+                orderEmployee = this.cboEmployees.SelectedValue.ToString();
+            if (this.cboPayOrderHistory.Text != "ALL")
+                payStatus = this.cboPayOrderHistory.Text;
+            if (this.cboPayTypeOrderHistory.Text != "ALL")
+                payType = this.cboPayTypeOrderHistory.Text;
+            if (this.cboOrderTypeFilter.Text != "ALL")
+                orderType = this.cboOrderTypeFilter.Text;
+            if (this.cboStationNo.Text != "ALL")
+                orderStation = this.cboStationNo.Text;
+            try
+            {
+                // Filters work on a copy, so gridOrderHistoryinvoiceList itself is never narrowed
+                // and the next filter change starts from the full history again.
+                List<Invoice> invoiceList = new List<Invoice>((IEnumerable<Invoice>)this.gridOrderHistoryinvoiceList);
+                if (payStatus == "ALL" && payType == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL")
+                {
+                    List<Invoice> invoiceList1 = invoiceList.OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                    List<Invoice> sList = invoiceList1.FindAll((Predicate<Invoice>)(x => x.SplitCount == 0)).ToList<Invoice>();
+                    // Same stable sort as the filtered path, but ties here keep CreateDate then
+                    // OrderNo order.
+                    this.gcOrderHistory.DataSource = (object)sList.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+                    this.gvOrderHistory.ClearSelection();
+                }
+                else
+                {
+                    if (payStatus != "ALL")
+                    {
+                        // Every status label containing "Refunded" is reduced to that word.
+                        // Because StatusH is matched with Contains, this picks up every invoice
+                        // whose status mentions a refund.
+                        if (payStatus.Contains("Refunded"))
+                            payStatus = "Refunded";
+                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StatusH.Contains(payStatus))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                    }
+                    if (payType != "ALL")
+                    {
+                        switch (payType)
+                        {
+                            case "Cash":
+                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCash > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                break;
+                            case "CCard":
+                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCard > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                break;
+                            case "Check":
+                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCheck > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                break;
+                            case "Giftcard":
+                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidGift > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                break;
+                            // "Others" means none of the four standard tenders carries an amount.
+                            // Zero and negative totals both count as not paid by that tender.
+                            case "Others":
+                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCash == 0.0M && x.PaidCard == 0.0M && x.PaidCheck == 0.0M && x.PaidGift == 0.0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                break;
+                            // Any payment label not listed above is treated as a custom tender
+                            // name and matched by getCustomPayHistory.
+                            default:
+                                invoiceList = this.getCustomPayHistory(invoiceList, payType);
+                                break;
+                        }
+                    }
+                    if (orderType != "ALL")
+                    {
+                        // Self orders are found through the Memos text, not OrderTypeH.
+                        if (orderType.ToUpper() == "SELF ORDER")
+                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.Memos.Contains("SelfOrder"))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        else if (orderType.ToUpper() == "ONLINE KITCHEN")
+                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StationID == 9999999)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        else
+                        {
+                            // OrderTypeH is matched by substring on its upper-cased form. "QUICK
+                            // ORDER" is shortened so it matches any type containing "QUICK".
+                            if (orderType.ToUpper() == "QUICK ORDER")
+                                orderType = "QUICK";
+                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderTypeH.ToUpper().Contains(orderType))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        }
+                    }
+                    // The employee combo's SelectedValue is compared as text against OrderEmp, so
+                    // the two must format the same way.
+                    if (orderEmployee != "ALL")
+                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderEmp.ToString() == orderEmployee)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                    // The station combo's text is compared with StationID as a string. For
+                    // example, "3" matches StationID 3.
+                    if (orderStation != "ALL")
+                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StationID.ToString() == orderStation)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                    // Invoices with a nonzero SplitCount are dropped, so split sub-orders never
+                    // appear in the filtered history.
+                    List<Invoice> invoiceList2 = invoiceList.FindAll((Predicate<Invoice>)(x => x.SplitCount == 0));
+                    List<Invoice> list1 = invoiceList2.OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.SplitNo)).ToList<Invoice>();
+                    // LINQ OrderBy is stable. Rows with the same OrderDate keep the CreateDate
+                    // then SplitNo order built on the line above, with the newest OrderDate first.
+                    this.gcOrderHistory.DataSource = (object)list1.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+                    this.gvOrderHistory.ClearSelection();
+                }
+            }
+            catch (Exception ex)
+            {
+                int num = (int)MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void cboStationNo_TextChanged(object sender, EventArgs e)
+        {
+            // A text change with no selected item does not trigger filtering.
+            if (this.cboStationNo.SelectedIndex < 0)
+                return;
+            this.filterOrderHistory();
+            this.gvOrderHistory.ClearSelection();
+        }
+
+        private void cboDone_TextChanged(object sender, EventArgs e)
+        {
+            // A text change with no selected item does not trigger filtering.
+            if (this.cboDone.SelectedIndex < 0)
+                return;
+            this.filterOrderHistory();
+            this.gvOrderHistory.ClearSelection();
+        }
+
+        private List<Invoice> getCustomPayHistory(List<Invoice> parOrderHistory, string parPayType)
+        {
+            List<Invoice> invoiceList;
+            try
+            {
+                invoiceList = parOrderHistory.FindAll((Predicate<Invoice>)(x =>
+                {
+                    // Only invoices paid entirely through PaidOther1 qualify. The trimmed
+                    // PaidMethod must equal the label exactly, including case.
+                    if (x.PaidCash == 0.0M && x.PaidCard == 0.0M && (x.PaidCheck == 0.0M && x.PaidGift == 0.0M) && x.PaidOther1 > 0.0M)
+                        return x.PaidMethod.Trim() == parPayType;
+                    return false;
+                })).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+            }
+            catch (Exception ex)
+            {
+                int num = (int)MessageBox.Show(ex.Message);
+                // Callers get null, not an empty list, when filtering fails.
+                invoiceList = (List<Invoice>)null;
+            }
+            return invoiceList;
+        }
+
+        private void getOrderHistoryAEmployee()
+        {
+            try
+            {
+                List<Invoice> invoiceList1 = new List<Invoice>();
+                // Unlike the filtered views, this list keeps split sub-orders and is sorted newest
+                // OrderDate first.
+                List<Invoice> invoiceList2 = this.gridOrderHistoryinvoiceList.FindAll((Predicate<Invoice>)(x => x.OrderEmp.ToString() == this.employeeID)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                this.gcOrderHistory.DataSource = (object)invoiceList2.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+            }
+            catch (Exception ex)
+            {
+                int num = (int)MessageBox.Show(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Maps the station size code to points. Unknown, empty or missing codes fall back to 12,
+        /// the same as "L".
+        /// </summary>
+        private int convertFontSize(string parFontSize)
+        {
+            int num = 12;
+            switch (parFontSize)
+            {
+                case "SS":
+                    num = 9;
+                    break;
+                case "S":
+                    num = 10;
+                    break;
+                case "M":
+                    num = 11;
+                    break;
+                case "L":
+                    num = 12;
+                    break;
+                case "XL":
+                    num = 13;
+                    break;
+            }
+            return num;
+        }
+
+        private void setButtonStyle2()
+        {
+            // The counts 34 and 10 match PageButtonNos and PageCategoryNos. itemButtons must hold
+            // at least 34 buttons and categoryButtons at least 10.
+            for (int index = 0; index < 34; ++index)
+            {
+                this.itemButtons[index].Font = new Font(this.itemButtons[index].Font.FontFamily, (float)this.convertFontSize(StationSetting.MenuFontSize), FontStyle.Bold);
+                // Category buttons also take their size from MenuFontSize, and each keeps its own
+                // font family.
+                if (index < 10)
+                    this.categoryButtons[index].Appearance.Font = new Font(this.categoryButtons[index].Font.FontFamily, (float)this.convertFontSize(StationSetting.MenuFontSize), FontStyle.Bold);
+            }
+        }
+    }
+}
