@@ -5,10 +5,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using QuateRio.Common;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSplashScreen;
 
 namespace QuateRio
 {

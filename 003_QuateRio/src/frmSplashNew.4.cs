@@ -1,7 +1,5 @@
 using DevExpress.XtraReports.UI;
 using QuateRio.Common;
-using QuateRio.Objects;
-using GS.GCATSCardLib;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;

@@ -8,11 +8,6 @@ namespace QuateRio
 {
     public partial class frmSplashNew : Form
     {
-        /// <summary>
-        /// Records whether CompanyInfo already existed before start-up. It stays true unless
-        /// checkTableExists had to create the table just now.
-        /// </summary>
-        bool bCompanyInfoTableExits;
 
         /// <summary>
         /// Runs each exists check and creates only what is missing, so running it again on a

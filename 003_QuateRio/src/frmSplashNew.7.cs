@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using QuateRio.Common;
 using System.IO;
-using RestaurantLite.POSLink;
-using RestaurantLite;
 
 namespace QuateRio
 {

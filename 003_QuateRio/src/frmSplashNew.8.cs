@@ -6,7 +6,6 @@ using Dapper;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using QuateRio.Common;
 
 namespace QuateRio

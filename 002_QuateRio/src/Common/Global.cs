@@ -4,9 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using QuateRio.Biz;
 using QuateRio.Model;
-using QuateRio.Gui;
 using Dapper;
 
 namespace QuateRio.Common

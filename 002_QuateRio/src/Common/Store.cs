@@ -4,7 +4,7 @@ namespace QuateRio.Common
     /// Store settings held as strings and parsed where used; getGratuity parses the gratuity values
     /// on every total.
     /// </summary>
-    public class Store
+    public partial class Store
     {
         public static string GratuityCharge { get; set; }
         public static string GratuityNoOfCustomers { get; set; }

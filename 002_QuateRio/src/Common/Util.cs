@@ -21,118 +21,8 @@ namespace QuateRio.Common
      * Util.cs는 프로그램 내부에서 공통적으로 사용되는 자원이나 값을 적재시키고
      * 읽어내어 사용할 수 있도록 하는 역할을 수행합니다.
      */
-    public static class Util
+    public static partial class Util
     {
-        // 프로세스 중지
-        public static bool KillProcess(string processName = null)
-        {
-            // Ends every process sharing the given name, the current one included, so with no
-            // argument this ends the calling program too. The first failure stops the loop and
-            // returns false, leaving any later matches still running.
-            try
-            {
-                if (processName == null)
-                {
-                    // With no name given, the current process's own name is used, which matches
-                    // every running copy of this program.
-                    processName = Process.GetCurrentProcess().ProcessName;
-                }
-
-                Process[] oProcess = Process.GetProcesses();
-                foreach (Process p in oProcess)
-                {
-                    if (p.ProcessName == processName)
-                    {
-                        p.Kill();
-                    }
-                }
-            }
-            catch
-            {
-                return false;
-            }
-
-            return true;
-        }
-
-        // XML Data 읽어오기
-        public static Boolean ReadLocalConfigXml()
-        {
-			try {
-				// Settings live in a file beside the executable, not in the working directory, so
-				// relative launch paths do not affect which file is read.
-				string crntPath = Util.GetCurrentProgramDirectoryPath () + "\\";
-
-                // 데이터베이스 연결 설정 가져오기
-                if (!Util.ReadXmlDatabase(crntPath + Global.localXmlFile)) return false;
-
-                // 설정 데이터 가져오기
-                if (!Util.ReadXmlLocalData(crntPath + Global.localXmlFile)) return false;
-			} 
-			catch (Exception ex) 
-			{
-				return false;
-			}
-
-			return true;
-        }
-
-        public static string GetCurrentProgramDirectoryPath()
-        {
-            // MainModule is the executable's file, so this gives its folder without a trailing
-            // separator; callers add the backslash themselves.
-            string pathName = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
-            DirectoryInfo processPath = new DirectoryInfo(pathName);
-            return processPath.ToString();
-        }
-        // 데이터 베이스 연결 환경 XML 파일 불러오기
-        public static bool ReadXmlDatabase(string xmlFileName)
-        {
-            try
-            {
-                XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(xmlFileName);
-
-                XmlElement root = xmlDoc.DocumentElement;
-                XmlNodeList nodeList = root.ChildNodes;
-                foreach (XmlNode node in nodeList)
-                {
-                    switch (node.Name)
-                    {
-                        case "Database":
-                            // Each of these child elements must exist under Database; if one is
-                            // missing the indexer gives null and InnerText throws
-                            // NullReferenceException. Only IOException is caught below, so that
-                            // error reaches the caller.
-                            Global.DB_TYPE = node["Type"].InnerText;
-                            Global.DB_SERVER = node["Server"].InnerText;
-                            Global.DB_PORT = node["Port"].InnerText;
-                            Global.DB_NAME = node["Name"].InnerText;
-                            // The login and password come from fixed values here, not from the
-                            // file, so ID and Password written to the file are not read back.
-                            Global.DB_ID = "<DB_USER_ID>";
-                            Global.DB_PWD = "<DB_PASSWORD>";
-                            break;
-                    }
-                }
-
-                // The port is joined to the server with a comma, the SQL Server connection string
-                // form "server,port". MARS lets more than one open reader share this connection.
-                Global.DB_REMOTE_CONNECT_INFO = "Server=" + Global.DB_SERVER + "," + Global.DB_PORT + ";" +
-                                                "Initial Catalog=" + Global.DB_NAME + ";" +
-                                                "User ID=" + Global.DB_ID + ";" +
-                                                "Password=" + Global.DB_PWD + ";" +
-                                                " MultipleActiveResultSets = True;";
-            }
-            catch (System.IO.IOException)
-            {
-                // Only IOException is turned into false; a missing or malformed file throws other
-                // exceptions out of this method.
-                return false;
-            }
-
-            return true;
-        }
 
         // Local 설정 XML 파일 불러오기
         public static bool ReadXmlLocalData(string xmlFileName)
@@ -962,23 +852,6 @@ namespace QuateRio.Common
             return node;
         }
 
-
-
-        /// <summary>
-        /// These strings are the XML element names used both for reading and writing the PosSystem
-        /// section; changing one makes existing files look like they lack that setting, and it is
-        /// then reset to its default.
-        /// </summary>
-        public static string emCreditCardIntegrationOption = "CreditCardOption";
-        public static string emCreditCardIntegration = "CreditCardIntegration";
-        public static string emCreditCardIP = "CreditCardIPAddress";
-        public static string emCreditCardPort = "CreditCardPort";
-        public static string emCreditCardTimeout = "CreditCardTimeOut";
-        public static string emCreditCardProcessor = "CreditCardProcessor";
-        public static string emCreditCardMID = "CreditCardMID";
-        public static string emCreditCardReceiptCopies = "CreditCardReceiptCopies";
-        public static string emForceCutPrinter = "ForceCutPrinter";
-
         /// <summary>
         /// Hooked into XtraMessageBox showing; it enlarges the dialog font and the OK button and
         /// hides the title bar buttons once shown.
@@ -1047,21 +920,6 @@ namespace QuateRio.Common
              // through the dialog's own buttons.
              frmMessage.ControlBox = false;            
         }
-
-
-
-        /// <summary>
-        /// Read once when the class is first used; resolution or primary screen changes later are
-        /// not picked up.
-        /// </summary>
-        public static int screenWidth = Screen.PrimaryScreen.Bounds.Width;
-        public static int screenHeight = Screen.PrimaryScreen.Bounds.Height;
-        /// <summary>
-        /// A copy of the culture's number format, so changes made to it do not alter the shared
-        /// culture settings.
-        /// </summary>
-        public static NumberFormatInfo minusFormat = (NumberFormatInfo)CultureInfo.CurrentCulture.NumberFormat.Clone();
-        public static DateTime dummyDateTime = new DateTime(2000, 1, 1);
 
         public static string HexConverter(Color c)
         {

@@ -6,7 +6,7 @@ namespace QuateRio.Model
     /// One payment record for an invoice, with split number and count for split bills. Paid amounts
     /// and tips are held per tender type, mirroring the Paid fields on Invoice.
     /// </summary>
-    public class Payment
+    public partial class Payment
     {
         public int ID { get; set; }
         public int StoreID { get; set; }

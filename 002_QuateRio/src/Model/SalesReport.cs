@@ -11,23 +11,8 @@ namespace QuateRio.Model
     /// the loader that fills lists of those rows; ErrorMessage is set only on the instance whose
     /// load failed.
     /// </summary>
-    public class SalesReport
+    public partial class SalesReport
     {
-        public String ErrorMessage { get; set; }
-        public String OrderID { get; set; }
-        public String MenuID { get; set; }
-        public String OrderDetailsName { get; set; }
-        public decimal OrderDetailsSubtotal { get; set; }
-        public String OrderDetailsDiscount { get; set; }
-        public String OrderDetailsQuantity { get; set; }
-        public String OrderDetailsQuantity2 { get; set; }
-        public decimal OrderDetailsPrice { get; set; }
-        public String OrderDetailsTax { get; set; }
-        public String ModifiersDescription { get; set; }
-        public decimal ModifiersPrice { get; set; }
-        public String ModifiersQuantity { get; set; }
-        public String ModifiersQuantity2 { get; set; }
-        public String MenuModifierID { get; set; }
 
         public String GetSalesItemInfo(List<SalesReport> parSalesItemList, DateTime parBeginDate, DateTime parEndDate)
         {

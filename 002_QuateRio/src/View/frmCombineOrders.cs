@@ -12,62 +12,13 @@ namespace QuateRio.View
 {
     public partial class frmCombineOrders : Form
     {
-        public List<Invoice> todayOrdersList { get; set; }
-        public List<InvoiceItem> todayOrdersItemsList { get; set; }
         public Invoice invoice { get; set; }
-        public string TargetOrderNo { get; set; }
-
-        private List<Invoice> gridOrderHistoryinvoiceList = new List<Invoice>();
-        private List<ServiceItem> serviceItemList = new List<ServiceItem>();
         private string PageInvoiceDiscountType = null;
         private decimal PageInvoiceDiscountHowMuch = 0;
         public Guid PageSelectedOrderID;
         private decimal PageInvoiceDiscountTotalAmount = 0;
 
         private BindingList<InvoiceItem> invoiceItemList;
-
-        public frmCombineOrders()
-        {
-            InitializeComponent();
-        }
-
-        private void frmCombineOrders_Load(object sender, EventArgs e)
-        {
-            // Tax lookup depends on this list, so it must be loaded before the dialog opens.
-            this.serviceItemList = Global.pos.serviceItemList;
-
-            gridOrderHistoryinvoiceList = new List<Invoice>();
-            try
-            {
-                // Only today's orders with Status 1 that are neither split parts nor split parents
-                // are listed, and never the current order. todayOrdersList and invoice must be set
-                // before the form loads; if either is null, the exception is caught and shown, and
-                // the list stays empty.
-                gridOrderHistoryinvoiceList = todayOrdersList.FindAll(x => (x.CreateDate.Date == DateTime.Today && x.Status == 1 && x.SplitNo == 0 && x.SplitCount == 0 && x.OrderID != invoice.OrderID)).OrderBy(p => p.OrderDate).ThenBy(p => p.OrderNo).ThenBy(x => x.SplitNo).ToList();
-                gcOrderHistory.DataSource = gridOrderHistoryinvoiceList;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.ToString());
-            }
-
-        }
-
-        private void btnDownOH_Click(object sender, EventArgs e)
-        {
-            gvOrderHistory.MoveNextPage();
-        }
-
-        private void btnUpOH_Click(object sender, EventArgs e)
-        {
-            gvOrderHistory.MovePrevPage();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
@@ -85,28 +36,6 @@ namespace QuateRio.View
                 this.TargetOrderNo = this.PageSelectedOrderID.ToString();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
-            }
-        }
-
-        private void gvOrderHistory_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                int irowhandle = this.gvOrderHistory.FocusedRowHandle;
-                // A negative handle means no data row is focused.
-                if (irowhandle < 0)
-                    return;
-
-                // This replaces the invoice the caller passed in with the clicked order, so after
-                // any click the property no longer holds the current order.
-                invoice = (Invoice)this.gvOrderHistory.GetRow(this.gvOrderHistory.FocusedRowHandle);
-                PageSelectedOrderID = invoice.OrderID;
-
-                showSelectedInvoiceToHistoryGrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
             }
         }
 

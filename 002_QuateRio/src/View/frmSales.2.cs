@@ -4,11 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Keyboard;
 
 using QuateRio.Model;
 using QuateRio.Common;
-using QuateRio.Business;
 
 using Zen.Barcode;
 

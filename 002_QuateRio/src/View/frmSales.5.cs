@@ -5,20 +5,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using QuateRio.Core.DAO;
-using QuateRio.IBO;
 using QuateRio.Model;
 using QuateRio.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Dapper;
 using System.Data.SqlClient;
-using DevExpress.XtraSplashScreen;
-using ePOSOne.btnProduct;
-using ePOSOne.btnPayType;
-using ePOSOne.btnClient;
-using ePOSOne.btnEmployee;
-using ePOSOne.Utils;
 
 
 namespace QuateRio.View

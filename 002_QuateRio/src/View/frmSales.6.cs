@@ -17,7 +17,6 @@ using POSLink;
 using POSLink.Request;
 using POSLink.Response;
 using System.Xml.Linq;
-using CanvasPOSLink;
 using Dapper;
 
 namespace QuateRio.View

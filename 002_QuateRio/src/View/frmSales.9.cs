@@ -1,18 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
-using QuateRio.View.UserControls;
-using QuateRio.Class;
-using Keyboard.Keyboard;
-using QuateRio.Model.Setting;
-using QuateRio.Model.Transaction;
-using QuateRio.Model.Report;
-using QuateRio.Controller;
 using Dapper;
 using System.Drawing.Printing;
 using System.Runtime.InteropServices.ComTypes;
-using DevExpress.XtraSplashScreen;
 using System.Net.Sockets;
 
 namespace QuateRio.View

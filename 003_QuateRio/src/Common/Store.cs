@@ -10,7 +10,7 @@ namespace QuateRio.Common
     /// Process-wide option values shared by every form, loaded as strings except the few ints, and
     /// written back to the database by saveKitchenDisplayInfo.
     /// </summary>
-    public static class Store
+    public static partial class Store
     {
        
         public static string KDS_Font_OrderNo;

@@ -11,7 +11,6 @@ using System.Globalization;
 using Twilio.Rest.Api.V2010.Account;
 
 using QuateRio.Model;
-using QuateRio.View.Report.Templates;
 using PrinterUtility;
 using Twilio;
 using Twilio.Types;

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using QuateRio.Common;
-using QuateRio.GSPeripheral;
-using QuateRio.HardwareController;
 using QuateRio.Model;
 using System;
 using System.Collections.Generic;
@@ -918,7 +916,7 @@ namespace QuateRio.Common
                 }
                 else
                 {
-                    QuateRio.MyMessageBox.ShowMessage("Please check the receipt printer!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, "Warning!");
+                    QuateRio.Common.MyMessageBox.ShowMessage("Please check the receipt printer!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, "Warning!");
                 }
             }
             catch (Exception ex)

@@ -11,8 +11,7 @@ using System.Windows.Forms;
 
 
 namespace QuateRio.Common {
-    public static class Util {
-        public static System.Globalization.NumberFormatInfo minusFormat;
+    public static partial class Util {
         /// <summary>
         /// Builds the whole receipt as one ESC/POS string and sends it to the station's receipt
         /// printer. Lines are laid out for a 42-column width. Nothing is printed when

@@ -1,7 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
-using QuateRio.DataAccess;
 using QuateRio.Model;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,10 @@
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using QuateRio.Model;
-using QuateRio.SalesUI.View;
-using QuateRio.Source.Connection;
 using QuateRio.View;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using PointOfSale.View;
 using System.Data.OleDb;
 using DocumentFormat.OpenXml.Packaging;
 using DevExpress.XtraGrid;
@@ -16,11 +13,8 @@ using DevExpress.XtraVerticalGrid.Rows;
 using System.Speech.Synthesis;
 using System.Speech.AudioFormat;
 using System.IO.Ports;
-using PointOfSale;
 using System.Net.NetworkInformation;
-using QuateRio.Common.ePos;
 using MimeKit;
-using QuateRio.g5_ui.commercial.Delivery;
 using System.Runtime.Remoting.Messaging;
 using System.Net.Sockets;
 using System.Text;
@@ -28,12 +22,10 @@ using System.Net;
 using System.Security.AccessControl;
 using System.Security.Cryptography.X509Certificates;
 using System.Management;
-using QuateRio.g5_ui.mannagement.SniperTable;
 using System.Net.Http;
 using QuateRio.View.Report;
 using System.Security.Policy;
 using System.Net.Security;
-using QuateRio.View.GiftCards;
 using System.Security;
 
 namespace QuateRio.Common

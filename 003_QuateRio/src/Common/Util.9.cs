@@ -11,8 +11,6 @@ using System.Text;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
-using QuateRio.Db.Dao;
-using QuateRio.Db.Dto;
 using MySql.Data.MySqlClient;
 
 namespace QuateRio.Common

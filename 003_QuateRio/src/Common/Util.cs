@@ -75,9 +75,9 @@ namespace QuateRio.Common
         /// <returns></returns>
         public static string GetCurrentProgramDirectoryPath()
         {
-            // The main module path gives the executable's folder, whatever the working directory
-            // is.
-            return new DirectoryInfo(Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName)).ToString();
+            // The application base gives the executable's folder, whatever the working directory
+            // is; under Mono the main module is the mono binary, not the program.
+            return new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).ToString().TrimEnd('\\', '/');
         }
         public static bool ReadXmlDatabase(string xmlFileName)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using QuateRio.Repository.Transaction;
 using QuateRio.Common;
 using Dapper;
 namespace QuateRio.Model

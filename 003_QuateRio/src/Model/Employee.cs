@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace QuateRio.Model
 {
     [Serializable]
-    public class Employee
+    public partial class Employee
     {
         int id;
         string firstName;

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Dapper;
-using ZooM;
 
 namespace QuateRio.Model
 {
-    public class GiftcardTransactionHistory
+    public partial class GiftcardTransactionHistory
     {
         public string ErrorMessage { set; get; }
         int iD;

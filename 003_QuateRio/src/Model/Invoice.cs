@@ -1,8 +1,6 @@
 using Dapper;
 using QuateRio.Common;
-using QuateRioLib.Structure;
 using MySql.Data.MySqlClient;
-using RestaurantLite.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +14,7 @@ using static QuateRio.Common.Util;
 namespace QuateRio.Model
 {
     [Serializable()]
-    public class Invoice
+    public partial class Invoice
     {
         //----------------------------
         public Invoice()

@@ -15,7 +15,7 @@ using Twilio.Http;
 namespace QuateRio.Model
 {
     [Serializable]
-    public class InvoiceItem : INotifyPropertyChanged
+    public partial class InvoiceItem : INotifyPropertyChanged
     {
         #region << Events >>
         public event PropertyChangedEventHandler PropertyChanged;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using QuateRio.Model;
 using System.Data;
 using Dapper;
-using RestaurantLite;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 

@@ -3,7 +3,7 @@ namespace QuateRio.Model {
     /// Holds one payment's amounts by tender type; nothing here checks that they add up to
     /// payTendered.
     /// </summary>
-    public class Payment {
+    public partial class Payment {
         public decimal payTendered { get; set; }
         public decimal PayCash { get; set; }
         public decimal PayCheck { get; set; }

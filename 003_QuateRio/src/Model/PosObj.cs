@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using QuateRio.Common;
-using QuateRio.BusApp;
 
 using System.Data.SqlClient;
 using System.ComponentModel;

@@ -9,7 +9,7 @@ using System.Data.Sql;
 
 namespace QuateRio.Model
 {
-    public class SalesReport
+    public partial class SalesReport
     {
         public String ErrorMessage { get; set; }
 

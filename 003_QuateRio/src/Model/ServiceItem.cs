@@ -14,7 +14,7 @@ namespace QuateRio.Model
     /// return value, not thrown, except in the two list loaders, which show a message box.
     /// </summary>
     [Serializable]
-    public class ServiceItem: ICloneable
+    public partial class ServiceItem: ICloneable
     {
         private int id, reorderLevel, reorderQty, hideOption, itemType;
         private int storeID;

@@ -1,6 +1,6 @@
 namespace QuateRio.Model
 {
-    public class SimpleClasses
+    public partial class SimpleClasses
     {
         
     }

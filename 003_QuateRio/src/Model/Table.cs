@@ -1,4 +1,3 @@
-using welrotix.util;
 using Dapper;
 using System;
 using System.Collections.Generic;

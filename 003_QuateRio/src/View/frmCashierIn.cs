@@ -1,6 +1,5 @@
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Presenter;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

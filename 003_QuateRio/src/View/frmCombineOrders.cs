@@ -9,7 +9,7 @@ namespace QuateRio.View
     using System.Linq;
     using System.Windows.Forms;
 
-    public class frmCombineOrders : Form
+    public partial class frmCombineOrders : Form
     {
         /// <summary>
         /// Read by the caller after the dialog returns OK.

@@ -8,12 +8,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using QuateRio.Control;
 using System.Data.SqlClient;
 using DPUruNet;
 using GS.SCard;
-using QuateRio.Common.Helper;
-using QuateRio.Repository;
 
 namespace QuateRio.View
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using Zen.Barcode;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.ModelView;
-using QuateRio.Controller;
 using System.Globalization;
 using Newtonsoft.Json;
 using POSLink;

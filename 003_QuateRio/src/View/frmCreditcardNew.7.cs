@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Drawing;
 using QuateRio.Model;
 using QuateRio.Common;
-using QuateRio.BLL;
 using System.Text.RegularExpressions;
 using System.Security.Permissions;
 using System.Linq;

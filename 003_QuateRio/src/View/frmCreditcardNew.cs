@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using QuateRio;
 using QuateRio.Common;
-using QuateRio.DAC;
 using QuateRio.Model;
 using POSLink;
 using Newtonsoft.Json;

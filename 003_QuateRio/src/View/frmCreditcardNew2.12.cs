@@ -1,5 +1,4 @@
 using QuateRio.Common;
-using QuateRio.Controller;
 using QuateRio.Model;
 using System;
 using System.Drawing;

@@ -2,9 +2,6 @@ using System.Management;
 using System.Windows.Forms;
 using Dapper;
 using DevExpress.XtraEditors;
-using EposDesktop_DAL;
-using EposDesktop_Help;
-using SoldeNix;
 
 namespace QuateRio.View
 {

@@ -2,10 +2,6 @@ namespace QuateRio.View
 {
     public partial class frmCreditcardNew2
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 
@@ -468,30 +464,6 @@ namespace QuateRio.View
             this.ResumeLayout(false);
 
         }
-
         #endregion
-
-        private System.Windows.Forms.TextBox txtPay;
-        private System.Windows.Forms.TableLayoutPanel tlCreditcard;
-        private DevExpress.XtraEditors.SimpleButton b00;
-        private DevExpress.XtraEditors.SimpleButton b0;
-        private DevExpress.XtraEditors.SimpleButton b3;
-        private DevExpress.XtraEditors.SimpleButton b2;
-        private DevExpress.XtraEditors.SimpleButton b1;
-        private DevExpress.XtraEditors.SimpleButton b6;
-        private DevExpress.XtraEditors.SimpleButton b5;
-        private DevExpress.XtraEditors.SimpleButton b4;
-        private DevExpress.XtraEditors.SimpleButton b9;
-        private DevExpress.XtraEditors.SimpleButton b8;
-        private DevExpress.XtraEditors.SimpleButton b7;
-        private DevExpress.XtraEditors.SimpleButton btnBack;
-        private DevExpress.XtraEditors.SimpleButton btnChange;
-        private DevExpress.XtraEditors.SimpleButton btnCharge;
-        private DevExpress.XtraEditors.SimpleButton btnCancel;
-        private DevExpress.XtraEditors.SimpleButton btnOrderNo;
-        private System.Windows.Forms.Label lblInv_Ref;
-        private System.Windows.Forms.Label lblMessage;
-        private System.Windows.Forms.Label lblCancelMessage;
-        private System.Windows.Forms.Timer timer1;
     }
 }

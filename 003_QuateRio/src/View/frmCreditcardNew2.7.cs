@@ -6,8 +6,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.Data;
-using QuateRio.FrameWork;
 using QuateRio.Model;
 using POSLink;
 using DevExpress.XtraEditors;

@@ -14,8 +14,6 @@ using System.Net.Http;
 
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Controller;
-using QuateRio.UserControls;
 
 namespace QuateRio.View
 {

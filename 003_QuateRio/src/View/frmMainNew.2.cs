@@ -10,22 +10,16 @@ using System.IO;
 using System.Management;
 
 using QuateRio.Common;
-using QuateRio.Common.Reader;
-using QuateRio.Printer;
-using QuateRio.GPS;
 using QuateRio.Model;
 using DevExpress.XtraBars;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraGrid.Views.Card;
 
 using Newtonsoft.Json;
 using Microsoft.VisualBasic;

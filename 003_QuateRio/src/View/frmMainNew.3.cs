@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.View.Report.Templates;
 using MailKit.Net.Smtp;
 using MimeKit;
 namespace QuateRio.View

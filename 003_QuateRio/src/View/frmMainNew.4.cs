@@ -1,8 +1,5 @@
 using QuateRio.Common;
-using QuateRio.Common.CloudAPI;
-using QuateRio.HID;
 using QuateRio.Model;
-using QuateRio.Reports;
 using System;
 using System.Collections.Generic;
 using System.IO;

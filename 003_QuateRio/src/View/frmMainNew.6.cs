@@ -1,13 +1,10 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using QuateRio.Common;
 using QuateRio.Model;
 using QuateRio.Properties;
-using QuateRio.Report;
 using GS.SCard;
 using Newtonsoft.Json;
 using System;

@@ -1,11 +1,6 @@
 using Dapper;
 using QuateRio.Common;
-using QuateRio.Common.Forms;
-using QuateRio.DataSchema;
-using QuateRio.View.CashDrop;
-using QuateRio.View.Customer;
 using QuateRio.View.KDS;
-using QuateRio.Web_Services;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using System;

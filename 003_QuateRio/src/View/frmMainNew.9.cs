@@ -1,6 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,12 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using QuateRio.Model;
-using QuateRio.Model.Firebase;
-using QuateRio.Model.Print;
-using QuateRio.Model.ReadersModel;
-using QuateRio.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,13 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using QuateRio.Common;
-using QuateRio.ViewModel.Settings;
-using QuateRio.ViewModel.Inventory;
-using QuateRio.View.InventoryView;
-using QuateRio.View.KDSView;
-using QuateRio.Model.WebOrder;
 using PrinterUtility;
-using QuateRio.View.SettingView;
 namespace QuateRio.View
 {
     public partial class frmMemoSpecialEntry : Form

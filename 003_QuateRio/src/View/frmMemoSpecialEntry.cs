@@ -12,7 +12,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using QuateRio.Model;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Data.SqlClient;
 using QuateRio.Common;
 using System.Drawing.Drawing2D;

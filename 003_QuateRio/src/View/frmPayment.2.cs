@@ -8,8 +8,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Linq;
-using DevExpress.XtraPrinting;
-using QuateRio.Presenter;
 using SpreadsheetLight;
 
 

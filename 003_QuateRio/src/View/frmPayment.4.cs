@@ -1,18 +1,13 @@
-using BlueAptech.UI;
 using Dapper;
 using DevExpress.XtraEditors;
 using global::QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.View.Device;
-using QuateRio.View.Payment;
 using PrinterUtility;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using QuateRio.Common.BL;
-using Demo.Controls;
 using DevExpress.XtraGrid;
 
 namespace QuateRio.View

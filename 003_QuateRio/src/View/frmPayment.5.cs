@@ -12,14 +12,11 @@ using DevExpress.XtraEditors;
 using System.Globalization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 using System.Text.RegularExpressions;
 using Twilio.Rest.Api.V2010.Account;
 using PrinterUtility;
 using MySql.Data.MySqlClient;
 using System.IO.Ports;
-using DevExpress.Utils.Drawing.Helpers;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace QuateRio.View

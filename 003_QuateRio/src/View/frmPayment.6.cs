@@ -9,9 +9,6 @@ using System.Collections.Generic;
 using QuateRio.Common;
 using QuateRio.Model;
 using Task = System.Threading.Tasks.Task;
-using QuateRio.PlannedDiscount;
-using QuateRio.Lib;
-using QuateRio.View.Payment;
 
 namespace QuateRio.View
 {

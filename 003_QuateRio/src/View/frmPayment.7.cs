@@ -9,23 +9,15 @@ using System.Windows.Forms;
 using System.Globalization;
 using QuateRio.Common;
 using QuateRio.Model;
-using PAX_POSLinkAPI;
-using QuateRio.MyForms.LoyaltyKC;
 
-using GS.KDTech.Keyboard;
-using QuateRio.Module.HttpUtility.Http;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Twilio;
 using DevExpress.XtraEditors;
-using QuateRio.MyForms.LoyltyHistory;
-using QuateRio.MyForms.TaskMemo;
 using Zen.Barcode;
 
 using System.Drawing.Imaging;
 using System.Management;
-using QuateRio.Module.ChilkatAPI;
-using QuateRio.MyForms.OrderOnline;
 
 
 

@@ -11,9 +11,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
-using DevExpress.XtraPrinting.Drawing;
 
 
 namespace QuateRio.View

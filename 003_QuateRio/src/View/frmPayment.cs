@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DPUruNet;
 using QuateRio.Common;
 using QuateRio.Model;

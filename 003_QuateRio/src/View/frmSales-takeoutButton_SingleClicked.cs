@@ -16,21 +16,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraCharts;
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
-using QuateRio.Common.Gmail;
 using System.Speech.Synthesis;
 using System.Speech.AudioFormat;
 using System.Media;
-using DevExpress.Data.Filtering;
-using QuateRio.View.Subs;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraPrinting;
-using QuateRio.Common.Twillio;
-using QuateRio.View.Loyalty;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace QuateRio.View
 {

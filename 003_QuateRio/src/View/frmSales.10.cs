@@ -17,22 +17,6 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        private const int PageCategoryNos = 10;
-        private const int PageButtonNos = 34;
-        private string employeeID;
-        private ComboBox cboOrderTypeFilter;
-        private GridControl gcSalesHistory;
-        private GridControl gcOrderHistory;
-        private GridView gvOrderHistory;
-        private GridColumn OrderNo;
-        private ComboBox cboPayOrderHistory;
-        private ComboBox cboPayTypeOrderHistory;
-        private ComboBox cboStationNo;
-        private ComboBox cboDone;
-        private ComboBox cboEmployees;
-        private List<SimpleButton> categoryButtons;
-        private List<SimpleButton> itemButtons;
-        private List<Invoice> gridOrderHistoryinvoiceList;
 
         private void filterOrderHistory_BeforeChowly()
         {

@@ -10,8 +10,6 @@ using QuateRio.Common;
 using DevExpress.XtraEditors;
 using QuateRio.Model;
 using QuateRio.View.BackOffice;
-using SO.Library;
-using SO.Library.Text;
 using PrinterUtility;
 using DevExpress.XtraReports.UI;
 using Dapper;

@@ -7,37 +7,9 @@ namespace QuateRio.View {
         
         private System.Windows.Forms.FlowLayoutPanel flow;
         
-        private DevExpress.XtraEditors.SimpleButton bOrderHistory;
-        
         private System.Windows.Forms.Panel plDetails;
         
         private System.Windows.Forms.Panel plDepartment;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu3;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu2;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu1;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu26;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu27;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu28;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu29;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu30;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu31;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu32;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu33;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenu34;
-        
-        private DevExpress.XtraEditors.SimpleButton bMenuN;
         
         private DevExpress.XtraEditors.SimpleButton bMenuR;
         
@@ -54,8 +26,6 @@ namespace QuateRio.View {
         private DevExpress.XtraGrid.Columns.GridColumn txtStockOpenCategories;
         
         private DevExpress.XtraGrid.Columns.GridColumn txtStockStatus;
-        
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         
         private DevExpress.XtraGrid.GridControl dgPreview;
         
@@ -82,54 +52,6 @@ namespace QuateRio.View {
         private DevExpress.XtraGrid.Columns.GridColumn colPrinter;
         
         private System.Windows.Forms.Panel plToGo;
-        
-        private DevExpress.XtraEditors.SimpleButton simpleButton2;
-        
-        private System.Windows.Forms.Panel plBar;
-        
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        
-        private System.Windows.Forms.Label label18;
-        
-        private System.Windows.Forms.Panel plDelivery;
-        
-        private DevExpress.XtraEditors.SimpleButton btnPaidDetailOH;
-        
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        
-        private System.Windows.Forms.Label lTax3;
-        
-        private System.Windows.Forms.Label lTax2;
-        
-        private System.Windows.Forms.Label lTaxExempt;
-        
-        private System.Windows.Forms.Label lTax1;
-        
-        private System.Windows.Forms.Button btnTitle2;
-        
-        private DevExpress.XtraEditors.SimpleButton simpleButton3;
-        
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        
-        private DevExpress.XtraEditors.SimpleButton btnLogoutR;
-        
-        private DevExpress.XtraEditors.SimpleButton btnLogoutG;
-        
-        private System.Windows.Forms.TableLayoutPanel tlPayments;
-        
-        private DevExpress.XtraEditors.SimpleButton btnRefresh;
-        
-        private DevExpress.XtraEditors.SimpleButton btnGiftcard;
-        
-        private DevExpress.XtraEditors.SimpleButton btnPayout;
-        
-        private DevExpress.XtraEditors.SimpleButton btnOrder;
-        
-        private DevExpress.XtraEditors.SimpleButton btnPrintCheck;
-        
-        private DevExpress.XtraEditors.SimpleButton bPayment;
-        
-        private DevExpress.XtraEditors.SimpleButton btnBarcodeSearch;
 		
 		#region Windows Form Designer generated code
 		

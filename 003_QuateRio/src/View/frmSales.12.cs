@@ -1,11 +1,7 @@
 using DevExpress.XtraEditors;
 using Dapper;
 using QuateRio.Common;
-using QuateRio.Control;
-using QuateRio.Hid;
-using QuateRio.Legacy;
 using QuateRio.Model;
-using QuateRio.Printer;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,14 +13,10 @@ using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using DevExpress.Utils;
 using static QuateRio.Hid.MagTekReader;
-using QuateRio.Control.PinDisplay;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using TabletGlobal.ViewControls;
 using Microsoft.Win32;
 
 using System.Net.Http;
 using System.Xml.Serialization;
-using System.Acs.Edc410.Messages;
 
 namespace QuateRio.View
 {

@@ -1,6 +1,5 @@
 namespace QuateRio.View
 {
-    using Common;
     using DevExpress.Utils;
     using DevExpress.XtraBars.Docking;
     using DevExpress.XtraEditors;
@@ -8,11 +7,6 @@ namespace QuateRio.View
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-    using DevExpress.XtraGrid.Views.Tile.ViewInfo;
-    using DevExpress.XtraGrid.Views.Tile;
-    using Global;
     using HidGlobal.OK.Readers;
     using POSLink;
     using System;

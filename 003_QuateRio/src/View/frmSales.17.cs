@@ -1,31 +1,23 @@
 using System;
 using System.Windows.Forms;
-using QuateRio.Viewmodel.ViewmodelHelper;
 using QuateRio.Common;
 using QuateRio.Model;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using QuateRio.Viewmodel;
 using POSLink;
-using Service;
-using PosApiObject;
-using DevExpress.XtraBars.Docking2010.Customization;
 using Zen.Barcode;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Policy;
 using System.Data.OleDb;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics.Eventing.Reader;
-using Zen.Barcode.Minimal;
 using System.Security.AccessControl;
-using POSLink.Base;
 
 namespace QuateRio.View
 {

@@ -8,15 +8,12 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Model.Manager;
-using QuateRio.Dao;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Text;
 using System.Security.Cryptography;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using QuateRio.Model.DAO;
 
 namespace QuateRio.View
 {

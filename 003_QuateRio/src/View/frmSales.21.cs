@@ -1,6 +1,5 @@
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Service;
 using System;
 using DevExpress.XtraEditors;
 using System.Linq;
@@ -14,26 +13,17 @@ using System.Text.RegularExpressions;
 using System.Net.Mail;
 
 using System.Net.Mime;
-using QuateRioPOS.Common;
-using LiteDevices;
 using static QuateRio.Common.Enums;
 using System.ComponentModel.DataAnnotations;
-using TWModel;
 using System.Xml.Serialization;
 using System.Dynamic;
 using Zen.Barcode;
 using static TWModel.ModelEnum;
-using TWService;
-using PaymentSense.Web.Client;
 using MySql.Data.MySqlClient;
 using System.Security.Policy;
-using RestaurantLite.Util;
-using PINPadService;
-using ResturantLite.Controls;
 using static QuateRio.Service.PrintService;
 using static QuateRio.Model.Discount;
 using System.Runtime.InteropServices.ComTypes;
-using QuateRio.Model.CustomModel;
 using System.Globalization;
 
 namespace QuateRio.View {

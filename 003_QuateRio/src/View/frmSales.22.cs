@@ -11,17 +11,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Dapper;
 using QuateRio.Common;
-using QuateRio.Controller;
-using QuateRio.Data;
 using QuateRio.Model;
 using MySql.Data.MySqlClient;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Drawing;
-using DevExpress.XtraScheduler.Localization;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
-using WPopup;
 using POSLink;
 
 namespace QuateRio.View

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Linq;
 using System.IO.Ports;
-using FireBaseService;
 
 using QuateRio.Common;
-using QuateRio.Common.Service;
 using QuateRio.Model;
 
 using DevExpress.XtraBars;

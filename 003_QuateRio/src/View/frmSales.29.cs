@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using QuateRio.Model;
 using System;
 using System.Collections.Generic;
@@ -16,13 +15,6 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-
-        GridColumn OrderID;
-        GridColumn Total;
-
-        Invoice invoice = new Invoice();
-        List<Table> tableList = new List<Table>();
-        private int PagePrinterNo = 1;
 
         private bool printOrderSheet_OnlineOrder(Model.Invoice parInvoice_OnlineOrder, BindingList<InvoiceItem> parInvoiceItemList_OnlineOrder)
         {

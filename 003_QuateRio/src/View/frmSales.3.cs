@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
 using QuateRio.Model;
@@ -11,7 +10,6 @@ using System.Net.Mail;
 using MimeKit;
 using System.ComponentModel;
 using Dapper;
-using QuateRio.HID;
 using System.Net;
 using System.Net.Security;
 using System.IO;
@@ -24,7 +22,6 @@ using Twilio;
 using Twilio.Types;
 using Twilio.Rest.Api.V2010.Account;
 using PrinterUtility;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraScheduler;
 using System.Runtime.CompilerServices;
 

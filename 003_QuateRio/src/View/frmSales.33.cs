@@ -13,16 +13,6 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        // ##### Define Variable #####
-        
-        private bool boRunPrintKitchen = false;
-        private GridColumn TableNo;
-        private GridColumn CustomerName;
-        private BindingList<InvoiceItem> invoiceItemList = new BindingList<InvoiceItem>();
-        private List<InvoiceItem> voidInvoiceItemList = new List<InvoiceItem>();
-        private Invoice invoice;
-
-        private int PagePrinterNo;
 
         /// <summary>
         /// PrintPage handler that draws a cancellation header for the kitchen station in

@@ -2,12 +2,8 @@ using Dapper;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.View.Etc;
 using HidGlobal.OK.Readers;
-using Keyboard;
 using MySql.Data.MySqlClient;
-using POSLink.Pax;
-using POSLink.Serial;
 using System;
 using System.Data;
 using System.Drawing;
@@ -15,18 +11,10 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using QuateRio.Common.API;
-using POSLink.CreditCard;
-using QuateRio.View.Print;
 using Microsoft.VisualBasic.FileIO;
-using QuateRio.View.Serial;
-using QuateRio.View.Offline;
-using QuateRio.Common.Bin;
 using Newtonsoft.Json.Linq;
-using QuateRio.View.Etc.Voucher;
 using System.Speech.Synthesis;
 using DevExpress.XtraGrid.Columns;
-using QuateRio.Model.Olo;
 
 namespace QuateRio.View
 {

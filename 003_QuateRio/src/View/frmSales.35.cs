@@ -8,14 +8,11 @@ using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.DAO;
 using System.Data.SqlClient;
 using System.IO.Ports;
 using Keyboard = QuateRio.Common.Keyboard;
 using DevExpress.XtraEditors;
-using OK;
 using System.Data.OleDb;
-using QuateRio.Master;
 using System.Drawing.Drawing2D;
 using System.Text.RegularExpressions;
 using System.Net.Http;
@@ -28,28 +25,12 @@ using MailKit.Net.Smtp;
 using Twilio.Types;
 using PrinterUtility;
 using Newtonsoft.Json;
-using HIDLITE;
-using Device.Screen;
 using QuateRio.View;
 
 namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        private bool boRunPrintKitchen = false;
-
-
-        private DevExpress.XtraGrid.Columns.GridColumn OrderNo;
-        private DevExpress.XtraGrid.Columns.GridColumn Status;
-        private DevExpress.XtraGrid.Columns.GridColumn TableNo;
-        private DevExpress.XtraGrid.Columns.GridColumn CustomerName;
-
-        private List<ServiceItem> serviceItemList = new List<ServiceItem>();
-        private List<Modifier> modifierList = new List<Modifier>();
-
-        private BindingList<InvoiceItem> invoiceItemList = new BindingList<InvoiceItem>();
-        private List<InvoiceItem> voidInvoiceItemList = new List<InvoiceItem>();
-        private Invoice invoice = new Invoice();
 
         // kitchen printer 2
 

@@ -11,10 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.Controller;
 using QuateRio.Model;
 using QuateRio.Properties;
-using PaymentInterface;
 
 namespace QuateRio.View
 {

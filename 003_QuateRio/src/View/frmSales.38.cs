@@ -5,8 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Common;
-using QuateRio.Controller;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
@@ -17,8 +15,6 @@ using System.Media;
 using System.Net.Sockets;
 using MimeKit;
 using MailKit.Net.Smtp;
-using LogFileWriter;
-using LogWriter2;
 
 namespace QuateRio.View
 {

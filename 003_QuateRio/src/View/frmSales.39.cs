@@ -1,7 +1,5 @@
 using Dapper;
 using QuateRio.Common;
-using QuateRio.Common.Data;
-using QuateRio.Common.SM;
 using QuateRio.Model;
 using System;
 using System.Collections.Generic;

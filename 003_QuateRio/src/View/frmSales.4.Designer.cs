@@ -1,4 +1,3 @@
-using QuateRio.Model.ViewModel;
 using System;
 
 namespace QuateRio.View

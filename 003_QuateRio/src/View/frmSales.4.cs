@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using QuateRio.Common;
 using QuateRio.Model;
 using QuateRio.View;
-using Karaoke.View;
 using System;
 using System.ComponentModel;
 using System.Linq;

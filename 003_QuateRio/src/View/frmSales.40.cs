@@ -1,15 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraScheduler.Native;
 using QuateRio.Common;
 using QuateRio.Model;
-using GS.CSharpPCSC;
-using Keyboard;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using POSLink;

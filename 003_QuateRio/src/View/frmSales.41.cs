@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using QuateRio.Common;
@@ -19,20 +18,6 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        private const int PageCategoryNos = 10;
-		private const int PageButtonNos = 34;
-		private const int PageTOButtonNos = 28;
-		
-		private DevExpress.XtraGrid.Columns.GridColumn Total;
-		private DevExpress.XtraGrid.Columns.GridColumn TableNo;
-		private DevExpress.XtraGrid.Columns.GridColumn Tip;
-
-        private DevExpress.XtraGrid.Columns.GridColumn PhoneNo;
-        private DevExpress.XtraGrid.Columns.GridColumn Address;
-
-        private List<ServiceItem> currentCategoryItemsList;
-		private BindingList<InvoiceItem> invoiceItemList;
-		private Invoice invoice ;
 
         private void printCheck_Working()
 		{

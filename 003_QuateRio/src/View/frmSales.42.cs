@@ -1,11 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
-using QuateRio.CustomAttribute;
 using QuateRio.Model;
-using QuateRio.View.Delegate;
-using QuateRio.ViewModel;
-using Keyboards;
 using MailKit.Net.Smtp;
 using MimeKit;
 using System;
@@ -629,26 +625,6 @@ namespace QuateRio.View
             }
 
         }
-        #endregion
-
-        DevExpress.XtraGrid.Columns.GridColumn Total;
-        DevExpress.XtraGrid.Columns.GridColumn Refund;
-        DevExpress.XtraGrid.Columns.GridColumn TableNo;
-        DevExpress.XtraGrid.Columns.GridColumn Tip;
-        DevExpress.XtraGrid.Columns.GridColumn CustomerName;
-        DevExpress.XtraGrid.Columns.GridColumn PhoneNo;
-        DevExpress.XtraGrid.Columns.GridColumn Address;
-
-        #region Variables
-
-
-        Model.Invoice invoice;
-        BindingList<Model.InvoiceItem> invoiceItemList;
-
-
-        const int PageButtonNos = 34;
-        const int PageTOButtonNos = 28;
-        const int PageCategoryNos = 10;
 
         #endregion
     }

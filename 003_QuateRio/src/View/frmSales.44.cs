@@ -15,25 +15,7 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        private GridColumn Total;
-        private GridColumn Refund;
-        private GridColumn TableNo;
-        private GridColumn Tip;
 
-        private GridColumn CustomerName;
-        private GridColumn PhoneNo;
-        private GridColumn Address;
-        #region attributes
-
-        private const int PageButtonNos=34;
-        private const int PageCategoryNos=10;
-        private const int PageTOButtonNos = 28;
-
-        private BindingList<InvoiceItem> invoiceItemList = new BindingList<InvoiceItem>();
-
-        private Invoice invoice;
-
-        #endregion
 
         #region custom method
         private void printCheck_Seperate_MultiLang_0118_2024()

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Net.Http;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Buttons;
-using Keyboard;
 using Dapper;
 using System.Globalization;
 using DevExpress.XtraGrid.Columns;

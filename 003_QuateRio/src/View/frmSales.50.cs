@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.Data;
 using QuateRio.Model;
 
 namespace QuateRio.View

@@ -1,16 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Options;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
 using QuateRio.Common;
-using QuateRio.Control;
 using QuateRio.Model;
 using QuateRio.Properties;
-using QuateRio.Report;
-using Keyboard;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -22,9 +17,7 @@ using System.Data;
 using Twilio;
 using HidGlobal.OK.Readers;
 using QuateRio.View;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace QuateRio.View
 {

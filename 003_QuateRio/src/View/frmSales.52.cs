@@ -1,6 +1,5 @@
 #define Shop1
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -9,9 +8,6 @@ using DevExpress.XtraReports.UI;
 using Dapper;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Reports;
-using QuateRio.View.Dragable;
-using QuateRio.View.Input;
 using QuateRio.View.Report;
 using System;
 using System.Data;
@@ -19,16 +15,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using System.Text.RegularExpressions;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using QuateRio.View.Data;
-using QuateRio.Infrastructure;
 using System.Linq.Expressions;
-using DevExpress.Data.Helpers;
 using System.Xml.Serialization;
 
 
@@ -38,11 +27,8 @@ using System.Net.Sockets;
 using System.Drawing.Printing;
 
 using DPUruNet;
-using QuateRio.View.Material;
 using POSLink;
-using QuateRio.Reports.RetailReport;
 using Zen.Barcode;
-using QuateRio.SendEmail;
 using System.Drawing.Drawing2D;
 
 using System.Windows.Forms.VisualStyles;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using QuateRio.BusinessLogic;
 using QuateRio.Common;
 using QuateRio.Model;
 using System;
@@ -8,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;

@@ -3,9 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraPrinting;
 using QuateRio.Common;
 using QuateRio.Model;
 using HidGlobal.OK;
@@ -24,17 +21,6 @@ namespace QuateRio.View
 {
     public partial class frmSales : Form
     {
-        private int PageResendAllorItem;
-        private bool boRunPrintKitchen = false;
-        private GridControl gcSales;
-        private GridView gridView1;
-        private GridColumn OrderNo;
-        private GridColumn TableNo;
-        private GridColumn CustomerName;
-        private List<ServiceItem> serviceItemList;
-        private List<Modifier> modifierList;
-        private BindingList<InvoiceItem> invoiceItemList;
-        private Invoice invoice;
 
         /// <summary>
         /// Print-page handler for the kitchen #10 resend ticket. PageResendAllorItem 1 prints only

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.Common.Twilio;
 using QuateRio.Model;
 using System;
 using System.Collections.Generic;
@@ -12,31 +10,11 @@ using System.Globalization;
 using System.Linq;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using QuateRio.Model.POS_ORDERING.model;
-using QuateRio.Payment;
 
 namespace QuateRio.View
 {
     public partial class frmSales : Form
 	{
-		const int PageCategoryNos = 10;              //카테고리 하나의 페이지에 10개씩만
-
-		public Guid PageSelectedOrderID;
-
-        decimal PageRefundTotal;
-
-        private BindingList<InvoiceItem> invoiceItemList_OnlineOrder = new BindingList<InvoiceItem>();
-        private Invoice invoice_OnlineOrder = new Invoice();
-        private DevExpress.XtraGrid.Columns.GridColumn OrderID;
-        private DevExpress.XtraGrid.Columns.GridColumn Total;
-        private DevExpress.XtraGrid.Columns.GridColumn Status;
-        private DevExpress.XtraGrid.Columns.GridColumn PhoneNo;
-        private DevExpress.XtraGrid.Columns.GridColumn Address;
-
-        private BindingList<InvoiceItem> invoiceItemList = new BindingList<InvoiceItem>();
-        private Invoice invoice = new Invoice();
-        private List<Invoice> todayOrdersList = new List<Invoice>();
-        private List<CompanyMember> companyMemberList = new List<CompanyMember>();
 
         private void PrintReceiptPDF(object sender, PrintPageEventArgs e)
         {

@@ -1,16 +1,12 @@
 using DevExpress.LookAndFeel;
-using DevExpress.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Report;
-using QuateRio.View.Dialog;
 using HidGlobal.OK;
 using MySql.Data.MySqlClient;
 using POSLink;

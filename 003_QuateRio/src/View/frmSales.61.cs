@@ -12,7 +12,6 @@ using Twilio.Types;
 using System.Speech.Synthesis;
 using QuateRio.Common;
 using System.Drawing.Drawing2D;
-using Standard;
 using Keyboard = Standard.Keyboard;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -25,8 +24,6 @@ using DevExpress.XtraGrid.Columns;
 using QuateRio.Model;
 using DevExpress.XtraScheduler;
 using System.Media;
-using DevExpress.Utils.Zip;
-using DevExpress.Pdf.Native;
 using System.ComponentModel;
 
 namespace QuateRio.View

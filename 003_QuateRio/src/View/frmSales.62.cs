@@ -12,7 +12,6 @@ using QuateRio.Common;
 using QuateRio.Model;
 using QuateRio.View;
 using QuateRio.View.BackOffice;
-using Keyboard;
 using Newtonsoft.Json.Linq;
 
 namespace QuateRio.View {

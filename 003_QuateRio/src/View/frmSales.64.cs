@@ -3,7 +3,6 @@
 using DevExpress.XtraEditors;
 using DPUruNet;
 using QuateRio.Common;
-using QuateRio.Logic;
 using QuateRio.Model;
 using MailKit.Security;
 using MimeKit;

@@ -8,7 +8,6 @@ using Twilio;
 using Twilio.Rest.Api.V2010.Account;
 using DocumentFormat.OpenXml.Presentation;
 using SpreadsheetLight;
-using SpreadsheetLight.Drawing;
 using Twilio.Rest.Api.V2010;
 using Newtonsoft.Json.Linq;
 using System.Data.OleDb;

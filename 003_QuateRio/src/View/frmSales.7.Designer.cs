@@ -1,14 +1,7 @@
 using DevExpress.Utils;
-using DevExpress.XtraWaitForm;
-using QuateRio.Controller;
-using QuateRio.Core;
-using QuateRio.View.Print;
-using QuateRio.Struct;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
-using QuateRio.View.Driver;
-using QuateRio.View.Screen;
 using DevExpress.XtraBars;
 using System.Security.Policy;
 using System.Speech.Synthesis;

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using QuateRio.Model;
 using Newtonsoft.Json;
-using OK.Barcode;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,18 +12,13 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
 using Zen.Barcode;
-using QuateRio.KioskOpen;
 using QuateRio.Common;
 using Twilio.Clients;
 using Twilio;
 using Twilio.Types;
 using Twilio.Rest.Api.V2010.Account;
 using HidGlobal.OK.Readers;
-using GS.Extension;
 using System.ComponentModel;
-using QuateRio.New.Cls;
-using QuateRio.New.View;
-using Idle;
 
 namespace QuateRio.View
 {

@@ -1,10 +1,5 @@
 using DevExpress.XtraEditors;
-using QuateRio.Common.Default_Order_Button_Setting;
-using QuateRio.Common.Modifier;
 using QuateRio.Model;
-using QuateRio.Model.GS;
-using QuateRio.Printing;
-using QuateRio.POSLink;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,7 +8,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using DevExpress.XtraScheduler.Internal;
 
 namespace QuateRio.View
 {

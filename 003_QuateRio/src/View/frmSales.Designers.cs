@@ -6,7 +6,6 @@ namespace QuateRio.View
     using System.Drawing;
     using System.Windows.Forms;
 
-    using BusinessFacade;
     using DevExpress.XtraEditors;
     using QuateRio;
 

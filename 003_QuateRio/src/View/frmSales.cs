@@ -3,24 +3,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid;
-using QuateRio.Code;
-using QuateRio.Clover;
 using QuateRio.Common;
-using QuateRio.Controller;
-using QuateRio.FusionCommon;
-using QuateRio.HiKOKListenerHid;
 using QuateRio.Model;
-using QuateRio.Readers;
-using QuateRio.Review;
-using QuateRio.Uber_Auth;
 using QuateRio.View;
-using POSLink.ACI;
-using POSLink.Call;
-using POSLink.CreditCard;
-using POSLink.CreditCard.Enum;
-using POSLink.POS.Domain;
-using POSLink.POS.Transaction;
-using Ranger.Audio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,7 +16,6 @@ using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsFormsApplication23;
 
 namespace QuateRio.View
 {

@@ -1,10 +1,7 @@
 using QuateRio.Model;
-using QuateRio.Controller;
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 using System.Media;
-using DevExpress.XtraSplashScreen;
 using System.IO.Ports;
 
 namespace QuateRio.View

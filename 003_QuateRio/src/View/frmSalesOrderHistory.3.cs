@@ -1,11 +1,9 @@
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using QuateRio.Model;
-using QuateRio.Presenter;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,21 +14,6 @@ namespace QuateRio.View
 {
     public partial class frmSalesOrderHistory : Form
     {
-        private ComboBox cboPayTypeOrderHistory;
-        private ComboBox cboPayOrderHistory;
-        private GridControl gcSalesHistory;
-        private GridControl gcOrderHistory;
-        private GridView gvOrderHistory;
-        private GridColumn OrderID;
-        private GridColumn OrderNo;
-        private GridColumn Status;
-        private ComboBox cboDone;
-        private ComboBox cboOrderTypeFilter;
-        private ComboBox cboEmployees;
-        private ComboBox cboStationNo;
-        private GridColumn Notification;
-        public List<Invoice> gridOrderHistoryinvoiceList;
-        private string clickedOrderid;
 
         /// <summary>
         /// Rebuilds the order history grid from gridOrderHistoryinvoiceList using the six filter

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dapper;
 using Newtonsoft.Json;
-using WindowsFormsApplication23;
 using QuateRio.Common;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;

@@ -1,5 +1,4 @@
 using QuateRio.Common;
-using QuateRio.DB;
 using QuateRio.Model;
 using MimeKit;
 using System;

@@ -6,19 +6,11 @@ using System.Linq;
 using System.Threading;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using QuateRio.Common;
 using Dapper;
 using QuateRio.Model;
-using DevExpress.XtraPrinting;
 using POSLink;
-using QuateRio.RepBase;
-using QuateRio.Repository;
-using QuateRio.Services;
-using QuateRio.Service;
 
 
 namespace QuateRio.View

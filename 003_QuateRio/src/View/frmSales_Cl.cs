@@ -1,9 +1,7 @@
 using DocumentFormat.OpenXml.Office.CustomUI;
 using QuateRio.Common;
-using QuateRio.Control;
 using QuateRio.Model;
 using SpreadsheetLight;
-using SpreadsheetLight.Charts;
 using System;
 using System.Data;
 using System.Drawing;

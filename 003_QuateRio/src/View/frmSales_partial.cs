@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.DataAccess;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 using DevExpress.LookAndFeel;
@@ -18,7 +17,6 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using QuateRio.Common.DeviceComponents;
 
 namespace QuateRio.View
 {

@@ -102,9 +102,6 @@ namespace QuateRio.Common
         public static string TakeoutButtonFontSize;
         public static string MenuButtonFontSize;
         public static string AskNoOfCustomers;
-        public static string EnableGratuity;
-        public static string GratuityNoOfCustomers;
-        public static string GratuityCharge;
         public static string OrderByGuest;
         public static string BusinessOption;
         public static int CompanyItemOption;
@@ -129,25 +126,9 @@ namespace QuateRio.Common
 
         // Kitchen Display
         public static string KitchenDisplay;
-        public static string KDS_Font_OrderNo;
-        public static string KDS_Font_Grid;
-        public static string KDS_OrderNoSymbol;
-        public static string KDS_ApplyPriority;
-        public static string KDS_PriorityWay;
-        public static string KDS_Option1;
-        public static string KDS_Option2;
-        public static string KDS_Option3;
-        public static string KDS_Option4;
-        public static string KDS_SortByCategory;
-        public static string KDS_DoneWithTablePay;
-        public static string KDS_ShowChangePriority;
-        public static int KDS_HowDoneItem;
-        public static string KDS_DisableCloseTable;
-        public static string KDS_SoundTimes;
         public static string KDS_CleanerIndividual;
         public static string KDS_AutoClearHour;
         public static string KDS_AutoClear;
-        public static string KDS_ClearPaidTakeout;
 
         public static string ChangePriceTogether;
 

@@ -1,6 +1,5 @@
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.Utility;
 using System;
 using System.Windows.Forms;
 

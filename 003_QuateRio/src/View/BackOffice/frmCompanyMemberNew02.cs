@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using QuateRio.Common;
-using QuateRio.EftPos;
 using QuateRio.Model;
 using MySql.Data.MySqlClient;
 using System;

@@ -10,16 +10,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DPUruNet;
-using QuateRio.BusinessObject.cLib;
-using QuateRio.com.clover.demo.sdk.RemoteCmd;
-using QuateRio.Controller;
-using QuateRio.Controller.cLib;
-using QuateRio.Controller.eGateway;
-using QuateRio.Controller.Pax;
-using QuateRio.Controller.Restaurant.OLO;
-using QuateRio.DAO;
 using QuateRio.Model;
-using QuateRio.Model.eGateway;
 
 namespace QuateRio.View.BackOffice
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using QuateRio.Intf;
 using QuateRio.Model;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;

@@ -5,15 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
-using QuateRio.Database;
 using QuateRio.Model;
-using QuateRio.Model.Repository;
-using QuateRio.Module;
-using QuateRio.SupportClass;
-using QuateRio.View.BackOffice.Delivery.Uber;
-using QuateRio.View.BackOffice.MenuExtra;
-using QuateRio.View.BackOffice.Payment;
-using RestaurantLite.Class.Model.Repository;
 
 #endregion
 

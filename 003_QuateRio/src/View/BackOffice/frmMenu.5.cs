@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MisaroLibrary.UI;
-using QuateRio.Controller;
 using QuateRio.Model;
-using QuateRio.Model.Extentions;
 
 namespace QuateRio.View.BackOffice
 {

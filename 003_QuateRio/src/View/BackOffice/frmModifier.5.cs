@@ -5,19 +5,10 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 using Dapper;
 using DevExpress.XtraEditors;
-using QuateRio.bll.BusinessLogic;
 using QuateRio.Model;
 using MySql.Data.MySqlClient;
-using QuateRio.BLL.BusinessLogic;
 
-using QuateRio.Model.Enum;
-using QuateRio.View.Item;
 using DevExpress.XtraGrid.Views.Grid;
-using QuateRio.Model.Helper;
-using QuateRio.DevexControlHelper;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using QuateRio.View.Controller;
 using System.Reflection.Emit;
 using System.Drawing.Printing;
 

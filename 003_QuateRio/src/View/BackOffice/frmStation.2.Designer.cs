@@ -14,17 +14,8 @@ using DPUruNet;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DevExpress.XtraTabbedMdi;
-using DevExpress.Data.Filtering;
 
 using QuateRio.Model;
-using QuateRio.Controller;
-using QuateRio.Dao.Model;
-using QuateRio.Dao.Controller;
-using QuateRio.Global;
-using QuateRio.Library;
-using QuateRio.Class;
-using QuateRio.View.Dialog;
 using System.Linq.Expressions;
 
 namespace QuateRio.View.BackOffice

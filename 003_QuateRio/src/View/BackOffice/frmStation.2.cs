@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using QuateRio.Common;
 using QuateRio.Model;
 using System;

@@ -6,11 +6,9 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using QuateRio.Common;
-using QuateRio.Controller;
 using QuateRio.Model;   
 using QuateRio.View;   
 using DevExpress.XtraEditors.Controls;
-using QuateRio.View.Modal;
 using DevExpress.XtraEditors.Repository;
 
 namespace QuateRio.View.BackOffice

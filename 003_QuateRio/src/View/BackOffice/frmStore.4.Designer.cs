@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
-using QuateRio.Class;
 using System.IO;
 using QuateRio.Properties;
 using DevExpress.XtraBars;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -19,28 +18,23 @@ using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraVerticalGrid.Rows;
 using QuateRio.View.BackOffice;
-using QuateRio.View.Kitchen;
 using QuateRio.Common;
 using QuateRio.Model;
 using MailKit.Net.Smtp;
 using MailKit.Security;
 using MimeKit;
 using MimeKit.Text;
-using QuateRio.View.Report.Templates;
 
 using System.Net.NetworkInformation;
 using System.Security.Policy;
 using Checkbox = System.Windows.Forms.CheckBox;
 using System.Globalization;
 using System.Drawing.Drawing2D;
-using QuateRio.View.BackOffice.OtherSetting.EmailSetting;
 using System.Security.Cryptography;
-using QuateRio.View.BackOffice.PromotionalDiscount;
 
 namespace QuateRio.View.BackOffice
 {

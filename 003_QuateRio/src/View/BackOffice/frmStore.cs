@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using QuateRio.Common;
-using QuateRio.Data;
 using QuateRio.Model;
 using SpreadsheetLight;
 using System;

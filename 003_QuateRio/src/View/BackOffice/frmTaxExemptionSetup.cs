@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
 using QuateRio.Model;

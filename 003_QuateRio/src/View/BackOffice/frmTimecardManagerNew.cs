@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Common;
-using QuateRio.DBKernel.Kernel;
 using QuateRio.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using QuateRio.View.Report;
-using QuateRio.Common.Enums;
 
 namespace QuateRio.View.BackOffice
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using QuateRio.Control;
-using QuateRio.Control.BackOffice;
 using QuateRio.Model;
 
 namespace QuateRio.View.BackOffice

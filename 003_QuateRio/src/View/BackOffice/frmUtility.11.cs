@@ -21,20 +21,6 @@ namespace QuateRio.View.BackOffice
 {
     public partial class frmUtility : Form
     {
-        bool bDoneLoading = false;
-        DataTable dt;
-        private TextBox txtChowlyMenuApi;
-        private CheckEdit chkChowly;
-        private TextBox txtChowlyImageURL;
-        private TextBox txtChowlyLocalImageFolder;
-        private CheckEdit chkOnlineOrder;
-        private TextBox txtOnlineOrderUrl;
-        private TextBox txtStoreCodeOnline;
-        private CheckEdit chkChowlyOthers;
-        List<MenuCategory> _categoryList;
-        List<ServiceItem> _menuList;
-        List<ModifierGroup> _modifierGroupList;
-        List<Modifier> _modifierList;
 
         /// <summary>
         /// Builds the delivery menu from the in-memory POS lists, writes it to Chowly.json on the

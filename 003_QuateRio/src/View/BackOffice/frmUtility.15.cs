@@ -12,8 +12,6 @@ namespace QuateRio.View.BackOffice
 {
     public partial class frmUtility : System.Windows.Forms.Form
     {
-
-        System.Data.DataTable dt;
   
         /// <summary>
         /// Column indexes are fixed positions in the loaded table: 10-12 hold the quantities, 13-14

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.ebento;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

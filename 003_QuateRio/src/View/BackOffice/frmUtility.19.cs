@@ -3,8 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using QuateRio.Model;
-using QuateRio.Presenter;
-using QuateRio.View.Accounting;
 using SpreadsheetLight;
 using System.Drawing.Imaging;
 using System.Net.Security;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Collections;
 using QuateRio.Common;
 using MySql.Data.MySqlClient;
-using QuateRio.ModuleRestaurant;
 
 namespace QuateRio.View.BackOffice
 {

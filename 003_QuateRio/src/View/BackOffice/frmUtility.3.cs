@@ -7,11 +7,8 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using igFuelsPointAPI.Model;
 using Newtonsoft.Json;
-using PLU_API;
 using System.Speech.Synthesis;
-using Keyboard;
 using Twilio;
 using System.Net.Http;
 using MySql.Data.MySqlClient;
@@ -20,7 +17,6 @@ using QuateRio.Model;
 using DevExpress.Utils;
 using System.Net.Http.Headers;
 using System.Security.Policy;
-using rkisok;
 using System.Security.Cryptography;
 
 namespace QuateRio.View.BackOffice

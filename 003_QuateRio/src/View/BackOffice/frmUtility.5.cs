@@ -1,8 +1,5 @@
 using DevExpress.XtraEditors;
 using QuateRio.Common;
-using QuateRio.Common.Printer;
-using QuateRio.Common.UI;
-using QuateRio.Controller;
 using QuateRio.Model;
 using QuateRio.Properties;
 using Microsoft.CSharp.RuntimeBinder;

@@ -11,14 +11,12 @@ using MailKit.Net.Smtp;
 using MailKit;
 using MimeKit;
 
-using P2pe;
 using System.ComponentModel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dapper;
 using QuateRio.Model;
-using QuateRio.View.Forms;
 
 namespace QuateRio.View.BackOffice
 {

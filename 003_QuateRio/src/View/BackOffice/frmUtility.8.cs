@@ -5,7 +5,6 @@ using QuateRio.Common;
 using QuateRio.Model;
 using QuateRio.View;
 using QuateRio.View.BackOffice;
-using QuateRio.View.MaintenanceForms;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

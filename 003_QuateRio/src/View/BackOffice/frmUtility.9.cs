@@ -6,7 +6,6 @@ using System.Management;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Keyboard;
 using QuateRio.Common;
 using QuateRio.Model;
 using System.Data.SqlClient;//For ADO.NET programming with SQL Server
@@ -17,8 +16,6 @@ using static QuateRio.Communication.SendParam;
 
 using HidGlobal.OK.Readers;
 using Dapper;
-using QuateRio.Communication;
-using GS.CSharpPCSC;
 using QuateRio.Properties;
 using Newtonsoft.Json;
 using MySql.Data.MySqlClient;

@@ -5,7 +5,6 @@ using QuateRio.Common;
 using QuateRio.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPrinting;
 using Dapper;
 using Newtonsoft.Json;
 using System.Net;

@@ -1,6 +1,5 @@
 using QuateRio.Common;
 using QuateRio.Model;
-using QuateRio.View.POS;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using QuateRio.Model;
 using QuateRio.Common;
-using QuateRio.DB;
 
 namespace QuateRio.View.KDS
 {

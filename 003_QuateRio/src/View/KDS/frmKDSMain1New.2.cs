@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using QuateRio.Common;
-using QuateRio.Controller.KDS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,22 +1,15 @@
 using System;
 using System.Data;
 using System.Drawing;
-using QuateRio.Objs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using QuateRio.Resources;
 using System.Windows.Forms;
 using Twilio.Types;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
-using QuateRio.Objs.Classes;
-using QuateRio.PrintingTemplates;
-using QuateRio.View.Config;
 using QuateRio.View.KDS;
 using System.Management;
 using Word = System.Reflection.Missing;
-using RestaurantLite.Resources;
-using RestaurantLite.Resources.Helper;
 using QuateRio.View;
 
 namespace QuateRio.View.KDS

@@ -6,14 +6,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
-using QuateRio.Event;
 using System.Speech.Synthesis;
-using QuateRio.Core;
 using DevExpress.XtraEditors.Repository;
 using System.Collections.Generic;
 using System.Data;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraGrid.Views.Layout.Drawing;
 
 namespace QuateRio.View.KDS
 {

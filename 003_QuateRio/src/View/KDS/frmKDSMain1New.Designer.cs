@@ -5,10 +5,6 @@ namespace QuateRio.View.KDS
 {
     public partial class frmKDSMain1New : Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         #region Windows Form Designer generated code
         void gv_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using System.Net.Sockets;
 using Twilio;
-using QuateRio.BO;
 using System.Speech.Synthesis;
 using DevExpress.XtraBars;
 using Dapper;

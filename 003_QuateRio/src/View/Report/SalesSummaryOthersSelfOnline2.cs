@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using System.Resources;
 
-using QuateRio.Code;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 

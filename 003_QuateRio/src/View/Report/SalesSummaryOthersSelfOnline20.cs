@@ -1,4 +1,3 @@
-using DevExpress.XtraPrinting;
 using System.ComponentModel;
 using System.ComponentModel;
 using System.Resources;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using QuateRio.Common;
 using QuateRio.Model;
@@ -820,15 +819,6 @@ namespace QuateRio.View.Report
             Util.M_Uber_Net = pUbereatsNetSalesAmount;
             Util.M_Door_Net = pDoordashNetSalesAmount;
             Util.M_Grub_Net = pGrubhubNetSalesAmount;
-        }
-
-        /// <summary>
-        /// InitializeComponent creates the designer controls, so InitData can only run after
-        /// construction.
-        /// </summary>
-        public SalesSummaryOthersSelfOnline20NewKD()
-        {
-            InitializeComponent();
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 namespace QuateRio.View.Report

@@ -1,4 +1,3 @@
-using DevExpress.XtraPrinting;
 
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;

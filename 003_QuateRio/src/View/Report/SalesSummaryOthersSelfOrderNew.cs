@@ -1,7 +1,6 @@
 #region
 
 using System.ComponentModel;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 #endregion

@@ -8,11 +8,9 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting;
 using SpreadsheetLight;
 using DocumentFormat.OpenXml.Spreadsheet;
 using DevExpress.Utils;
-using QuateRio.Common.Component;
 
 namespace QuateRio.View.Report
 {

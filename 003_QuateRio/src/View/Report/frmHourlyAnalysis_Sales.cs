@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Model;
 using QuateRio.Common;
-using QuateRio.Controller;
 using System.Data.SqlClient;
 
 namespace QuateRio.View.Report

@@ -1,0 +1,38 @@
+#!/usr/bin/env bash
+# Builds the program, its stand-ins and the tests, starts what the tests need, runs the tests under Mono.
+# Ends with one line "N passed, N failed"; exits non-zero on a build error or a failed test.
+set -u
+cd "$(dirname "$0")"
+root=$(pwd)
+state="$root/.state/test"
+rm -rf "$state"; mkdir -p "$state"
+pids=()
+cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; [ -x stubs/SqlServer/sqlserver.sh ] && stubs/SqlServer/sqlserver.sh stop "$state" >/dev/null 2>&1; true; }
+trap cleanup EXIT
+
+dotnet build tests/QuateRio.Tests/QuateRio.Tests.csproj -c Release -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; echo "build failed" >&2; exit 1; }
+
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :57 -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & pids+=($!)
+  export DISPLAY=:57; sleep 1
+fi
+if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor.sql ]; then
+  stubs/SqlServer/sqlserver.sh start "$state" || { echo "0 passed, 1 failed"; exit 1; }
+  stubs/SqlServer/sqlserver.sh load "$state" 003_QuateRio/src/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }
+  export QUATERIO_DB=127.0.0.1,18033
+fi
+export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
+mkdir -p "$QUATERIO_PRINT_DIR"
+out=tests/QuateRio.Tests/bin/Release
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" | tee "$state/runner.log"
+rc=${PIPESTATUS[0]}
+python3 - "$state/results.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+try:
+    a = ET.parse(sys.argv[1]).getroot().find('assembly')
+    print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed")
+except Exception:
+    print("0 passed, 1 failed")
+PY
+exit $rc
