@@ -7,7 +7,11 @@ root=$(pwd)
 state="$root/.state/test"
 rm -rf "$state"; mkdir -p "$state"
 pids=()
-cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; [ -x stubs/SqlServer/sqlserver.sh ] && stubs/SqlServer/sqlserver.sh stop "$state" >/dev/null 2>&1; true; }
+cleanup() {
+  for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done
+  stubs/SqlServer/sqlserver.sh stop "$state" >/dev/null 2>&1
+  sh stubs/Printers/stop.sh "$state/cups" >/dev/null 2>&1; true
+}
 trap cleanup EXIT
 
 dotnet build tests/QuateRio.Tests/QuateRio.Tests.csproj -c Release -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; echo "build failed" >&2; exit 1; }
@@ -19,11 +23,13 @@ fi
 if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor.sql ]; then
   stubs/SqlServer/sqlserver.sh start "$state" || { echo "0 passed, 1 failed"; exit 1; }
   stubs/SqlServer/sqlserver.sh load "$state" 003_QuateRio/src/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }
-  export QUATERIO_DB=127.0.0.1,18033
 fi
 export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
 mkdir -p "$QUATERIO_PRINT_DIR"
+sh stubs/Printers/setup.sh "$QUATERIO_PRINT_DIR" "$state/cups" >/dev/null && export CUPS_SERVER="$state/cups/cups.sock"
 out=tests/QuateRio.Tests/bin/Release
+sh stubs/Spooler/build.sh "$root/$out"
+cp "$root/$out/QuateRio.exe.config" "$root/$out/QuateRio.Tests.dll.config" 2>/dev/null
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" | tee "$state/runner.log"
 rc=${PIPESTATUS[0]}

@@ -27,13 +27,28 @@ UPDATE pg_cast SET castcontext='a' WHERE castsource='int4'::regtype AND casttarg
 CREATE OR REPLACE FUNCTION _shim.beq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
 CREATE OR REPLACE FUNCTION _shim.bne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
 CREATE OR REPLACE FUNCTION _shim.cat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
-CREATE OR REPLACE FUNCTION _shim.teqi(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text = $2::text';
-DO $$ BEGIN
-  CREATE OPERATOR public.= (LEFTARG=boolean, RIGHTARG=integer, FUNCTION=_shim.beq);
-  CREATE OPERATOR public.<> (LEFTARG=boolean, RIGHTARG=integer, FUNCTION=_shim.bne);
-  CREATE OPERATOR public.+ (LEFTARG=text, RIGHTARG=text, FUNCTION=_shim.cat);
-  CREATE OPERATOR public.= (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.teqi);
-EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
+CREATE OR REPLACE FUNCTION _shim.ccat(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT ($1::text || $2::text)::citext';
+CREATE OR REPLACE FUNCTION _shim.num(citext) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT NULLIF(trim($1::text), '''')::numeric';
+CREATE OR REPLACE FUNCTION _shim.teqi(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1) = $2';
+CREATE OR REPLACE FUNCTION _shim.ieqt(integer, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = _shim.num($2)';
+CREATE OR REPLACE FUNCTION _shim.tnei(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1) <> $2';
+CREATE OR REPLACE FUNCTION _shim.tlti(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1) < $2';
+CREATE OR REPLACE FUNCTION _shim.tgti(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1) > $2';
+CREATE OR REPLACE FUNCTION _shim.taddi(citext, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1)::int + $2';
+CREATE OR REPLACE FUNCTION _shim.tsubi(citext, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT _shim.num($1)::int - $2';
+DO $$ DECLARE s text; BEGIN FOREACH s IN ARRAY ARRAY[
+  'CREATE OPERATOR public.= (LEFTARG=boolean, RIGHTARG=integer, FUNCTION=_shim.beq)',
+  'CREATE OPERATOR public.<> (LEFTARG=boolean, RIGHTARG=integer, FUNCTION=_shim.bne)',
+  'CREATE OPERATOR public.+ (LEFTARG=text, RIGHTARG=text, FUNCTION=_shim.cat)',
+  'CREATE OPERATOR public.+ (LEFTARG=citext, RIGHTARG=citext, FUNCTION=_shim.ccat)',
+  'CREATE OPERATOR public.= (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.teqi)',
+  'CREATE OPERATOR public.= (LEFTARG=integer, RIGHTARG=citext, FUNCTION=_shim.ieqt)',
+  'CREATE OPERATOR public.<> (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.tnei)',
+  'CREATE OPERATOR public.< (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.tlti)',
+  'CREATE OPERATOR public.> (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.tgti)',
+  'CREATE OPERATOR public.+ (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.taddi)',
+  'CREATE OPERATOR public.- (LEFTARG=citext, RIGHTARG=integer, FUNCTION=_shim.tsubi)']
+  LOOP BEGIN EXECUTE s; EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END; END LOOP; END $$;
 CREATE OR REPLACE FUNCTION _shim.ident() RETURNS numeric LANGUAGE plpgsql AS
   'BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END';
 CREATE OR REPLACE FUNCTION _shim.object_id(n text) RETURNS int LANGUAGE sql STABLE AS

@@ -94,8 +94,8 @@ partial class Executor
             if (Catalog.PgType(t) != Catalog.PgType(c.Type))
             {
                 string pt = Catalog.PgType(t);
-                Pg($"ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} DROP DEFAULT; ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} TYPE {pt} USING {Q(c.Name)}::text::{pt}"
-                    + (c.DefText != null ? $"; ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} SET DEFAULT {c.DefText}" : ""));
+                WithViewsDropped(() => Pg($"ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} DROP DEFAULT; ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} TYPE {pt} USING {Q(c.Name)}::text::{pt}"
+                    + (c.DefText != null ? $"; ALTER TABLE {Q(o.Name)} ALTER COLUMN {Q(c.Name)} SET DEFAULT {c.DefText}" : "")));
             }
             c.Type = t;
             bool nullable = ac.AlterTableAlterColumnOption != AlterTableAlterColumnOption.NotNull;
@@ -116,7 +116,7 @@ partial class Executor
                 var c = o.Col(n);
                 if (c == null) { if (e.IsIfExists) continue; throw new SqlError(4924, $"ALTER TABLE DROP COLUMN failed because column '{n}' does not exist in table '{o.Name}'."); }
                 if (c.DefName != null && c.DefName.StartsWith("DF_") && !c.DefName.StartsWith("DF__")) { }
-                Pg($"ALTER TABLE {Q(o.Name)} DROP COLUMN {Q(c.Name)} CASCADE"); o.Cols.Remove(c);
+                WithViewsDropped(() => Pg($"ALTER TABLE {Q(o.Name)} DROP COLUMN {Q(c.Name)}")); o.Cols.Remove(c);
             }
             else
             {
@@ -127,6 +127,26 @@ partial class Executor
             }
         }
         cat.Save(pg, o.Name, o);
+    }
+
+    /// <summary>Runs a change that PostgreSQL refuses while views depend on it; the views are made again
+    /// from their T-SQL texts afterwards (SQL Server views are not bound to their tables).</summary>
+    void WithViewsDropped(Action a)
+    {
+        var views = cat.Objs.Values.Where(v => v.Kind == "V" && v.Text != null).ToList();
+        foreach (var v in views) Pg($"DROP VIEW IF EXISTS {Q(v.Name)} CASCADE");
+        try { a(); }
+        finally
+        {
+            foreach (var v in views)
+                try
+                {
+                    var (script, tr, _) = Parse(v.Text);
+                    var vs = script.Batches.SelectMany(b => b.Statements).OfType<ViewStatementBody>().First();
+                    Pg($"CREATE VIEW {Q(v.Name)} AS {tr.Tr(vs.SelectStatement)}");
+                }
+                catch (PostgresException) { }
+        }
     }
 
     static string IndexName(string table, string idx) => Q(table + "$" + idx);

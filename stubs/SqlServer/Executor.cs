@@ -11,7 +11,7 @@ class Var { public SqlType Type; public object Value; }
 class Scope
 {
     public Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
-    public bool InProc, Returned; public int? Ret; public string Proc = "";
+    public bool InProc, Returned, NoCount; public int? Ret; public string Proc = "";
 }
 
 class Engine
@@ -54,10 +54,12 @@ class Engine
 
 partial class Executor : IDisposable
 {
-    readonly NpgsqlConnection pg; readonly Catalog cat; string db, lastSql; int tran;
+    readonly NpgsqlConnection pg; readonly Catalog cat; string db, lastSql; int tran; bool noCount;
     static readonly Dictionary<string, (TSqlScript, IList<ParseError>)> parsed = new();
     public Executor(NpgsqlConnection p, Catalog c, string d) { pg = p; cat = c; db = d; }
     public void Dispose() { try { pg.Dispose(); } catch { } }
+    /// <summary>A pooled connection handed to a new user (RESETCONNECTION): session settings and transaction are reset.</summary>
+    public void Reset() { if (tran > 0) { try { new NpgsqlCommand("ROLLBACK", pg).ExecuteNonQuery(); } catch { } tran = 0; } noCount = false; }
 
     (TSqlScript, Translator, IList<ParseError>) Parse(string text)
     {
@@ -74,8 +76,9 @@ partial class Executor : IDisposable
 
     public void Batch(string sql, TokenWriter w)
     {
-        var sc = new Scope();
+        var sc = new Scope { NoCount = noCount };
         RunText(sql, sc, w);
+        noCount = sc.NoCount;
         w.Done(0xFD, 0, 0, 0);
     }
 
@@ -96,7 +99,12 @@ partial class Executor : IDisposable
 
     void Run(TSqlStatement s, Scope sc, TokenWriter w, Translator tr)
     {
-        try { Stmt(s, sc, w, tr); }
+        try
+        {
+            if (s is CreateTableStatement or AlterTableStatement or CreateIndexStatement or DropIndexStatement or ViewStatementBody or DropObjectsStatement or ProcedureStatementBody)
+                lock (cat) Stmt(s, sc, w, tr);
+            else Stmt(s, sc, w, tr);
+        }
         catch (Exception ex) when (ex is SqlError or PostgresException or NpgsqlException or FormatException or InvalidCastException or OverflowException or IOException)
         {
             var (n, m) = Map(ex);
@@ -135,6 +143,7 @@ partial class Executor : IDisposable
     {
         switch (s)
         {
+            case PredicateSetStatement ps when (ps.Options & SetOptions.NoCount) != 0: sc.NoCount = ps.IsOn; return;
             case PredicateSetStatement: case SetOnOffStatement: case SetTransactionIsolationLevelStatement: case SetCommandStatement:
             case SetRowCountStatement: case SetTextSizeStatement: case SetErrorLevelStatement: case PrintStatement:
                 return;
@@ -185,13 +194,13 @@ partial class Executor : IDisposable
                 {
                     var rs = Query(tr.Tr(sel), sc, tr, sel, out _);
                     if (rs == null) break;
-                    w.Result(rs); w.Done(Dt(sc), TokenWriter.More | TokenWriter.Count, 0xC1, rs.Rows.Count); return;
+                    w.Result(rs); w.Done(Dt(sc), (ushort)(TokenWriter.More | (sc.NoCount ? 0 : TokenWriter.Count)), 0xC1, rs.Rows.Count); return;
                 }
             default:
                 {
                     Query(tr.Tr(s), sc, tr, s, out int n);
                     sc.Vars["@_rowcount"] = new Var { Type = new SqlType("int"), Value = n };
-                    w.Done(Dt(sc), TokenWriter.More | TokenWriter.Count, 0xC3, Math.Max(n, 0)); return;
+                    w.Done(Dt(sc), (ushort)(TokenWriter.More | (sc.NoCount ? 0 : TokenWriter.Count)), 0xC3, Math.Max(n, 0)); return;
                 }
         }
         w.Done(Dt(sc), TokenWriter.More, 0, 0);

@@ -16,7 +16,7 @@ partial class Executor
 
     public void Rpc(string name, List<RpcParam> ps, TokenWriter w)
     {
-        var sc = new Scope { InProc = true };
+        var sc = new Scope { InProc = true, NoCount = noCount };
         try
         {
             if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
@@ -37,7 +37,8 @@ partial class Executor
     {
         name = name.Split('.').Last().Trim('[', ']');
         if (name.Equals("sp_rename", StringComparison.OrdinalIgnoreCase))
-        {
+          lock (cat)
+          {
             string A(int i, string n) => (args.FirstOrDefault(a => a.Name.Equals(n, StringComparison.OrdinalIgnoreCase)) ?? (args.Count > i && string.IsNullOrEmpty(args[i].Name) ? args[i] : null))?.Value?.ToString();
             Rename(A(0, "@objname"), A(1, "@newname"), A(2, "@objtype"));
             w.Info(15477, "Caution: Changing any part of an object name could break scripts and stored procedures.", 10);
@@ -47,7 +48,7 @@ partial class Executor
         if (o == null || o.Kind != "P") throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
         var (script, tr, errs) = Parse(o.Text);
         var body = script.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
-        var sc = new Scope { InProc = true, Proc = o.Name };
+        var sc = new Scope { InProc = true, Proc = o.Name, NoCount = caller?.NoCount ?? noCount };
         int pos = 0;
         foreach (var p in body.Parameters)
         {

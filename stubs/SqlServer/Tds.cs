@@ -289,13 +289,13 @@ class TdsConnection
 
     (byte type, byte status, byte[] data) ReadPlainMessage()
     {
-        var ms = new MemoryStream(); byte type, status; var h = new byte[8];
+        var ms = new MemoryStream(); byte type, status, first = 0xFF; var h = new byte[8];
         do
         {
-            ReadExact(h, 0, 8); type = h[0]; status = h[1]; int len = h[2] << 8 | h[3];
+            ReadExact(h, 0, 8); type = h[0]; status = h[1]; if (first == 0xFF) first = status; int len = h[2] << 8 | h[3];
             var d = new byte[len - 8]; ReadExact(d, 0, d.Length); ms.Write(d);
         } while ((status & 1) == 0);
-        return (type, status, ms.ToArray());
+        return (type, first, ms.ToArray());
     }
 
     /// <summary>Sends a TDS message in packets, inside SMP DATA frames when the session is not null.</summary>
@@ -308,7 +308,8 @@ class TdsConnection
             pk[0] = type; pk[1] = (byte)(off + n >= data.Length ? 1 : 0); pk[2] = (byte)((n + 8) >> 8); pk[3] = (byte)(n + 8); pk[6] = id++;
             Array.Copy(data, off, pk, 8, n); off += n;
             if (s == null) { lock (sendLock) ns.Write(pk); continue; }
-            for (int i = 0; i < 20; i++) { lock (s) { if (s.SendSeq < s.PeerWindow) break; } Thread.Sleep(10); }
+            // The client's receive window (PeerWindow) only grows as its readers consume packets; SqlClient queues
+            // whatever arrives, so responses are sent whole rather than held back for a reader left open.
             lock (sendLock) { s.SendSeq++; ns.Write(Smp(0x08, s, pk)); }
         } while (off < data.Length);
     }
@@ -343,7 +344,7 @@ class TdsConnection
             w.EnvChange(1, db, "master"); w.EnvCollation(); w.EnvChange(2, "us_english", "");
             w.LoginAck(); w.EnvChange(4, packetSize.ToString(), "4096"); w.Done(0xFD, 0, 0, 0);
             Send(null, 0x04, w.Ms.ToArray());
-            if (!mars) { while (true) { var (mt, ms, md) = ReadPlainMessage(); Handle(null, mt, md); } }
+            if (!mars) { while (true) { var (mt, ms, md) = ReadPlainMessage(); Handle(null, mt, md, ms); } }
             var h = new byte[16];
             while (true)
             {
@@ -366,11 +367,11 @@ class TdsConnection
                     s.Buf = new MemoryStream(); s.Buf.Write(all, plen, all.Length - plen);
                     byte ptype = all[0], pstat = all[1];
                     var body = all.AsSpan(8, plen - 8).ToArray();
-                    if (!pending.TryGetValue(sid, out var pm)) pending[sid] = pm = new MemoryStream();
+                    if (!pending.TryGetValue(sid, out var pm)) { pending[sid] = pm = new MemoryStream(); firstStatus[sid] = pstat; }
                     pm.Write(body);
                     if ((pstat & 1) == 0) continue;
                     var msg = pm.ToArray(); pending.Remove(sid);
-                    s.Chain = s.Chain.ContinueWith(_ => Handle(s, ptype, msg));
+                    byte fs = firstStatus[sid]; s.Chain = s.Chain.ContinueWith(_ => Handle(s, ptype, msg, fs));
                 }
             }
         }
@@ -380,6 +381,7 @@ class TdsConnection
         finally { try { sock.Close(); } catch { } exec?.Dispose(); }
     }
     readonly Dictionary<ushort, MemoryStream> pending = new();
+    readonly Dictionary<ushort, byte> firstStatus = new();
 
     static byte[] PreloginReply(bool mars)
     {
@@ -391,7 +393,7 @@ class TdsConnection
         return ms.ToArray();
     }
 
-    void Handle(Session s, byte type, byte[] msg)
+    void Handle(Session s, byte type, byte[] msg, byte status)
     {
         var w = new TokenWriter();
         try
@@ -401,6 +403,7 @@ class TdsConnection
             if (type == 0x01 || type == 0x03 || type == 0x0E) { int hl = BitConverter.ToInt32(msg, 0); r.P = hl; }
             lock (execLock)
             {
+                if ((status & 0x18) != 0) exec.Reset();
                 if (type == 0x01) exec.Batch(r.Ucs((msg.Length - r.P) / 2), w);
                 else if (type == 0x03) Rpc(r, w);
                 else if (type == 0x0E) { w.Done(0xFD, 0, 0, 0); }

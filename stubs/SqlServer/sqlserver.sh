@@ -20,7 +20,7 @@ start)
   fi
   dll="$here/bin/Release/net10.0/SqlServer.dll"
   if [ ! -f "$dll" ] || [ -n "$(find "$here" -maxdepth 1 -name '*.cs' -newer "$dll")" ]; then
-    dotnet build "$here/SqlServer.csproj" -c Release -v q -nologo >"$state/build.log" || { cat "$state/build.log"; exit 1; }
+    dotnet build "$here/SqlServer.csproj" -c Release -v q -nologo -nodeReuse:false -p:UseSharedCompilation=false >"$state/build.log" || { cat "$state/build.log"; exit 1; }
   fi
   if [ -f "$state/sqlserver.pid" ] && kill -0 "$(cat "$state/sqlserver.pid")" 2>/dev/null; then exit 0; fi
   nohup dotnet "$dll" "$PORT" "$CONN" >"$state/sqlserver.log" 2>&1 </dev/null &
@@ -28,8 +28,9 @@ start)
   for i in $(seq 1 100); do listening && exit 0; sleep 0.2; done
   echo "stand-in did not start; see $state/sqlserver.log"; exit 1 ;;
 stop)
-  if [ -f "$state/sqlserver.pid" ]; then kill "$(cat "$state/sqlserver.pid")" 2>/dev/null || true; rm -f "$state/sqlserver.pid"; fi
-  if [ -f "$state/pg/postmaster.pid" ]; then kill -INT "$(head -1 "$state/pg/postmaster.pid")" 2>/dev/null || true; fi ;;
+  gone() { for i in $(seq 1 50); do kill -0 "$1" 2>/dev/null || return 0; sleep 0.2; done; }
+  if [ -f "$state/sqlserver.pid" ]; then p=$(cat "$state/sqlserver.pid"); kill "$p" 2>/dev/null && gone "$p"; rm -f "$state/sqlserver.pid"; fi
+  if [ -f "$state/pg/postmaster.pid" ]; then p=$(head -1 "$state/pg/postmaster.pid"); kill -INT "$p" 2>/dev/null && gone "$p"; fi ;;
 load)
   dotnet "$here/bin/Release/net10.0/SqlServer.dll" --load "$3" "$PORT" ;;
 *) echo "usage: $0 start|stop|load <statedir> [file.sql]"; exit 2 ;;

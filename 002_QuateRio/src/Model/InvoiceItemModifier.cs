@@ -105,6 +105,9 @@ namespace QuateRio.Model
         }
         public string Memo { get => memo; set => memo = value; }
         public int DispOrder { get => dispOrder; set => dispOrder = value; }
+        public DateTime CreateDate { get; set; }
+        public string KitchenName { get; set; }
+        public bool SpecialMemo { get; set; }
         public string H { get
             {
                 return h;

@@ -24,5 +24,33 @@ namespace QuateRio.Model
         /// Payment Status 1 = Refund, 2 = Paid
         /// </summary>
         public int Status { get; set; } 
+
+        public string Ext3 { get; set; }
+
+        public decimal Tax { get; set; }
+
+        public decimal Subtotal { get; set; }
+
+        /// <summary>
+        /// The benefit kind of a line paid by an ID card, beside its PayType.
+        /// </summary>
+        public int PayType2 { get; set; }
+
+        public decimal Other1 { get; set; }
+
+        public decimal Other3 { get; set; }
+
+        /// <summary>
+        /// PayType values: 2 card, 6 coupon (as the receipt totals count them), 31 meal card and
+        /// 41-42 the ID-card benefit kinds, whose Ext3 text is kept in the payment history.
+        /// </summary>
+        public enum EnumPayType
+        {
+            Card = 2,
+            Coupon = 6,
+            Meal = 31,
+            NonTaxable1 = 41,
+            EMPPurchase = 42
+        }
     }
 }

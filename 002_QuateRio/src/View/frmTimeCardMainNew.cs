@@ -28,7 +28,7 @@ namespace QuateRio.View
         private void btnReturn_Click(object sender, EventArgs e)
         {
             this.Hide();
-            frmMain mainScreen = new frmMain();
+            frmMainNew mainScreen = new frmMainNew();
             // Closing the main screen also closes this hidden form.
             mainScreen.Closed += (s, args) => this.Close();
             mainScreen.Show();

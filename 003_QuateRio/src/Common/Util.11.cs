@@ -331,7 +331,7 @@ namespace QuateRio.Common
                         gg.Date3 = new DateTime(2000, 1, 1);
                         gg.Date4 = new DateTime(2000, 1, 1);
                         gg.Date5 = new DateTime(2000, 1, 1);
-                        gg.addReport1ToDB_Local();
+                        gg.addReport1ToDB_Local(0);
                     }
                     if ((gg.Value5 != null) && (gg.Value5 != "") && (gg.Value5 != "0.00"))
                     {

@@ -317,7 +317,7 @@ namespace QuateRio.Model
                     db.DbOpen();
                     // Single quotes are doubled so an order number containing an apostrophe stays
                     // inside the SQL string literal. A null order number becomes an empty string.
-                    string safeOrderNo = (parInvoice.OrderNo ?? "").Replace("'", "''");
+                    string safeOrderNo = parInvoice.OrderNo.ToString().Replace("'", "''");
                     // Every log row still tied to the temporary order moves to the final OrderID
                     // and OrderNo. Rows with any other OrderID are left as they are.
                     query = "UPDATE ZLog SET OrderID = '" + parInvoice.OrderID + "' , OrderNo = '" + safeOrderNo + "' Where OrderID = '" + parTempOrderID + "'";

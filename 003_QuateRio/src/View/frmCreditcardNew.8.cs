@@ -624,7 +624,7 @@ namespace QuateRio.View
                         else
                         {
                             ESCph.PrintString(Common.StationSetting.ReceiptPrinter, cardReceipt);
-                            ESCph.PartialCut(Common.StationSetting.ReceiptPrinter);
+                            ESCph.PartialCut(Common.StationSetting.ReceiptPrinter, 50);
                         }
 
                     }
@@ -786,7 +786,7 @@ namespace QuateRio.View
                         else
                         {
                             ESCph.PrintString(Common.StationSetting.ReceiptPrinter, cardReceipt);
-                            ESCph.PartialCut(Common.StationSetting.ReceiptPrinter);
+                            ESCph.PartialCut(Common.StationSetting.ReceiptPrinter, 50);
                         }
 
                     }

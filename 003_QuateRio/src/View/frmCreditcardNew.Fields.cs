@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace QuateRio.View
 {
     // Fields of the controls that InitializeComponent creates.

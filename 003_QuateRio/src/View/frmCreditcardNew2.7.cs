@@ -878,7 +878,7 @@ namespace QuateRio.View
                             else
                             {
                                 ESCph.PrintString(StationSetting.ReceiptPrinter, receiptString);
-                                ESCph.PartialCut(StationSetting.ReceiptPrinter);
+                                ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                             }
                         }
                     }
@@ -928,7 +928,7 @@ namespace QuateRio.View
                         else
                         {
                             ESCph.PrintString(StationSetting.ReceiptPrinter, receiptString);
-                            ESCph.PartialCut(StationSetting.ReceiptPrinter);
+                            ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                         }
                     }
                 }
@@ -1114,7 +1114,7 @@ namespace QuateRio.View
                             else
                             {
                                 ESCph.PrintString(StationSetting.ReceiptPrinter, receiptString);
-                                ESCph.PartialCut(StationSetting.ReceiptPrinter);
+                                ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                             }
                         }
                     }
@@ -1178,7 +1178,7 @@ namespace QuateRio.View
                             else
                             {
                                 ESCph.PrintString(StationSetting.ReceiptPrinter, receiptString);
-                                ESCph.PartialCut(StationSetting.ReceiptPrinter);
+                                ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                             }
                         }
                     }

@@ -44,7 +44,7 @@ namespace QuateRio.View
                 // Header block. Every "Order No." variant pads the number text to 7 columns; for
                 // example "#12" becomes "    #12" and "#12-2" becomes "  #12-2".
                 string printString = ESCph.escClear + ESCph.escRight ?? "";
-                if (invoice.OrderType == (int)OrderType.TABLE)
+                if (invoice.OrderType == (int)POSOrderType.Dinein)
                 {
                     //Table No.
                     printString += "Table No." + ("#" + invoice.TableNo).PadLeft(7) + '\n';
@@ -491,7 +491,7 @@ namespace QuateRio.View
 
                 // Only cash-type payment rows are summed, so other payment types never add to the
                 // Cash line.
-                decimal dSumPayCash = payDetailsList.Sum(x => x.PayType == (int)PAYTYPE.CASH ? x.Paid : 0);
+                decimal dSumPayCash = payDetailsList.Sum(x => x.PayType == (int)PaymentKind.Cash ? x.Paid : 0);
                 if (dSumPayCash > 0)
                 {
                     printString += ESCph.escRight + space5 + "Cash       : " + (dSumPayCash).ToString("C", Util.minusFormat).PadLeft(10) + "\n";

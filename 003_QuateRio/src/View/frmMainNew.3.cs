@@ -292,7 +292,7 @@ namespace QuateRio.View
         }
 
         /// <summary>
-        /// Attachments come from the Util file names. A missing file is skipped without notice, so
+        /// Attachments are the files the summary and detail builders named. A missing file is skipped without notice, so
         /// a message with no attachments can still be sent.
         /// </summary>
         private void sendEmailReport()
@@ -309,17 +309,17 @@ namespace QuateRio.View
 
                 if (Store.EmailReportSalesSummary == "1")
                 {
-                    if (File.Exists(Util.emailSummaryName))
+                    if (File.Exists(emailSummaryName))
                     {
-                        bodyBuilder.Attachments.Add(Util.emailSummaryName);
+                        bodyBuilder.Attachments.Add(emailSummaryName);
                     }                    
                 }
 
                 if (Store.EmailReportSalesDetail == "1")
                 {
-                    if (File.Exists(Util.emailDetailName))
+                    if (File.Exists(emailDetailName))
                     {
-                        bodyBuilder.Attachments.Add(Util.emailDetailName);
+                        bodyBuilder.Attachments.Add(emailDetailName);
                     }                    
                 }
 

@@ -440,9 +440,9 @@ namespace QuateRio.View
                                     else
                                     {
                                         if (Common.Store.PrintMultiLanguage == "1")
-                                            Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                            Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                         else
-                                            Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                            Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                     }
 
                                 }
@@ -463,7 +463,7 @@ namespace QuateRio.View
                                 // front of the payment screen. Answering No prints no copies.
                                 if (Common.Store.AskCustomerReceipt == "1")
                                 {
-                                    frmMessageYesNo frmMessageYesNo = new frmMessageYesNo { TopMost = true, Text = "Question", Message = "Do you want to print a customer receipt ?", Owner = this };
+                                    frmMessageYesNoSmall frmMessageYesNo = new frmMessageYesNoSmall { TopMost = true, Text = "Question", Message = "Do you want to print a customer receipt ?", Owner = this };
                                     if (frmMessageYesNo.ShowDialog() == DialogResult.Yes)
                                     {
 
@@ -483,9 +483,9 @@ namespace QuateRio.View
                                             else
                                             {
                                                 if (Common.Store.PrintMultiLanguage == "1")
-                                                    Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                                    Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                                 else
-                                                    Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                                    Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                             }
                                         }
                                     }
@@ -508,9 +508,9 @@ namespace QuateRio.View
                                         else
                                         {
                                             if (Common.Store.PrintMultiLanguage == "1")
-                                                Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                                Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                             else
-                                                Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice);
+                                                Util.receiptPrint_SeperatePrice_MultiLang(chkNoReceipt.Checked, invoiceItemList, invoice, 0);
                                         }
                                     }
                                 }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using global::QuateRio.Class;
 
 
 using System.Data.SqlClient;

@@ -292,7 +292,7 @@ namespace QuateRio.View
                     openReport(new Report.frmSalesReport(21));
                     break;
 
-                case "Sales By Item(Price)":
+                case "Sales By Item(Price LG)":
                     SalesByItemPrice();
                     break;
 

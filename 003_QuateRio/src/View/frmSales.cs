@@ -16,6 +16,7 @@ using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
+using WindowsFormsApplication23;
 
 namespace QuateRio.View
 {

@@ -909,7 +909,14 @@ namespace QuateRio.Common
                     p.Add("@Description", "PrintCashierName");
                     p.Add("@Value", PrintCashierName);
                     db.conn.Execute("zSystemSettingAddOrEdit", p, commandType: CommandType.StoredProcedure);
-                    
+
+                    // The settings the utility and store screens set that have no block above.
+                    foreach (var (key, value) in moreStoreSettings())
+                    {
+                        p.Add("@Description", key);
+                        p.Add("@Value", value);
+                        db.conn.Execute("zSystemSettingAddOrEdit", p, commandType: CommandType.StoredProcedure);
+                    }
 
                     // Reached only when every Execute above returned without throwing. True
                     // therefore means every setting was sent, not that any stored value actually

@@ -153,12 +153,12 @@ namespace QuateRio.View.BackOffice
                 // Only an empty name is rejected. A name made only of spaces passes.
                 if (txtName.Text == "")
                 {
-                    DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
-                    args.Caption = "Information";
-                    args.Text = "*          Please entery category name.          *\n\n";
-                    args.Buttons = new DialogResult[] {DialogResult.OK };
-                    args.Showing += new EventHandler<DevExpress.XtraEditors.XtraMessageShowingArgs>(Util.Args_Showing_OK);
-                    DevExpress.XtraEditors.XtraMessageBox.Show(args).ToString();              
+                    DevExpress.XtraEditors.XtraMessageBoxArgs argsName = new DevExpress.XtraEditors.XtraMessageBoxArgs();
+                    argsName.Caption = "Information";
+                    argsName.Text = "*          Please entery category name.          *\n\n";
+                    argsName.Buttons = new DialogResult[] {DialogResult.OK };
+                    argsName.Showing += new EventHandler<DevExpress.XtraEditors.XtraMessageShowingArgs>(Util.Args_Showing_OK);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(argsName).ToString();              
                     return;
                 }
 
@@ -209,12 +209,12 @@ namespace QuateRio.View.BackOffice
             {
                 if (txtName.Text == "")
                 {
-                    DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
-                    args.Caption = "Information";
-                    args.Text = "*          Please entery category name.          *\n\n";
-                    args.Buttons = new DialogResult[] { DialogResult.OK };
-                    args.Showing += new EventHandler<DevExpress.XtraEditors.XtraMessageShowingArgs>(Util.Args_Showing_OK);
-                    DevExpress.XtraEditors.XtraMessageBox.Show(args).ToString();
+                    DevExpress.XtraEditors.XtraMessageBoxArgs argsName = new DevExpress.XtraEditors.XtraMessageBoxArgs();
+                    argsName.Caption = "Information";
+                    argsName.Text = "*          Please entery category name.          *\n\n";
+                    argsName.Buttons = new DialogResult[] { DialogResult.OK };
+                    argsName.Showing += new EventHandler<DevExpress.XtraEditors.XtraMessageShowingArgs>(Util.Args_Showing_OK);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(argsName).ToString();
                     return;
                 }
 

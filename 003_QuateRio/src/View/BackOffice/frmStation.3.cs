@@ -14,8 +14,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static QuateRio.Util.CommonConstant;
-using static QuateRio.Util.FunctionHelper;
 
 namespace QuateRio.View.BackOffice
 {

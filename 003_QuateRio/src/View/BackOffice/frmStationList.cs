@@ -16,7 +16,7 @@ namespace QuateRio.View.BackOffice
     /// Back-office list of checkout stations, sorted by station number, where a clicked row's
     /// number, card-terminal IP and active flag can be changed or the station deleted.
     /// </summary>
-    public class frmStationList : Form
+    public class frmTerminalList : Form
     {
         List<Model.StationInfo> stationListTemp = new List<Model.StationInfo>();
 
@@ -56,7 +56,7 @@ namespace QuateRio.View.BackOffice
         private CheckEdit chkActive;
         private Label label2;
 
-        public frmStationList()
+        public frmTerminalList()
         {
             InitializeComponent();
         }
@@ -714,7 +714,7 @@ namespace QuateRio.View.BackOffice
             this.btnReturn.Text = "Return";
             this.btnReturn.Click += new EventHandler(this.btnReturn_Click);
             // 
-            // frmStationList
+            // frmTerminalList
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -723,7 +723,7 @@ namespace QuateRio.View.BackOffice
             this.ControlBox = false;
             this.Controls.Add(this.tlMain);
             this.FormBorderStyle = FormBorderStyle.None;
-            this.Name = "frmStationList";
+            this.Name = "frmTerminalList";
             this.Padding = new Padding(7);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "frmTerminalList";

@@ -5,7 +5,7 @@ using Dapper;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
-using System.Windows;
+
 using System.Windows.Forms;
 
 namespace QuateRio.View.BackOffice

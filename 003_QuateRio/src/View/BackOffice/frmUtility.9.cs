@@ -12,7 +12,6 @@ using System.Data.SqlClient;//For ADO.NET programming with SQL Server
 using System.Security.AccessControl;
 using System.Security.Principal;
 
-using static QuateRio.Communication.SendParam;
 
 using HidGlobal.OK.Readers;
 using Dapper;
