@@ -108,6 +108,23 @@ namespace QuateRio.Model
         public DateTime CreateDate { get; set; }
         public string KitchenName { get; set; }
         public bool SpecialMemo { get; set; }
+        public string Name2 { get; set; }
+        public string Description2 { get; set; }
+        public int ModGroupID { get; set; }
+        public int PrefixID { get; set; }
+        /// <summary>
+        /// The add-on's quantity times its price, as two-decimal invariant text for the printed
+        /// order sheet. A quantity that is not a number counts as 1.
+        /// </summary>
+        public string TotalPrice
+        {
+            get
+            {
+                decimal qty;
+                if (!decimal.TryParse(quantity, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out qty)) qty = 1;
+                return (qty * price).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            }
+        }
         public string H { get
             {
                 return h;
@@ -215,5 +232,35 @@ namespace QuateRio.Model
             return strResult;
         }
 
+
+        /// <summary>
+        /// Deletes every add-on row of the order in OrderID.
+        /// </summary>
+        public bool deleteInvoiceDetailssDModifiersToDB()
+        {
+            bool result = false;
+            Database db = new Database();
+            try
+            {
+                if (db.DbConnect())
+                {
+                    db.DbOpen();
+                    var parameters = new Dapper.DynamicParameters();
+                    parameters.Add("@OrderID", OrderID);
+                    Dapper.SqlMapper.Execute(db.conn, "Order_Details_ModifiersDeleteByID", parameters, commandType: System.Data.CommandType.StoredProcedure);
+                    result = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.ToString();
+                result = false;
+            }
+            finally
+            {
+                db.DbClose();
+            }
+            return result;
+        }
     }
 }

@@ -13,6 +13,13 @@ namespace QuateRio.Common
     /// </summary>
     public static class Global
     {
+        /// <summary>Order types of the online platforms whose orders print receipt copies.</summary>
+        public enum OrderType
+        {
+            BarTapOnline = 11,
+            FlatOnline = 12
+        }
+
         public const string DefaultBuffer = ";;;;;;;;;;;;;;;;;;;;;;;;;;;;;;";
 
         /// <summary>

@@ -8,6 +8,12 @@ namespace QuateRio.Model
 {
     public class Inventory
     {
+        /// <summary>TrType of an on-hand quantity set by hand (shown as "Adjustment").</summary>
+        public enum enumInventoryType
+        {
+            UPDATE = 7
+        }
+
         #region "Private Variables"
 
         private int iD;

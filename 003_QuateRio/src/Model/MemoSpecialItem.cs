@@ -52,5 +52,48 @@ namespace QuateRio.Model
             }
             return result;
         }
+
+        /// <summary>
+        /// Saves this row through MemoSpecialAddOrEdit: an ID of 0 inserts it, any other ID
+        /// updates that row.
+        /// </summary>
+        public bool saveMemoSpecialToDB(int parID)
+        {
+            bool result = false;
+            Database myDatabase = new Database();
+            try
+            {
+                if (myDatabase.DbConnect())
+                {
+                    myDatabase.DbOpen();
+                    var p = new DynamicParameters();
+                    p.Add("@ID", parID);
+                    p.Add("@GroupOrSubOrMember", GroupOrSubOrMember);
+                    p.Add("@RootID", RootID);
+                    p.Add("@Name", Name);
+                    p.Add("@Name2", Name2);
+                    p.Add("@Price", Price);
+                    p.Add("@Price2", Price2);
+                    p.Add("@DispOrder", DispOrder);
+                    p.Add("@StrExt1", StrExt1);
+                    p.Add("@StrExt2", StrExt2);
+                    p.Add("@IntExt1", IntExt1);
+                    p.Add("@IntExt2", IntExt2);
+                    p.Add("@DecExt1", DecExt1);
+                    p.Add("@Active", Active);
+                    myDatabase.conn.Execute("MemoSpecialAddOrEdit", p, commandType: CommandType.StoredProcedure);
+                    result = true;
+                }
+            }
+            catch (Exception)
+            {
+                result = false;
+            }
+            finally
+            {
+                myDatabase.DbClose();
+            }
+            return result;
+        }
     }
 }

@@ -14,6 +14,17 @@ namespace QuateRio.Model
     [Serializable]
     public class StationInfo
     {
+        /// <summary>
+        /// The @ID values StationInfoAddOrEdit treats specially: 0 inserts a new row, -999
+        /// deactivates this station's rows and -99999 every station's rows.
+        /// </summary>
+        public enum PRIMARY_KEY_RECORD
+        {
+            Create = 0,
+            Remove = -999,
+            RemoveAll = -99999
+        }
+
         private int iD;
         private int stationID;
         private string stationName;

@@ -149,7 +149,7 @@ namespace QuateRio.View
 
                 // Check and card amounts typed here are stored as OutCheck and OutCreditCard. The
                 // difference below uses the loCreditcard and loCheck labels instead.
-                cashier.OutManualTotal = toTotal.Text == "" ? 0 : Convert.ToDecimal(toTotal.Text);
+                cashier.OutManualTotal = tTotalOut.Text == "" ? 0 : Convert.ToDecimal(tTotalOut.Text);
                 cashier.OutCheck = toCheck.Text == "" ? 0 : Convert.ToDecimal(toCheck.Text);
                 cashier.OutCreditCard = toCard.Text == "" ? 0 : Convert.ToDecimal(toCard.Text);
 

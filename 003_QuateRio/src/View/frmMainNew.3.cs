@@ -270,19 +270,19 @@ namespace QuateRio.View
                     }
                 }
                 
-                SalesItems report = new SalesItems();
-                report.InitData (totalSales);
-                report.CreateDocument();
+                SalesItems rptSalesItems = new SalesItems();
+                rptSalesItems.InitData (totalSales);
+                rptSalesItems.CreateDocument();
 
                 // If the format is neither "PDF" nor "XLS", nothing is exported, but
                 // emailDetailName still points at the .pdf path.
                 if (Store.EmailReportExportFormat == "PDF")
                 {
-                    report.ExportToPdf(strSavePath);
+                    rptSalesItems.ExportToPdf(strSavePath);
                 }
                 else if(Store.EmailReportExportFormat == "XLS")
                 {
-                    report.ExportToXls(strSavePath);
+                    rptSalesItems.ExportToXls(strSavePath);
                 }
             }
             catch (System.Exception ex)

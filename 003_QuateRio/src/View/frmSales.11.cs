@@ -252,7 +252,7 @@ namespace QuateRio.View
             for (int i = 0; i < 70; i++)
             {
                 ((Control)tableButtons[i]).Text = "";
-                ((BaseControl)tableButtons[i]).ToolTip = "";
+                ((SimpleButton)tableButtons[i]).ToolTip = "";
                 ((Control)tableButtons[i]).BackColor = Color.Silver;
                 ((Control)tableButtons[i]).Tag = "";
             }
@@ -278,7 +278,7 @@ namespace QuateRio.View
                 if (arrangeNo < 8 && tableGroup.TableGroupStatus != 3)
                 {
                     ((Control)tableGroupButtons[arrangeNo]).Text = tableGroup.GroupName;
-                    ((BaseControl)tableGroupButtons[arrangeNo]).ToolTip = tableGroup.ID.ToString();
+                    ((SimpleButton)tableGroupButtons[arrangeNo]).ToolTip = tableGroup.ID.ToString();
                     ((Control)tableGroupButtons[arrangeNo]).Visible = true;
                     arrangeNo++;
                 }

@@ -12,7 +12,6 @@ using System.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using DevExpress.Utils;
-using static QuateRio.Hid.MagTekReader;
 using Microsoft.Win32;
 
 using System.Net.Http;
@@ -624,7 +623,7 @@ namespace QuateRio.View
                         tableButtonClicked.Appearance.BackColor == Color.Red || tableButtonClicked.Tag.ToString() != "")
                     {
                         PageSelectedOrderID = (Guid)tableButtonClicked.Tag;
-                        InvoiceStatus = (int)Status.Dining;
+                        InvoiceStatus = (int)QuateRio.View.Status.Dining;
                     }
 
                     // One log file is written per day. Month and day have no padding, so the 5th

@@ -303,7 +303,7 @@ namespace QuateRio.View
 
                                 if( it.K_Prepaid == true)
                                 {
-                                    it.Quantity = it.Quantity2 = 1;
+                                    it.Quantity2 = it.Quantity = 1;
                                     // Prepaid reserved time is billed in whole units only. The
                                     // minutes are divided by the unit length and the fraction is
                                     // dropped by the int cast. For example, 90 minutes with a

@@ -713,7 +713,7 @@ namespace QuateRio.View
             // The kitchen printer is cut only when kitchen printing is running and forced cutting
             // is turned on for that printer.
             if (boRunPrintKitchen == true && StationSetting.ForceCutKitchen1)
-                ESCph.PartialCut(StationSetting.Kitchen1);
+                ESCph.PartialCut(StationSetting.Kitchen1, 50);
         }
         private void PrintImage(object sender, PrintPageEventArgs e)
         {

@@ -50,7 +50,7 @@ namespace QuateRio.View
 
                 // Inventory items and service items are looked up in separate lists by MenuID.
                 // Kind decides which list is searched.
-                if (ii.Kind == (int)DataSet.ORDER_STATU.InventoryItem)
+                if (ii.Kind == (int)ItemType.Inventory)
                 {
                     serviceItem = this.inventoryItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
@@ -93,7 +93,7 @@ namespace QuateRio.View
             {
                 ServiceItem serviceItem;
 
-                if (ii.Kind == (int)DataSet.ORDER_STATU.InventoryItem)
+                if (ii.Kind == (int)ItemType.Inventory)
                 {
                     serviceItem = this.inventoryItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }

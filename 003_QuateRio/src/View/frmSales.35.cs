@@ -10,7 +10,6 @@ using QuateRio.Common;
 using QuateRio.Model;
 using System.Data.SqlClient;
 using System.IO.Ports;
-using Keyboard = QuateRio.Common.Keyboard;
 using DevExpress.XtraEditors;
 using System.Data.OleDb;
 using System.Drawing.Drawing2D;
@@ -49,7 +48,7 @@ namespace QuateRio.View
             // The confirmation dialog opens only when NoVoidKitchenTicket is "1" and the whole
             // invoice is void. Answering No returns before anything is drawn. Both later branches
             // set boPrinterOK to true, so AskSendingVoidKitchenTicket changes nothing here.
-            if ((Common.Store.NoVoidKitchenTicket == "1") && (invoice.Status == (short)InvoiceStatus.Void))
+            if ((Common.Store.NoVoidKitchenTicket == "1") && (invoice.Status == (short)QuateRio.View.Status.Void))
             {
                 frmMessageYesNoSmall messageDlg = new frmMessageYesNoSmall();
 

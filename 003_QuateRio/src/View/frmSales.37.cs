@@ -34,7 +34,7 @@ namespace QuateRio.View
                 ii.PrintedLabel1 = ii.PrintedLabel2 = ii.PrintedLabel3 = ii.PrintedLabel;
                 ServiceItem item;
 
-                if (ii.Kind == (int)definition.Kind.INVENTORY)
+                if (ii.Kind == 11)
                 {
                     item = inventoryItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
@@ -179,7 +179,7 @@ namespace QuateRio.View
                 {
                     ServiceItem item;
 
-                    if (ii.Kind == (int)definition.Kind.INVENTORY)
+                    if (ii.Kind == 11)
                     {
                         item = inventoryItemList.FirstOrDefault(x => x.ID == ii.MenuID);
                     }

@@ -20,13 +20,11 @@ using System.Windows.Forms;
 using A = DocumentFormat.OpenXml.Drawing;
 using Barcode = Zen.Barcode;
 using C = DocumentFormat.OpenXml.Drawing.Charts;
-using DF = DevExpress.Data.Filtering;
 using EventLog = System.Diagnostics.EventLog;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Regex = System.Text.RegularExpressions.Regex;
-using S14 = SpreadsheetLight.Charts;
 
 namespace QuateRio.View
 {

@@ -132,14 +132,14 @@ namespace QuateRio.View
 
             // The heading depends on the invoice status. Refund and partial refund print REFUND,
             // Void prints VOIDED, and any other status prints RESEND.
-            if (invoice.Status == (int)Status.Refund || invoice.Status == (int)Status.PartialRefund)
+            if (invoice.Status == (int)QuateRio.View.Status.Refund || invoice.Status == (int)QuateRio.View.Status.PartialRefund)
             {
                 prnText = "##  REFUND  ##";
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
                 e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
                 topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
             }
-            else if (invoice.Status == (int)Status.Void)
+            else if (invoice.Status == (int)QuateRio.View.Status.Void)
             {
                 prnText = "##  VOIDED  ##";
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
@@ -293,7 +293,7 @@ namespace QuateRio.View
 
 
                     // When the whole invoice is void, a VOIDED marker is printed above every item.
-                    if (invoice.Status == (int)Status.Void)
+                    if (invoice.Status == (int)QuateRio.View.Status.Void)
                     {
                         prnText = "** VOIDED ************";
                         lineHeight = e.Graphics.MeasureString(prnText, drawFontKitchenFontOption, (int)lMaxLength).Height + 3;

@@ -316,7 +316,7 @@ namespace QuateRio.View
 
         private void btnPaidDetailOH_Click(object sender, EventArgs e)
         {
-            if (invoice == null || invoice.Status != (short)InvoiceStatus.OrderState.PAID)
+            if (invoice == null || invoice.Status != (short)QuateRio.View.Status.Paid)
                 return;
             frmPaymentDetailsOH oForm = new frmPaymentDetailsOH();
             oForm.invoice = invoice;
@@ -340,7 +340,7 @@ namespace QuateRio.View
             }
             invoice = (Invoice)gvOrderHistory.GetRow(gvOrderHistory.FocusedRowHandle);
             // Cash tips can be entered only on orders that are already paid.
-            if (invoice.Status != (short)InvoiceStatus.OrderState.PAID)
+            if (invoice.Status != (short)QuateRio.View.Status.Paid)
             {
                 XtraMessageBoxArgs args = new XtraMessageBoxArgs();
                 args.Caption = "Information";

@@ -12,7 +12,6 @@ using Twilio.Types;
 using System.Speech.Synthesis;
 using QuateRio.Common;
 using System.Drawing.Drawing2D;
-using Keyboard = Standard.Keyboard;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -29,7 +29,6 @@ using System.Security.Principal;
 using System.Drawing.Text;
 using System.Collections.Concurrent;
 using System.Runtime.Remoting.Activation;
-using static System.Data.Entity.Infrastructure.Design.Executor;
 using Microsoft.SqlServer.Server;
 using System.Management.Instrumentation;
 

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using System.Net.Http;
-using static QuateRio.RestaurantLibrary;
 namespace QuateRio.View
 {
     public partial class frmSales : Form

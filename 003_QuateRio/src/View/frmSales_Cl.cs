@@ -11,7 +11,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MailKit;
 using System.Speech.Synthesis;
-using Keyboard = Controls.Keyboard;
 using System.Data.SqlClient;
 
 

@@ -340,7 +340,7 @@ namespace QuateRio.View
                 }
                 // The amount entered becomes the unit price. It starts at 0, and an OK with 0
                 // still adds a zero refund line.
-                DLG.dlgChangePrice dlgChangePrice = new DLG.dlgChangePrice();
+                dlgChangePrice dlgChangePrice = new dlgChangePrice();
                 dlgChangePrice.Price = 0m;
                 dlgChangePrice.Title = "Please enter refund amount.";
                 dlgChangePrice.ShowDialog();
@@ -351,7 +351,7 @@ namespace QuateRio.View
                     InvoiceItem invoiceItem = new InvoiceItem
                     {
                         CategoryID = this.currentItem.CategoryID,
-                        CategoryDisplayOrder = this.currentCategory.DispOrder,
+                        CategoryDisplayOrder = (int)this.currentCategory.DispOrder,
                         ID = "999999999",
                         Name = "Refund",
                         NameOriginal = "Refund",
@@ -432,7 +432,7 @@ namespace QuateRio.View
                 }.ShowDialog();
                 return;
             }
-            DLG.dlgChangePrice dlgChangePrice = new DLG.dlgChangePrice();
+            dlgChangePrice dlgChangePrice = new dlgChangePrice();
             dlgChangePrice.Price = 0m;
             dlgChangePrice.Title = "Please enter refund amount.";
             dlgChangePrice.ShowDialog();

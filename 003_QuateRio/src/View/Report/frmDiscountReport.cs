@@ -584,7 +584,7 @@ namespace QuateRio.View.Report
                 rp1Clear.deleteReport1ToDB();
                 foreach (Model.Report1 report1 in orderedReportList)
                 {
-                    report1.addReport1ToDB_Local();
+                    report1.addReport1ToDB_Local(0);
                 }
 
                 // Print and export read reportList, so they follow the grid's sorted order.
