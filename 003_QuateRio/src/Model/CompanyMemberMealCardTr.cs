@@ -14,6 +14,15 @@ namespace QuateRio.Model
     /// </summary>
     public class CompanyMemberMealCardTr
     {
+        /// <summary>TrKind values of a meal-card transaction (as the back office lists them).</summary>
+        public enum EnumKind
+        {
+            New = 1,
+            Income = 2,
+            Recharge = 3,
+            Void = 99
+        }
+
         /// <summary>
         /// The integer options start at -1 rather than 0, so OrderNoH shows blank until IOption1 is
         /// given a real order number.

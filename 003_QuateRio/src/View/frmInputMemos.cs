@@ -39,9 +39,9 @@ namespace QuateRio.View
             memoList = new List<Memo>();
 
             // Preparing two lists
-            memoList = memoListBackup.FindAll(x => x.GroupOrMember == (int)Memo.TypeOfMemo.Member && x.Active == true).ToList();
+            memoList = memoListBackup.FindAll(x => x.GroupOrMember == 1 && x.Active == true).ToList();
             memoGroupList = new List<Memo>();
-            memoGroupList = memoListBackup.FindAll(x => x.GroupOrMember == (int)Memo.TypeOfMemo.Group && x.Active == true).ToList();
+            memoGroupList = memoListBackup.FindAll(x => x.GroupOrMember == 0 && x.Active == true).ToList();
         }
 
         private void frmInputMemos_Load(object sender, EventArgs e)

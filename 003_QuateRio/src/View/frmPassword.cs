@@ -106,6 +106,7 @@ namespace QuateRio.View
                 case 2: return emp.Level_AbleToOpenPaymentScreen;
                 case 3: return emp.Level_AbleToVoidInvoice;
                 case 4: return emp.Level_AbleToRefund;
+                case 5: return emp.Level_AbleToOpenOrderHistory;
                 case 6: return emp.Level_AbleToOpenDrawer;
                 case 7: return emp.Level_AbleToTip;
                 case 9: return emp.Level_AbleTGetInReport;

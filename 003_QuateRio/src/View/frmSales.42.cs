@@ -140,15 +140,15 @@ namespace QuateRio.View
                 {
                     // The item list is deep-cloned before merging. Flipping the sign of refund
                     // subtotals below would otherwise change the invoice items themselves.
-                    cal = (this.invoiceItemList.ToList()).DeepClone().mergeItemList();
+                    cal = Util.mergeItemList((this.invoiceItemList.ToList()).DeepClone());
 
                     if (Store.CombineSameModifiersReceipt == "1")
                     {
-                        cal = (cal.ToList()).DeepClone().mergeItemModifierList();
+                        cal = Util.mergeItemModifierList((cal.ToList()).DeepClone());
                     }
                 }
                 else if (Store.CombineSameModifiersReceipt== "1")
-                    cal = (this.invoiceItemList.ToList()).DeepClone().mergeItemModifierList();
+                    cal = Util.mergeItemModifierList((this.invoiceItemList.ToList()).DeepClone());
                 else
                     cal = (this.invoiceItemList.ToList()).DeepClone();
                 

@@ -96,15 +96,15 @@ namespace QuateRio.View
 					// never changes invoiceItemList, which the screen and later reprints still
 					// use. When both settings are "1", modifiers are merged after identical items
 					// have been combined.
-					PageinvoiceItemList = Util.DeepClone(invoiceItemList.ToList()).mergeItemList();
+					PageinvoiceItemList = Util.mergeItemList(Util.DeepClone(invoiceItemList.ToList()));
 					if (Convert.ToString(Store.CombineSameModifiersReceipt) == "1")
 					{
-						PageinvoiceItemList = Util.DeepClone(PageinvoiceItemList.ToList()).mergeItemModifierList();
+						PageinvoiceItemList = Util.mergeItemModifierList(Util.DeepClone(PageinvoiceItemList.ToList()));
 					}
 				}
 				else if (Convert.ToString(Store.CombineSameModifiersReceipt) == "1")
 				{
-					PageinvoiceItemList = Util.DeepClone(invoiceItemList.ToList()).mergeItemModifierList();
+					PageinvoiceItemList = Util.mergeItemModifierList(Util.DeepClone(invoiceItemList.ToList()));
 				}
 				else
 				{

@@ -119,7 +119,6 @@ namespace QuateRio.View
         private BackgroundWorker cloudBGWorker_MealCardTr;
         private BackgroundWorker breakMessageWorker;
         private string LABEL_TEMPLATE_DIRECTORY;
-        private BarCodeListener ScannerListener;
         private decimal decSelfOrderTip;
         private List<int> selfOrderIDList;
         private SerialPort SerialPort_CallerID;

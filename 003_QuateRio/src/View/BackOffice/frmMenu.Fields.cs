@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace QuateRio.View.BackOffice
 {
     // Fields of the controls that InitializeComponent creates.

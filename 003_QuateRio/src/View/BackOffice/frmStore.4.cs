@@ -330,11 +330,11 @@ namespace QuateRio.View.BackOffice
                 {
                     // BodyBuilder.Attachments.Add reads the file from disk, so the report must
                     // already exist at that path.
-                    body.Attachments.Add(Util.emailSummaryName);
+                    body.Attachments.Add(emailSummaryName);
                 }
                 if (chkEmailSalesDetails.Checked)
                 {
-                    body.Attachments.Add(Util.emailDetailName);
+                    body.Attachments.Add(emailDetailName);
                 }
                 message.Body = body.ToMessageBody();
 

@@ -385,6 +385,14 @@ namespace QuateRio.View.KDS
             try
             {
                 orderPanels.Clear();
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo1, OrderType = btnOrderType1, TableNo = lblTableNo1, GuestNo = lblGuestNo1, Server = lblServer1, OrderTime = lblOrderTime1, PassedTime = lblPassedTime1, GControl = gc1, GView = gv1 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo2, OrderType = btnOrderType2, TableNo = lblTableNo2, GuestNo = lblGuestNo2, Server = lblServer2, OrderTime = lblOrderTime2, PassedTime = lblPassedTime2, GControl = gc2, GView = gv2 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo3, OrderType = btnOrderType3, TableNo = lblTableNo3, GuestNo = lblGuestNo3, Server = lblServer3, OrderTime = lblOrderTime3, PassedTime = lblPassedTime3, GControl = gc3, GView = gv3 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo4, OrderType = btnOrderType4, TableNo = lblTableNo4, GuestNo = lblGuestNo4, Server = lblServer4, OrderTime = lblOrderTime4, PassedTime = lblPassedTime4, GControl = gc4, GView = gv4 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo5, OrderType = btnOrderType5, TableNo = lblTableNo5, GuestNo = lblGuestNo5, Server = lblServer5, OrderTime = lblOrderTime5, PassedTime = lblPassedTime5, GControl = gc5, GView = gv5 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo6, OrderType = btnOrderType6, TableNo = lblTableNo6, GuestNo = lblGuestNo6, Server = lblServer6, OrderTime = lblOrderTime6, PassedTime = lblPassedTime6, GControl = gc6, GView = gv6 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo7, OrderType = btnOrderType7, TableNo = lblTableNo7, GuestNo = lblGuestNo7, Server = lblServer7, OrderTime = lblOrderTime7, PassedTime = lblPassedTime7, GControl = gc7, GView = gv7 });
+                orderPanels.Add(new KDItem { OrderNo = btnOrderNo8, OrderType = btnOrderType8, TableNo = lblTableNo8, GuestNo = lblGuestNo8, Server = lblServer8, OrderTime = lblOrderTime8, PassedTime = lblPassedTime8, GControl = gc8, GView = gv8 });
 
                 resetPanelItems();
             }catch(Exception exp)
@@ -585,7 +593,7 @@ namespace QuateRio.View.KDS
                 // Only an explicit No cancels.
                 if (result == DialogResult.No) return;
 
-                updateInvoiceKD_Confirm_Done(orderPanels[curOnePaneOrderID].OrderID, 2);
+                updateInvoiceKD_Confirm_Done(orderPanels[curOnePaneOrderID].OrderID, 9);
 
                 // Reloading from the database and redrawing makes the panels reflect the stored
                 // state.

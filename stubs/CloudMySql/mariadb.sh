@@ -1,0 +1,46 @@
+#!/usr/bin/env bash
+# Stands in for the cloud MySQL server (Store.CloudServer, database Global.CloudDBName
+# "evsarel_restaurant") and the self-order server's MySQL (Store.SelfOrderUrl, port 3306,
+# database "selforder"): a private MariaDB instance on 127.0.0.1:3306 with the tables of
+# schema.sql, written from the program's MySql.Data statements.
+# Like the servers it stands in for, it takes whatever user and password the store settings
+# name (grant tables are skipped), and names of tables are case-insensitive.
+#   mariadb.sh start <statedir>   install once into <statedir>/mysql, start, load schema.sql once
+#   mariadb.sh stop <statedir>    stop the server by its pid file
+set -u
+cmd=${1:?start|stop}; state=${2:?state dir}
+here=$(cd "$(dirname "$0")" && pwd)
+mkdir -p "$state"; state=$(cd "$state" && pwd)
+data="$state/mysql"; pidf="$state/mariadb.pid"; sock="$state/mariadb.sock"
+port=${QUATERIO_MYSQL_PORT:-3306}
+opts=(--no-defaults --user=root --datadir="$data" --socket="$sock" --pid-file="$pidf"
+      --bind-address=127.0.0.1 --port="$port" --skip-grant-tables --lower-case-table-names=1
+      --character-set-server=utf8mb4 --skip-log-bin --innodb-buffer-pool-size=32M)
+running() { [ -f "$pidf" ] && kill -0 "$(cat "$pidf")" 2>/dev/null; }
+case "$cmd" in
+start)
+  running && exit 0
+  if [ ! -d "$data/mysql" ]; then
+    mysql_install_db --no-defaults --user=root --datadir="$data" --auth-root-authentication-method=normal \
+      --skip-test-db --lower-case-table-names=1 >"$state/mariadb-install.log" 2>&1 || { cat "$state/mariadb-install.log" >&2; exit 1; }
+  fi
+  mariadbd "${opts[@]}" >>"$state/mariadb.log" 2>&1 &
+  for i in $(seq 1 100); do
+    mariadb-admin --no-defaults --socket="$sock" -uroot ping >/dev/null 2>&1 && break
+    sleep 0.2
+  done
+  running || { echo "mariadb did not start (see $state/mariadb.log)" >&2; exit 1; }
+  if [ ! -f "$state/schema.loaded" ]; then
+    mariadb --no-defaults --socket="$sock" -uroot <"$here/schema.sql" || exit 1
+    touch "$state/schema.loaded"
+  fi
+  ;;
+stop)
+  if running; then
+    pid=$(cat "$pidf"); kill "$pid"
+    for i in $(seq 1 100); do kill -0 "$pid" 2>/dev/null || break; sleep 0.2; done
+  fi
+  rm -f "$pidf"
+  ;;
+*) echo "usage: $0 start|stop <statedir>" >&2; exit 2 ;;
+esac

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuateRio.Common;
+using QuateRio.Model;
+using QuateRio.View;
+using Xunit;
+
+namespace QuateRio.Tests
+{
+    public class KioskTests
+    {
+        // UID 12 34 56 78 is read by frmSalesSelfScanIDCard as "04660" + "22136".
+        private const string CardUid = "12345678";
+        private const string CardCsn = "0466022136";
+
+        public KioskTests()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
+            Assert.True(Util.ReadXmlDatabase(path));
+            Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", CardUid);
+        }
+
+        private static object Scalar(string sql, string csn)
+        {
+            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                cmd.Parameters.AddWithValue("@csn", csn);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        /// <summary>Answers the dialogs the job opens: each tick hands every open form to act.</summary>
+        private static Timer Answer(Action<Form> act)
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) act(f); };
+            t.Start();
+            return t;
+        }
+
+        private static CompanyMember NewMember(string csn, decimal balance)
+        {
+            Scalar("Delete From CompanyMembers Where CSN = @csn", csn);
+            var m = new CompanyMember { FirstName = "Kim", LastName = "Lee", EmpID = "E" + csn, CSN = csn, Department = "LG", Company = "LG", Active = true };
+            Assert.NotEqual(-1, m.saveCompanyMemberToDB(0));
+            m.ID = m.NewID;
+            var tr = new CompanyMemberMealCardTr { MemberID = m.ID, TrKind = 1, Action = 0, Active = true, Comment = "", SOption1 = csn, SOption3 = balance.ToString(),
+                OrderID = Guid.Empty, IOption1 = -1, EmpID = -1, StoreID = 1, TrDate = DateTime.Now, UsedAmount = 0, RemainAmount = balance };
+            Assert.NotEqual(0, tr.saveMealCardTrToDB(0));
+            return m;
+        }
+
+        [Fact]
+        public void MemberAddSavesTheCardHolder()
+        {
+            Scalar("Delete From CompanyMembers Where CSN = @csn", "7700112233");
+            Global.pos.companyMemberList.RemoveAll(x => x.CSN == "7700112233");
+            Global.pos.companyInfoList.RemoveAll(x => x.ID == 9901);
+            Global.pos.companyInfoList.Add(new CompanyInfo { ID = 9901, Name = "LG", CompanyID = 0, Active = true });
+            using (var frm = new frmCompanyMemberAdd { Kind = 0 })
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "txtLastName").Text = "Park";
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "txtFirstName").Text = "Min";
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "txtMemberID").Text = "E-77";
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "txtMemberNo").Text = "7700112233";
+                Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnOK").PerformClick();
+            }
+            Assert.Equal("Park", Convert.ToString(Scalar("Select LastName From CompanyMembers Where CSN = @csn", "7700112233")));
+        }
+
+        [Fact]
+        public void CheckBalanceShowsTheLastRemainingAmountOfTheScannedCard()
+        {
+            NewMember(CardCsn, 12.50m);
+            decimal shown = -1;
+            using (var frm = new frmSalesSelfChargingMain())
+            using (Answer(f => { if (f is frmSalesSelfCheckBalance b && b.Visible) { shown = b.Balance; b.DialogResult = DialogResult.OK; } }))
+            {
+                frm.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnCheck").PerformClick();
+            }
+            Assert.Equal(12.50m, shown);
+        }
+
+        [Fact]
+        public void MultipleChoiceReportsThePickedChoice()
+        {
+            using (var f = new frmMutipleChoice { Choice1 = "Cash", Choice2 = "CreditCard" })
+            using (Answer(x => { if (x is frmMutipleChoice c && c.Visible) Field<DevExpress.XtraEditors.SimpleButton>(c, "btnChoice2").PerformClick(); }))
+            {
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                Assert.Equal("Choice2", f.Result);
+            }
+        }
+
+        [Fact]
+        public void KioskOrderWithTooLittleBalanceAsksForACard()
+        {
+            var m = NewMember(CardCsn, 0.01m);
+            bool cardAsked = false;
+            using (var frm = new frmSalesSelfLGNew())
+            using (Answer(f =>
+            {
+                if (!f.Visible) return;
+                if (f is frmSalesSelfPayCreditCard p) { cardAsked = true; p.DialogResult = DialogResult.Cancel; }
+                else if (f is frmMessageOKSmall || f is frmCouponLG) f.DialogResult = DialogResult.OK;
+            }))
+            {
+                frm.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnPay").PerformClick();
+            }
+            Assert.True(cardAsked);
+            // Nothing was paid, so the member's balance is untouched.
+            Assert.Equal(0.01m, Convert.ToDecimal(Scalar("Select Top 1 t.RemainAmount From CompanyMemberTrans t Join CompanyMembers m On m.ID = t.MemberID Where m.CSN = @csn Order By t.ID Desc", CardCsn)));
+        }
+    }
+}

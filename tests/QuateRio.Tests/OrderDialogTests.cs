@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using QuateRio.Common;
+using QuateRio.Model;
+using QuateRio.View;
+using Xunit;
+
+namespace QuateRio.Tests
+{
+    public class OrderDialogTests
+    {
+        public OrderDialogTests()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
+            Assert.True(Util.ReadXmlDatabase(path));
+        }
+
+        static void Click(Form f, string name) => ((Button)f.Controls.Find(name, true)[0]).PerformClick();
+
+        static int Count(string sql, Guid id)
+        {
+            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                cmd.Parameters.AddWithValue("@id", id);
+                conn.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        static Invoice NewOrder(decimal amount, decimal tax)
+        {
+            var inv = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4711, OrderType = 1, Status = 1, TableNo = "5", Amount = amount, Tax = tax, Tax1 = tax, Total = amount + tax, OrderDate = DateTime.Now, CreateDate = DateTime.Now, Memos = "" };
+            Assert.Equal("0", inv.saveInvoiceToDB(0, true, false, -1, false));
+            return inv;
+        }
+
+        static InvoiceItem Line(Invoice inv, string name, decimal price) =>
+            new InvoiceItem { OrderID = inv.OrderID, DetailsID = Guid.NewGuid(), MenuID = 1, Name = name, NameOriginal = name, Price = price, Quantity = 1, Quantity2 = 1 };
+
+        [Fact]
+        public void SharesOfASplitAlwaysAddUpToTheOrder()
+        {
+            Assert.Equal(new[] { 3.33m, 3.33m, 3.34m }, SplitOrderWriter.Shares(10.00m, new[] { 1m, 1m, 1m }));
+            decimal[] byValue = SplitOrderWriter.Shares(1.07m, new[] { 12.50m, 2.50m });
+            Assert.Equal(0.89m, byValue[0]);
+            Assert.Equal(1.07m, byValue.Sum());
+        }
+
+        [Fact]
+        public void SplitEvenlySavesThreeChecksThatSumToTheOrder()
+        {
+            Invoice inv = NewOrder(10.00m, 0.70m);
+            using (var f = new frmSalesSplitEvenly { invoice = inv, invoiceItemList = new List<InvoiceItem> { Line(inv, "Burger", 10.00m) } })
+            {
+                f.Show();
+                Click(f, "b3");
+                Click(f, "btnOK");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal(new[] { 3.57m, 3.57m, 3.56m }, f.SplitInvoices.Select(x => x.Total).ToArray());
+                Assert.Equal(new[] { 1, 2, 3 }, f.SplitInvoices.Select(x => x.SplitNo).ToArray());
+            }
+            Assert.Equal(3, Count("Select Count(*) From Orders Where OldOrderID = @id", inv.OrderID));
+            Assert.Equal(3, Count("Select SplitCount From Orders Where OrderID = @id", inv.OrderID));
+        }
+
+        [Fact]
+        public void SplitCheckPutsEachLineOnItsOwnCheck()
+        {
+            Invoice inv = NewOrder(15.00m, 1.50m);
+            var lines = new List<InvoiceItem> { Line(inv, "Steak", 12.00m), Line(inv, "Soda", 3.00m) };
+            using (var f = new frmSalesSplitCheck { invoice = inv, invoiceItemList = lines })
+            {
+                f.Show();
+                Click(f, "btnCheck2");
+                f.MoveItem(1);
+                Click(f, "btnOK");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal(new[] { 12.00m, 3.00m }, f.SplitInvoices.Select(x => x.Amount).ToArray());
+                Assert.Equal(new[] { 1.20m, 0.30m }, f.SplitInvoices.Select(x => x.Tax).ToArray());
+                Assert.Equal(1, Count("Select Count(*) From Order_Details Where OrderID = @id", f.SplitInvoices[1].OrderID));
+            }
+        }
+
+        [Fact]
+        public void PriceKeypadTakesCentsAndResetsToTheOriginal()
+        {
+            using (var f = new dlgChangePrice { Price = 0, OriginalPrice = 9.95m, ResetChange = true })
+            {
+                f.Show();
+                Click(f, "b1"); Click(f, "b2"); Click(f, "b5");
+                Click(f, "btnOK");
+                Assert.Equal(1.25m, f.Price);
+            }
+            using (var f = new dlgChangePrice { Price = 0, OriginalPrice = 9.95m, ResetChange = true })
+            {
+                f.Show();
+                Click(f, "b7");
+                Click(f, "btnReset");
+                Click(f, "btnOK");
+                Assert.Equal(9.95m, f.Price);
+            }
+        }
+
+        [Fact]
+        public void QuantityKeypadReplacesTheQuantityOnlyWhenTyped()
+        {
+            using (var f = new dlgChangeQty { Title = "Change Quantity", Quantity = 2 })
+            {
+                f.Show();
+                Click(f, "btnOK");
+                Assert.Equal(2, f.Quantity);
+            }
+            using (var f = new dlgChangeQty { Title = "Change Quantity", Quantity = 2 })
+            {
+                f.Show();
+                Click(f, "b1"); Click(f, "b2"); Click(f, "b<"); Click(f, "b5");
+                Click(f, "btnOK");
+                Assert.Equal(15, f.Quantity);
+            }
+        }
+    }
+}
