@@ -4,7 +4,9 @@
 # database "selforder"): a private MariaDB instance on 127.0.0.1:3306 with the tables of
 # schema.sql, written from the program's MySql.Data statements.
 # Like the servers it stands in for, it takes whatever user and password the store settings
-# name (grant tables are skipped), and names of tables are case-insensitive.
+# name (grant tables are skipped), and names of tables are case-insensitive. MySql.Data 8.0.31
+# fails on the NULL collation ids of MariaDB 10.10+, so the server gives ids (old_mode
+# NO_NULL_COLLATION_IDS).
 #   mariadb.sh start <statedir>   install once into <statedir>/mysql, start, load schema.sql once
 #   mariadb.sh stop <statedir>    stop the server by its pid file
 set -u
@@ -15,7 +17,7 @@ data="$state/mysql"; pidf="$state/mariadb.pid"; sock="$state/mariadb.sock"
 port=${QUATERIO_MYSQL_PORT:-3306}
 opts=(--no-defaults --user=root --datadir="$data" --socket="$sock" --pid-file="$pidf"
       --bind-address=127.0.0.1 --port="$port" --skip-grant-tables --lower-case-table-names=1
-      --character-set-server=utf8mb4 --skip-log-bin --innodb-buffer-pool-size=32M)
+      --character-set-server=utf8mb4 --old-mode=UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS --skip-log-bin --innodb-buffer-pool-size=32M)
 running() { [ -f "$pidf" ] && kill -0 "$(cat "$pidf")" 2>/dev/null; }
 case "$cmd" in
 start)

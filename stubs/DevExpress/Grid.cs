@@ -516,6 +516,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int RowHeight { get; set; } = -1;
+        public System.Windows.Forms.Padding UserCellPadding { get; set; }
         public override bool MultiSelect => OptionsSelection.MultiSelect;
 
         public event RowClickEventHandler RowClick;

@@ -281,7 +281,7 @@ partial class Executor : IDisposable
                 return v is string s4 ? decimal.Parse(s4.Trim(), System.Globalization.NumberStyles.Float, inv) : Convert.ToDecimal(v is bool b4 ? (b4 ? 1 : 0) : v, inv);
             case "float": case "real": return v is string s5 ? double.Parse(s5, inv) : Convert.ToDouble(v, inv);
             case "datetime": case "smalldatetime": case "datetime2": case "date":
-                return v is string s6 ? DateTime.Parse(s6, System.Globalization.CultureInfo.GetCultureInfo("en-US")) : TokenWriter.ToDate(v);
+                return v is string s6 ? DateTime.Parse(s6, inv) : TokenWriter.ToDate(v);
             case "time": return v is TimeSpan ? v : v is string s7 ? TimeSpan.Parse(s7, inv) : TokenWriter.ToDate(v).TimeOfDay;
             case "uniqueidentifier": return v is Guid ? v : Guid.Parse(v.ToString());
             case "varbinary": case "binary": case "image": return v is byte[] ? v : System.Text.Encoding.UTF8.GetBytes(v.ToString());

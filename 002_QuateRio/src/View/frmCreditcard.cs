@@ -828,75 +828,75 @@ namespace QuateRio.View
             }
 
             // receipt header
-            escRet = EscPrinterHelper.escClear + EscPrinterHelper.escCenter + EscPrinterHelper.escEmpOn + storeName + "\n";
-            escRet += EscPrinterHelper.escBigCharOff + storePhoneNo + "\n";
-            escRet += EscPrinterHelper.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
+            escRet = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + storeName + "\n";
+            escRet += ESCph.escBigCharOff + storePhoneNo + "\n";
+            escRet += ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
             escRet += "\n";
-            escRet += EscPrinterHelper.escClear + EscPrinterHelper.escRight + String.Format("{0:d}", DateTime.Now) + " " + String.Format("{0:T}", DateTime.Now) + escBoldOff + "\n";
+            escRet += ESCph.escClear + ESCph.escRight + String.Format("{0:d}", DateTime.Now) + " " + String.Format("{0:T}", DateTime.Now) + escBoldOff + "\n";
             if (!string.IsNullOrEmpty(CustomerName))
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "Name      : " + CustomerName.ToUpper() + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "Name      : " + CustomerName.ToUpper() + "\n";
             }
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Card Type : " + CardType + "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Card Type : " + CardType + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
             // AID and TC are printed only for raw entry mode "4", the chip case that getEMVData
             // fills.
             if (PLEntryMode == "4")
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "AID       : " + emvAID + "\n";
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "TC        : " + emvTC + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "AID       : " + emvAID + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "TC        : " + emvTC + "\n";
             }
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
             // The entry-mode line appears only for the three kinds that have a label.
             if (EntryKind == "1" || EntryKind == "21" || EntryKind == "3")
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "Entry Mode: " + dataEntry + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "Entry Mode: " + dataEntry + "\n";
             }
             escRet += "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
-            escRet += EscPrinterHelper.escEmpOn + EscPrinterHelper.escRight + "AMOUNT    $" + txtPay.Text + escBoldOff + "\n\n";
-            escRet += EscPrinterHelper.escBigCharOff + EscPrinterHelper.escRight + "TIP   __________________" + escBoldOff + "\n\n";
-            escRet += EscPrinterHelper.escRight + "TOTAL __________________" + escBoldOff + "\n\n";
-            escRet += EscPrinterHelper.escCenter + "APPROVED\n\n";
-            escRet += EscPrinterHelper.escCenter + "CUSTOMER COPY\n\n";
+            escRet += ESCph.escLeft + escBoldOff + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
+            escRet += ESCph.escEmpOn + ESCph.escRight + "AMOUNT    $" + txtPay.Text + escBoldOff + "\n\n";
+            escRet += ESCph.escBigCharOff + ESCph.escRight + "TIP   __________________" + escBoldOff + "\n\n";
+            escRet += ESCph.escRight + "TOTAL __________________" + escBoldOff + "\n\n";
+            escRet += ESCph.escCenter + "APPROVED\n\n";
+            escRet += ESCph.escCenter + "CUSTOMER COPY\n\n";
             escRet += "\n";
-            EscPrinterHelper.PrintString(StationSetting.ReceiptPrinter, escRet);
+            ESCph.PrintString(StationSetting.ReceiptPrinter, escRet);
 
             if (StationSetting.ForceCutPrinter)
             {
-                EscPrinterHelper.PartialCut(StationSetting.ReceiptPrinter, 50);
+                ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
             }
             escRet = "";
             // merchant receipt
             // receipt header
-            escRet = EscPrinterHelper.escClear + EscPrinterHelper.escCenter + EscPrinterHelper.escEmpOn + storeName + "\n";
-            escRet += EscPrinterHelper.escBigCharOff + storePhoneNo + "\n";
-            escRet += EscPrinterHelper.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
+            escRet = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + storeName + "\n";
+            escRet += ESCph.escBigCharOff + storePhoneNo + "\n";
+            escRet += ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
             escRet += "\n";
-            escRet += EscPrinterHelper.escRight + String.Format("{0:d}", DateTime.Now) + " " + String.Format("{0:T}", DateTime.Now) + escBoldOff + "\n";
+            escRet += ESCph.escRight + String.Format("{0:d}", DateTime.Now) + " " + String.Format("{0:T}", DateTime.Now) + escBoldOff + "\n";
             if (!string.IsNullOrEmpty(CustomerName))
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "Name      : " + CustomerName.ToUpper() + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "Name      : " + CustomerName.ToUpper() + "\n";
             }
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Card Type : " + CardType + "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Card Type : " + CardType + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
             if (PLEntryMode == "4")
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "AID       : " + emvAID + "\n";
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "TC        : " + emvTC + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "AID       : " + emvAID + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "TC        : " + emvTC + "\n";
             }
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
+            escRet += ESCph.escLeft + escBoldOff + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
             if (EntryKind == "1" || EntryKind == "21" || EntryKind == "3")
             {
-                escRet += EscPrinterHelper.escLeft + escBoldOff + "Entry Mode: " + dataEntry + "\n";
+                escRet += ESCph.escLeft + escBoldOff + "Entry Mode: " + dataEntry + "\n";
             }
             escRet += "\n";
-            escRet += EscPrinterHelper.escLeft + escBoldOff + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
-            escRet += EscPrinterHelper.escEmpOn + EscPrinterHelper.escRight + "AMOUNT         $" + txtPay.Text + escBoldOff + "\n\n";
-            escRet += EscPrinterHelper.escBigCharOff + EscPrinterHelper.escRight + "TIP   __________________" + escBoldOff + "\n\n";
-            escRet += EscPrinterHelper.escRight + "TOTAL __________________" + escBoldOff + "\n\n";
+            escRet += ESCph.escLeft + escBoldOff + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
+            escRet += ESCph.escEmpOn + ESCph.escRight + "AMOUNT         $" + txtPay.Text + escBoldOff + "\n\n";
+            escRet += ESCph.escBigCharOff + ESCph.escRight + "TIP   __________________" + escBoldOff + "\n\n";
+            escRet += ESCph.escRight + "TOTAL __________________" + escBoldOff + "\n\n";
             escRet += "\n";
             // Only the merchant copy has a signature line. The cardholder name goes under it
             // unless the card was swiped.
@@ -905,14 +905,14 @@ namespace QuateRio.View
             {
                 escRet += escBoldOn + "            " + nameOnCard + "\n\n";
             }
-            escRet += EscPrinterHelper.escCenter + "APPROVED\n\n";
-            escRet += EscPrinterHelper.escCenter + "MERCHANT COPY\n\n";
+            escRet += ESCph.escCenter + "APPROVED\n\n";
+            escRet += ESCph.escCenter + "MERCHANT COPY\n\n";
             escRet += "\n";
-            EscPrinterHelper.PrintString(StationSetting.ReceiptPrinter, escRet);
+            ESCph.PrintString(StationSetting.ReceiptPrinter, escRet);
 
             if (StationSetting.ForceCutPrinter)
             {
-                EscPrinterHelper.PartialCut(StationSetting.ReceiptPrinter, 50);
+                ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
             }
 
         }

@@ -38,22 +38,22 @@ namespace QuateRio.View
                 }
 
                 //Store Name.
-                text = EscPrinterHelper.escClear + EscPrinterHelper.escCenter + EscPrinterHelper.escEmpOn + strStoreName + "\n";
+                text = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + strStoreName + "\n";
 
                 //Phone No.
-                text = text + EscPrinterHelper.escBigCharOff + strPhoneNo + "\n";
+                text = text + ESCph.escBigCharOff + strPhoneNo + "\n";
 
                 //Address
-                text = text + EscPrinterHelper.escBigCharOff + Common.Store.Address + "\n" + Common.Store.City + " " + Common.Store.State + " " + Common.Store.Zipcode + "\n";
+                text = text + ESCph.escBigCharOff + Common.Store.Address + "\n" + Common.Store.City + " " + Common.Store.State + " " + Common.Store.Zipcode + "\n";
 
                 text = text + "\n";
 
                 //Order Type and Order No.
-                text = text + EscPrinterHelper.escDoubleWidth + EscPrinterHelper.escEmpOn + getOrderTypeForPrint();
+                text = text + ESCph.escDoubleWidth + ESCph.escEmpOn + getOrderTypeForPrint();
 
                 text = text + "(#" + invoice.OrderNoH + "-" + parSplitNo.ToString() + ")";
 
-                text = text + EscPrinterHelper.escBigCharOff + EscPrinterHelper.escLeft + "\n" + "\n" + "------------------------------------------" + "\n";
+                text = text + ESCph.escBigCharOff + ESCph.escLeft + "\n" + "\n" + "------------------------------------------" + "\n";
 
                 string text2 = "";
                 string name = "";
@@ -217,7 +217,7 @@ namespace QuateRio.View
                 text2 = text2 + "------------------------------------------" + "\n" + "\n";
 
                 text = text + text2;
-                text = text + EscPrinterHelper.escEmpOn + "                      Subtotal:" + this.splitInvoiceList[parSplitNo - 1].Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
+                text = text + ESCph.escEmpOn + "                      Subtotal:" + this.splitInvoiceList[parSplitNo - 1].Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
                 if (invoice.DiscAmount > 0)
                 {
                     text = text + "                      Discount:" + this.splitInvoiceList[parSplitNo - 1].DiscAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
@@ -231,15 +231,15 @@ namespace QuateRio.View
                     text = text + "                      Gratuity:" + this.splitInvoiceList[parSplitNo - 1].PaidOther3Tip.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
                 }
                 text = text + "                         Total:" + this.splitInvoiceList[parSplitNo - 1].Total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n" + "\n" + "\n";
-                text = text + EscPrinterHelper.escBigCharOff + EscPrinterHelper.escCenter + "Thank you for your business." + "\n" + "\n";
+                text = text + ESCph.escBigCharOff + ESCph.escCenter + "Thank you for your business." + "\n" + "\n";
 
                 if (StationSetting.ForceCutPrinter == true)
                 {
-                    text = text + EscPrinterHelper.escCutPaperAfterFeed;
+                    text = text + ESCph.escCutPaperAfterFeed;
                     text = text + "\n";
                 }
 
-                EscPrinterHelper.PrintString(Common.StationSetting.ReceiptPrinter, text);
+                ESCph.PrintString(Common.StationSetting.ReceiptPrinter, text);
             }
             catch (Exception ex)
             {

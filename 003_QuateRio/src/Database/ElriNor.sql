@@ -855,6 +855,7 @@ CREATE TABLE [dbo].[Tables] (
     [IOption1] [int] DEFAULT -1 NOT NULL,
     [IOption2] [int] DEFAULT -1 NOT NULL,
     [IOption3] [int] DEFAULT -1 NOT NULL,
+    [Active] [bit] DEFAULT 1 NOT NULL,
     CONSTRAINT [PK_Tables] PRIMARY KEY ([ID])
 )
 GO

@@ -142,7 +142,7 @@ namespace QuateRio.View.BackOffice
                     || tbItem.Name == "txtTax" || tbItem.Name == "txtTax2" || tbItem.Name == "txtTax3"
                     || tbItem.Name == "txtUPC" || tbItem.Name == "txtInventory" || tbItem.Name == "txtBenefitAmount")
                 {
-                    frm.Kind = frmKeyboard.KeyboardType.NUM;
+                    frm.Kind = 2;  // numeric keyboard
                 }
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

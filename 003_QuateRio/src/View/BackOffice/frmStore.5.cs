@@ -38,7 +38,6 @@ namespace QuateRio.View.BackOffice
             tableLayoutPanel2.Size = new System.Drawing.Size(497, 653);
             tableLayoutPanel2.TabIndex = 2;
 
-            tableLayoutPanel2.Paint += new System.Windows.Forms.PaintEventHandler(this.tableLayoutPanel2_Paint);
 
             // 
             // chk2ndDispDollarTip

@@ -718,7 +718,6 @@ namespace QuateRio.View.BackOffice
             this.tlStoreBottom.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
             this.tlStoreBottom.Size = new System.Drawing.Size(1018, 60);
             this.tlStoreBottom.TabIndex = 0;
-            this.tlStoreBottom.Paint += new System.Windows.Forms.PaintEventHandler(this.tlStoreBottom_Paint);
             // 
             // btnCancel
             // 
