@@ -4,7 +4,8 @@
 # when there is no DISPLAY, puts localConfig.xml (127.0.0.1,18033, database ElriNor) beside
 # QuateRio.exe and runs the program with Mono from its output folder.
 # The stand-ins keep running after the program ends (state in .state/start); stop them with
-#   stubs/SqlServer/sqlserver.sh stop .state/start/db ; sh stubs/Printers/stop.sh .state/start/cups
+#   stubs/SqlServer/sqlserver.sh stop .state/start/db ; stubs/CloudMySql/mariadb.sh stop .state/start/cloud
+#   sh stubs/Printers/stop.sh .state/start/cups
 set -eu
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -26,6 +27,8 @@ if [ ! -f "$state/db/ElriNor.loaded" ]; then
   stubs/SqlServer/sqlserver.sh load "$state/db" "$root/003_QuateRio/src/Database/ElriNor.sql"
   touch "$state/db/ElriNor.loaded"
 fi
+
+stubs/CloudMySql/mariadb.sh start "$state/cloud"
 
 # The installed program has its logs folder beside it (the start's old-file clean-up reads it).
 mkdir -p "$out/print" "$out/logs"

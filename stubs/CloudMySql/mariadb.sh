@@ -3,7 +3,7 @@
 # "evsarel_restaurant") and the self-order server's MySQL (Store.SelfOrderUrl, port 3306,
 # database "selforder"): a private MariaDB instance on 127.0.0.1:3306 with the tables of
 # schema.sql, written from the program's MySql.Data statements.
-# Like the servers it stands in for, it takes whatever user and password the store settings
+# It takes whatever user and password the store settings
 # name (grant tables are skipped), and names of tables are case-insensitive. MySql.Data 8.0.31
 # fails on the NULL collation ids of MariaDB 10.10+, so the server gives ids (old_mode
 # NO_NULL_COLLATION_IDS).
