@@ -24,11 +24,12 @@ start)
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=QuateRio test CA" -keyout "$c/ca.key" -out "$c/ca.pem" \
       -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" 2>/dev/null
     openssl req -newkey rsa:2048 -nodes -subj "/CN=127.0.0.1" -keyout "$c/server.key" -out "$c/server.csr" 2>/dev/null
-    printf 'subjectAltName=IP:127.0.0.1,DNS:localhost\nextendedKeyUsage=serverAuth\nbasicConstraints=CA:FALSE\n' >"$c/ext.cnf"
+    printf 'subjectAltName=IP:127.0.0.1,DNS:127.0.0.1,DNS:localhost\nextendedKeyUsage=serverAuth\nbasicConstraints=CA:FALSE\n' >"$c/ext.cnf"
     openssl x509 -req -in "$c/server.csr" -CA "$c/ca.pem" -CAkey "$c/ca.key" -CAcreateserial -days 3650 -extfile "$c/ext.cnf" -out "$c/server.pem" 2>/dev/null
     rm -f "$c/ca.key"
   fi
-  command -v cert-sync >/dev/null && cert-sync --quiet --user "$c/ca.pem" >/dev/null 2>&1 || true
+  # run twice: when an older CA of the same name is in the store, the first run only removes it
+  for i in 1 2; do cert-sync --quiet --user "$c/ca.pem" >/dev/null 2>&1 || true; done
   if [ -f "$pidf" ] && kill -0 "$(cat "$pidf")" 2>/dev/null; then exit 0; fi
   args=("$state" online=$ONLINE orderskd=$KD torrarex=$TRX selforder=$SELF smtp=$SMTP cert="$c/server.pem" key="$c/server.key")
   [ -n "${WS_TORRAREX_SEED:-}" ] && args+=(torrarexseed=$WS_TORRAREX_SEED)

@@ -53,5 +53,31 @@ namespace QuateRio.Tests
             Assert.Equal(salesBefore + 25.50m, ReadSummary("Sales"));
             Assert.Equal(taxBefore + 2.04m, ReadSummary("Tax"));
         }
+
+        // The e-mailed summary as frmStore and frmMainNew build it: the PDF carries the figures, the
+        // report-label rows, and the named other payment only when Kinds says a payment type is active.
+        [Fact]
+        public void EmailedSummaryPdf_ShowsTheFigures()
+        {
+            Func<decimal, string> c = d => d.ToString("C", Util.minusFormat);
+            foreach (int kinds in new[] { 1, 0 })
+            {
+                var report = new SalesSummaryOthersNew { Kinds = kinds };
+                var labels = new System.Collections.Generic.List<QuateRio.Model.CDictionary> { new QuateRio.Model.CDictionary { Name = "LunchLabel", Price = 12.5m, Tax = 1m, Total = 13.5m } };
+                report.InitData("1/2/2025", "1/3/2025", "now", c(100), c(5), c(105), 8.25m, c(0), c(8.25m), 0m, 1.5m, c(0), c(0), c(0), c(0), c(0), c(0), c(0),
+                    c(91.75m), c(5), c(96.75m), 60m, 3m, c(63), 40m, 2m, c(42), 0m, 0m, c(0), c(100), c(5), c(105), c(-3), c(0), 5m, 0m,
+                    c(0), c(0), c(0), c(108.25m), c(0), 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, "ZellePay", c(7), "", c(0), "", c(0), "", c(0), 0m,
+                    c(0), c(50), c(30), c(20), c(0), c(0), c(0), "4", "3", c(36.08m), labels);
+                report.CreateDocument();
+                string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+                report.ExportToPdf(pdf);
+                string text = File.ReadAllText(pdf);
+                File.Delete(pdf);
+                Assert.StartsWith("%PDF", text);
+                foreach (string figure in new[] { "108.25", "96.75", "63.00", "36.08", "LunchLabel", "13.50", "From 1/2/2025  To 1/3/2025" })
+                    Assert.Contains(figure, text);
+                Assert.Equal(kinds == 1, text.Contains("ZellePay"));
+            }
+        }
     }
 }

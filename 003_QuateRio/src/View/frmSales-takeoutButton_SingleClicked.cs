@@ -389,7 +389,7 @@ namespace QuateRio.View
 
         private void companyMembers()
         {
-            BackOffice.frmCompanyMember frmMember = new BackOffice.frmCompanyMember();
+            BackOffice.frmCompanyMemberNew02 frmMember = new BackOffice.frmCompanyMemberNew02();
             frmMember.ShowDialog();
         }
 
