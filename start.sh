@@ -5,7 +5,7 @@
 # QuateRio.exe and runs the program with Mono from its output folder.
 # The stand-ins keep running after the program ends (state in .state/start); stop them with
 #   stubs/SqlServer/sqlserver.sh stop .state/start/db ; stubs/CloudMySql/mariadb.sh stop .state/start/cloud
-#   sh stubs/Printers/stop.sh .state/start/cups
+#   stubs/WebServices/webservices.sh stop .state/start/web ; sh stubs/Printers/stop.sh .state/start/cups
 set -eu
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -29,6 +29,7 @@ if [ ! -f "$state/db/ElriNor.loaded" ]; then
 fi
 
 stubs/CloudMySql/mariadb.sh start "$state/cloud"
+stubs/WebServices/webservices.sh start "$state/web"
 
 # The installed program has its logs folder beside it (the start's old-file clean-up reads it).
 mkdir -p "$out/print" "$out/logs"

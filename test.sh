@@ -11,6 +11,7 @@ cleanup() {
   for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done
   stubs/SqlServer/sqlserver.sh stop "$state" >/dev/null 2>&1
   stubs/CloudMySql/mariadb.sh stop "$state/cloud" >/dev/null 2>&1
+  stubs/WebServices/webservices.sh stop "$state/web" >/dev/null 2>&1
   sh stubs/Printers/stop.sh "$state/cups" >/dev/null 2>&1; true
 }
 trap cleanup EXIT
@@ -26,6 +27,8 @@ if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor
   stubs/SqlServer/sqlserver.sh load "$state" 003_QuateRio/src/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }
 fi
 stubs/CloudMySql/mariadb.sh start "$state/cloud" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
+stubs/WebServices/webservices.sh start "$state/web" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
+export QUATERIO_WEB_STATE="$state/web"
 export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
 mkdir -p "$QUATERIO_PRINT_DIR"
 sh stubs/Printers/setup.sh "$QUATERIO_PRINT_DIR" "$state/cups" >/dev/null && export CUPS_SERVER="$state/cups/cups.sock"

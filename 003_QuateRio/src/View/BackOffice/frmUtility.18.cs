@@ -419,7 +419,7 @@ namespace QuateRio.View.BackOffice
                 HttpWebRequest httpWebRequest;
                 try
                 {
-                    httpWebRequest = (HttpWebRequest)WebRequest.Create("https://orders.dalmeria.example/menu-sync");
+                    httpWebRequest = (HttpWebRequest)WebRequest.Create(txtOrdersKD_URL.Text + "/menu-sync");
                 }
                 catch (Exception)
                 {
