@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using QuateRio.Common;
 using QuateRio.Model;
+using QuateRio.View;
 using QuateRio.View.BackOffice;
 using Xunit;
 
@@ -83,9 +84,10 @@ namespace QuateRio.Tests
             }
             finally
             {
-                timer.Stop();
+                // Closing the hub closes the screen too; frmMenu's closing message is answered by the timer.
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmBackOffice).ToList()) f.Close();
                 frm.Dispose();
+                timer.Stop();
             }
 
             Assert.Equal(9.50m, Convert.ToDecimal(Scalar("Select Price From Menu Where Name = @v", itemName)));
@@ -119,9 +121,10 @@ namespace QuateRio.Tests
             }
             finally
             {
-                timer.Stop();
+                // Closing the hub closes the screen too; frmMenu's closing message is answered by the timer.
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is frmBackOffice).ToList()) f.Close();
                 frm.Dispose();
+                timer.Stop();
             }
 
             Assert.Equal(groupName, Convert.ToString(Scalar("Select GroupName From Tables Where TableName = @v", tableName)));
