@@ -404,7 +404,7 @@ namespace QuateRio.View
                 // zero.
                 if (invoice.PaidChange != 0)
                 {
-                    if (invoice.Status == (int)InvoiceStatus.Refunded || invoice.Status == (int)InvoiceStatus.Void)
+                    if (invoice.Status == (int)QuateRio.Data.InvStatus.RefundFull || invoice.Status == (int)QuateRio.Data.InvStatus.Void)
                     {
                         tableNo += ESCph.escRight + space + "Refund     : " + (invoice.PaidChange * (-1)).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
                     }

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using MySql.Data.MySqlClient;
 using Dapper;
 using System.Text.RegularExpressions;
-using Keyboard = QuateRio.View.Support.Keyboard;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using HidGlobal.OK.Readers;

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuateRio.Common;
+
+namespace QuateRio.Tests
+{
+    /// <summary>
+    /// Brings the program to the state after its licence check, once per test run: localConfig.xml
+    /// beside the program, the database prepared by frmSplashNew's own start steps and the settings
+    /// loaded by StartPOS.
+    /// </summary>
+    internal static class TestProgram
+    {
+        private static bool started;
+
+        public static void Ensure()
+        {
+            if (started) return;
+            started = true;
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
+            File.Copy(Path.Combine(dir, "003_QuateRio", "src", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
+            Directory.CreateDirectory(Path.Combine(Util.GetCurrentProgramDirectoryPath(), "logs"));
+            Util.ReadLocalConfigXml();
+            using (frmSplashNew splash = new frmSplashNew())
+            {
+                ClosingModals(() =>
+                {
+                    foreach (string step in new[] { "checkDatabase_Modify", "deleteOldDataFromDB", "deleteTemporaryMenuDataFromDB", "checkStationID" })
+                        Call(splash, step);
+                    splash.StartPOS();
+                    foreach (string step in new[] { "createDefaultData", "registerStationID", "readStationIDs" })
+                        Call(splash, step);
+                });
+            }
+        }
+
+        public static object Call(object target, string method)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, null);
+        }
+
+        /// <summary>Runs the steps, closing (and returning the text of) every modal box they open.</summary>
+        public static List<string> ClosingModals(Action steps)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (Timer watchdog = new Timer { Interval = 300 })
+            {
+                watchdog.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList())
+                    {
+                        shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                steps();
+            }
+            return shown;
+        }
+    }
+}
