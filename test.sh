@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds the program, its stand-ins and the tests, starts what the tests need, runs the tests under Mono.
 # Ends with one line "N passed, N failed"; exits non-zero on a build error or a failed test.
+# Arguments are handed to the xunit runner (e.g. -class QuateRio.Tests.PaymentTests).
 set -u
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -19,8 +20,9 @@ trap cleanup EXIT
 dotnet build tests/QuateRio.Tests/QuateRio.Tests.csproj -c Release -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; echo "build failed" >&2; exit 1; }
 
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :57 -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & pids+=($!)
-  export DISPLAY=:57; sleep 1
+  Xvfb -displayfd 3 -screen 0 1280x1024x24 -nolisten tcp 3>"$state/display" >/dev/null 2>&1 & pids+=($!)
+  for i in $(seq 50); do [ -s "$state/display" ] && break; sleep 0.1; done
+  export DISPLAY=:$(cat "$state/display")
 fi
 if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor.sql ]; then
   stubs/SqlServer/sqlserver.sh start "$state" || { echo "0 passed, 1 failed"; exit 1; }
@@ -36,7 +38,7 @@ out=tests/QuateRio.Tests/bin/Release
 sh stubs/Spooler/build.sh "$root/$out"
 cp "$root/$out/QuateRio.exe.config" "$root/$out/QuateRio.Tests.dll.config" 2>/dev/null
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" | tee "$state/runner.log"
+mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" "$@" | tee "$state/runner.log"
 rc=${PIPESTATUS[0]}
 python3 - "$state/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

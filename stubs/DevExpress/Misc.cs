@@ -350,8 +350,10 @@ namespace DevExpress.XtraScheduler
         public AppearanceObject WeekDay { get; } = new AppearanceObject();
     }
 
-    public class CalendarTimeProperties
+    public class CalendarTimeProperties : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new XtraEditors.Controls.EditorButtonCollection();
     }
 

@@ -15,6 +15,7 @@ namespace QuateRio.Tests
     {
         public BackOfficeTests()
         {
+            TestProgram.Ensure();
             string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
             File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
             Assert.True(Util.ReadXmlDatabase(path));
@@ -64,13 +65,14 @@ namespace QuateRio.Tests
             using (var dlg = new frmTimerKaraoke { serviceItem = item })
             {
                 dlg.Show();
-                dlg.cbUnit.SelectedIndex = 4;
-                dlg.txtUnitPrice.Text = "7.50";
-                dlg.txtWarmMinute.Text = "10";
-                dlg.txtRound.Text = "5";
-                dlg.txtPrepaidMinutes.Text = "60";
-                dlg.chkProrate.Checked = true;
-                dlg.btnOK.PerformClick();
+                Control Find(string name) => dlg.Controls.Find(name, true)[0];
+                ((ComboBox)Find("cbUnit")).SelectedIndex = 4;
+                Find("txtUnitPrice").Text = "7.50";
+                Find("txtWarmMinute").Text = "10";
+                Find("txtRound").Text = "5";
+                Find("txtPrepaidMinutes").Text = "60";
+                ((CheckBox)Find("chkProrate")).Checked = true;
+                ((Button)Find("btnOK")).PerformClick();
             }
             Assert.Equal(4, item.K_Option2);
             Assert.Equal(7.50m, item.K_UnitPrice);

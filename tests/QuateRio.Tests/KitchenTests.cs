@@ -19,6 +19,7 @@ namespace QuateRio.Tests
 
         public KitchenTests()
         {
+            TestProgram.Ensure();
             if (started) return;
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))

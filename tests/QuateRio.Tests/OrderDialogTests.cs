@@ -15,6 +15,7 @@ namespace QuateRio.Tests
     {
         public OrderDialogTests()
         {
+            TestProgram.Ensure();
             string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
             File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
             Assert.True(Util.ReadXmlDatabase(path));
@@ -36,6 +37,7 @@ namespace QuateRio.Tests
         static Invoice NewOrder(decimal amount, decimal tax)
         {
             var inv = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4711, OrderType = 1, Status = 1, TableNo = "5", Amount = amount, Tax = tax, Tax1 = tax, Total = amount + tax, OrderDate = DateTime.Now, CreateDate = DateTime.Now, Memos = "" };
+            inv.PaidDate = inv.ModifiedDate = inv.OrderHoldDate = inv.OrderCancelDate = inv.OrderReportDate = inv.VoidPaidDate = inv.RefundDate = inv.TimerStartTime = inv.TimerEndTime = new DateTime(2000, 1, 1);
             Assert.Equal("0", inv.saveInvoiceToDB(0, true, false, -1, false));
             return inv;
         }
@@ -123,6 +125,65 @@ namespace QuateRio.Tests
                 Click(f, "btnOK");
                 Assert.Equal(15, f.Quantity);
             }
+        }
+
+        [Fact]
+        public void ItemTransferMovesALineToTheOtherOrderAndUpdatesBoth()
+        {
+            Invoice left = NewOrder(15.00m, 0m), right = NewOrder(4.00m, 0m);
+            Assert.Equal("0", Line(left, "Steak", 12.00m).saveInvoiceItemsToDB(0));
+            Assert.Equal("0", Line(left, "Soda", 3.00m).saveInvoiceItemsToDB(0));
+            Assert.Equal("0", Line(right, "Tea", 4.00m).saveInvoiceItemsToDB(0));
+            using (var f = new frmItemTransfer { leftOrderID = left.OrderID, rightOrderID = right.OrderID, currentEmployee = new Employee { ID = 1 } })
+            {
+                f.Show();
+                f.MoveItem(true, 1);
+                Click(f, "btnOK");
+                Assert.Equal(DialogResult.Yes, f.DialogResult);
+            }
+            Assert.Equal(1, Count("Select Count(*) From Order_Details Where OrderID = @id And Active = 'true'", left.OrderID));
+            Assert.Equal(2, Count("Select Count(*) From Order_Details Where OrderID = @id And Active = 'true'", right.OrderID));
+            Assert.Equal(12, Count("Select Amount From Orders Where OrderID = @id", left.OrderID));
+            Assert.Equal(7, Count("Select Total From Orders Where OrderID = @id", right.OrderID));
+        }
+
+        [Fact]
+        public void RefundOfEveryLineRefundsTheWholeOrderInCash()
+        {
+            Invoice inv = NewOrder(10.00m, 0.70m);
+            Assert.Equal("0", Line(inv, "Burger", 10.00m).saveInvoiceItemsToDB(0));
+            inv.Status = 2;
+            using (var f = new frmSalesRefundNew { Invoice_R = inv, CurrentEmployee = new Employee { ID = 1 } })
+            {
+                f.Show();
+                Click(f, "btnAll");
+                Click(f, "btnRefund");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(89, Count("Select Status From Orders Where OrderID = @id", inv.OrderID));
+            Assert.Equal(1, Count("Select Count(*) From Order_Details Where OrderID = @id And Refund = 'true'", inv.OrderID));
+            Assert.Equal(-1070, Count("Select Sum(Paid) * 100 From PayHistory Where OrderID = @id And Ext1 = 'Refund Full'", inv.OrderID));
+        }
+
+        [Fact]
+        public void SendSomeSendsOnlyTheChosenUnsentLines()
+        {
+            var lines = new System.ComponentModel.BindingList<InvoiceItem>
+            {
+                new InvoiceItem { Name = "Steak", NameOriginal = "Steak", Quantity = 1, BOption1 = true },
+                new InvoiceItem { Name = "Soda", NameOriginal = "Soda", Quantity = 1, BOption1 = true },
+                new InvoiceItem { Name = "Soup", NameOriginal = "Soup", Quantity = 1, Printed = 1, BOption1 = true }
+            };
+            using (var f = new frmSalesSendSome { InvoiceItemList = lines })
+            {
+                f.Show();
+                var list = (CheckedListBox)f.Controls.Find("clbItems", true)[0];
+                Assert.Equal(2, list.Items.Count);
+                list.SetItemChecked(1, true);
+                Click(f, "btnSend");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(new[] { false, true, true }, lines.Select(x => x.BOption1).ToArray());
         }
     }
 }

@@ -25,6 +25,7 @@ namespace QuateRio.Tests
 
         public OutsideServiceTests()
         {
+            TestProgram.Ensure();
             string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
             File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
             Assert.True(Util.ReadXmlDatabase(path));

@@ -13,6 +13,11 @@ namespace QuateRio.Tests
 {
     public class PaymentTests
     {
+        public PaymentTests()
+        {
+            TestProgram.Ensure();
+        }
+
         private static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);

@@ -13,6 +13,7 @@ namespace QuateRio.Tests
         public RestTests()
         {
             TestProgram.Ensure();
+            TestProgram.Ensure();
         }
 
         static string Printed(Action print)

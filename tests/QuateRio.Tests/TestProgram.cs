@@ -17,10 +17,34 @@ namespace QuateRio.Tests
     {
         private static bool started;
 
+        /// <summary>Text of the boxes the watchdog had to close, for the test that left them open.</summary>
+        public static readonly List<string> Closed = new List<string>();
+
         public static void Ensure()
         {
             if (started) return;
             started = true;
+            // A modal box that a test leaves open would block the whole run: after 20 seconds the
+            // watchdog closes it, so that test fails instead of hanging.
+            new System.Threading.Thread(() =>
+            {
+                Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+                while (true)
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Modal) continue;
+                        if (!seen.ContainsKey(f)) seen[f] = DateTime.Now;
+                        else if (DateTime.Now - seen[f] > TimeSpan.FromSeconds(20))
+                        {
+                            lock (Closed) Closed.Add(f.Text);
+                            try { f.BeginInvoke((Action)(() => f.Close())); } catch (Exception) { }
+                            seen.Remove(f);
+                        }
+                    }
+                }
+            }) { IsBackground = true }.Start();
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));

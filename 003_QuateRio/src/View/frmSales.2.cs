@@ -396,7 +396,7 @@ namespace QuateRio.View
 
         }
 
-        private void btnUnDone_Click(object sender, EventArgs e)
+        internal void btnUnDone_Click(object sender, EventArgs e)
         {
             try
             {
@@ -439,7 +439,7 @@ namespace QuateRio.View
             }
         }
 
-        private void btnDone_Click(object sender, EventArgs e)
+        internal void btnDone_Click(object sender, EventArgs e)
         {
             int index = gvOrderHistory.FocusedRowHandle;
 

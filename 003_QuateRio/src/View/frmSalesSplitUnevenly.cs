@@ -389,7 +389,7 @@ namespace QuateRio.View
                         localInvoiceItemDetails[j].Kind = 20; //split
                         localInvoiceItemDetails[j].IOption2 = 20; //split
 						oldDiscount = localInvoiceItemDetails[j].Discount;
-						if (j == localInvoiceItemDetails.Count)
+						if (j == localInvoiceItemDetails.Count - 1)
 						{
 							localInvoiceItemDetails[j].Discount = oldDiscount - remainDiscount;
 						}
@@ -412,9 +412,9 @@ namespace QuateRio.View
                     if (localInvoice.DiscAmount > 0)
                     {
                         tempDiscAmount = localInvoice.DiscAmount;
-                        if (i == Convert.ToInt16(this.btnHowMany.Text))
+                        if (i == Convert.ToInt16(this.btnHowMany.Text) - 1)
                         {
-                            invoice.DiscAmount = tempDiscAmount - remainDiscAmount;
+                            localInvoice.DiscAmount = tempDiscAmount - remainDiscAmount;
                         }
                         else
                         {

@@ -672,7 +672,7 @@ namespace QuateRio.View
                 this.invoice.OrderCancelDate = DateTime.Now;
                 if (QuateRio.Common.Store.AskVoidReason == "1")
                 {
-                    View.frmChooseDictionary _dictionaryChoose = new View.frmChooseDictionary();
+                    QuateRio.View.frmChooseDictionary _dictionaryChoose = new QuateRio.View.frmChooseDictionary();
                     _dictionaryChoose.Title = "Void Reason";
                     // Cancel is hidden, so the only way out without a reason is the return below.
                     _dictionaryChoose.bHideCancel = true;
