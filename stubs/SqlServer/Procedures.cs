@@ -53,7 +53,7 @@ partial class Executor
         foreach (var p in body.Parameters)
         {
             var t = Catalog.FromDom(p.DataType); string pn = p.VariableName.Value;
-            var a = args.FirstOrDefault(x => pn.Equals(x.Name, StringComparison.OrdinalIgnoreCase));
+            var a = args.FirstOrDefault(x => pn.Equals(x.Name?.TrimEnd(), StringComparison.OrdinalIgnoreCase));
             if (a == null && pos < args.Count && string.IsNullOrEmpty(args[pos].Name)) a = args[pos];
             pos++;
             object v;

@@ -36,8 +36,9 @@ namespace QuateRio.Tests
 
         static Invoice NewOrder(decimal amount, decimal tax)
         {
-            var inv = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4711, OrderType = 1, Status = 1, TableNo = "5", Amount = amount, Tax = tax, Tax1 = tax, Total = amount + tax, OrderDate = DateTime.Now, CreateDate = DateTime.Now, Memos = "" };
+            var inv = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4711, OrderType = 1, Status = 1, TableNo = "5", Amount = amount, Tax = tax, Tax1 = tax, Total = amount + tax, OrderDate = DateTime.Now, CreateDate = DateTime.Now, Memos = "", Active = true };
             inv.PaidDate = inv.ModifiedDate = inv.OrderHoldDate = inv.OrderCancelDate = inv.OrderReportDate = inv.VoidPaidDate = inv.RefundDate = inv.TimerStartTime = inv.TimerEndTime = new DateTime(2000, 1, 1);
+            inv.DiscountName = inv.TaxExemptName = inv.TaxExemptCode = inv.VoidPaidReason = inv.RefundReason = inv.TimerSetPeriod = inv.TimerNotifyPhoneNo = inv.SOption1 = inv.SOption2 = inv.SOption3 = inv.SOption4 = inv.SOption5 = "";
             Assert.Equal("0", inv.saveInvoiceToDB(0, true, false, -1, false));
             return inv;
         }
@@ -127,13 +128,20 @@ namespace QuateRio.Tests
             }
         }
 
+        static void SaveLine(Invoice inv, string name, decimal price)
+        {
+            InvoiceItem line = Line(inv, name, price);
+            line.Active = true;
+            Assert.Equal("0", line.saveInvoiceItemsToDB(0));
+        }
+
         [Fact]
         public void ItemTransferMovesALineToTheOtherOrderAndUpdatesBoth()
         {
             Invoice left = NewOrder(15.00m, 0m), right = NewOrder(4.00m, 0m);
-            Assert.Equal("0", Line(left, "Steak", 12.00m).saveInvoiceItemsToDB(0));
-            Assert.Equal("0", Line(left, "Soda", 3.00m).saveInvoiceItemsToDB(0));
-            Assert.Equal("0", Line(right, "Tea", 4.00m).saveInvoiceItemsToDB(0));
+            SaveLine(left, "Steak", 12.00m);
+            SaveLine(left, "Soda", 3.00m);
+            SaveLine(right, "Tea", 4.00m);
             using (var f = new frmItemTransfer { leftOrderID = left.OrderID, rightOrderID = right.OrderID, currentEmployee = new Employee { ID = 1 } })
             {
                 f.Show();
@@ -150,8 +158,9 @@ namespace QuateRio.Tests
         [Fact]
         public void RefundOfEveryLineRefundsTheWholeOrderInCash()
         {
+            StationSetting.StationNo = "1";
             Invoice inv = NewOrder(10.00m, 0.70m);
-            Assert.Equal("0", Line(inv, "Burger", 10.00m).saveInvoiceItemsToDB(0));
+            SaveLine(inv, "Burger", 10.00m);
             inv.Status = 2;
             using (var f = new frmSalesRefundNew { Invoice_R = inv, CurrentEmployee = new Employee { ID = 1 } })
             {
