@@ -32,7 +32,9 @@ namespace DevExpress.XtraEditors
         protected virtual void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
-            if (!Appearance.BorderColor.IsEmpty) FlatAppearance.BorderColor = Appearance.BorderColor;
+            // A transparent border (which WinForms refuses as a border colour) draws no border.
+            if (!Appearance.BorderColor.IsEmpty && Appearance.BorderColor.A == 0) FlatAppearance.BorderSize = 0;
+            else if (!Appearance.BorderColor.IsEmpty) FlatAppearance.BorderColor = Appearance.BorderColor;
             if (Appearance.Options.UseTextOptions || Appearance.TextOptions.HAlignment != HorzAlignment.Default)
                 TextAlign = AppearanceObject.ToContentAlignment(Appearance.TextOptions.HAlignment, Appearance.TextOptions.VAlignment);
         }

@@ -183,8 +183,10 @@ namespace DevExpress.XtraTab
         protected override void ClearItems() { base.ClearItems(); owner.SyncPages(); }
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraTabControl()
         {
             TabPages = new XtraTabPageCollection(this);

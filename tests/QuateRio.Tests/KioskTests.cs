@@ -111,17 +111,40 @@ namespace QuateRio.Tests
         {
             var m = NewMember(CardCsn, 0.01m);
             bool cardAsked = false;
-            using (var frm = new frmSalesSelfLGNew())
-            using (Answer(f =>
+            // A kiosk station shows, on its item buttons, the benefit items of the categories whose
+            // SelfStationNo is the station's name (kiosk stations are named by number).
+            string stationName = StationSetting.StationName;
+            bool charging = StationSetting.ChargingStation;
+            var category = new MenuCategory { ID = 990301, Name = "Kiosk", ButtonColor = "#F1F2F2", Active = true, HideOption = 0, SelfStationNo = 9903 };
+            var item = new ServiceItem { ID = 990302, CategoryID = category.ID, Name = "Bibimbap", NameButton = "", ButtonColor = "#F1F2F2", Price = 8.00m, CompanyBenefitItem = true };
+            Global.pos.menuCategoryList.Add(category);
+            Global.pos.serviceItemList.Add(item);
+            StationSetting.StationName = "9903";
+            StationSetting.ChargingStation = false;
+            try
             {
-                if (!f.Visible) return;
-                if (f is frmSalesSelfPayCreditCard p) { cardAsked = true; p.DialogResult = DialogResult.Cancel; }
-                else if (f is frmMessageOKSmall || f is frmCouponLG) f.DialogResult = DialogResult.OK;
-            }))
+                using (var frm = new frmSalesSelfLGNew())
+                using (Answer(f =>
+                {
+                    if (!f.Visible) return;
+                    if (f is frmSalesSelfPayCreditCard p) { cardAsked = true; p.DialogResult = DialogResult.Cancel; }
+                    else if (f is frmMessageOKSmall || f is frmCouponLG) f.DialogResult = DialogResult.OK;
+                }))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    var bMenu1 = Field<DevExpress.XtraEditors.SimpleButton>(frm, "bMenu1");
+                    Assert.True(bMenu1.Visible);
+                    bMenu1.PerformClick();
+                    Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnPay").PerformClick();
+                }
+            }
+            finally
             {
-                frm.Show();
-                Application.DoEvents();
-                Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnPay").PerformClick();
+                StationSetting.StationName = stationName;
+                StationSetting.ChargingStation = charging;
+                Global.pos.menuCategoryList.Remove(category);
+                Global.pos.serviceItemList.Remove(item);
             }
             Assert.True(cardAsked);
             // Nothing was paid, so the member's balance is untouched.

@@ -57,7 +57,7 @@ namespace QuateRio.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList())
                     {
-                        texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        texts.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + MessageText(f));
                         f.DialogResult = DialogResult.Yes;
                         f.Close();
                     }
@@ -67,6 +67,10 @@ namespace QuateRio.Tests
             }
             return texts;
         }
+
+        /// <summary>The message of a Mono MessageBox, which draws it instead of holding it in a control.</summary>
+        static string MessageText(Form f) =>
+            Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
 
         static object Scalar(string sql, params object[] args)
         {
@@ -84,9 +88,12 @@ namespace QuateRio.Tests
         {
             var category = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('KDS test', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
             var menu = Convert.ToInt32(Scalar("insert into Menu (CategoryID, Name, Active, Display1) values (@p0, 'Bibimbap', 1, 1); select cast(SCOPE_IDENTITY() as int)", category));
+            // The kitchen displays take an item's display routing from the menu list the program
+            // holds; after a menu change the program reloads it (as on leaving the back office).
+            Global.pos.refreshMenu();
             Guid id = Guid.NewGuid();
-            Scalar("insert into Orders (OrderID, OrderNo, TableNo, OrderType, Status, SplitNo, OrderDate, CreateDate, OrderReportDate, KitchenDisplayDone, KitchenDisplayPriority, Seats) " +
-                   "values (@p0, @p1, '7', 2, 1, 0, getdate(), getdate(), getdate(), 0, 1, 2)", id, orderNo);
+            Scalar("insert into Orders (OrderID, OrderNo, TableNo, OrderType, Status, SplitNo, OrderDate, CreateDate, OrderReportDate, KitchenDisplayDone, KitchenDisplayPriority, Seats, Active) " +
+                   "values (@p0, @p1, '7', 2, 1, 0, getdate(), getdate(), getdate(), 0, 1, 2, 1)", id, orderNo);
             Scalar("insert into Order_Details (DetailsID, OrderID, MenuID, Name, Description, Quantity, Active, IsVoid, KitchenDisplayDone, CreateDate) " +
                    "values (@p0, @p1, @p2, 'Bibimbap', 'Bibimbap', 1, 1, 0, 0, getdate())", Guid.NewGuid(), id, menu);
             return id;
@@ -156,8 +163,8 @@ namespace QuateRio.Tests
                 Field<CheckBox>(frm, "chkSortByCategory").Checked = true;
                 Closing(() => Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnSave").PerformClick());
             }
-            Assert.Equal("3", Convert.ToString(Scalar("select Value from zSystemSetting where GroupCode = 'Store' and Description = 'KDS_Font_Grid'")));
-            Assert.Equal("1", Convert.ToString(Scalar("select Value from zSystemSetting where GroupCode = 'Store' and Description = 'KDS_SortByCategory'")));
+            Assert.Equal("3", Convert.ToString(Scalar("select Value from zSetting where GroupCode = 'Store' and Description = 'KDS_Font_Grid'")));
+            Assert.Equal("1", Convert.ToString(Scalar("select Value from zSetting where GroupCode = 'Store' and Description = 'KDS_SortByCategory'")));
             Assert.Equal("3", StationSetting.KDS_Font_Grid);
         }
 
@@ -166,13 +173,54 @@ namespace QuateRio.Tests
         {
             string file = Path.Combine(Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print", StationSetting.ReceiptPrinter + ".prn");
             long before = File.Exists(file) ? new FileInfo(file).Length : 0;
-            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 9123, OrderType = 2, CreateDate = DateTime.Now };
+            // A takeout order as the program loads it: the customer name column is never null.
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 9123, OrderType = 2, CreateDate = DateTime.Now, CustomerName = "Kim" };
             var items = new List<InvoiceItem> { new InvoiceItem { Name = "Bibimbap", Quantity = 2, Price = 12.5m } };
             var messages = Closing(() => Util.receiptPrint_SeperatePrice_MultiLang(false, items, invoice, 0));
             Assert.Empty(messages);
             string printed = File.ReadAllText(file).Substring((int)before);
             Assert.Contains("9123", printed);
             Assert.Contains("Bibimbap", printed);
+            Assert.Contains("Customer : Kim", printed);
+        }
+
+        [Fact]
+        public void KitchenTicket_IsPrintedOnKitchenPrinter1()
+        {
+            // A menu item routed to kitchen printer 1, saved as the menu screen saves it, and the
+            // menu list reloaded as on leaving the back office.
+            var category = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('Kitchen test', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
+            var menu = Convert.ToInt32(Scalar("insert into Menu (CategoryID, Name, NameKitchen, NameOther, Active, Price, PrinterNo1, Inventory) values (@p0, 'Japchae', 'JAPCHAE K1', '', 1, 9.5, 1, 0); select cast(SCOPE_IDENTITY() as int)", category));
+            Global.pos.refreshMenu();
+            string dir = Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print";
+            var before = new HashSet<string>(Directory.GetFiles(dir, StationSetting.Kitchen1 + "-*"));
+
+            QuateRio.View.frmSales frm = null;
+            TestProgram.ClosingModals(() => frm = new QuateRio.View.frmSales());
+            using (frm)
+            {
+                // The order as the order screen holds it when ORDER is pressed: a new takeout
+                // order with one line not yet sent (BOption1 set by btnSaleOk_Click).
+                var invoice = Field<Invoice>(frm, "invoice");
+                invoice.OrderID = Guid.NewGuid(); invoice.OrderNo = 9321; invoice.OrderType = 2; invoice.CustomerName = "Lee";
+                invoice.CreateDate = invoice.OrderDate = DateTime.Now;
+                var item = new InvoiceItem { MenuID = menu, Name = "Japchae", Quantity = 3, Price = 9.5m, Printed = 0, BOption1 = true, BOption2 = true };
+                Field<System.ComponentModel.BindingList<InvoiceItem>>(frm, "invoiceItemList").Add(item);
+                object sent = null;
+                var messages = Closing(() => sent = Call(frm, "printItemsToKitchenPrinters"));
+                Assert.Empty(messages);
+                Assert.Equal(true, sent);
+            }
+            // The kitchen printer stand-in keeps each job; a drawn (PostScript) ticket also as text.
+            string ticket = null;
+            for (int i = 0; i < 100 && ticket == null; i++)
+            {
+                ticket = Directory.GetFiles(dir, StationSetting.Kitchen1 + "-*.txt").Where(f => !before.Contains(f)).Select(File.ReadAllText).FirstOrDefault();
+                if (ticket == null) System.Threading.Thread.Sleep(100);
+            }
+            Assert.NotNull(ticket);
+            Assert.Contains("9321", ticket);
+            Assert.Contains("JAPCHAE K1", ticket);
         }
     }
 }

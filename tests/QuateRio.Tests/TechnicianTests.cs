@@ -84,6 +84,11 @@ namespace QuateRio.Tests
             var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderDate = DateTime.Now, CreateDate = DateTime.Now, PaidDate = DateTime.Now,
                 OrderType = 2, Status = 2, Active = true, Amount = amount, Total = amount, PaidCard = amount, PaidMethod = "Card",
                 StationID = Convert.ToInt32(StationSetting.StationNo) };
+            // The sales screen fills every date it does not use with 2000-01-01 before saving.
+            DateTime none = new DateTime(2000, 1, 1);
+            invoice.ModifiedDate = invoice.OrderCancelDate = invoice.OrderHoldDate = none;
+            invoice.VoidPaidDate = invoice.RefundDate = invoice.TimerStartTime = invoice.TimerEndTime = none;
+            invoice.OrderReportDate = invoice.CreateDate;
             Assert.Equal("0", invoice.saveInvoiceToDB(0));
             foreach (InvoiceItem item in items)
             {

@@ -24,6 +24,7 @@ namespace QuateRio.View
                 createWorkers();
 
                 setTables();
+                resetCategloryANDassign();
                 getTodayOrderAndItemsList();
                 showEmployeeComboBox();
                 resetOHLabels();
