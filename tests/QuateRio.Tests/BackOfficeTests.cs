@@ -85,7 +85,7 @@ namespace QuateRio.Tests
         [Fact]
         public void TemporaryModifierGroupsOfUnsavedItemsAreDeleted()
         {
-            var mg = new ModifierGroup { MenuID = 1000007, Name = "Temp sauces", Active = true };
+            var mg = new ModifierGroup { MenuID = 1000007, Name = "Temp sauces", ButtonColor = "0", CreateDate = DateTime.Now, CreateEmp = 1, Active = true };
             Assert.NotEqual(-1, mg.saveModifierGroupToDB(0));
             Assert.True(Count("Select Count(*) From Menu_Modifier_Group Where MenuID = 1000007") > 0);
             Assert.True(Util.deleteTemporaryMenuDataFromDB());

@@ -25,6 +25,9 @@ namespace QuateRio.Tests
         public OrderScreenTests()
         {
             TestProgram.Ensure();
+            // This station prints kitchen tickets on kitchen1 (localConfig.xml) and has no order-sheet
+            // printers, as the station screen saves an unset printer.
+            StationSetting.OrderSheet1 = StationSetting.OrderSheet2 = StationSetting.OrderSheet3 = "None";
         }
 
         static object Call(object target, string method, params object[] args) =>
@@ -177,6 +180,113 @@ namespace QuateRio.Tests
                 Assert.Equal("29.70", Label(frm, "lFinalPrice"));
             }
             finally { Close(frm); }
+        }
+
+        /// <summary>Text of the kitchen printer 1 jobs printed after the given moment (CUPS writes them as files).</summary>
+        static string KitchenPrinted(DateTime since, string expect)
+        {
+            string dir = Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print";
+            string text = "";
+            for (int i = 0; i < 50 && !text.Contains(expect); i++)
+            {
+                Thread.Sleep(200);
+                text = string.Join("\n", Directory.GetFiles(dir)
+                    .Where(f => Path.GetFileName(f).StartsWith(StationSetting.Kitchen1, StringComparison.OrdinalIgnoreCase) && (f.EndsWith(".txt") || f.EndsWith(".prn")) && File.GetLastWriteTime(f) >= since)
+                    .Select(File.ReadAllText));
+            }
+            return text;
+        }
+
+        static Guid SavedOrderOf(ServiceItem item) => (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0", item.ID);
+
+        [Fact]
+        public void SendingTheOrderSavesItAndPrintsTheKitchenTicket()
+        {
+            var menu = SeedMenu();
+            frmSales frm = OpenOrderScreen();
+            DateTime since = DateTime.Now.AddSeconds(-1);
+            try
+            {
+                List<string> boxes = Answering(null, () =>
+                {
+                    NewTakeout(frm);
+                    Order(frm, menu.category, menu.burger, menu.soda);
+                    Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.True(Field<Control>(frm, "plTakeout").Visible);
+            }
+            finally { Close(frm); }
+
+            Guid orderID = SavedOrderOf(menu.burger);
+            Assert.Equal(orderID, SavedOrderOf(menu.soda));
+            Assert.Equal(2, Convert.ToInt32(Scalar("Select OrderType From Orders Where OrderID = @p0", orderID)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", orderID)));
+            Assert.Equal(14.50m, Convert.ToDecimal(Scalar("Select Amount From Orders Where OrderID = @p0", orderID)));
+            Assert.Equal(1.45m, Convert.ToDecimal(Scalar("Select Tax From Orders Where OrderID = @p0", orderID)));
+            Assert.Equal(15.95m, Convert.ToDecimal(Scalar("Select Total From Orders Where OrderID = @p0", orderID)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And Active = 1 And Printed = 1", orderID)));
+            int orderNo = Convert.ToInt32(Scalar("Select OrderNo From Orders Where OrderID = @p0", orderID));
+
+            string ticket = KitchenPrinted(since, "Order # " + orderNo + " ");
+            Assert.Contains("Kitchen #1", ticket);
+            Assert.Contains("Order # " + orderNo + " ", ticket);
+            Assert.Contains("Takeout", ticket);
+            // Open: the item lines (and the date line) drawn after the order number do not reach
+            // the printed page under Mono; see the report.
+        }
+
+        [Fact]
+        public void VoidingASentItemNeedsAManagersPin()
+        {
+            var menu = SeedMenu();
+            string cashier = SeedEmployee(false), manager = SeedEmployee(true);
+            frmSales frm = OpenOrderScreen();
+            string ordering = Store.RequirePasswordOrdering;
+            try
+            {
+                Store.RequirePasswordOrdering = "1";
+                List<string> boxes = Answering(cashier, () =>
+                {
+                    NewTakeout(frm);
+                    Order(frm, menu.category, menu.burger, menu.soda);
+                    Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Guid orderID = SavedOrderOf(menu.burger);
+
+                // Pick the ticket, open it with ORDER, focus the burger and press Delete.
+                var tickets = Field<List<SimpleButton>>(frm, "takeOutOrderButtons");
+                SimpleButton ticket = tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
+                Assert.True(ticket != null, orderID + " not among [" + string.Join(",", tickets.Select(b => b.ToolTip + "/" + b.Visible)) + "]");
+                ticket.PerformClick();
+                for (int i = 0; i < 20 && Field<Guid>(frm, "PageSelectedOrderID") != orderID; i++) { Thread.Sleep(100); Application.DoEvents(); }
+                Field<SimpleButton>(frm, "btnOrder").PerformClick();
+                var lines = Field<BindingList<InvoiceItem>>(frm, "invoiceItemList");
+                Assert.Equal(2, lines.Count);
+                var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+                Assert.True(grid.RowCount == 2, "grid rows " + grid.RowCount);
+                grid.FocusedRowHandle = lines.ToList().FindIndex(x => x.MenuID == menu.burger.ID);
+
+                boxes = Answering(cashier, () => Field<SimpleButton>(frm, "btnDeleteItem").PerformClick());
+                Assert.Equal(2, lines.Count);   // the cashier may not void a sent item
+                boxes = Answering(manager, () => Field<SimpleButton>(frm, "btnDeleteItem").PerformClick());
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal(new[] { menu.soda.Name }, Field<BindingList<InvoiceItem>>(frm, "invoiceItemList").Select(x => x.Name).ToArray());
+                Assert.Equal("2.00", Label(frm, "lTotal"));
+
+                boxes = Answering(null, () => Field<SimpleButton>(frm, "btnSaleOk").PerformClick());
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And MenuID = @p1 And Active = 1", orderID, menu.burger.ID)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And MenuID = @p1 And Active = 1", orderID, menu.soda.ID)));
+                Assert.Equal(2.20m, Convert.ToDecimal(Scalar("Select Total From Orders Where OrderID = @p0", orderID)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From ZLog Where OrderID = @p0 And Type = 3 And ExtraInt1 = 92", orderID)));
+            }
+            finally
+            {
+                Store.RequirePasswordOrdering = ordering;
+                Close(frm);
+            }
         }
     }
 }

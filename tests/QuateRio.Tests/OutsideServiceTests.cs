@@ -87,6 +87,8 @@ namespace QuateRio.Tests
                 Field<DevExpress.XtraEditors.CheckEdit>(frm, "chkEmailSalesDetails").Checked = false;
                 Field<TextBox>(frm, "txtSenderEmail").Text = "report@store.test";
                 Field<TextBox>(frm, "txtRecipientEmail").Text = recipient;
+                // The button sits on the Option 2 page; a button on a page not shown cannot be clicked.
+                Field<DevExpress.XtraTab.XtraTabControl>(frm, "tcControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(frm, "tpOption2");
                 ClosingModals(() => Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnSendEmail").PerformClick());
                 frm.Close();
             }

@@ -89,6 +89,8 @@ namespace QuateRio.Tests
             invoice.ModifiedDate = invoice.OrderCancelDate = invoice.OrderHoldDate = none;
             invoice.VoidPaidDate = invoice.RefundDate = invoice.TimerStartTime = invoice.TimerEndTime = none;
             invoice.OrderReportDate = invoice.CreateDate;
+            invoice.DiscountName = invoice.TaxExemptName = invoice.TaxExemptCode = invoice.TaxExemptNo = invoice.VIPCardNo = "";
+            invoice.VoidPaidReason = invoice.RefundReason = invoice.TimerSetPeriod = invoice.TimerNotifyPhoneNo = "";
             Assert.Equal("0", invoice.saveInvoiceToDB(0));
             foreach (InvoiceItem item in items)
             {

@@ -214,6 +214,28 @@ namespace QuateRio.Model
                     parameters.Add("@Price", Price);
                     parameters.Add("@DispOrder", DispOrder);
                     parameters.Add("@IsActive", IsActive);
+                    // The procedure (frmSplashNew) also takes the newer columns; the ones this class
+                    // does not carry get the table's defaults.
+                    parameters.Add("@SpecialMemo", SpecialMemo);
+                    parameters.Add("@PrefixID", PrefixID);
+                    parameters.Add("@IntExt1", 0);
+                    parameters.Add("@IntExt2", 0);
+                    parameters.Add("@StrExt1", "");
+                    parameters.Add("@StrExt2", "");
+                    parameters.Add("@KitchenName", KitchenName ?? "");
+                    parameters.Add("@SOption1", "");
+                    parameters.Add("@SOption2", "");
+                    parameters.Add("@SOption3", "");
+                    parameters.Add("@IOption1", -1);
+                    parameters.Add("@IOption2", -1);
+                    parameters.Add("@IOption3", -1);
+                    parameters.Add("@BOption1", false);
+                    parameters.Add("@BOption2", false);
+                    parameters.Add("@BOption3", false);
+                    parameters.Add("@CreateDate", CreateDate);
+                    parameters.Add("@Name2Option", 0);
+                    parameters.Add("@Name2", Name2 ?? "");
+                    parameters.Add("@Description2", Description2 ?? "");
                     //
                     Dapper.SqlMapper.Execute(db.conn, "Order_Details_ModifiersAddOrEdit", parameters, commandType: System.Data.CommandType.StoredProcedure);
                     //

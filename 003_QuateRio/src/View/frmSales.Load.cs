@@ -22,9 +22,14 @@ namespace QuateRio.View
             try
             {
                 createWorkers();
+                discountSpecialList = Global.pos.discountSpecialList;
+                discountSpecial_MenuList = Global.pos.discountSpecial_MenuList;
 
                 setTables();
                 resetCategloryANDassign();
+                // Without keep-till-logout the store owner takes the orders until a password names
+                // someone else, as the join-table and caller-ID paths do.
+                if (Store.KeepPasswordTillLogout != "1") getOwnerEmployeeInfo();
                 getTodayOrderAndItemsList();
                 showEmployeeComboBox();
                 resetOHLabels();

@@ -1,4 +1,5 @@
 using System;
+using Dapper;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -113,10 +114,28 @@ namespace QuateRio.View
             return save(t, 0);
         }
 
+        // A row is closed as the program's other clock-outs close it (an Update of the Timecard
+        // row): TimecardAddOrEdit only reports @New_ID when it inserts.
         private bool endRow(Timecard t)
         {
             t.ClockOut = DateTime.Now;
-            return save(t, t.ID);
+            Database db = new Database();
+            try
+            {
+                if (!db.DbConnect()) return false;
+                db.DbOpen();
+                db.conn.Execute("Update Timecard Set ClockOut = @ClockOut Where ID = @ID", new { ClockOut = t.ClockOut, ID = t.ID });
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+                return false;
+            }
+            finally
+            {
+                db.DbClose();
+            }
         }
 
         private bool save(Timecard t, int parID)
