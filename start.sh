@@ -52,4 +52,4 @@ fi
 [ -f "$out/localConfig.xml" ] || cp "$root/003_QuateRio/src/localConfig.xml" "$out/localConfig.xml"
 
 cd "$out"
-MONO_IOMAP=all mono QuateRio.exe
+LANG=en_US.UTF-8 MONO_IOMAP=all mono QuateRio.exe

@@ -31,6 +31,8 @@ fi
 stubs/CloudMySql/mariadb.sh start "$state/cloud" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
 stubs/WebServices/webservices.sh start "$state/web" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
 export QUATERIO_WEB_STATE="$state/web"
+# The store runs en-US (money as "$1.50"); without LANG, Mono takes the invariant culture.
+export LANG=en_US.UTF-8
 export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
 mkdir -p "$QUATERIO_PRINT_DIR"
 sh stubs/Printers/setup.sh "$QUATERIO_PRINT_DIR" "$state/cups" >/dev/null && export CUPS_SERVER="$state/cups/cups.sock"

@@ -80,7 +80,7 @@ namespace QuateRio.Tests
                 Field<SimpleButton>(frm, "btnAdd").PerformClick();
                 TypeInto(frm, Field<TextBox>(frm, "txtName"), itemName, "Textbox_Leave");
                 TypeInto(frm, Field<TextBox>(frm, "txtPrice"), "9.50", "Textbox_Leave");
-                Assert.StartsWith(itemName, Field<SimpleButton>(frm, "bMenu1").Text.Replace("\r\n", " ").Trim());
+                Assert.StartsWith(itemName, Field<SimpleButton>(frm, "bMenu1").Text.Replace("\r\n", " ").Replace("\n", " ").Trim());
                 Field<SimpleButton>(frm, "btnOK").PerformClick();
             }
             finally

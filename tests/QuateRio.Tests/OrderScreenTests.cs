@@ -259,13 +259,16 @@ namespace QuateRio.Tests
                 var tickets = Field<List<SimpleButton>>(frm, "takeOutOrderButtons");
                 SimpleButton ticket = tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
                 Assert.True(ticket != null, orderID + " not among [" + string.Join(",", tickets.Select(b => b.ToolTip + "/" + b.Visible)) + "]");
+                string diag = "pre:" + Field<Guid>(frm, "PageSelectedOrderID") + " first:" + Field<bool>(frm, "isFirstClickTO");
                 ticket.PerformClick();
                 for (int i = 0; i < 20 && Field<Guid>(frm, "PageSelectedOrderID") != orderID; i++) { Thread.Sleep(100); Application.DoEvents(); }
+                diag += " ordEn:" + Field<SimpleButton>(frm, "btnOrder").Enabled + " first:" + Field<bool>(frm, "isFirstClickTO");
                 Field<SimpleButton>(frm, "btnOrder").PerformClick();
+                diag += " ds==list:" + (Field<DevExpress.XtraGrid.GridControl>(frm, "gcSales").DataSource == (object)Field<BindingList<InvoiceItem>>(frm, "invoiceItemList")) + " mv:" + (Field<DevExpress.XtraGrid.GridControl>(frm, "gcSales").MainView == (object)Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1")) + " plSales:" + Field<Control>(frm, "plSales").Visible;
                 var lines = Field<BindingList<InvoiceItem>>(frm, "invoiceItemList");
                 Assert.Equal(2, lines.Count);
                 var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
-                Assert.True(grid.RowCount == 2, "grid rows " + grid.RowCount);
+                Assert.True(grid.RowCount == 2, "grid rows " + grid.RowCount + diag);
                 grid.FocusedRowHandle = lines.ToList().FindIndex(x => x.MenuID == menu.burger.ID);
 
                 boxes = Answering(cashier, () => Field<SimpleButton>(frm, "btnDeleteItem").PerformClick());

@@ -30,7 +30,7 @@ namespace QuateRio.Tests
         [Fact]
         public void StoreCopyReprint_ListsTheItemsAndEveryCardOfTheOrder()
         {
-            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 7311, OrderType = 2, Amount = 30m, Total = 30m };
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 7311, CustomerName = "", OrderType = 2, Amount = 30m, Total = 30m };
             var items = new List<InvoiceItem> { new InvoiceItem { Name = "Japchae", Quantity = 2, Price = 15m } };
             string printed = Printed(() => Util.printCCReceiptWithItems_Seperate_MultiLang_New(
                 new List<CCTransaction> { Card("5101", 20m, 0m), Card("5102", 10m, 0m) }, invoice, items, "Store"));
@@ -45,7 +45,7 @@ namespace QuateRio.Tests
         [Fact]
         public void MergedPriceReprint_FoldsModifierPricesIntoTheItemLine()
         {
-            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 7312, OrderType = 2, Amount = 21m, Total = 21m };
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 7312, CustomerName = "", OrderType = 2, Amount = 21m, Total = 21m };
             var item = new InvoiceItem { Name = "Bulgogi", Quantity = 2, Price = 10m };
             item.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { Name = "Extra egg", Price = 1m, Quantity = "2" } };
             string printed = Printed(() => Util.printCCReceiptWithItems_MultiLang(Card("5201", 21m, 3m), invoice, new List<InvoiceItem> { item }, "Customer"));

@@ -24,10 +24,6 @@ namespace QuateRio.Tests
         {
             if (started) return;
             started = true;
-            // The program runs on the store's en-US Windows (money as "$1.50", parsed back after
-            // stripping "$"); Mono under LANG=C would give the invariant culture.
-            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture =
-                new System.Globalization.CultureInfo("en-US");
             // A modal box that a test leaves open would block the whole run: after 20 seconds the
             // watchdog closes it, so that test fails instead of hanging.
             new System.Threading.Thread(() =>
