@@ -104,14 +104,15 @@ namespace QuateRio.Tests
             return (categoryID, Item("Burger", 12.50m), Item("Soda", 2.00m));
         }
 
-        /// <summary>An employee row saved through the employee model; frmPassword finds it by PIN.</summary>
+        /// <summary>An employee row saved through the employee model; frmPassword finds it by PIN. A new
+        /// employee may delete sent items without a PIN (Option2_Author), so the cashier has that taken away.</summary>
         static string SeedEmployee(bool voidItem)
         {
             string pin = new System.Random().Next(100000, 999999).ToString();
             var emp = new Employee
             {
                 FirstName = "Order", LastName = voidItem ? "Manager" : "Cashier", Password = pin, RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "", State = "", Zipcode = "",
-                CreateDate = DateTime.Now, Active = true, PayDay = 5, Level_AbleToVoidItem = voidItem, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1)
+                CreateDate = DateTime.Now, Active = true, PayDay = 5, Level_AbleToVoidItem = voidItem, Option2_Author = voidItem, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1)
             };
             Assert.True(emp.addEmployeeToDB() > 0, "employee not saved");
             return pin;
@@ -232,8 +233,8 @@ namespace QuateRio.Tests
             Assert.Contains("Kitchen #1", ticket);
             Assert.Contains("Order # " + orderNo + " ", ticket);
             Assert.Contains("Takeout", ticket);
-            // Open: the item lines (and the date line) drawn after the order number do not reach
-            // the printed page under Mono; see the report.
+            Assert.Contains(menu.burger.Name, ticket);
+            Assert.Contains(menu.soda.Name, ticket);
         }
 
         [Fact]
@@ -259,16 +260,15 @@ namespace QuateRio.Tests
                 var tickets = Field<List<SimpleButton>>(frm, "takeOutOrderButtons");
                 SimpleButton ticket = tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
                 Assert.True(ticket != null, orderID + " not among [" + string.Join(",", tickets.Select(b => b.ToolTip + "/" + b.Visible)) + "]");
-                string diag = "pre:" + Field<Guid>(frm, "PageSelectedOrderID") + " first:" + Field<bool>(frm, "isFirstClickTO");
                 ticket.PerformClick();
                 for (int i = 0; i < 20 && Field<Guid>(frm, "PageSelectedOrderID") != orderID; i++) { Thread.Sleep(100); Application.DoEvents(); }
-                diag += " ordEn:" + Field<SimpleButton>(frm, "btnOrder").Enabled + " first:" + Field<bool>(frm, "isFirstClickTO");
-                Field<SimpleButton>(frm, "btnOrder").PerformClick();
-                diag += " ds==list:" + (Field<DevExpress.XtraGrid.GridControl>(frm, "gcSales").DataSource == (object)Field<BindingList<InvoiceItem>>(frm, "invoiceItemList")) + " mv:" + (Field<DevExpress.XtraGrid.GridControl>(frm, "gcSales").MainView == (object)Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1")) + " plSales:" + Field<Control>(frm, "plSales").Visible;
+                // ORDER asks the PIN again, as the store requires a password for ordering.
+                boxes = Answering(cashier, () => Field<SimpleButton>(frm, "btnOrder").PerformClick());
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
                 var lines = Field<BindingList<InvoiceItem>>(frm, "invoiceItemList");
                 Assert.Equal(2, lines.Count);
                 var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
-                Assert.True(grid.RowCount == 2, "grid rows " + grid.RowCount + diag);
+                Assert.True(grid.RowCount == 2, "grid rows " + grid.RowCount);
                 grid.FocusedRowHandle = lines.ToList().FindIndex(x => x.MenuID == menu.burger.ID);
 
                 boxes = Answering(cashier, () => Field<SimpleButton>(frm, "btnDeleteItem").PerformClick());

@@ -177,11 +177,14 @@ namespace QuateRio.View
             SolidBrush myBrush = new SolidBrush(Color.Black);
             SolidBrush myBrushWhite = new SolidBrush(Color.White);
             SolidBrush myBrushRed = new SolidBrush(Color.Red);
-            StringFormat drawFormatCenter = new StringFormat();
+            // NoClip: under Mono (libgdiplus) a print page clips each layout rectangle at 0.72 of its
+            // place (display units taken as points) while the text stays in place, so every line
+            // lower than about 2.6 times its own height was cut away.
+            StringFormat drawFormatCenter = new StringFormat(StringFormatFlags.NoClip);
             drawFormatCenter.Alignment = StringAlignment.Center;
-            StringFormat drawFormatLeft = new StringFormat();
+            StringFormat drawFormatLeft = new StringFormat(StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = StringAlignment.Near;
-            StringFormat drawFormatRight = new StringFormat();
+            StringFormat drawFormatRight = new StringFormat(StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
             Font boldFont;
             Font printFont;
