@@ -102,7 +102,9 @@ namespace QuateRio.Tests
         [Fact]
         public void KDS8x2_ShowsTheOrder_BumpMarksItDone_RecallBringsItBack()
         {
+            // The display reloads its settings when it opens, so the one-step bump is saved first.
             Store.KDS_HowDoneItem = 0;
+            Store.saveKitchenDisplayInfo();
             int orderNo = 8200 + new Random().Next(99);
             Guid id = AddOrder(orderNo);
             using (var frm = new frmKDSMain1New())
