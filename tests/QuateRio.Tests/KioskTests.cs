@@ -110,7 +110,8 @@ namespace QuateRio.Tests
         public void KioskOrderWithTooLittleBalanceAsksForACard()
         {
             var m = NewMember(CardCsn, 0.01m);
-            bool cardAsked = false;
+            bool cardAsked = false, cancelled = false;
+            decimal askedAmount = 0;
             // A kiosk station shows, on its item buttons, the benefit items of the categories whose
             // SelfStationNo is the station's name (kiosk stations are named by number).
             string stationName = StationSetting.StationName;
@@ -127,8 +128,17 @@ namespace QuateRio.Tests
                 using (Answer(f =>
                 {
                     if (!f.Visible) return;
-                    if (f is frmSalesSelfPayCreditCard p) { cardAsked = true; p.DialogResult = DialogResult.Cancel; }
+                    if (f is frmSalesSelfPayCreditCard p)
+                    {
+                        // No card is presented: the customer presses Cancel once it shows.
+                        cardAsked = true;
+                        askedAmount = p.Amount;
+                        var cancel = Field<DevExpress.XtraEditors.SimpleButton>(p, "btnCancel");
+                        if (!cancelled && cancel.Visible && cancel.Enabled) { cancelled = true; cancel.PerformClick(); }
+                    }
                     else if (f is frmMessageOKSmall || f is frmCouponLG) f.DialogResult = DialogResult.OK;
+                    // The terminal's answer to the cancel ("ABORTED") is shown in a message box.
+                    else if (f.GetType().DeclaringType == typeof(MessageBox)) f.DialogResult = DialogResult.OK;
                 }))
                 {
                     frm.Show();
@@ -147,8 +157,63 @@ namespace QuateRio.Tests
                 Global.pos.serviceItemList.Remove(item);
             }
             Assert.True(cardAsked);
+            Assert.True(cancelled);
+            Assert.True(askedAmount >= 8.00m);
             // Nothing was paid, so the member's balance is untouched.
             Assert.Equal(0.01m, Convert.ToDecimal(Scalar("Select Top 1 t.RemainAmount From CompanyMemberTrans t Join CompanyMembers m On m.ID = t.MemberID Where m.CSN = @csn Order By t.ID Desc", CardCsn)));
+        }
+            [Fact]
+        public void GiftcardBalanceAdjustRecordsTheNewRemainingAmount()
+        {
+            // An issued card with 25.00 on it.
+            string cardNo = "GC" + DateTime.Now.Ticks.ToString().Substring(8);
+            var card = new Giftcard { StoreID = 1, GiftcardNo = cardNo, IssueDate = DateTime.Now.AddMinutes(-5), Amount = 25m, Balance = 25m, InactiveDate = new DateTime(2000, 1, 1), Ext1 = "", Active = true };
+            int cardID = card.saveGiftcardToDB(0);
+            Assert.NotEqual(0, cardID);
+            var issue = new GiftcardTransaction { StoreID = 1, GiftcardID = cardID, OrderID = Guid.Empty, TrDate = DateTime.Now.AddMinutes(-5), UsedAmount = 0, RemainAmount = 25m, Action = 1, Comment = "", Note = "", Ext1 = "", Active = true };
+            Assert.NotEqual(0, issue.saveGiftcardTransactionToDB(0));
+
+            // A back-office employee allowed to change gift amounts.
+            int logged = Global.EmployeeBackOfficeLogged;
+            Global.pos.employeeList.RemoveAll(x => x.ID == 903);
+            Global.pos.employeeList.Add(new Employee { ID = 903, FirstName = "Gia", Level_AbleToChangeGiftAmount = true });
+            Global.EmployeeBackOfficeLogged = 903;
+            try
+            {
+                using (var frm = new frmGiftcard())
+                using (Answer(f => { if (f is DevExpress.XtraEditors.XtraMessageBoxForm && f.Visible) f.DialogResult = DialogResult.OK; }))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    // Scanning the card finds it; clicking its row shows its balance.
+                    Field<TextBox>(frm, "txtSearch").Text = cardNo;
+                    var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvGiftcard");
+                    Assert.Equal(1, gv.RowCount);
+                    gv.FocusedRowHandle = 0;
+                    typeof(frmGiftcard).GetMethod("gvGiftcard_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { gv, EventArgs.Empty });
+                    Assert.Equal(25m, decimal.Parse(Field<TextBox>(frm, "txtAmount").Text, System.Globalization.NumberStyles.Currency));
+                    Field<TextBox>(frm, "txtAmount").Text = "40.00";
+                    Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnSave").PerformClick();
+                }
+            }
+            finally
+            {
+                Global.EmployeeBackOfficeLogged = logged;
+                Global.pos.employeeList.RemoveAll(x => x.ID == 903);
+            }
+            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
+            using (var cmd = new SqlCommand("Select Top 1 RemainAmount, Action, UsedAmount From GiftcardTransactions Where GiftcardID = @id Order By ID Desc", conn))
+            {
+                cmd.Parameters.AddWithValue("@id", cardID);
+                conn.Open();
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal(40m, r.GetDecimal(0));
+                    Assert.Equal(3, Convert.ToInt32(r[1]));
+                    Assert.Equal(0m, r.GetDecimal(2));
+                }
+            }
         }
     }
 }
