@@ -28,6 +28,9 @@ namespace QuateRio.Tests
             // This station prints kitchen tickets on kitchen1 (localConfig.xml) and has no order-sheet
             // printers, as the station screen saves an unset printer.
             StationSetting.OrderSheet1 = StationSetting.OrderSheet2 = StationSetting.OrderSheet3 = "None";
+            // Other tests leave open orders of their own (some with no employee, which the order
+            // screen never saves); they are closed so that the take-out panel shows this test's.
+            Scalar("Update Orders Set Status = 2 Where Status = 1");
         }
 
         static object Call(object target, string method, params object[] args) =>
