@@ -135,6 +135,10 @@ namespace QuateRio.Tests
         static void Close(frmSales frm)
         {
             Field<SimpleButton>(frm, "btnSalesCancel");
+            // The screen's timers are plain fields (the program keeps the screen for its whole
+            // run); they are stopped so that a disposed screen doesn't keep refreshing.
+            foreach (var f in frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Where(f => f.FieldType == typeof(System.Windows.Forms.Timer)))
+                ((System.Windows.Forms.Timer)f.GetValue(frm))?.Stop();
             Answering(null, () => { frm.Hide(); frm.Dispose(); });
         }
 
