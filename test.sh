@@ -40,7 +40,7 @@ out=tests/QuateRio.Tests/bin/Release
 sh stubs/Spooler/build.sh "$root/$out"
 cp "$root/$out/QuateRio.exe.config" "$root/$out/QuateRio.Tests.dll.config" 2>/dev/null
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" "$@" | tee "$state/runner.log"
+timeout 2400 mono "$runner" "$out/QuateRio.Tests.dll" -noshadow -parallel none -xml "$state/results.xml" "$@" | tee "$state/runner.log"
 rc=${PIPESTATUS[0]}
 python3 - "$state/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -147,6 +147,8 @@ namespace QuateRio.Tests
                     Assert.True(bMenu1.Visible);
                     bMenu1.PerformClick();
                     Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnPay").PerformClick();
+                    // The card screen comes up from the payment path; give it time on a slow machine.
+                    for (int i = 0; i < 150 && !cancelled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
                 }
             }
             finally
@@ -156,7 +158,7 @@ namespace QuateRio.Tests
                 Global.pos.menuCategoryList.Remove(category);
                 Global.pos.serviceItemList.Remove(item);
             }
-            Assert.True(cardAsked);
+            Assert.True(cardAsked, "boxes closed by the watchdog: " + string.Join(" | ", TestProgram.Closed));
             Assert.True(cancelled);
             Assert.True(askedAmount >= 8.00m);
             // Nothing was paid, so the member's balance is untouched.
