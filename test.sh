@@ -46,7 +46,7 @@ python3 - "$state/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
     a = ET.parse(sys.argv[1]).getroot().find('assembly')
-    print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed")
+    print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
 except Exception:
     print("0 passed, 1 failed")
 PY
