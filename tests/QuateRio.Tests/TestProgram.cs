@@ -64,13 +64,41 @@ namespace QuateRio.Tests
             }
         }
 
-        public static object Call(object target, string method)
+        public static object Call(object target, string method, params object[] args)
         {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, null);
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args.Length == 0 ? null : args);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
+        public static void WaitUntil(Func<bool> done, int milliseconds)
+        {
+            DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>First value of a query on the store database; args are the values of @p0, @p1, ...</summary>
+        public static object Scalar(string sql, params object[] args)
+        {
+            using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
+            using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
         }
 
         /// <summary>Runs the steps, closing (and returning the text of) every modal box they open.</summary>
-        public static List<string> ClosingModals(Action steps)
+        public static List<string> ClosingModals(Action steps, Func<Form, bool> keep = null)
         {
             List<string> shown = new List<string>();
             HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -78,7 +106,7 @@ namespace QuateRio.Tests
             {
                 watchdog.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal && (keep == null || !keep(f))).ToList())
                     {
                         shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.Close();
