@@ -65,7 +65,7 @@ CREATE TABLE PayHistory (
 
 CREATE TABLE CreditCardTransactions (
   ID INT AUTO_INCREMENT PRIMARY KEY,
-  StoreCode INT, CCID INT, StationID INT, CustomerID INT, OrderID VARCHAR(50), TransactionDate DATETIME,
+  StoreCode INT, CCID VARCHAR(50), StationID INT, CustomerID INT, OrderID VARCHAR(50), TransactionDate DATETIME,
   Amount DECIMAL(18,4), BogusNum VARCHAR(50), ExpDate VARCHAR(20), AuthCode VARCHAR(50), RefNum VARCHAR(50),
   InvoiceNos VARCHAR(100), Message VARCHAR(500), Comment VARCHAR(500), Kinds INT, Tip DECIMAL(18,4),
   NameOnCard VARCHAR(100), EntryMode VARCHAR(50), CardType VARCHAR(50), Status INT, BatchNum VARCHAR(50),

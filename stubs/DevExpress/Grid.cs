@@ -135,6 +135,9 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         void Changed() => View?.LayoutChanged();
+
+        // The column's caption, as DevExpress gives it (the kiosk compares FocusedColumn.ToString() with "QTY").
+        public override string ToString() => GetCaption();
     }
 
     public class GridColumnCollection : Collection<GridColumn>
@@ -559,6 +562,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var me = Translate(g, e);
                 if (MultiSelect && (Control.ModifierKeys & Keys.Control) != 0) { if (selected.Contains(e.RowIndex)) UnselectRow(e.RowIndex); else SelectRow(e.RowIndex); }
                 else if (MultiSelect) { selected.Clear(); selected.Add(e.RowIndex); ShowSelection(); RaiseSelectionChanged(CollectionChangeAction.Refresh, e.RowIndex); }
+                if (ColumnAt(e.ColumnIndex) != null) FocusedColumn = ColumnAt(e.ColumnIndex);
                 RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, ColumnAt(e.ColumnIndex), GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex))));
                 RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
             };
@@ -603,7 +607,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col), ap));
             if (!ap.BackColor.IsEmpty) e.CellStyle.BackColor = ap.BackColor;
             if (!ap.ForeColor.IsEmpty) e.CellStyle.ForeColor = ap.ForeColor;
-            if (ap.Font != null) e.CellStyle.Font = ap.Font;
+            if (ap.HasFont) e.CellStyle.Font = ap.Font;
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -636,7 +640,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly,
                     };
                     if (c.MinWidth > 0) dc.MinimumWidth = c.MinWidth;
-                    if (c.AppearanceCell.Font != null) dc.DefaultCellStyle.Font = c.AppearanceCell.Font;
+                    if (c.AppearanceCell.HasFont) dc.DefaultCellStyle.Font = c.AppearanceCell.Font;
                     if (c.AppearanceCell.TextOptions.HAlignment != HorzAlignment.Default)
                         dc.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)AppearanceObject.ToContentAlignment(c.AppearanceCell.TextOptions.HAlignment, VertAlignment.Center);
                     g.Columns.Add(dc);
@@ -650,7 +654,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.CellBorderStyle = hl && vl ? DataGridViewCellBorderStyle.Single : hl ? DataGridViewCellBorderStyle.SingleHorizontal : vl ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
                 if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
                 if (ColumnPanelRowHeight > 0) { g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; g.ColumnHeadersHeight = ColumnPanelRowHeight; }
-                if (Appearance.Row.Font != null) g.DefaultCellStyle.Font = Appearance.Row.Font;
+                if (Appearance.Row.HasFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
                 if (!Appearance.Row.BackColor.IsEmpty) g.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
                 if (!Appearance.Row.ForeColor.IsEmpty) g.DefaultCellStyle.ForeColor = Appearance.Row.ForeColor;
                 if (!Appearance.Empty.BackColor.IsEmpty) g.BackgroundColor = Appearance.Empty.BackColor;
@@ -658,7 +662,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!sel.IsEmpty) g.DefaultCellStyle.SelectionBackColor = sel;
                 var selFore = !Appearance.FocusedRow.ForeColor.IsEmpty ? Appearance.FocusedRow.ForeColor : Appearance.SelectedRow.ForeColor;
                 g.DefaultCellStyle.SelectionForeColor = selFore.IsEmpty ? g.DefaultCellStyle.ForeColor : selFore;
-                if (Appearance.HeaderPanel.Font != null) { g.EnableHeadersVisualStyles = false; g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font; }
+                if (Appearance.HeaderPanel.HasFont) { g.EnableHeadersVisualStyles = false; g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font; }
                 g.ScrollBars = VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.Horizontal : ScrollBars.Both;
                 if (g.DataSource == null && list.Count > 0) g.DataSource = list;
             }

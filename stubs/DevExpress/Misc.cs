@@ -34,9 +34,11 @@ namespace DevExpress.XtraCharts
 
     public enum ViewType { Bar, Pie, Line }
 
-    public class Series
+    public class Series : ISupportInitialize
     {
         public Series() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public Series(string name, ViewType viewType) { Name = name; View = viewType == ViewType.Pie ? new PieSeriesView() : (SeriesViewBase)new SideBySideBarSeriesView(); }
         public string Name { get; set; }
         public string LegendName { get; set; }
@@ -474,7 +476,7 @@ namespace DevExpress.XtraVerticalGrid
                 var p = props?.Find(row.Properties.FieldName ?? "", true);
                 for (int i = 0; i < records; i++) values[i + 1] = p?.GetValue(list[i]);
                 int index = grid.Rows.Add(values);
-                if (row.Appearance.Font != null) grid.Rows[index].DefaultCellStyle.Font = row.Appearance.Font;
+                if (row.Appearance.HasFont) grid.Rows[index].DefaultCellStyle.Font = row.Appearance.Font;
             }
         }
     }

@@ -48,7 +48,11 @@ namespace DevExpress.Utils
         public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = true; OnChanged(); } }
-        public Font Font { get => font; set { font = value; Options.UseFont = value != null; OnChanged(); } }
+        /// <summary>The set font or, as in DevExpress, the default font when none is set.</summary>
+        public Font Font { get => font ?? DefaultFont; set { font = value; Options.UseFont = value != null; OnChanged(); } }
+        public static Font DefaultFont { get; set; } = new Font("Tahoma", 8.25f);
+        /// <summary>Whether a font was set on this appearance.</summary>
+        public bool HasFont => font != null;
         public int FontSizeDelta { get => fontSizeDelta; set { fontSizeDelta = value; OnChanged(); } }
         public FontStyle FontStyleDelta { get => fontStyleDelta; set { fontStyleDelta = value; OnChanged(); } }
 

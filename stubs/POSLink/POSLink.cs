@@ -6,9 +6,12 @@
 // The card presented at the terminal is read from the environment variable QUATERIO_PAX_CARD
 // ("<card number>" or "<card number>|<name on card>"); with no card a SALE or RETURN waits for one
 // until CommSetting.TimeOut (ms) and then reports ProcessTransResultCode.TimeOut.
+// A BATCHCLOSE (BatchRequest) settles the open batch: it reports the count and the amount (sales plus
+// tips, less returns) of the approved, not voided transactions since the last batch close, gives
+// the batch its number and closes those transactions: a later void or adjust of them is refused.
 // Result codes: 000000 approved; 100023 reference not found (void/adjust of a reference this
-// terminal never approved); 100011 already voided; 100002 aborted (CancelTrans);
-// 100003 invalid amount; 100004 unsupported tender or transaction type.
+// terminal never approved, or one already settled); 100011 already voided; 100002 aborted
+// (CancelTrans); 100003 invalid amount; 100004 unsupported tender or transaction type.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -81,6 +84,41 @@ namespace POSLink
         public string ExtData { get; set; }
     }
 
+    public class BatchRequest
+    {
+        static readonly string[] Trans = { "", "BATCHCLOSE" };
+        static readonly string[] Edc = { "ALL", "CREDIT" };
+
+        public int TransType { get; set; }
+        public int EDCType { get; set; }
+        public string Timestamp { get; set; }
+        public string ExtData { get; set; }
+
+        public int ParseTransType(string name) => Array.IndexOf(Trans, (name ?? "").ToUpperInvariant());
+        public int ParseEDCType(string name) => Array.IndexOf(Edc, (name ?? "").ToUpperInvariant());
+        internal static bool IsClose(int t) => t == 1;
+    }
+
+    public class BatchResponse
+    {
+        public string ResultCode { get; set; }
+        public string ResultTxt { get; set; }
+        public string CreditCount { get; set; }
+        public string CreditAmount { get; set; }
+        public string DebitCount { get; set; }
+        public string DebitAmount { get; set; }
+        public string Timestamp { get; set; }
+        public string TID { get; set; }
+        public string MID { get; set; }
+        public string HostTraceNum { get; set; }
+        public string BatchNum { get; set; }
+        public string AuthCode { get; set; }
+        public string HostCode { get; set; }
+        public string HostResponse { get; set; }
+        public string Message { get; set; }
+        public string ExtData { get; set; }
+    }
+
     public enum ProcessTransResultCode
     {
         OK = 0,
@@ -103,6 +141,8 @@ namespace POSLink
         public CommSetting CommSetting { get; set; }
         public PaymentRequest PaymentRequest { get; set; }
         public PaymentResponse PaymentResponse { get; private set; }
+        public BatchRequest BatchRequest { get; set; }
+        public BatchResponse BatchResponse { get; private set; }
 
         // The terminal reports no intermediate statuses; the wait keeps the callers' polling loops
         // from spinning.
@@ -118,14 +158,23 @@ namespace POSLink
         {
             cancel = false;
             PaymentResponse = null;
+            BatchResponse = null;
             var cs = CommSetting;
             var rq = PaymentRequest;
-            if (cs == null || rq == null)
+            if (cs == null || rq == null && BatchRequest == null)
                 return new ProcessTransResult { Code = ProcessTransResultCode.Failed, Msg = "CommSetting and PaymentRequest must be set" };
             string address = string.Equals(cs.CommType, "UART", StringComparison.OrdinalIgnoreCase)
                 ? cs.SerialPort : (cs.DestIP ?? "") + ":" + (cs.DestPort ?? "");
             if (string.IsNullOrWhiteSpace(address.Trim(':')))
                 return new ProcessTransResult { Code = ProcessTransResultCode.Failed, Msg = "No terminal address" };
+            if (rq == null)
+            {
+                if (!BatchRequest.IsClose(BatchRequest.TransType))
+                    BatchResponse = new BatchResponse { ResultCode = "100004", ResultTxt = "UNSUPPORTED TRANS", Message = "UNSUPPORTED TRANS" };
+                else
+                    BatchResponse = new Terminal(address).Close();
+                return new ProcessTransResult { Code = ProcessTransResultCode.OK, Msg = BatchResponse.ResultTxt };
+            }
             int timeout;
             if (!int.TryParse(cs.TimeOut, out timeout) || timeout <= 0) timeout = 60000;
 
@@ -186,7 +235,9 @@ namespace POSLink
     }
 
     // One terminal: its approved transactions, one line each in the state file:
-    // ref|type|amountCents|tipCents|auth|last4|cardType|name|status(A=approved, V=voided)|timestamp
+    // ref|type|amountCents|tipCents|auth|last4|cardType|name|status(A=approved, V=voided)|timestamp[|batch]
+    // (batch: the number of the batch close that settled it), and one line per batch close:
+    // B|batch|timestamp|count|amountCents.
     class Terminal
     {
         readonly string file;
@@ -197,15 +248,30 @@ namespace POSLink
             file = Path.Combine(Path.GetTempPath(), "quaterio-pax-" + safe + ".txt");
         }
 
+        static List<string[]> Read(FileStream fs)
+        {
+            var lines = new List<string[]>();
+            var reader = new StreamReader(fs, Encoding.UTF8);
+            string line;
+            while ((line = reader.ReadLine()) != null)
+                if (line.Trim() != "") lines.Add(line.Split('|'));
+            return lines;
+        }
+
+        static void Write(FileStream fs, List<string[]> lines)
+        {
+            fs.SetLength(0);
+            var w = new StreamWriter(fs, new UTF8Encoding(false));
+            foreach (var x in lines) w.WriteLine(string.Join("|", x));
+            w.Flush();
+        }
+
         public PaymentResponse Run(string trans, PaymentRequest rq, long cents, string card)
         {
             using (var fs = OpenLocked())
             {
-                var rows = new List<string[]>();
-                var reader = new StreamReader(fs, Encoding.UTF8);
-                string line;
-                while ((line = reader.ReadLine()) != null)
-                    if (line.Trim() != "") rows.Add(line.Split('|'));
+                var lines = Read(fs);
+                var rows = lines.Where(x => x[0] != "B").ToList();
 
                 string now = DateTime.Now.ToString("yyyyMMddHHmmss");
                 string[] row;
@@ -218,22 +284,18 @@ namespace POSLink
                     string nextRef = ((rows.Count == 0 ? 0 : rows.Max(x => long.Parse(x[0]))) + 1).ToString();
                     row = new[] { nextRef, trans, cents.ToString(), "0", MakeAuth(nextRef, cents), pan.Substring(pan.Length - 4),
                         CardType(pan), parts.Length > 1 ? parts[1].Trim() : "", "A", now };
-                    rows.Add(row);
+                    lines.Add(row);
                 }
                 else
                 {
                     row = rows.FirstOrDefault(x => x[0] == (rq.OrigRefNum ?? "").Trim());
-                    if (row == null || row[1] != "SALE" && trans == "ADJUST")
+                    if (row == null || row.Length > 10 || row[1] != "SALE" && trans == "ADJUST")
                         return PosLink.Refuse(rq, "100023", "NOT FOUND");
                     if (row[8] == "V") return PosLink.Refuse(rq, "100011", "ALREADY VOIDED");
                     if (trans == "VOID") { row[8] = "V"; requested = row[2]; cents = long.Parse(row[2]); }
                     else row[3] = cents.ToString();
                 }
-
-                fs.SetLength(0);
-                var w = new StreamWriter(fs, new UTF8Encoding(false));
-                foreach (var x in rows) w.WriteLine(string.Join("|", x));
-                w.Flush();
+                Write(fs, lines);
 
                 var r = new PaymentResponse
                 {
@@ -245,6 +307,29 @@ namespace POSLink
                 };
                 r.RawResponse = Raw(r);
                 return r;
+            }
+        }
+
+        // Settles the open batch: the approved, not voided transactions no batch close has taken yet.
+        public BatchResponse Close()
+        {
+            using (var fs = OpenLocked())
+            {
+                var lines = Read(fs);
+                var open = lines.Where(x => x[0] != "B" && x.Length == 10).ToList();
+                var settled = open.Where(x => x[8] == "A").ToList();
+                long amount = settled.Sum(x => (long.Parse(x[2]) + long.Parse(x[3])) * (x[1] == "RETURN" ? -1 : 1));
+                string batch = (lines.Where(x => x[0] == "B").Select(x => long.Parse(x[1])).DefaultIfEmpty(0).Max() + 1).ToString();
+                string now = DateTime.Now.ToString("yyyyMMddHHmmss");
+                foreach (var x in open) lines[lines.IndexOf(x)] = x.Concat(new[] { batch }).ToArray();
+                lines.Add(new[] { "B", batch, now, settled.Count.ToString(), amount.ToString() });
+                Write(fs, lines);
+                return new BatchResponse
+                {
+                    ResultCode = "000000", ResultTxt = "OK", Message = "BATCH CLOSED", CreditCount = settled.Count.ToString(),
+                    CreditAmount = amount.ToString(), DebitCount = "0", DebitAmount = "0", Timestamp = now, TID = "", MID = "",
+                    HostTraceNum = batch, BatchNum = batch, AuthCode = "", HostCode = batch.PadLeft(6, '0'), HostResponse = "BATCH " + batch, ExtData = "",
+                };
             }
         }
 

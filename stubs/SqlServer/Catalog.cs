@@ -24,6 +24,8 @@ CREATE TABLE IF NOT EXISTS _shim.objs(id serial PRIMARY KEY, name citext UNIQUE,
 CREATE TABLE IF NOT EXISTS _shim.cols(obj citext, ord int, name citext, type text, len int, prec int, scale int, nullable bool, ident bool, defname citext, deftext text);
 CREATE TABLE IF NOT EXISTS _shim.idx(obj citext, name citext, uniq bool);
 UPDATE pg_cast SET castcontext='a' WHERE castsource='int4'::regtype AND casttarget='bool'::regtype;
+-- SQL Server converts a character value compared with a uniqueidentifier (e.g. OrderID = @SearchText).
+DO $$ BEGIN CREATE CAST (text AS uuid) WITH INOUT AS IMPLICIT; EXCEPTION WHEN duplicate_object THEN NULL; END $$;
 CREATE OR REPLACE FUNCTION _shim.beq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
 CREATE OR REPLACE FUNCTION _shim.bne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
 CREATE OR REPLACE FUNCTION _shim.cat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';

@@ -1,5 +1,5 @@
 // Stands in for SQL Server: runs T-SQL batches against PostgreSQL (queries, DML, DDL with the catalog,
-// catalog probes, BACKUP DATABASE), types result columns as SQL Server would and maps errors to SQL Server numbers.
+// catalog probes, BACKUP and RESTORE DATABASE), types result columns as SQL Server would and maps errors to SQL Server numbers.
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
@@ -187,7 +187,10 @@ partial class Executor : IDisposable
             case DropIndexStatement di: DropIndex(di); break;
             case ViewStatementBody vs: View(vs, tr); break;
             case DropObjectsStatement dr: Drop(dr); break;
-            case BackupDatabaseStatement bk: Backup(bk); break;
+            case BackupDatabaseStatement bk: Backup(bk, sc, tr); break;
+            case RestoreStatement rs when rs.Kind == RestoreStatementKind.Database: Restore(rs, sc, tr); break;
+            // SINGLE_USER / MULTI_USER around a restore: sessions are not cut off here (the restore runs in one transaction).
+            case AlterDatabaseSetStatement: break;
             case SelectStatement sel when sel.QueryExpression is QuerySpecification q && q.SelectElements.Any(e => e is SelectSetVariable):
                 Assign(sel, q, sc, tr); break;
             case SelectStatement sel when sel.Into == null:
@@ -281,7 +284,8 @@ partial class Executor : IDisposable
                 return v is string s4 ? decimal.Parse(s4.Trim(), System.Globalization.NumberStyles.Float, inv) : Convert.ToDecimal(v is bool b4 ? (b4 ? 1 : 0) : v, inv);
             case "float": case "real": return v is string s5 ? double.Parse(s5, inv) : Convert.ToDouble(v, inv);
             case "datetime": case "smalldatetime": case "datetime2": case "date":
-                return v is string s6 ? DateTime.Parse(s6, inv) : TokenWriter.ToDate(v);
+                // SQL Server reads an empty string as 1900-01-01.
+                return v is string s6 ? (s6.Trim() == "" ? new DateTime(1900, 1, 1) : DateTime.Parse(s6, inv)) : TokenWriter.ToDate(v);
             case "time": return v is TimeSpan ? v : v is string s7 ? TimeSpan.Parse(s7, inv) : TokenWriter.ToDate(v).TimeOfDay;
             case "uniqueidentifier": return v is Guid ? v : Guid.Parse(v.ToString());
             case "varbinary": case "binary": case "image": return v is byte[] ? v : System.Text.Encoding.UTF8.GetBytes(v.ToString());
@@ -364,10 +368,10 @@ partial class Executor : IDisposable
         }
     }
 
-    void Backup(BackupDatabaseStatement bk)
+    void Backup(BackupDatabaseStatement bk, Scope sc, Translator tr)
     {
-        var dev = bk.Devices.FirstOrDefault()?.PhysicalDevice as StringLiteral ?? throw new SqlError(3201, "Cannot open backup device.");
-        string path = Backslash(dev.Value);
+        var dev = bk.Devices.FirstOrDefault()?.PhysicalDevice ?? throw new SqlError(3201, "Cannot open backup device.");
+        string path = Backslash(TokenWriter.Str(Eval(dev, sc, tr)));
         var b = new NpgsqlConnectionStringBuilder(pg.ConnectionString);
         string exe = File.Exists("/usr/lib/postgresql/15/bin/pg_dump") ? "/usr/lib/postgresql/15/bin/pg_dump" : "pg_dump";
         var psi = new ProcessStartInfo(exe) { RedirectStandardOutput = true, RedirectStandardError = true };
@@ -377,6 +381,37 @@ partial class Executor : IDisposable
         if (p.ExitCode != 0) throw new SqlError(3013, "BACKUP DATABASE is terminating abnormally. " + err.Result);
         var dir = Path.GetDirectoryName(Path.GetFullPath(path)); if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
         File.WriteAllBytes(path, ms.ToArray());
+    }
+    /// <summary>
+    /// RESTORE DATABASE of the connected database from a file BACKUP DATABASE wrote: its tables, data, procedures and
+    /// catalog are replaced in one transaction (the citext extension and the public schema stay, so types keep their ids).
+    /// </summary>
+    void Restore(RestoreStatement rs, Scope sc, Translator tr)
+    {
+        var dev = rs.Devices.FirstOrDefault()?.PhysicalDevice ?? throw new SqlError(3201, "Cannot open backup device.");
+        string path = Backslash(TokenWriter.Str(Eval(dev, sc, tr)));
+        var b = new NpgsqlConnectionStringBuilder(pg.ConnectionString);
+        if (!string.Equals(rs.DatabaseName?.Value, b.Database, StringComparison.OrdinalIgnoreCase))
+            throw new SqlError(3013, $"RESTORE DATABASE is terminating abnormally. Only the connected database {b.Database} can be restored here.");
+        if (!File.Exists(path)) throw new SqlError(3201, $"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).");
+        string bin = Directory.Exists("/usr/lib/postgresql/15/bin") ? "/usr/lib/postgresql/15/bin/" : "";
+        string Run(params string[] args)
+        {
+            var psi = new ProcessStartInfo(bin + "pg_restore") { RedirectStandardOutput = true, RedirectStandardError = true };
+            foreach (var a in args) psi.ArgumentList.Add(a);
+            using var p = Process.Start(psi);
+            var err = p.StandardError.ReadToEndAsync(); string outText = p.StandardOutput.ReadToEnd(); p.WaitForExit();
+            if (p.ExitCode != 0) throw new SqlError(3013, "RESTORE DATABASE is terminating abnormally. " + err.Result);
+            return outText;
+        }
+        string list = Path.GetTempFileName();
+        try
+        {
+            File.WriteAllLines(list, Run("-l", path).Split('\n').Where(l => !l.Contains(" EXTENSION ") && !l.Contains("SCHEMA - public ")));
+            Run("-h", b.Host, "-p", b.Port.ToString(), "-U", b.Username, "-d", b.Database, "--clean", "--if-exists", "--no-owner", "--single-transaction", "-L", list, path);
+        }
+        finally { File.Delete(list); }
+        lock (cat) cat.Load(pg);
     }
     static string Backslash(string p) => Path.DirectorySeparatorChar == '/' ? p.Replace('\\', '/') : p;
 }

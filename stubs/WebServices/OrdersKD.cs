@@ -1,8 +1,8 @@
 // Stands in for the OrdersKD ("DalmeRia") ordering service that QuateRio reaches at Store.OrdersKD_URL:
 // customers' orders are placed with it (POST /new-orders/?storeId=DALMERIA_<code>), the polling POS station
 // fetches each new order once (GET /new-orders/?dateStart&dateEnd&storeId), reports done/undone
-// (POST /api/order-status {id, status}) and the back office sends the store's menu (POST /menu-sync
-// {storeId, sections}; GET /menu-sync?storeId= reads it back).
+// (POST /api/order-status {id, status}) and the back office sends the store's menu and its hours (POST /menu-sync
+// {storeId, sections} or {storeId, business_hours, delivery_hours}; GET /menu-sync?storeId= reads them back).
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -61,6 +61,8 @@ public static class OrdersKD
             }
         });
         // OrderKDTop {storeId, sections}: replaces the store's menu (an empty sections list clears it).
+        // SystemInfoOrderKD {storeId, business_hours, delivery_hours, first_delevery_hours}: replaces the store's hours;
+        // a body without sections leaves the menu as it is.
         app.MapPost("/menu-sync", async (HttpRequest req) =>
         {
             var q = await Body(req);
@@ -68,8 +70,12 @@ public static class OrdersKD
             if (string.IsNullOrEmpty(store)) return Json(new JsonObject { ["error"] = "storeId required" }, 400);
             lock (st)
             {
-                var sections = q["sections"]?.AsArray() ?? new JsonArray();
-                st.Obj("menus")[store] = new JsonObject { ["storeId"] = store, ["sections"] = sections.DeepClone(), ["updatedAt"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") };
+                var old = st.Obj("menus")[store]?.AsObject();
+                var sections = q["sections"]?.AsArray() ?? old?["sections"]?.AsArray() ?? new JsonArray();
+                var entry = new JsonObject { ["storeId"] = store, ["sections"] = sections.DeepClone(), ["updatedAt"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") };
+                foreach (var h in new[] { "business_hours", "delivery_hours", "first_delevery_hours" })
+                    if ((q[h] ?? old?[h]) is JsonNode hours) entry[h] = hours.DeepClone();
+                st.Obj("menus")[store] = entry;
                 st.Save();
                 int items = sections.Sum(s => (s?["subsections"]?.AsArray() ?? new JsonArray()).Sum(ss => ss?["items"]?.AsArray().Count ?? 0));
                 return Json(new JsonObject { ["result"] = "OK", ["storeId"] = store, ["sections"] = sections.Count, ["items"] = items });

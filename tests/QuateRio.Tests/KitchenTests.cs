@@ -1,169 +1,252 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using QuateRio;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using QuateRio.Common;
 using QuateRio.Model;
+using QuateRio.View;
 using QuateRio.View.KDS;
 using Xunit;
+using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
+    /// <summary>
+    /// The kitchen display (J87-J90) and the printing jobs (J91-J95): orders sent from the order
+    /// screen shown and bumped on both display layouts, recall, display settings, the customer
+    /// receipt, kitchen ticket, order sheet, item label and the cash-drawer kick, read back from
+    /// the printer stand-ins' output folder.
+    /// </summary>
     public class KitchenTests
     {
-        static bool started;
+        static readonly string PrintDir = Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print";
+
+        /// <summary>PIN of the store's cashier, who may open the drawer (the order screen takes the store's employees).</summary>
+        static string cashierPin;
 
         public KitchenTests()
         {
             TestProgram.Ensure();
-            if (started) return;
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
-                dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
-            File.Copy(Path.Combine(dir, "003_QuateRio", "src", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
-            Assert.True(Util.ReadLocalConfigXml());
-            using (frmSplashNew splash = new frmSplashNew())
-                Closing(() =>
+            if (cashierPin == null)
+            {
+                string pin = new Random().Next(100000, 999999).ToString();
+                var emp = new Employee
                 {
-                    Call(splash, "checkDatabase_Modify");
-                    Call(splash, "checkStationID");
-                    splash.StartPOS();
-                });
-            Store.readKitchenDisplayInfo();
+                    FirstName = "Kitchen", LastName = "Cashier", Password = pin, RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "", State = "", Zipcode = "",
+                    CreateDate = DateTime.Now, Active = true, PayDay = 5, Level_AbleToOpenDrawer = true, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1)
+                };
+                Assert.True(emp.addEmployeeToDB() > 0, "employee not saved");
+                cashierPin = pin;
+            }
+            // This station is kitchen display 1 and has no order-sheet or label printers, as the
+            // station screen saves unset printers; a test that needs one sets it as that screen does.
             StationSetting.KitchenDisplayName = "Display1";
             StationSetting.KDS_Font_OrderNo = "16";
             StationSetting.KDS_Font_Grid = "2";
-            started = true;
+            StationSetting.OrderSheet1 = StationSetting.OrderSheet2 = StationSetting.OrderSheet3 = "None";
+            StationSetting.Label1 = StationSetting.Label2 = StationSetting.Label3 = "None";
+            // Other tests leave open orders of their own (some with no employee, which the order
+            // screen never saves and its take-out panel can't show); they are closed first.
+            Scalar("Update Orders Set Status = 2 Where Status = 1");
         }
 
-        static object Call(object target, string method, params object[] args) =>
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-
-        static T Field<T>(object target, string name) =>
-            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-
-        /// <summary>Runs the steps, answering Yes to (or closing) every modal box that opens; returns their texts.</summary>
-        static List<string> Closing(Action steps)
+        /// <summary>A category with one menu item saved through the menu model; route sets its printers and display.</summary>
+        static ServiceItem SeedItem(string name, Action<ServiceItem> route)
         {
-            var texts = new List<string>();
-            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var t = new Timer { Interval = 300 })
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            var category = new MenuCategory { Name = "Kitchen " + tag, ButtonName = "", Code = "", Name2 = "", ButtonColor = "#F1F2F2", Active = true, DispOrder = 0 };
+            Assert.True(category.saveCategoryToDB(0));
+            int categoryID = Convert.ToInt32(Scalar("Select Max(ID) From Menu_Category Where Name = @p0", category.Name));
+            var item = new ServiceItem
+            {
+                CategoryID = categoryID, Category_Name = category.Name, Name = name + " " + tag, NameOther = "", NameOther2 = "", NamePrinter = "", NameKitchen = "", NameButton = "",
+                ButtonColor = "#F1F2F2", Price = 9.50m, PriceTakeout = 9.50m, PriceQuick = 9.50m, Tax1Rule = "%", Tax2Rule = "%", Tax3Rule = "%",
+                Active = true, DispOrder = 1, CreateDate = DateTime.Now
+            };
+            route(item);
+            item.ID = item.saveMenuToDB(0);
+            Assert.True(item.ID > 0, "menu item not saved: " + item.ErrorMessage);
+            return item;
+        }
+
+        static void StopTimers(Form frm)
+        {
+            foreach (var f in frm.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Where(f => f.FieldType == typeof(Timer)))
+                ((Timer)f.GetValue(frm))?.Stop();
+        }
+
+        /// <summary>
+        /// The item ordered on the order screen as the main menu's ORDER button opens it (TAKEOUT,
+        /// NEW, its category and item buttons) and sent with ORDER; whileOpen runs before the screen
+        /// closes. Returns the saved order's ID.
+        /// </summary>
+        static Guid SendOrder(ServiceItem item, Action<frmSales> whileOpen = null)
+        {
+            var main = new frmMainNew();
+            var opening = ClosingModals(() => Call(main, "btnOrder_Click", main, EventArgs.Empty));
+            frmSales frm = Application.OpenForms.OfType<frmSales>().LastOrDefault();
+            Assert.True(frm != null, "order screen not opened: " + string.Join(" | ", opening));
+            try
+            {
+                var boxes = ClosingModals(() =>
+                {
+                    Enumerable.Range(1, 5).Select(i => Field<SimpleButton>(frm, "btnMenu" + i)).First(b => b.Text == "TAKEOUT").PerformClick();
+                    Field<SimpleButton>(frm, "bTONew").PerformClick();
+                    var categories = Field<List<SimpleButton>>(frm, "categoryButtons");
+                    for (int page = 0; page < 20 && !categories.Any(b => b.ToolTip == item.CategoryID.ToString()); page++)
+                        Field<SimpleButton>(frm, "bCatN").PerformClick();
+                    categories.First(b => b.ToolTip == item.CategoryID.ToString()).PerformClick();
+                    Field<List<SimpleButton>>(frm, "itemButtons").First(b => b.ToolTip == item.ID.ToString()).PerformClick();
+                    Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                    whileOpen?.Invoke(frm);
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+            }
+            finally
+            {
+                StopTimers(frm);
+                ClosingModals(() => { frm.Hide(); frm.Dispose(); main.Dispose(); });
+            }
+            return (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0", item.ID);
+        }
+
+        /// <summary>The kitchen display as the main menu's Kitchen button opens it for the station's KDS matrix.</summary>
+        static Form OpenKitchenDisplay(string matrix)
+        {
+            StationSetting.KDS_Matrix = matrix;
+            var main = new frmMainNew();
+            Assert.Empty(ClosingModals(() => { Call(main, "btnKitchen_Click", main, EventArgs.Empty); Application.DoEvents(); }));
+            Form kds = Application.OpenForms.Cast<Form>().Last(f => f is frmKDSMain || f is frmKDSMain1New);
+            kds.Closed += (s, e) => main.Dispose();
+            return kds;
+        }
+
+        static void CloseDisplay(Form kds)
+        {
+            StopTimers(kds);
+            ClosingModals(() => kds.Close());
+        }
+
+        /// <summary>Runs the steps; when a modal T opens, act is done on it once. Other modal boxes are closed.</summary>
+        static List<string> OnDialog<T>(Action<T> act, Action steps) where T : Form
+        {
+            bool done = false;
+            using (var t = new Timer { Interval = 200 })
             {
                 t.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList())
-                    {
-                        texts.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + MessageText(f));
-                        f.DialogResult = DialogResult.Yes;
-                        f.Close();
-                    }
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal && x.Visible);
+                    if (done || f == null) return;
+                    done = true;
+                    act(f);
                 };
                 t.Start();
-                steps();
+                var shown = ClosingModals(steps, f => f is T);
+                Assert.True(done, typeof(T).Name + " did not open");
+                return shown;
             }
-            return texts;
         }
 
-        /// <summary>The message of a Mono MessageBox, which draws it instead of holding it in a control.</summary>
-        static string MessageText(Form f) =>
-            Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
-
-        static object Scalar(string sql, params object[] args)
+        /// <summary>Text of the print jobs a printer queue received since the given moment (CUPS writes them as files).</summary>
+        static string Printed(string queue, DateTime since, string expect)
         {
-            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-            using (var cmd = new SqlCommand(sql, conn))
+            string text = "";
+            for (int i = 0; i < 75 && !text.Contains(expect); i++)
             {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
+                System.Threading.Thread.Sleep(200);
+                text = string.Join("\n", Directory.GetFiles(PrintDir, queue + "-*.txt").Where(f => File.GetLastWriteTime(f) >= since).Select(File.ReadAllText));
             }
+            return text;
         }
 
-        /// <summary>An order with one item of a menu routed to kitchen display 1, as the order screen stores it.</summary>
-        static Guid AddOrder(int orderNo)
+        static long Length(string file) => File.Exists(file) ? new FileInfo(file).Length : 0;
+
+        static int Done(string table, Guid id) => Convert.ToInt32(Scalar("select max(KitchenDisplayDone) from " + table + " where OrderID = @p0", id));
+
+        [Fact]
+        public void KDS8x1_ShowsTheSentOrder_DoneFinishesIt()
         {
-            var category = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('KDS test', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
-            var menu = Convert.ToInt32(Scalar("insert into Menu (CategoryID, Name, Active, Display1) values (@p0, 'Bibimbap', 1, 1); select cast(SCOPE_IDENTITY() as int)", category));
-            // The kitchen displays take an item's display routing from the menu list the program
-            // holds; after a menu change the program reloads it (as on leaving the back office).
-            Global.pos.refreshMenu();
-            Guid id = Guid.NewGuid();
-            Scalar("insert into Orders (OrderID, OrderNo, TableNo, OrderType, Status, SplitNo, OrderDate, CreateDate, OrderReportDate, KitchenDisplayDone, KitchenDisplayPriority, Seats, Active) " +
-                   "values (@p0, @p1, '7', 2, 1, 0, getdate(), getdate(), getdate(), 0, 1, 2, 1)", id, orderNo);
-            Scalar("insert into Order_Details (DetailsID, OrderID, MenuID, Name, Description, Quantity, Active, IsVoid, KitchenDisplayDone, CreateDate) " +
-                   "values (@p0, @p1, @p2, 'Bibimbap', 'Bibimbap', 1, 1, 0, 0, getdate())", Guid.NewGuid(), id, menu);
-            return id;
+            Guid id = SendOrder(SeedItem("Bibimbap", i => i.Display1 = true));
+            var kds = (frmKDSMain)OpenKitchenDisplay("8 X 1");
+            try
+            {
+                var panels = Field<List<KDItem>>(kds, "orderPanels");
+                int slot = panels.FindIndex(p => p.OrderID == id);
+                Assert.True(slot >= 0, "order not on the display");
+                ClosingModals(() => Field<SimpleButton>(kds, "btnDone" + (slot + 1)).PerformClick());
+                Assert.Equal(9, Done("Orders", id));
+                Assert.Equal(9, Done("Order_Details", id));
+                Assert.DoesNotContain(panels, p => p.Order != null && p.Order.OrderID == id);
+            }
+            finally { CloseDisplay(kds); }
         }
 
         [Fact]
-        public void KDS8x2_ShowsTheOrder_BumpMarksItDone_RecallBringsItBack()
+        public void KDS8x2_ShowsTheSentOrder_DoubleClickBumpsIt()
         {
             // The display reloads its settings when it opens, so the one-step bump is saved first.
             Store.KDS_HowDoneItem = 0;
             Store.saveKitchenDisplayInfo();
-            int orderNo = 8200 + new Random().Next(99);
-            Guid id = AddOrder(orderNo);
-            using (var frm = new frmKDSMain1New())
+            Guid id = SendOrder(SeedItem("Japchae", i => i.Display1 = true));
+            int orderNo = Convert.ToInt32(Scalar("select OrderNo from Orders where OrderID = @p0", id));
+            var kds = (frmKDSMain1New)OpenKitchenDisplay("8 X 2");
+            try
             {
-                var messages = Closing(() => { frm.Show(); Application.DoEvents(); });
-                Assert.Empty(messages);
-                var panels = Field<List<KDItem>>(frm, "orderPanels");
+                var panels = Field<List<KDItem>>(kds, "orderPanels");
                 var panel = panels.Single(p => p.OrderID == id);
                 Assert.EndsWith(orderNo.ToString(), panel.OrderNo.Text);
-
                 panel.GView.FocusedRowHandle = 0;
-                Closing(() => Call(frm, "gv_DoubleClick", panel.GView, EventArgs.Empty));
-                Assert.Equal(9, Convert.ToInt32(Scalar("select KitchenDisplayDone from Order_Details where OrderID = @p0", id)));
-                Assert.Equal(9, Convert.ToInt32(Scalar("select KitchenDisplayDone from Orders where OrderID = @p0", id)));
+                ClosingModals(() => Call(kds, "gv_DoubleClick", panel.GView, EventArgs.Empty));
+                Assert.Equal(9, Done("Order_Details", id));
+                Assert.Equal(9, Done("Orders", id));
                 Assert.DoesNotContain(panels, p => p.Order != null && p.Order.OrderID == id);
-
-                using (var history = new frmHistory())
-                {
-                    history.todayOrdersList = Field<List<Invoice>>(frm, "todayOrdersList");
-                    history.todayOrdersItemsList = Field<List<InvoiceItem>>(frm, "todayOrdersItemsList");
-                    history.Show(); Application.DoEvents();
-                    var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(history, "gvOrders");
-                    gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).First(i => ((Invoice)gv.GetRow(i)).OrderID == id);
-                    Field<DevExpress.XtraEditors.SimpleButton>(history, "btnRecall").PerformClick();
-                    Assert.True(history.Recalled);
-                }
-                Assert.Equal(0, Convert.ToInt32(Scalar("select KitchenDisplayDone from Orders where OrderID = @p0", id)));
-                Call(frm, "getOrdersFromDB"); Call(frm, "showPage");
-                Assert.Contains(panels, p => p.Order != null && p.Order.OrderID == id);
-                frm.Hide();
             }
+            finally { CloseDisplay(kds); }
         }
 
         [Fact]
-        public void KDS8x1_DoneButtonFinishesTheOrder()
+        public void KDSRecall_BringsABumpedOrderBack()
         {
-            Guid id = AddOrder(8100 + new Random().Next(99));
-            using (var frm = new frmKDSMain())
+            // A sent order that the kitchen bumped, as the display leaves it (both tables at 9).
+            Guid id = SendOrder(SeedItem("Mandu", i => i.Display1 = true));
+            Scalar("update Orders set KitchenDisplayDone = 9 where OrderID = @p0; update Order_Details set KitchenDisplayDone = 9 where OrderID = @p0", id);
+            using (var kds = new frmKDSMain1New())
             {
-                Assert.Empty(Closing(() => { frm.Show(); Application.DoEvents(); }));
-                var panels = Field<List<KDItem>>(frm, "orderPanels");
-                int slot = panels.FindIndex(p => p.OrderID == id);
-                Assert.True(slot >= 0);
-                Closing(() => Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnDone" + (slot + 1)).PerformClick());
-                Assert.Equal(9, Convert.ToInt32(Scalar("select KitchenDisplayDone from Orders where OrderID = @p0", id)));
-                Assert.Equal(9, Convert.ToInt32(Scalar("select KitchenDisplayDone from Order_Details where OrderID = @p0", id)));
-                frm.Hide();
+                Assert.Empty(ClosingModals(() => { kds.Show(); Application.DoEvents(); }));
+                var panels = Field<List<KDItem>>(kds, "orderPanels");
+                Assert.DoesNotContain(panels, p => p.Order != null && p.Order.OrderID == id);
+
+                OnDialog<frmHistory>(history =>
+                {
+                    var gv = Field<GridView>(history, "gvOrders");
+                    gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).First(i => ((Invoice)gv.GetRow(i)).OrderID == id);
+                    Field<SimpleButton>(history, "btnRecall").PerformClick();
+                }, () => Call(kds, "btnQueue_Click", kds, EventArgs.Empty));
+
+                Assert.Equal(0, Done("Orders", id));
+                Assert.Contains(panels, p => p.Order != null && p.Order.OrderID == id);
+                StopTimers(kds);
+                kds.Hide();
             }
         }
 
         [Fact]
         public void KDSSettings_SaveWritesTheStoreSettings()
         {
-            using (var frm = new frmKDSSettings())
+            using (var kds = new frmKDSMain())
             {
-                frm.Show(); Application.DoEvents();
-                Field<TextBox>(frm, "txtFontGrid").Text = "3";
-                Field<CheckBox>(frm, "chkSortByCategory").Checked = true;
-                Closing(() => Field<DevExpress.XtraEditors.SimpleButton>(frm, "btnSave").PerformClick());
+                Assert.Empty(ClosingModals(() => { kds.Show(); Application.DoEvents(); }));
+                OnDialog<frmKDSSettings>(settings =>
+                {
+                    Field<TextBox>(settings, "txtFontGrid").Text = "3";
+                    Field<CheckBox>(settings, "chkSortByCategory").Checked = true;
+                    Field<SimpleButton>(settings, "btnSave").PerformClick();
+                }, () => Call(kds, "btnSetting_Click", kds, EventArgs.Empty));
+                StopTimers(kds);
+                kds.Hide();
             }
             Assert.Equal("3", Convert.ToString(Scalar("select Value from zSetting where GroupCode = 'Store' and Description = 'KDS_Font_Grid'")));
             Assert.Equal("1", Convert.ToString(Scalar("select Value from zSetting where GroupCode = 'Store' and Description = 'KDS_SortByCategory'")));
@@ -171,34 +254,38 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void CustomerReceipt_IsPrintedOnTheStationReceiptPrinter()
+        public void CustomerReceipt_PrintsSecondLanguageNamesSeparatePricesAndTheTotal()
         {
-            string file = Path.Combine(Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print", StationSetting.ReceiptPrinter + ".prn");
-            long before = File.Exists(file) ? new FileInfo(file).Length : 0;
-            // A takeout order as the program loads it: the customer name column is never null.
-            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 9123, OrderType = 2, CreateDate = DateTime.Now, CustomerName = "Kim" };
-            var items = new List<InvoiceItem> { new InvoiceItem { Name = "Bibimbap", Quantity = 2, Price = 12.5m } };
-            var messages = Closing(() => Util.receiptPrint_SeperatePrice_MultiLang(false, items, invoice, 0));
-            Assert.Empty(messages);
-            string printed = File.ReadAllText(file).Substring((int)before);
-            Assert.Contains("9123", printed);
-            Assert.Contains("Bibimbap", printed);
+            string file = Path.Combine(PrintDir, StationSetting.ReceiptPrinter + ".prn");
+            long before = Length(file);
+            // A paid take-out order as the program loads it: an item with its second-language name
+            // and a priced modifier (printed on its own line with its own price).
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderNo = 9123, OrderType = 2, CreateDate = DateTime.Now, CustomerName = "Kim", Amount = 27m, Tax1 = 2.70m, Total = 29.70m };
+            var item = new InvoiceItem { Name = "Bibimbap 돌솥비빔밥", Quantity = 2, Price = 12.5m };
+            item.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { Name = "계란 추가", Price = 1m, Quantity = "2" } };
+            Assert.Empty(ClosingModals(() => Util.receiptPrint_SeperatePrice_MultiLang(false, new List<InvoiceItem> { item }, invoice, 0)));
+            byte[] all = File.ReadAllBytes(file);
+            string printed = System.Text.Encoding.UTF8.GetString(all, (int)before, all.Length - (int)before);
+            Assert.Contains("#9123", printed);
             Assert.Contains("Customer : Kim", printed);
+            Assert.Contains("  2 Bibimbap 돌솥비빔밥", printed);
+            Assert.Contains("25.00", printed);
+            Assert.Contains("계란 추가", printed);
+            Assert.Contains("2.00", printed);
+            // The lowest lines: the total, then the cut.
+            Assert.Contains("Total :     $29.70", printed);
+            Assert.EndsWith("\x1DVB2", printed);
         }
 
         [Fact]
         public void KitchenTicket_IsPrintedOnKitchenPrinter1()
         {
-            // A menu item routed to kitchen printer 1, saved as the menu screen saves it, and the
-            // menu list reloaded as on leaving the back office.
-            var category = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('Kitchen test', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
-            var menu = Convert.ToInt32(Scalar("insert into Menu (CategoryID, Name, NameKitchen, NameOther, Active, Price, PrinterNo1, Inventory) values (@p0, 'Japchae', 'JAPCHAE K1', '', 1, 9.5, 1, 0); select cast(SCOPE_IDENTITY() as int)", category));
+            var item = SeedItem("Japchae", i => { i.PrinterNo1 = true; i.NameKitchen = "JAPCHAE K1"; });
             Global.pos.refreshMenu();
-            string dir = Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print";
-            var before = new HashSet<string>(Directory.GetFiles(dir, StationSetting.Kitchen1 + "-*"));
+            DateTime since = DateTime.Now.AddSeconds(-1);
 
-            QuateRio.View.frmSales frm = null;
-            TestProgram.ClosingModals(() => frm = new QuateRio.View.frmSales());
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
             using (frm)
             {
                 // The order as the order screen holds it when ORDER is pressed: a new takeout
@@ -207,25 +294,101 @@ namespace QuateRio.Tests
                 invoice.OrderID = Guid.NewGuid(); invoice.OrderNo = 9321; invoice.OrderType = 2; invoice.CustomerName = "Lee";
                 invoice.Status = 1; invoice.Memos = "";
                 invoice.CreateDate = invoice.OrderDate = DateTime.Now;
-                var item = new InvoiceItem { MenuID = menu, Name = "Japchae", Quantity = 3, Price = 9.5m, Printed = 0, BOption1 = true, BOption2 = true };
-                Field<System.ComponentModel.BindingList<InvoiceItem>>(frm, "invoiceItemList").Add(item);
+                var line = new InvoiceItem { MenuID = item.ID, Name = item.Name, Quantity = 3, Price = 9.5m, Printed = 0, BOption1 = true, BOption2 = true };
+                Field<System.ComponentModel.BindingList<InvoiceItem>>(frm, "invoiceItemList").Add(line);
                 object sent = null;
-                var messages = Closing(() => sent = Call(frm, "printItemsToKitchenPrinters"));
-                Assert.Empty(messages);
+                Assert.Empty(ClosingModals(() => sent = Call(frm, "printItemsToKitchenPrinters")));
                 Assert.Equal(true, sent);
+                StopTimers(frm);
             }
-            // The kitchen printer stand-in keeps each job; a drawn (PostScript) ticket also as text.
-            string ticket = null;
-            for (int i = 0; i < 150 && (ticket == null || !ticket.Contains("9321")); i++)
-            {
-                System.Threading.Thread.Sleep(100);
-                ticket = Directory.GetFiles(dir, StationSetting.Kitchen1 + "-*.txt").Where(f => !before.Contains(f)).Select(File.ReadAllText).FirstOrDefault();
-            }
-            Assert.NotNull(ticket);
+            string ticket = Printed(StationSetting.Kitchen1, since, "Order # 9321");
             Assert.Contains("Kitchen #1", ticket);
             Assert.Contains("Order # 9321", ticket);
-            // TODO(kds): under Mono the drawn ticket stops after the "Order #" line (customer and
-            // item lines are missing from the PostScript job); assert "JAPCHAE K1" once that is mended.
+            Assert.Contains("Customer : Lee", ticket);
+            Assert.Contains("3 JAPCHAE K1", ticket);
+        }
+
+        [Fact]
+        public void OrderSheet_IsPrintedWhenTheOrderIsSent()
+        {
+            var item = SeedItem("Galbi", i => { });
+            string printer = StationSetting.OrderSheet1;
+            const string PriceSetting = "select Value from zSetting where GroupCode = 'Store' and Description = 'PrintPriceOrderSheet'";
+            string prices = Convert.ToString(Scalar(PriceSetting));
+            DateTime since = DateTime.Now.AddSeconds(-1);
+            Guid id;
+            try
+            {
+                // Order sheet printer 1 as the station screen saves it, and prices on the sheet as
+                // the store settings save it (the order screen reloads the store settings).
+                StationSetting.OrderSheet1 = "kitchen2";
+                Scalar("update zSetting set Value = '1' where GroupCode = 'Store' and Description = 'PrintPriceOrderSheet'");
+                id = SendOrder(item);
+            }
+            finally
+            {
+                StationSetting.OrderSheet1 = printer;
+                Scalar("update zSetting set Value = @p0 where GroupCode = 'Store' and Description = 'PrintPriceOrderSheet'", prices);
+                Store.readStoreInfo();
+            }
+            int orderNo = Convert.ToInt32(Scalar("select OrderNo from Orders where OrderID = @p0", id));
+            string sheet = Printed("kitchen2", since, "Thank you very much.");
+            Assert.Contains("Takeout - Ordersheet", sheet);
+            Assert.Contains("Order #" + orderNo, sheet);
+            Assert.Contains(item.Name, sheet);
+            // The lower lines: the totals and the closing line.
+            Assert.Contains("Total :", sheet);
+            Assert.Contains("9.50", sheet);
+            Assert.Contains("Thank you very much.", sheet);
+            Assert.True(Convert.ToBoolean(Scalar("select BOption5 from Orders where OrderID = @p0", id)));
+        }
+
+        [Fact]
+        public void ItemLabel_IsPrintedOnTheBrotherLabelPrinterWhenTheOrderIsSent()
+        {
+            var item = SeedItem("Tteokbokki", i => i.LabelPrinter1 = true);
+            string file = Path.Combine(PrintDir, "label.label.txt");
+            long before = Length(file);
+            string printer = StationSetting.Label1, kind = StationSetting.LabelPrinter1Kind;
+            Guid id;
+            try
+            {
+                // Label printer 1 as the station screen saves it: a Brother (b-PAC) printer.
+                StationSetting.Label1 = "label";
+                StationSetting.LabelPrinter1Kind = "Brother";
+                // The label worker runs in the background; the screen stays open until it is done.
+                id = SendOrder(item, frm => WaitUntil(() => !Field<System.ComponentModel.BackgroundWorker>(frm, "_bgWorkerLabelPtr1").IsBusy && Length(file) > before, 15000));
+            }
+            finally
+            {
+                StationSetting.Label1 = printer; StationSetting.LabelPrinter1Kind = kind;
+            }
+            int orderNo = Convert.ToInt32(Scalar("select OrderNo from Orders where OrderID = @p0", id));
+            string label = File.ReadAllText(file).Substring((int)before);
+            Assert.Contains("=== label MenuLabel.LBX [cut]", label);
+            Assert.Contains("objOrderNo: Order No. " + new Invoice { OrderNo = orderNo }.OrderNoH, label);
+            Assert.Contains("objItemName: " + item.Name, label);
+            Assert.Contains("objItemCount: Item 1 of 1", label);
+            // The item is marked printed on its label printer when the worker completes.
+            Assert.Equal(1, Convert.ToInt32(Scalar("select PrintedLabel from Order_Details where OrderID = @p0", id)));
+        }
+
+        [Fact]
+        public void OpenDrawer_KicksTheDrawerThroughTheReceiptPrinter()
+        {
+            string file = Path.Combine(PrintDir, StationSetting.ReceiptPrinter + ".prn");
+            long before = Length(file);
+            using (var main = new frmMainNew())
+            {
+                var boxes = OnDialog<frmPassword>(password =>
+                {
+                    Field<TextBox>(password, "txtPassword").Text = cashierPin;
+                    Field<SimpleButton>(password, "bEnter").PerformClick();
+                }, () => Call(main, "btnOpenDrawer_Click", main, EventArgs.Empty));
+                Assert.Empty(boxes);
+            }
+            byte[] all = File.ReadAllBytes(file);
+            Assert.Equal(new byte[] { 0x1B, 0x70, 0x00, 0x19, 0xFA }, all.Skip((int)before).ToArray());
         }
     }
 }

@@ -131,5 +131,161 @@ namespace QuateRio.Tests
             Assert.Equal(groupName, Convert.ToString(Scalar("Select GroupName From Tables Where TableName = @v", tableName)));
             Assert.Equal(1, Global.pos.tableList.Count(x => x.TableName == tableName && x.OnOff));
         }
+
+        private static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 5);
+
+        /// <summary>A menu category saved as the category screen saves it, in the program's list.</summary>
+        private static int NewCategory(string name)
+        {
+            var category = new MenuCategory { Name = name, ButtonName = "", Code = "", Name2 = "", ButtonColor = "#F1F2F2", Active = true, DispOrder = 1 };
+            Assert.True(category.saveCategoryToDB(0));
+            Global.pos.menuCategoryList = new List<MenuCategory>();
+            Assert.True(new MenuCategory().GetMenuCategoryInfo(Global.pos.menuCategoryList));
+            return Global.pos.menuCategoryList.Single(x => x.Name == name).ID;
+        }
+
+        /// <summary>A menu item saved as the menu screen saves it, in the program's list.</summary>
+        private static ServiceItem NewItem(string name, int categoryID)
+        {
+            var si = new ServiceItem { Name = name, NameButton = "", NameOther = "", NameOther2 = "", NameKitchen = "", NamePrinter = "", ButtonColor = "#FFFFFF",
+                CategoryID = categoryID, Price = 5m, Active = true, CreateDate = DateTime.Now };
+            si.ID = si.saveMenuToDB(0);
+            Assert.NotEqual(-1, si.ID);
+            Global.pos.serviceItemList.Add(si);
+            return si;
+        }
+
+        /// <summary>Shows the category's items and presses the item's button.</summary>
+        private static void PickItem(Form form, int categoryID, int itemID)
+        {
+            var categories = Field<ComboBox>(form, "cbCategory");
+            categories.SelectedIndex = categories.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(x => x.Key == categoryID);
+            Enumerable.Range(1, 40).Select(i => form.Controls.Find("bMenu" + i, true).FirstOrDefault()).OfType<SimpleButton>()
+                .Single(b => b.Visible && b.ToolTip == itemID.ToString()).PerformClick();
+        }
+
+        [Fact]
+        public void ModifierGroupWithModifiersIsSavedForTheItemAndHandedToTheOrderScreen()
+        {
+            int categoryID = NewCategory(Unique("Bowls"));
+            ServiceItem bowl = NewItem(Unique("Bibim Bowl"), categoryID);
+            frmMenu menu = null;
+            try
+            {
+                menu = BackOfficeHub.Screen<frmMenu>("btnMenu");
+                BackOfficeHub.Answering(() =>
+                {
+                    PickItem(menu, categoryID, bowl.ID);
+                    BackOfficeHub.Press(menu, "btnModifiers");
+                    frmModifier modifiers = Application.OpenForms.OfType<frmModifier>().Single(f => f.Visible);
+                    BackOfficeHub.Press(modifiers, "btnAddGroup");
+                    TypeInto(modifiers, Field<TextBox>(modifiers, "txtGroupName"), "Toppings", "GroupTextbox_Leave");
+                    TypeInto(modifiers, Field<TextBox>(modifiers, "txtGroupMaxQty"), "2", "GroupTextbox_Leave");
+                    foreach (var mod in new[] { ("Fried Egg", "1.50"), ("Kimchi", "0.75") })
+                    {
+                        BackOfficeHub.Press(modifiers, "btnAddModifier");
+                        TypeInto(modifiers, Field<TextBox>(modifiers, "txtModifierName"), mod.Item1, "Textbox_Leave");
+                        TypeInto(modifiers, Field<TextBox>(modifiers, "txtModifierPrice"), mod.Item2, "Textbox_Leave");
+                    }
+                    BackOfficeHub.Press(modifiers, "btnOK");
+                });
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(menu);
+            }
+
+            int groupID = Convert.ToInt32(TestProgram.Scalar("Select ID From Menu_Modifier_Group Where MenuID = @p0 And Name = 'Toppings' And Active = 'True'", bowl.ID));
+            Assert.Equal(2, Convert.ToInt32(TestProgram.Scalar("Select MaximumQty From Menu_Modifier_Group Where ID = @p0", groupID)));
+            Assert.Equal(1.50m, Convert.ToDecimal(TestProgram.Scalar("Select Price From Menu_Modifier Where ModGroupID = @p0 And Name = 'Fried Egg'", groupID)));
+            Assert.Equal(0.75m, Convert.ToDecimal(TestProgram.Scalar("Select Price From Menu_Modifier Where ModGroupID = @p0 And Name = 'Kimchi'", groupID)));
+            // What the order screen offers for the item.
+            Assert.Contains(Global.pos.modGroupList, g => g.ID == groupID && g.MenuID == bowl.ID);
+            Assert.Equal(new[] { "Fried Egg", "Kimchi" }, Global.pos.modifierList.Where(m => m.ModGroupID == groupID).Select(m => m.Name).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void GroupItemKeepsOnlyTheMembersSavedLast()
+        {
+            int categoryID = NewCategory(Unique("Combos"));
+            ServiceItem combo = NewItem(Unique("Lunch Combo"), categoryID);
+            ServiceItem soup = NewItem(Unique("Soup"), categoryID);
+            ServiceItem salad = NewItem(Unique("Salad"), categoryID);
+            frmMenu menu = null;
+            try
+            {
+                menu = BackOfficeHub.Screen<frmMenu>("btnMenu");
+                BackOfficeHub.Answering(() =>
+                {
+                    PickItem(menu, categoryID, combo.ID);
+                    // The menu screen's designer keeps the group-item box and button hidden; their handlers are worked directly.
+                    Field<CheckEdit>(menu, "chkGroupItem").Checked = true;
+                    foreach (ServiceItem member in new[] { soup, salad })
+                    {
+                        TestProgram.Call(menu, "btnGroupItem_Click", null, EventArgs.Empty);
+                        frmGroupItem group = Application.OpenForms.OfType<frmGroupItem>().Single(f => f.Visible);
+                        PickItem(group, categoryID, member.ID);
+                        BackOfficeHub.Press(group, "btnOK");
+                    }
+                });
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(menu);
+            }
+
+            // Saving the group again replaces its members.
+            Assert.Equal(salad.ID, Convert.ToInt32(TestProgram.Scalar("Select MemberMenuID From Menu_Group Where ParentMenuID = @p0 And Active = 'True'", combo.ID)));
+            Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From Menu_Group Where ParentMenuID = @p0 And Active = 'True'", combo.ID)));
+        }
+
+        [Fact]
+        public void SpecialMemoCategoryAndItemAreSavedAndHandedToTheOrderScreen()
+        {
+            string category = Unique("Doneness"), item = Unique("Medium Rare");
+            frmMemoSpecial frm = null;
+            try
+            {
+                frm = BackOfficeHub.Screen<frmMemoSpecial>("btnMemoSpecial");
+                BackOfficeHub.Answering(() =>
+                {
+                    BackOfficeHub.Press(frm, "btnGroup1");
+                    BackOfficeHub.Press(frm, "btnMemo1");
+                }, category, item);
+                BackOfficeHub.Answering(() =>
+                {
+                    Field<TextBox>(frm, "txtPrice").Text = "1.50";
+                    BackOfficeHub.Press(frm, "btnOK");
+                });
+                Assert.Contains(Application.OpenForms.OfType<frmBackOffice>(), f => f.Visible);
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(frm);
+            }
+
+            int categoryID = Convert.ToInt32(TestProgram.Scalar("Select ID From Memo_Special Where Name = @p0 And GroupOrSubOrMember = 0 And Active = 'True'", category));
+            Assert.Equal(1.50m, Convert.ToDecimal(TestProgram.Scalar("Select Price From Memo_Special Where Name = @p0 And RootID = @p1 And Active = 'True'", item, categoryID)));
+            Assert.Contains(Global.pos.memoSP_CategoryList, x => x.ID == categoryID && x.Name == category);
+            Assert.Contains(Global.pos.memoSP_ItemList, x => x.RootID == categoryID && x.Name == item && x.Price == 1.50m);
+        }
+
+        [Fact]
+        public void MemoGroupWithAMemoIsSavedAndHandedToTheOrderScreen()
+        {
+            string group = Unique("Sides"), memo = Unique("No onions");
+            BackOfficeHub.Dialog<frmMemos>("btnMemos", frm =>
+            {
+                BackOfficeHub.Press(frm, "btnGroupAdd");
+                Field<TextBox>(frm, "txtGroupName").Text = group;
+                BackOfficeHub.Press(frm, "btnCreate");
+                BackOfficeHub.Answering(() => BackOfficeHub.Press(frm, "btnMemo1"), memo);
+                BackOfficeHub.Press(frm, "btnOK");
+            });
+
+            int groupID = Convert.ToInt32(TestProgram.Scalar("Select ID From Memos Where Name = @p0 And GroupOrMember = 0 And Active = 'True'", group));
+            Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From Memos Where Name = @p0 And RootID = @p1 And GroupOrMember = 1", memo, groupID)));
+            Assert.Contains(Global.pos.memoList, x => x.RootID == groupID && x.Name == memo);
+        }
     }
 }

@@ -145,7 +145,8 @@ namespace QuateRio.Tests
             using (var f = new frmItemTransfer { leftOrderID = left.OrderID, rightOrderID = right.OrderID, currentEmployee = new Employee { ID = 1 } })
             {
                 f.Show();
-                f.MoveItem(true, 1);
+                // The lines come back in the database's order, so the soda is found by name.
+                f.MoveItem(true, TestProgram.Field<List<InvoiceItem>>(f, "leftItems").FindIndex(x => x.Name == "Soda"));
                 Click(f, "btnOK");
                 Assert.Equal(DialogResult.Yes, f.DialogResult);
             }

@@ -4,14 +4,15 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using QuateRio.Common;
 using QuateRio.View;
 using QuateRio.View.BackOffice;
+using MySql.Data.MySqlClient;
 using Xunit;
+using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
@@ -31,40 +32,12 @@ namespace QuateRio.Tests
             Assert.True(Util.ReadXmlDatabase(path));
         }
 
-        private static void ClosingModals(Action steps)
-        {
-            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var t = new Timer { Interval = 300 })
-            {
-                t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList()) f.Close(); };
-                t.Start();
-                steps();
-            }
-        }
-
-        private static T Field<T>(object target, string name) =>
-            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-
-        private static object Call(object target, string method) =>
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, null);
-
         private static JObject Post(string url, JObject body)
         {
             using (var wc = new WebClient())
             {
                 wc.Headers[HttpRequestHeader.ContentType] = "application/json";
                 return JObject.Parse(wc.UploadString(url, body.ToString()));
-            }
-        }
-
-        private static object Scalar(string sql, int orderNo)
-        {
-            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                cmd.Parameters.AddWithValue("@OrderNo", orderNo);
-                conn.Open();
-                return cmd.ExecuteScalar();
             }
         }
 
@@ -114,11 +87,149 @@ namespace QuateRio.Tests
                 Assert.True(((Task<bool>)Call(frm, "readAndSubmit_onlineOrder")).Result);
                 Assert.False(((Task<bool>)Call(frm, "readAndSubmit_onlineOrder")).Result); // handed to the POS once
             }
-            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @OrderNo And StationID = 9999999", id)));
-            Assert.Equal(12.88m, Convert.ToDecimal(Scalar("Select Top 1 PaidCard From Orders Where OrderNo = @OrderNo And StationID = 9999999", id)));
-            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @OrderNo And o.StationID = 9999999 And d.MenuID = 77", id)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @p0 And StationID = 9999999", id)));
+            Assert.Equal(12.88m, Convert.ToDecimal(Scalar("Select Top 1 PaidCard From Orders Where OrderNo = @p0 And StationID = 9999999", id)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999999 And d.MenuID = 77", id)));
             var stored = JObject.Parse(File.ReadAllText(Path.Combine(WebState, "online.json")))["orders"].Single(o => (int)o["id"] == id);
             Assert.Equal("IMPORTED", (string)stored["posStatus"]);
+        }
+            /// <summary>Sets store settings for one test and puts the old values back afterwards.</summary>
+        private sealed class StoreSettings : IDisposable
+        {
+            private readonly Dictionary<System.Reflection.FieldInfo, object> saved = new Dictionary<System.Reflection.FieldInfo, object>();
+
+            public StoreSettings(params string[] nameValues)
+            {
+                for (int i = 0; i < nameValues.Length; i += 2)
+                {
+                    var field = typeof(Store).GetField(nameValues[i]);
+                    saved[field] = field.GetValue(null);
+                    field.SetValue(null, nameValues[i + 1]);
+                }
+            }
+
+            public void Dispose()
+            {
+                foreach (var s in saved) s.Key.SetValue(null, s.Value);
+            }
+        }
+
+        /// <summary>Runs an async job of the order screen to its end, pumping the message loop its awaits return to.</summary>
+        private static void RunToEnd(Task task)
+        {
+            WaitUntil(() => task.IsCompleted, 60000);
+            Assert.True(task.IsCompleted, "job still running");
+        }
+
+        private static object SelfOrderDb(string sql, params object[] args)
+        {
+            using (var conn = new MySqlConnection("Server=127.0.0.1; database=selforder; UID=pos; password=pos"))
+            using (var cmd = new MySqlCommand(sql, conn))
+            {
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // J64: an order placed with the OrdersKD service is fetched by the polling station once and saved as a paid pickup order.
+        [Fact]
+        public void OrdersKdOrderIsImportedOnce()
+        {
+            using (new StoreSettings("OrdersKD_URL", "http://127.0.0.1:18102", "OrdersKDstoreCode", "K" + Guid.NewGuid().ToString("N").Substring(0, 6), "AutoPrintOnlineOrder", "0"))
+            {
+            var order = Order();
+            order["firstDelivery"]["free_delivery_fee"] = 0; order["usedPoints"] = 0; order["coupon"] = 0; order["pickupTime"] = null;
+            int id = (int)Post(Store.OrdersKD_URL + "/new-orders/?storeId=DALMERIA_" + Store.OrdersKDstoreCode, order)["id"];
+
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
+            using (frm)
+            {
+                Assert.True((bool)Call(frm, "readAndSubmit_ordersDalmeRia"));
+                Assert.False((bool)Call(frm, "readAndSubmit_ordersDalmeRia")); // handed to the POS once
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
+            Assert.Equal(11.88m, Convert.ToDecimal(Scalar("Select Top 1 PaidCard From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
+            Assert.Equal(1.00m, Convert.ToDecimal(Scalar("Select Top 1 PaidCardTip From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999992 And d.MenuID = 77", id)));
+            }
+        }
+
+        // J65: a kiosk order in the self-order server's database is imported once; its later card refund marks the sale refunded.
+        [Fact]
+        public void SelfOrderIsImportedOnceAndItsRefundMarksTheSale()
+        {
+            using (new StoreSettings("SelfOrderUrl", "127.0.0.1", "SelfOrderUsername", "pos", "SelfOrderPassword", "pos"))
+            {
+            int tx = new Random().Next(100000, 999999);
+            SelfOrderDb("Insert Into orders (orderNumber, phoneNumber, DetailsObj, taxes, createdAt, subtotal, discount, taxtotal, tip, grandtotal, transactionId) " +
+                        "Values (15, '555-010-0199', @p0, '[]', @p1, 16, 0, 1.20, 2, 19.20, @p2)",
+                @"[{""id"":77,""name"":""Kimbap"",""oprice"":8.00,""price"":8.50,""quantity"":2,""taxtotal"":1.20,""optionset"":[{""options"":[{""name"":""Extra egg"",""quantity"":1,""tprice"":0.50}]}]}]",
+                Util.DateTimeToUnixTimestamp(DateTime.Now), tx);
+            int id = Convert.ToInt32(SelfOrderDb("Select id From orders Where transactionId = @p0", tx));
+
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
+            using (frm)
+            {
+                Assert.Empty(ClosingModals(() => RunToEnd((Task)Call(frm, "readAndSubmit_SelfOrder"))));
+                Assert.Equal(17.20m, Convert.ToDecimal(Scalar("Select PaidCard From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
+                Assert.Equal("7015", Convert.ToString(Scalar("Select SOption5 From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
+                Assert.Equal(2, Convert.ToInt32(Scalar("Select Quantity From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.StationID = 8888888 And o.IOption5 = @p0 And d.MenuID = 77", id)));
+
+                SelfOrderDb("Insert Into credit_refunds (txId, type) Values (@p0, 2); Update orders Set deleted = 1 Where id = @p1", tx, id);
+                Assert.Empty(ClosingModals(() => RunToEnd((Task)Call(frm, "readAndSubmit_SelfOrder"))));
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
+            Assert.Equal(89, Convert.ToInt32(Scalar("Select Status From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
+            }
+        }
+
+        // J66: the online kitchen's sales of the report's dates are read from its server (and kept in the sSummary file).
+        [Fact]
+        public void OnlineKitchenSalesAreReadForTheReportDates()
+        {
+            Store.OnlineOrderUrl = "http://127.0.0.1:18101";
+            Store.OnlineKitStoreCode = "S" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var order = Order(); order["storeCode"] = Store.OnlineKitStoreCode;
+            Post(Store.OnlineOrderUrl + "/Api/_onlineorder/placeOrder.php", order);
+            Util.TxtFromText = Util.TxtToText = DateTime.Today.ToShortDateString();
+            DateTime before = DateTime.Now.AddSeconds(-1);
+
+            bool read = false;
+            Assert.Empty(ClosingModals(() => read = Util.readAndSubmitOnlineKitchen()));
+            Assert.True(read);
+            string summary = Directory.GetFiles(Directory.GetCurrentDirectory(), "sSummary-*.json").Where(f => File.GetLastWriteTime(f) >= before)
+                .OrderBy(File.GetLastWriteTime).Last();
+            JObject sales = (JObject)JObject.Parse(File.ReadAllText(summary))["sales"];
+            Assert.Equal(12.88m, (decimal)sales["total"]);
+            Assert.Equal(0.88m, (decimal)sales["tax"]);
+        }
+
+        // J19: the paid orders of the last week go to the Torrarex server one by one and are flagged as uploaded.
+        [Fact]
+        public void PaidOrdersOfTheWeekAreUploadedToTorrarexAndFlagged()
+        {
+            using (new StoreSettings("TorrarexExternalStoreCode", "7019", "TorrarexAccessToken", "token-7019", "TorrarexSeedKey", "55", "TorrarexUploadApiUrl", "http://127.0.0.1:18103/upload"))
+            {
+            Guid orderID = Guid.NewGuid();
+            int orderNo = new Random().Next(60000, 69999);
+            DateTime paid = DateTime.Today.AddDays(-1).AddHours(12);
+            Scalar("Insert Into Orders (OrderID, OrderNo, Status, Active, Amount, Tax, Total, PaidCard, PaidOther1, DiscRateAmt, OrderDate, PaidDate, StationID, OrderEmp, CustomerID, BOption4) " +
+                   "Values (@p0, @p1, 2, 'True', 10, 0.80, 10.80, 10.80, 0, 0, @p2, @p2, 1, 0, -1, 'False')", orderID, orderNo, paid);
+            Scalar("Insert Into Order_Details (DetailsID, OrderID, MenuID, Name, Price, Quantity, Subtotal, Tax, Active) Values (@p0, @p1, 77, 'Bibimbap', 10, 1, 10, 0.80, 'True')", Guid.NewGuid(), orderID);
+
+            using (var main = new frmMainNew())
+                Assert.Empty(ClosingModals(() => Call(main, "uploadSalesToTorrarexServer")));
+
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderID = @p0 And BOption4 = 'True'", orderID)));
+            var sale = JObject.Parse(File.ReadAllText(Path.Combine(WebState, "torrarex.json")))["sales"][$"7019|{paid:yyyyMMdd}|1|{orderNo}"];
+            Assert.NotNull(sale);
+            Assert.Equal("OVERSEAS_SALES_I1", (string)sale["GUBUN"]);
+            Assert.Equal(10.80m, (decimal)sale["SALE_H"]["REAL_SALE_AMT"]);
+            Assert.Equal("Bibimbap", (string)sale["SALE_DETAIL"].Single()["SALE_CD_NM"]);
+            }
         }
     }
 }

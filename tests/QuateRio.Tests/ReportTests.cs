@@ -1,58 +1,657 @@
 using System;
-using System.Data.SqlClient;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using QuateRio.Common;
+using QuateRio.Model;
+using QuateRio.View;
 using QuateRio.View.Report;
 using Xunit;
+using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
+    /// <summary>
+    /// The report screen (frmReport, jobs J106-J120): opened as frmMainNew's Report button opens it
+    /// after the PIN check, a group and a report button pressed, the dates picked with frmCalendar,
+    /// and the figures checked against orders the test saved through the program's models. Each
+    /// test works on a day of its own in the past, so other tests' orders of today don't count.
+    /// </summary>
     public class ReportTests
     {
         public ReportTests()
         {
             TestProgram.Ensure();
-            string path = Path.Combine(Path.GetTempPath(), "localConfig-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?><ROOT><Database><Type>MSSQL</Type><Server>127.0.0.1</Server><Port>18033</Port><Name>ElriNor</Name></Database></ROOT>");
-            Assert.True(Util.ReadXmlDatabase(path));
         }
 
-        private static void AddPaidOrder(decimal amount, decimal tax)
+        private static Employee manager;
+
+        /// <summary>The employee the tests log in with: saved as the back office saves it, with the report level.</summary>
+        private static Employee Manager
         {
-            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-            using (var cmd = new SqlCommand("Insert Into Orders (OrderID, Status, Amount, Tax, Total, OrderDate, PaidDate) Values (@id, 2, @amt, @tax, @total, @now, @now)", conn))
+            get
             {
-                cmd.Parameters.AddWithValue("@id", Guid.NewGuid());
-                cmd.Parameters.AddWithValue("@amt", amount);
-                cmd.Parameters.AddWithValue("@tax", tax);
-                cmd.Parameters.AddWithValue("@total", amount + tax);
-                cmd.Parameters.AddWithValue("@now", DateTime.Now);
-                conn.Open();
-                cmd.ExecuteNonQuery();
+                if (manager != null) return manager;
+                var emp = new Employee { FirstName = "Rita", LastName = "Ramos", Password = "95011", RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "", State = "", Zipcode = "",
+                    CreateDate = DateTime.Now, Active = true, PayDay = 5, Level_AbleTGetInReport = true, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1) };
+                emp.ID = emp.addEmployeeToDB();
+                Assert.True(emp.ID > 0, "employee not saved");
+                return manager = emp;
             }
         }
 
-        // Opens the report the way frmReport does; its Load sets today's dates and clicks Search.
-        private static decimal ReadSummary(string column)
+        // ---------- the way in: frmMainNew -> PIN -> frmReport -> group -> report button ----------
+
+        /// <summary>frmReport as frmMainNew opens it once the PIN of an employee with the report level was entered.</summary>
+        private static frmReport OpenMenu(Employee emp)
         {
-            using (var f = new frmSalesReport(1))
+            Global.pos.employeeList.RemoveAll(x => x.ID == emp.ID);
+            Global.pos.employeeList.Add(emp);
+            Global.SuperPassword = emp.Password;
+            Global.loginEmployee = emp;
+            Global.EmployeeBackOfficeLogged = emp.ID;
+            var menu = new frmReport();
+            // Shown looks for the background images and reports their absence in a box.
+            ClosingModals(() => { menu.Show(); Application.DoEvents(); });
+            return menu;
+        }
+
+        private static SimpleButton Button(frmReport menu, string prefix, string caption) =>
+            Enumerable.Range(1, 12).Select(i => menu.GetType().GetField(prefix + i, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                .Where(f => f != null).Select(f => (SimpleButton)f.GetValue(menu)).First(b => b.Text == caption);
+
+        /// <summary>Presses the group and the report button (its Click handler, Detail_Click); returns the form it opened.</summary>
+        private static Form Open(string group, string caption)
+        {
+            frmReport menu = OpenMenu(Manager);
+            Button(menu, "bGroup", group).PerformClick();
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            ClosingModals(() => Call(menu, "Detail_Click", Button(menu, "bDetail", caption), EventArgs.Empty));
+            Form report = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
+            report.FormClosed += (s, e) => menu.Dispose();
+            return report;
+        }
+
+        private static void Close(Form report)
+        {
+            report.Close();
+            report.Dispose();
+        }
+
+        /// <summary>Presses the date button and picks the day in frmCalendar as the user clicks it.</summary>
+        private static void PickDate(Form report, string button, DateTime day)
+        {
+            using (var t = new Timer { Interval = 100 })
             {
-                f.Show();
-                var grid = (DataGridView)f.Controls.Find("grid", false)[0];
-                object v = grid.Rows[0].Cells[column].Value;
-                return v == null || v == DBNull.Value ? 0 : Convert.ToDecimal(v);
+                t.Tick += (s, e) =>
+                {
+                    frmCalendar cal = Application.OpenForms.OfType<frmCalendar>().FirstOrDefault(f => f.Visible);
+                    if (cal == null) return;
+                    t.Stop();
+                    var nav = Field<DevExpress.XtraScheduler.DateNavigator>(cal, "dnDate");
+                    nav.DateTime = day;
+                    Point at = Point.Empty;
+                    for (int y = 0; y < nav.Height && at.IsEmpty; y += 2)
+                        for (int x = 0; x < nav.Width; x += 2)
+                        {
+                            var h = nav.HitTest(x, y);
+                            if (h.HitArea == MonthCalendar.HitArea.Date && h.Time.Date == day.Date) { at = new Point(x, y); break; }
+                        }
+                    var args = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+                    Call(nav, "OnMouseMove", args);
+                    Call(nav, "OnMouseDown", args);
+                    Call(nav, "OnMouseUp", args);
+                };
+                t.Start();
+                ((Button)report.Controls.Find(button, true)[0]).PerformClick();
+            }
+            Assert.Equal(day.ToShortDateString(), report.Controls.Find(button.Replace("btn", "txt"), true)[0].Text);
+        }
+
+        private static void PickRange(Form report, DateTime from, DateTime to)
+        {
+            PickDate(report, "btnFrom", from);
+            PickDate(report, "btnTo", to);
+            // The reports written for frmReport search when asked; the others search on each date change.
+            Control[] search = report.Controls.Find("btnSearch", true);
+            if (search.Length > 0) Assert.Empty(ClosingModals(() => ((Button)search[0]).PerformClick()));
+        }
+
+        // ---------- rows the program saves ----------
+
+        /// <summary>A menu item in a category of its own.</summary>
+        private static int NewMenu(string category, string name, decimal price)
+        {
+            int cat = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values (@p0, 1, 1); select cast(SCOPE_IDENTITY() as int)", category));
+            return Convert.ToInt32(Scalar("insert into Menu (CategoryID, Category_Name, Name, NameKitchen, NameOther, Active, Price, Inventory) values (@p0, @p1, @p2, @p2, '', 1, @p3, 0); select cast(SCOPE_IDENTITY() as int)", cat, category, name, price));
+        }
+
+        /// <summary>A line of an order: quantity × price, with its tax.</summary>
+        private static InvoiceItem Line(int menuID, string name, int qty, decimal price, decimal tax = 0) =>
+            new InvoiceItem { MenuID = menuID, Name = name, Quantity = qty, Quantity2 = qty, Price = price, Subtotal = qty * price, Tax = tax, Total = qty * price + tax, CreateEmp = Manager.ID };
+
+        private static Invoice PaidOrder(DateTime paid, decimal cash, decimal card, decimal tax, params InvoiceItem[] items) => PaidOrder(null, paid, cash, card, tax, items);
+
+        /// <summary>An order paid at the given time, saved as the payment screen saves it, with its lines; set changes it before the save.</summary>
+        private static Invoice PaidOrder(Action<Invoice> set, DateTime paid, decimal cash, decimal card, decimal tax, params InvoiceItem[] items)
+        {
+            decimal amount = items.Sum(x => x.Subtotal);
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderDate = paid.AddMinutes(-20), CreateDate = paid.AddMinutes(-20), PaidDate = paid,
+                OrderType = 2, Status = 2, Active = true, Amount = amount, Tax = tax, Tax1 = tax, Total = amount + tax, PaidCash = cash, PaidCard = card,
+                PaidMethod = card > 0 ? "Card" : "Cash", OrderEmp = Manager.ID, CreateEmp = Manager.ID, Seats = 1,
+                StationID = Convert.ToInt32(StationSetting.StationNo), PaidStationID = Convert.ToInt32(StationSetting.StationNo) };
+            DateTime none = new DateTime(2000, 1, 1);
+            invoice.ModifiedDate = invoice.OrderCancelDate = invoice.OrderHoldDate = none;
+            invoice.VoidPaidDate = invoice.RefundDate = invoice.TimerStartTime = invoice.TimerEndTime = none;
+            invoice.OrderReportDate = invoice.CreateDate;
+            invoice.DiscountName = invoice.TaxExemptName = invoice.TaxExemptCode = invoice.TaxExemptNo = invoice.VIPCardNo = invoice.Memos = "";
+            invoice.VoidPaidReason = invoice.RefundReason = invoice.TimerSetPeriod = invoice.TimerNotifyPhoneNo = "";
+            invoice.SOption1 = invoice.SOption2 = invoice.SOption3 = invoice.SOption4 = invoice.SOption5 = "";
+            set?.Invoke(invoice);
+            Assert.Equal("0", invoice.saveInvoiceToDB(0));
+            foreach (InvoiceItem item in items)
+            {
+                item.DetailsID = Guid.NewGuid();
+                item.OrderID = invoice.OrderID;
+                item.CreateDate = invoice.CreateDate;
+                item.Active = true;
+                Assert.Equal("0", item.saveInvoiceItemsToDB(0));
+            }
+            return invoice;
+        }
+
+        private static DataGridView Grid(Form report) => (DataGridView)report.Controls.Find("grid", true)[0];
+
+        private static DataRow Row(Form report, string column, object value) =>
+            ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Single(r => Equals(Convert.ToString(r[column]), Convert.ToString(value)));
+
+        // ---------- J106-J110: frmSalesReport(n) ----------
+
+        [Fact]
+        public void J106_SalesSummary_AddsThePaidOrdersOfTheDay()
+        {
+            DateTime day = new DateTime(2019, 4, 1);
+            int menu = NewMenu("Summary cat", "Bulgogi", 12.50m);
+            PaidOrder(day.AddHours(12), 13.50m, 0, 1.00m, Line(menu, "Bulgogi", 1, 12.50m));
+            PaidOrder(day.AddHours(19), 0, 27.00m, 2.00m, Line(menu, "Bulgogi", 2, 12.50m));
+            PaidOrder(day.AddDays(1).AddHours(1), 13.50m, 0, 1.00m, Line(menu, "Bulgogi", 1, 12.50m));   // the next day
+            Form report = Open("Sales/Inventory", "Sales Summary");
+            try
+            {
+                PickRange(report, day, day);
+                DataRow r = ((DataTable)Grid(report).DataSource).Rows[0];
+                Assert.Equal(2, Convert.ToInt32(r["Orders"]));
+                Assert.Equal(37.50m, Convert.ToDecimal(r["Sales"]));
+                Assert.Equal(3.00m, Convert.ToDecimal(r["Tax"]));
+                Assert.Equal(13.50m, Convert.ToDecimal(r["Cash"]));
+                Assert.Equal(27.00m, Convert.ToDecimal(r["Card"]));
+            }
+            finally { Close(report); }
+        }
+
+        private static List<SalesReport> Items(Form report) => (List<SalesReport>)Grid(report).DataSource;
+
+        [Fact]
+        public void J107_SalesByItem_SumsEachItemOfTheDay()
+        {
+            DateTime day = new DateTime(2019, 4, 2);
+            int menu = NewMenu("Item cat", "Japchae", 9.00m);
+            var voided = Line(menu, "Japchae", 5, 9.00m);
+            voided.IsVoid = true;
+            PaidOrder(day.AddHours(11), 18.00m, 0, 0, Line(menu, "Japchae", 2, 9.00m), voided);
+            PaidOrder(day.AddHours(18), 0, 9.00m, 0, Line(menu, "Japchae", 1, 9.00m));
+            Form report = Open("Sales/Inventory", "Sales By Item");
+            try
+            {
+                PickRange(report, day, day);
+                SalesReport item = Items(report).Single(x => x.MenuID == menu.ToString());
+                Assert.Equal(27.00m, item.OrderDetailsSubtotal);
+                Assert.Equal(3, Convert.ToInt32(item.OrderDetailsQuantity));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J108_SalesByItemWithModifier_AddsTheModifierSales()
+        {
+            DateTime day = new DateTime(2019, 4, 3);
+            int menu = NewMenu("Modifier cat", "Ramen", 11.00m);
+            var line = Line(menu, "Ramen", 2, 11.00m);
+            line.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { MenuModifierID = 880301, Description = "Extra egg", Quantity = "2", Quantity2 = 2, Price = 1.50m, IsActive = true } };
+            PaidOrder(day.AddHours(12), 25.00m, 0, 0, line);
+            Form report = Open("Sales/Inventory", "Sales By Item with modifier");
+            try
+            {
+                PickRange(report, day, day);
+                Assert.Equal(22.00m, Items(report).Single(x => x.MenuID == menu.ToString()).OrderDetailsSubtotal);
+                SalesReport modifier = Items(report).Single(x => x.MenuModifierID == "880301");
+                Assert.Equal(3.00m, modifier.ModifiersPrice);
+                Assert.Equal(2, Convert.ToInt32(modifier.ModifiersQuantity));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J109_SalesByCategoryGroup_SumsTheCategory()
+        {
+            DateTime day = new DateTime(2019, 4, 4);
+            int soup = NewMenu("Soups 0404", "Miso", 4.00m);
+            int rice = NewMenu("Rice 0404", "Bibimbap", 13.00m);
+            PaidOrder(day.AddHours(13), 21.00m, 0, 0, Line(soup, "Miso", 2, 4.00m), Line(rice, "Bibimbap", 1, 13.00m));
+            PaidOrder(day.AddHours(14), 4.00m, 0, 0, Line(soup, "Miso", 1, 4.00m));
+            Form report = Open("Sales/Inventory", "Sales By Category Group");
+            try
+            {
+                PickRange(report, day, day);
+                Assert.Equal(12.00m, Convert.ToDecimal(Row(report, "Category", "Soups 0404")["Sales"]));
+                Assert.Equal(3, Convert.ToInt32(Row(report, "Category", "Soups 0404")["Qty"]));
+                Assert.Equal(13.00m, Convert.ToDecimal(Row(report, "Category", "Rice 0404")["Sales"]));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J110_SalesItemByPlatform_SumsTheItemOverTheDays()
+        {
+            DateTime day = new DateTime(2019, 4, 5);
+            int menu = NewMenu("Platform cat", "Tteokbokki", 7.50m);
+            PaidOrder(day.AddHours(12), 15.00m, 0, 0, Line(menu, "Tteokbokki", 2, 7.50m));
+            PaidOrder(day.AddDays(1).AddHours(12), 7.50m, 0, 0, Line(menu, "Tteokbokki", 1, 7.50m));
+            PaidOrder(day.AddDays(2).AddHours(12), 7.50m, 0, 0, Line(menu, "Tteokbokki", 1, 7.50m));   // after the range
+            Form report = Open("Sales/Inventory", "Sales Item By Platform");
+            try
+            {
+                PickRange(report, day, day.AddDays(1));
+                Assert.Equal(22.50m, Items(report).Single(x => x.MenuID == menu.ToString()).OrderDetailsSubtotal);
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J111_SalesByCategoryGraph_DrawsABarPerCategory()
+        {
+            DateTime day = new DateTime(2019, 4, 6);
+            int menu = NewMenu("Grill 0406", "Galbi", 24.00m);
+            PaidOrder(day.AddHours(20), 48.00m, 0, 0, Line(menu, "Galbi", 2, 24.00m));
+            Form report = Open("Sales/Inventory", "Sales By Category(Graph)");
+            try
+            {
+                PickRange(report, day, day);
+                Assert.Equal(48.00m, Convert.ToDecimal(Row(report, "Category", "Grill 0406")["Sales"]));
+                var bar = Field<DevExpress.XtraCharts.ChartControl>(report, "chart").Series[0].Points.Single(p => Equals(p.Argument, "Grill 0406"));
+                Assert.Equal(48.0, bar.Values[0]);
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J112_SalesByItemGraph_DrawsABarPerItem()
+        {
+            DateTime day = new DateTime(2019, 4, 7);
+            int menu = NewMenu("Noodle 0407", "Naengmyeon 0407", 12.00m);
+            PaidOrder(day.AddHours(12), 12.00m, 0, 0, Line(menu, "Naengmyeon 0407", 1, 12.00m));
+            PaidOrder(day.AddHours(13), 24.00m, 0, 0, Line(menu, "Naengmyeon 0407", 2, 12.00m));
+            Form report = Open("Sales/Inventory", "Sales By Item(Graph)");
+            try
+            {
+                PickRange(report, day, day);
+                Assert.Equal(36.00m, Convert.ToDecimal(Row(report, "Item", "Naengmyeon 0407")["Sales"]));
+                var bar = Field<DevExpress.XtraCharts.ChartControl>(report, "chart").Series[0].Points.Single(p => Equals(p.Argument, "Naengmyeon 0407"));
+                Assert.Equal(36.0, bar.Values[0]);
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J113_Top10_PutsTheMostSoldItemFirst()
+        {
+            DateTime day = new DateTime(2019, 4, 8);
+            int tea = NewMenu("Drinks 0408", "Barley tea", 2.00m);
+            int dumpling = NewMenu("Sides 0408", "Mandu", 6.00m);
+            PaidOrder(day.AddHours(12), 18.00m, 0, 0, Line(dumpling, "Mandu", 1, 6.00m), Line(tea, "Barley tea", 6, 2.00m));
+            Form report = Open("Sales/Inventory", "Top 10 Selling Items");
+            try
+            {
+                PickRange(report, day, day);
+                DataTable t = (DataTable)Grid(report).DataSource;
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal("Barley tea", t.Rows[0]["Item"]);
+                Assert.Equal(6, Convert.ToInt32(t.Rows[0]["Qty"]));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J114_HourlyAnalysis_PutsEachOrderInItsHour()
+        {
+            DateTime day = new DateTime(2019, 4, 9);   // a Tuesday
+            int menu = NewMenu("Hourly cat", "Kimbap", 10.00m);
+            PaidOrder(day.AddHours(12).AddMinutes(30), 30.00m, 0, 0, Line(menu, "Kimbap", 3, 10.00m));   // ordered 12:10
+            PaidOrder(day.AddHours(19).AddMinutes(30), 10.00m, 0, 0, Line(menu, "Kimbap", 1, 10.00m));   // ordered 19:10
+            Form report = Open("Sales/Inventory", "Hourly Analysis(Sales)");
+            try
+            {
+                PickRange(report, day, day);
+                var rows = Field<List<Report1>>(report, "reportList");
+                Assert.Equal("12 PM", rows[12].Value1);
+                Assert.Equal("30.00", rows[12].Value4);     // Tuesday column
+                Assert.Equal("$10.00", rows[19].Value9);    // all days
+                Assert.Equal("75%", rows[12].Value10);
+                Assert.Equal("$40.00", rows[24].Value9);    // total
+                Assert.Equal("$40.00", rows[24].Value4);
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J115_TransactionList_ListsThePaymentsOfTheDay()
+        {
+            DateTime day = new DateTime(2019, 4, 10);
+            int menu = NewMenu("Txn cat", "Dosirak", 15.00m);
+            Invoice order = PaidOrder(day.AddHours(12), 0, 15.00m, 0, Line(menu, "Dosirak", 1, 15.00m));
+            order.OrderNo = 4410;
+            var payment = new PayHistory { OrderID = order.OrderID, OrderDate = order.OrderDate, CreateDate = day.AddHours(12), StationID = order.StationID, OrderEmp = Manager.ID,
+                Paid = 15.00m, PayType = 2, Tendered = 15.00m, Tip = 2.25m, OrderNo = 4410, SerialNo = 1, Ext1 = "", Ext2 = "", Ext3 = "Card", CCTrID = "", Active = true };
+            Assert.Equal("0", new PayHistory().SavePayHistoryToDB(new List<PayHistory> { payment }, order));
+            Form report = Open("Sales/Inventory", "Transaction List");
+            try
+            {
+                PickRange(report, day, day);
+                DataRow r = Row(report, "OrderNo", 4410);
+                Assert.Equal(15.00m, Convert.ToDecimal(r["Paid"]));
+                Assert.Equal(2.25m, Convert.ToDecimal(r["Tip"]));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J116_Inventory_ShowsSoldAndOnHandAndTheItemsHistory()
+        {
+            DateTime day = new DateTime(2019, 4, 11);
+            int cat = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('Stock 0411', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
+            int menu = Convert.ToInt32(Scalar("insert into Menu (CategoryID, Category_Name, Name, NameKitchen, NameOther, Active, Price, Inventory, InventoryItem) values (@p0, 'Stock 0411', 'Soju', 'Soju', '', 1, 6.00, 0, 1); select cast(SCOPE_IDENTITY() as int)", cat));
+            Global.pos.refreshMenu();
+            // Stock set to 24 the day before, then two sales on the day, as the program writes them.
+            var moves = new[] { new { At = day.AddDays(-1).AddHours(10), Type = (int)Inventory.enumInventoryType.UPDATE, Qty = 24, Before = 0, After = 24 },
+                                new { At = day.AddHours(12), Type = 1, Qty = 2, Before = 24, After = 22 },
+                                new { At = day.AddHours(19), Type = 1, Qty = 3, Before = 22, After = 19 } };
+            foreach (var m in moves)
+                Assert.True(new Inventory { MenuID = menu, OrderID = Guid.NewGuid(), OrderDetailsID = Guid.NewGuid(), TrDate = m.At, TrType = m.Type, TrQty = m.Qty,
+                    QtyBefore = m.Before, QtyAfter = m.After, StrExt1 = "", StrExt2 = "", Active = true }.saveInventoryToDB(0));
+            Form report = Open("Sales/Inventory", "Inventory");
+            try
+            {
+                PickRange(report, day, day);
+                var items = (List<ServiceItem>)Field<DevExpress.XtraGrid.GridControl>(report, "gcInventory").DataSource;
+                ServiceItem soju = items.Single(x => x.ID == menu);
+                Assert.Equal(5, soju.SoldQty);
+                Assert.Equal(30.00m, soju.SalesAmt);
+                Assert.Equal(19, soju.OnHand);
+
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "gvInventory");
+                view.FocusedRowHandle = items.IndexOf(soju);
+                DataTable history = null;
+                Modal<frmInventoryHistory>(() => ((Button)report.Controls.Find("btnHistory", true)[0]).PerformClick(),
+                    f => history = (DataTable)((DataGridView)f.Controls.Find("grid", true)[0]).DataSource);
+                Assert.Equal(new[] { 24, 22, 19 }, history.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["QtyAfter"])).ToArray());
+            }
+            finally { Close(report); }
+        }
+
+        /// <summary>Presses a button that opens a dialog of type T, reads the dialog, then closes it.</summary>
+        private static void Modal<T>(Action press, Action<T> read) where T : Form
+        {
+            using (var t = new Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    t.Stop();
+                    read(f);
+                    f.Close();
+                };
+                t.Start();
+                press();
             }
         }
 
         [Fact]
-        public void SalesSummary_AddsTodaysPaidOrders()
+        public void J117_SalesByItemPriceLG_SplitsTheLinesByTender()
         {
-            decimal salesBefore = ReadSummary("Sales"), taxBefore = ReadSummary("Tax");
-            AddPaidOrder(10.00m, 0.80m);
-            AddPaidOrder(15.50m, 1.24m);
-            Assert.Equal(salesBefore + 25.50m, ReadSummary("Sales"));
-            Assert.Equal(taxBefore + 2.04m, ReadSummary("Tax"));
+            DateTime day = new DateTime(2019, 4, 12);
+            int menu = NewMenu("LG cat", "Bento", 10.00m);
+            int side = NewMenu("LG side", "Salad", 4.00m);
+            PaidOrder(day.AddHours(12), 10.00m, 0, 0, Line(menu, "Bento", 1, 10.00m));
+            PaidOrder(day.AddHours(13), 0, 14.00m, 0, Line(menu, "Bento", 1, 10.00m), Line(side, "Salad", 1, 4.00m));
+            Form report = Open("Sales/Inventory", "Sales By Item(Price LG)");
+            try
+            {
+                // Each search ends with a "Done" box.
+                ClosingModals(() => PickRange(report, day, day));
+                var rows = Field<List<Report1>>(report, "reportList");
+                Assert.Equal(4, rows.Count);
+                Report1 total = rows.Last();
+                Assert.Equal("Total", total.Value8);
+                Assert.Equal("10.00", total.Value9);    // cash
+                Assert.Equal("14.00", total.Value10);   // card
+                Assert.Equal("$24.00", total.Value5);
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J118_CashierInOut_ShowsTheDrawerSinceCashierInAndReprintsIt()
+        {
+            const int station = 7718;
+            DateTime inAt = DateTime.Today;
+            // The drawer opened today with five $20 notes, as frmCashierIn saves it.
+            Scalar("Insert into Cashier (StoreID, StationNo, DrawerID, InDate, InEmployeeID, OutDate, OutEmployeeID, In1C, In5C, In10C, In25C, In50C, In100C, In1D, In2D, In5D, In10D, In20D, In50D, In100D, InManualTotal, " +
+                "Out1C, Out5C, Out10C, Out25C, Out50C, Out100C, Out1D, Out2D, Out5D, Out10D, Out20D, Out50D, Out100D, OutCheck, OutCreditCard, InAmount, OutAmount, DifferAmount, Active) " +
+                "Values (1, @p0, 1, @p1, @p2, @p3, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 100, 0, 0, 'True')",
+                station, inAt, Manager.ID, new DateTime(2000, 1, 1));
+            int menu = NewMenu("Drawer cat", "Gimbap", 10.00m);
+            Action<Invoice> atStation = o => o.PaidStationID = station;
+            PaidOrder(atStation, inAt.AddHours(1), 30.00m, 0, 0, Line(menu, "Gimbap", 3, 10.00m));
+            PaidOrder(atStation, inAt.AddHours(2), 0, 20.00m, 0, Line(menu, "Gimbap", 2, 10.00m));
+            // A payout of 5.00 from the drawer (PayHistory code 81).
+            Assert.Equal("0", new PayHistory().SavePayHistoryToDB(new List<PayHistory> { new PayHistory { OrderID = Guid.NewGuid(), OrderDate = inAt.AddHours(3), CreateDate = inAt.AddHours(3),
+                StationID = station, OrderEmp = Manager.ID, Paid = 5.00m, PayType = 1, Tendered = 5.00m, Ext1 = "81", Ext2 = "", Ext3 = "Payout", CCTrID = "", Active = true } }, new Invoice()));
+            Form report = Open("Employees", "Cashier In/Out");
+            try
+            {
+                var stations = Field<ComboBox>(report, "cbStationNo");
+                stations.SelectedIndex = stations.Items.Cast<object>().Select(x => x.ToString().Trim()).ToList().IndexOf(station.ToString());
+                Func<string, string> label = name => Field<Control>(report, name).Text;
+                Assert.Equal("$25.00", label("lblCashPay"));      // cash sales less the payout
+                Assert.Equal("$20.00", label("lblCardPay"));
+                Assert.Equal("$5.00", label("lblPayout"));
+                Assert.Equal("$125.00", label("lblExpectedCash")); // 100 in + 25
+
+                string printed = Printed(() => Call(report, "btnReprint_Click", report, EventArgs.Empty));
+                Assert.Contains("Cashier In", printed);
+                Assert.Contains("$20 :     5", printed);
+                Assert.Contains("Starting Cash Total :    $100.00", printed);
+            }
+            finally { Close(report); }
+        }
+
+        /// <summary>What the steps print on the station's receipt printer (the bytes its file gains, one character each).</summary>
+        private static string Printed(Action print)
+        {
+            string file = Path.Combine(Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR") ?? "print", StationSetting.ReceiptPrinter + ".prn");
+            long before = File.Exists(file) ? new FileInfo(file).Length : 0;
+            Assert.Empty(ClosingModals(print));
+            byte[] bytes = File.ReadAllBytes(file);
+            return System.Text.Encoding.GetEncoding(28591).GetString(bytes, (int)before, bytes.Length - (int)before);
+        }
+
+        /// <summary>The cells of the first sheet of an .xlsx, by reference (A1, B2...), shared strings resolved.</summary>
+        private static Dictionary<string, string> Cells(string path)
+        {
+            var cells = new Dictionary<string, string>();
+            using (var doc = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(path, false))
+            {
+                var strings = doc.WorkbookPart.SharedStringTablePart?.SharedStringTable.Elements<DocumentFormat.OpenXml.Spreadsheet.SharedStringItem>().Select(x => x.InnerText).ToList();
+                foreach (var c in doc.WorkbookPart.WorksheetParts.First().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>())
+                {
+                    string v = c.CellValue?.Text;
+                    if (c.DataType != null && c.DataType.Value == DocumentFormat.OpenXml.Spreadsheet.CellValues.SharedString) v = strings[int.Parse(v)];
+                    cells[c.CellReference.Value] = v;
+                }
+            }
+            return cells;
+        }
+
+        /// <summary>Presses an export button and answers its save-file dialog with the path; other boxes are closed.</summary>
+        private static List<string> SaveAs(string path, Action press)
+        {
+            Func<Form, bool> isFileDialog = f => f.Controls.Cast<Control>().SelectMany(All).OfType<ComboBox>().Any() && f.Controls.Cast<Control>().SelectMany(All).OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save");
+            using (var t = new Timer { Interval = 200 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && isFileDialog(f));
+                    if (dlg == null) return;
+                    t.Stop();
+                    var controls = dlg.Controls.Cast<Control>().SelectMany(All).ToList();
+                    controls.OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                };
+                t.Start();
+                return ClosingModals(press, isFileDialog);
+            }
+        }
+
+        private static IEnumerable<Control> All(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
+
+        [Fact]
+        public void J119_DiscountedPrices_SumsTheDiscountsPrintsAndExportsThem()
+        {
+            DateTime day = new DateTime(2019, 4, 13);
+            int menu = NewMenu("Discount cat", "Hanjeongsik", 25.00m);
+            PaidOrder(o => { o.DiscRateAmt = 5.00m; o.DiscountName = "Staff 0413"; o.Total = 48.60m; o.PaidCash = 48.60m; }, day.AddHours(12), 48.60m, 0, 3.60m, Line(menu, "Hanjeongsik", 2, 25.00m));
+            PaidOrder(o => { o.DiscRateAmt = 2.50m; o.DiscountName = "Staff 0413"; o.Total = 22.50m; o.PaidCard = 22.50m; }, day.AddHours(18), 0, 22.50m, 0, Line(menu, "Hanjeongsik", 1, 25.00m));
+            PaidOrder(day.AddHours(13), 25.00m, 0, 0, Line(menu, "Hanjeongsik", 1, 25.00m));   // no discount
+            Form report = Open("Payment", "Discounted Prices");
+            try
+            {
+                PickRange(report, day, day);
+                Report1 staff = ((List<Report1>)Field<DevExpress.XtraVerticalGrid.VGridControl>(report, "vGridControl1").DataSource).Single(x => x.Value1 == "# Staff 0413");
+                Assert.Equal("$7.50", staff.Value4);
+                Assert.Equal("2", staff.Value5);
+
+                string printed = Printed(() => ((Button)report.Controls.Find("btnPrint", true)[0]).PerformClick());
+                Assert.Contains("Discount Report", printed);
+                Assert.Contains("Period : " + day.ToShortDateString() + " - " + day.ToShortDateString(), printed);
+                Assert.Contains("Total  : $7.50", printed);
+
+                string xlsx = Path.Combine(Path.GetTempPath(), "discounts-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                SaveAs(xlsx, () => ((Button)report.Controls.Find("btnExport", true)[0]).PerformClick());
+                Dictionary<string, string> cells = Cells(xlsx);
+                File.Delete(xlsx);
+                Assert.Equal("Discount Name", cells["D1"]);
+                Assert.Equal("Staff 0413", cells["D2"]);
+                Assert.Equal("5.00", cells["F2"]);
+                Assert.Equal("48.60", cells["I2"]);
+                Assert.Equal("2.50", cells["F3"]);
+                Assert.Equal("$7.50", cells["F4"]);     // total of the invoice discounts
+                Assert.Equal("# Staff 0413", cells["A7"]);
+                Assert.Equal("2", cells["B7"]);
+            }
+            finally { Close(report); }
+        }
+
+        private static string Setting(string key) => Convert.ToString(Scalar("select Value from zSetting where GroupCode = 'Store' and Description = @p0", key));
+
+        private static void SetSetting(string key, string value) => Scalar("update zSetting set Value = @p1 where GroupCode = 'Store' and Description = @p0", key, value);
+
+        [Fact]
+        public void J120_IDCardSales_SumsEachMembersCardPayments()
+        {
+            DateTime day = new DateTime(2019, 4, 14);
+            Scalar("Delete From CompanyMembers Where CSN = @p0", "0414000001");
+            var member = new CompanyMember { FirstName = "Mina", LastName = "Cho0414", EmpID = "E0414", CSN = "0414000001", Department = "LG", Company = "LG", Active = true };
+            Assert.NotEqual(-1, member.saveCompanyMemberToDB(0));
+            Func<int, decimal, decimal, DateTime, CompanyMemberMealCardTr> tr = (kind, used, remain, at) => new CompanyMemberMealCardTr { MemberID = member.NewID, TrKind = kind, Action = kind == 2 ? 1 : 0,
+                Active = true, Comment = "", SOption1 = member.CSN, OrderID = Guid.NewGuid(), EmpID = -1, StoreID = 1, TrDate = at, UsedAmount = used, RemainAmount = remain };
+            // Charged with 50.00, then two meals paid with the card, as the kiosk and payment screen save them.
+            foreach (var t in new[] { tr(1, 0, 50.00m, day.AddHours(8)), tr(2, 8.50m, 41.50m, day.AddHours(12)), tr(2, 6.50m, 35.00m, day.AddHours(18)) })
+                Assert.NotEqual(0, t.saveMealCardTrToDB(0));
+
+            string keycard = Setting("KeycardManagement"), nfc = Setting("NFCCardType");
+            try
+            {
+                // The ID Card group shows only when the store manages key cards.
+                SetSetting("KeycardManagement", "0");
+                using (frmReport menu = OpenMenu(Manager))
+                    Assert.False(Field<SimpleButton>(menu, "bGroup6").Visible);
+                SetSetting("KeycardManagement", "1");
+                SetSetting("NFCCardType", "1");
+                Form report = Open("ID Card", "ID Card Sales");
+                try
+                {
+                    PickRange(report, day, day);
+                    DataRow r = Row(report, "Member", "Mina Cho0414");
+                    Assert.Equal(2, Convert.ToInt32(r["Payments"]));
+                    Assert.Equal(15.00m, Convert.ToDecimal(r["Amount"]));
+                }
+                finally { Close(report); }
+            }
+            finally
+            {
+                SetSetting("KeycardManagement", keycard);
+                SetSetting("NFCCardType", nfc);
+                Store.readStoreInfo();
+            }
+        }
+
+        [Fact]
+        public void TipOnlyEmployee_GetsInWithThePinAndSeesOnlyTheTipReport()
+        {
+            DateTime day = new DateTime(2019, 4, 15);
+            var tipOnly = new Employee { FirstName = "Tina", LastName = "Tips0415", Password = "95022", RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "", State = "", Zipcode = "",
+                CreateDate = DateTime.Now, Active = true, PayDay = 5, BOption2 = true, Level_AbleTGetInReport = false, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1) };
+            tipOnly.ID = tipOnly.addEmployeeToDB();
+            Global.pos.employeeList.RemoveAll(x => x.Password == "95022");
+            Global.pos.employeeList.Add(tipOnly);
+            int menu = NewMenu("Tip cat", "Pajeon", 14.00m);
+            PaidOrder(o => { o.OrderEmp = tipOnly.ID; o.PaidCardTip = 3.00m; }, day.AddHours(12), 0, 14.00m, 0, Line(menu, "Pajeon", 1, 14.00m));
+            PaidOrder(o => { o.OrderEmp = tipOnly.ID; o.PaidCashTip = 1.50m; }, day.AddHours(19), 14.00m, 0, 0, Line(menu, "Pajeon", 1, 14.00m));
+
+            // frmMainNew's Report button: the PIN at report level, then the report screen.
+            Global.SuperPassword = "";
+            using (var pin = new frmPassword { WhatLevelCheck = 9 })
+            {
+                pin.Show();
+                pin.Controls.Find("txtPassword", true)[0].Text = "95022";
+                ((Button)pin.Controls.Find("bEnter", true)[0]).PerformClick();
+                Assert.Equal(DialogResult.OK, pin.DialogResult);
+            }
+            var menuForm = new frmReport();
+            ClosingModals(() => { menuForm.Show(); Application.DoEvents(); });
+            Form report = null;
+            try
+            {
+                Assert.Equal(new[] { "bGroup2" }, Enumerable.Range(1, 6).Where(i => Field<SimpleButton>(menuForm, "bGroup" + i).Visible).Select(i => "bGroup" + i).ToArray());
+                Assert.Equal(new[] { "Employee Tip Report" }, Enumerable.Range(1, 12).Select(i => Field<SimpleButton>(menuForm, "bDetail" + i)).Where(b => b.Visible).Select(b => b.Text).ToArray());
+                var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                Call(menuForm, "Detail_Click", Field<SimpleButton>(menuForm, "bDetail1"), EventArgs.Empty);
+                report = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
+                PickRange(report, day, day);
+                DataRow r = Row(report, "Employee", "Tina Tips0415");
+                Assert.Equal(4.50m, Convert.ToDecimal(r["Tips"]));
+                Assert.Equal(3.00m, Convert.ToDecimal(r["CardTip"]));
+            }
+            finally
+            {
+                if (report != null) Close(report);
+                menuForm.Dispose();
+            }
         }
 
         // The e-mailed summary as frmStore and frmMainNew build it: the PDF carries the figures, the
@@ -64,7 +663,7 @@ namespace QuateRio.Tests
             foreach (int kinds in new[] { 1, 0 })
             {
                 var report = new SalesSummaryOthersNew { Kinds = kinds };
-                var labels = new System.Collections.Generic.List<QuateRio.Model.CDictionary> { new QuateRio.Model.CDictionary { Name = "LunchLabel", Price = 12.5m, Tax = 1m, Total = 13.5m } };
+                var labels = new List<CDictionary> { new CDictionary { Name = "LunchLabel", Price = 12.5m, Tax = 1m, Total = 13.5m } };
                 report.InitData("1/2/2025", "1/3/2025", "now", c(100), c(5), c(105), 8.25m, c(0), c(8.25m), 0m, 1.5m, c(0), c(0), c(0), c(0), c(0), c(0), c(0),
                     c(91.75m), c(5), c(96.75m), 60m, 3m, c(63), 40m, 2m, c(42), 0m, 0m, c(0), c(100), c(5), c(105), c(-3), c(0), 5m, 0m,
                     c(0), c(0), c(0), c(108.25m), c(0), 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, "ZellePay", c(7), "", c(0), "", c(0), "", c(0), 0m,

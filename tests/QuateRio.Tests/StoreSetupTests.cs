@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using QuateRio.Common;
+using QuateRio.Model;
 using QuateRio.View;
 using QuateRio.View.BackOffice;
 using Xunit;
@@ -56,6 +59,104 @@ namespace QuateRio.Tests
             Assert.Equal(7.25m, Convert.ToDecimal(SettingValue("Tax2Rate")));
             Assert.Equal('1', SettingValue("Tax2Option")[1]);
             Assert.Equal("Thank you!", SettingValue("ReceiptThankYouMessage"));
+        }
+
+        [Fact]
+        public void StationScreenSavesLocalConfigWhichTheProgramReadsBack()
+        {
+            string config = Path.Combine(Util.GetCurrentProgramDirectoryPath(), Global.localXmlFile);
+            string before = File.ReadAllText(config);
+            var settings = typeof(StationSetting).GetProperties().ToDictionary(p => p, p => p.GetValue(null));
+            frmStation frm = null;
+            try
+            {
+                frm = BackOfficeHub.Screen<frmStation>("btnStation");
+                BackOfficeHub.Answering(() =>
+                {
+                    TestProgram.Field<TextBox>(frm, "txtStationName").Text = "Patio Register";
+                    TestProgram.Field<TextBox>(frm, "txtTimeOut").Text = "90";
+                    TestProgram.Field<CheckEdit>(frm, "chk2ndDisp").Checked = true;
+                    TestProgram.Field<CheckEdit>(frm, "chkScreenTip").Checked = true;
+                    TestProgram.Field<TextBox>(frm, "txtInterval").Text = "7";
+                    TestProgram.Call(frm, "btnOK_Click", null, EventArgs.Empty);
+                });
+                Assert.Contains(Application.OpenForms.OfType<frmBackOffice>(), f => f.Visible);
+
+                // A restart begins with empty settings and reads localConfig.xml.
+                foreach (var p in settings.Keys) p.SetValue(null, p.PropertyType == typeof(bool) ? (object)false : "");
+                Assert.True(Util.ReadLocalConfigXml());
+                Assert.Equal("Patio Register", StationSetting.StationName);
+                Assert.Equal("90", StationSetting.CreditCardTimeOut);
+                Assert.Equal("1", StationSetting.SecondDisplay);
+                Assert.Equal("1", StationSetting.ScreenTipPrompt);
+                Assert.Equal("7", StationSetting.Interval);
+                Assert.Equal(settings.Single(kv => kv.Key.Name == "StationNo").Value, StationSetting.StationNo);
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(frm);
+                File.WriteAllText(config, before);
+                foreach (var kv in settings) kv.Key.SetValue(null, kv.Value);
+                Assert.True(Util.ReadXmlDatabase(config));
+            }
+        }
+
+        [Fact]
+        public void TerminalListChangesAndRemovesAStationsCardTerminal()
+        {
+            new StationInfo { StationID = 77, CreditcardIP = "10.0.0.77", RegisterDate = DateTime.Now, DatExt1 = new DateTime(2000, 1, 1), DatExt2 = new DateTime(2000, 1, 1), DatExt3 = new DateTime(2000, 1, 1),
+                StrExt1 = "", StrExt2 = "", StrExt3 = "", StrExt4 = "", StrExt5 = "", StrExt6 = "", Active = true }.SaveStationInfoToDB(0);
+
+            BackOfficeHub.Dialog<frmTerminalList>("btnTerminalList", frm =>
+            {
+                var grid = TestProgram.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvTerminalList");
+                Action clickStation77 = () =>
+                {
+                    int row = Enumerable.Range(0, grid.RowCount).Single(i => ((StationInfo)grid.GetRow(i)).StationID == 77);
+                    BackOfficeHub.ClickRow(grid, row, e => TestProgram.Call(frm, "gvTerminalList_MouseDown", grid, e));
+                };
+                clickStation77();
+                Assert.Equal("10.0.0.77", TestProgram.Field<TextBox>(frm, "txtIPAddress").Text);
+                TestProgram.Field<TextBox>(frm, "txtIPAddress").Text = "10.0.0.78";
+                BackOfficeHub.Press(frm, "btnSave");
+                Assert.Equal("10.0.0.78", Convert.ToString(TestProgram.Scalar("Select CreditcardIP From StationInfo Where StationID = 77 And Active = 'True'")));
+
+                clickStation77();
+                BackOfficeHub.Press(frm, "btnDelete");
+                Assert.DoesNotContain(Global.pos.stationInfoList, x => x.StationID == 77);
+            });
+            Assert.Equal(0, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From StationInfo Where StationID = 77 And Active = 'True'")));
+        }
+
+        [Fact]
+        public void UtilityScreenSavesTheSettingsTheHubReadsBack()
+        {
+            string[] names = { "KeycardManagement", "NoOfEventMessage", "CloudStoreCode" };
+            var saved = names.ToDictionary(n => n, SettingValue);
+            frmUtility frm = null;
+            try
+            {
+                frm = BackOfficeHub.Screen<frmUtility>("btnUtility");
+                List<string> boxes = BackOfficeHub.Answering(() =>
+                {
+                    TestProgram.Field<CheckEdit>(frm, "chkKeycardManagement").Checked = true;
+                    TestProgram.Field<TextBox>(frm, "txtNoOfEventReceipt").Text = "3";
+                    TestProgram.Field<TextBox>(frm, "txtCloudStoreCode").Text = "";
+                    TestProgram.Call(frm, "btnOK_Click", null, EventArgs.Empty);
+                });
+                Assert.True(SettingValue("KeycardManagement") == "1", string.Join(" | ", boxes));
+                Assert.Equal("3", SettingValue("NoOfEventMessage"));
+                Assert.Equal("-1", SettingValue("CloudStoreCode"));
+                // The hub it returns to reads the settings again: ID-card members are now offered.
+                frmBackOffice hub = Application.OpenForms.OfType<frmBackOffice>().Single(f => f.Visible);
+                Assert.True(hub.Controls.Find("btnCompanyMembers", true).Single().Visible);
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(frm);
+                foreach (var kv in saved) TestProgram.Scalar("Update zSetting Set Value = @p0 Where Description = @p1", kv.Value, kv.Key);
+                Store.readStoreInfo();
+            }
         }
     }
 }

@@ -1,15 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
+using Newtonsoft.Json.Linq;
 using QuateRio.Common;
 using QuateRio.Model;
+using QuateRio.View;
 using QuateRio.View.BackOffice;
 using Xunit;
+using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
@@ -32,17 +35,6 @@ namespace QuateRio.Tests
             Store.CloudPassword = "pos";
         }
 
-        private static object Local(string sql, object p0)
-        {
-            using (var conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                cmd.Parameters.AddWithValue("@p0", p0);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         private static object Cloud(string sql, params object[] args)
         {
             using (var conn = new MySqlConnection(CloudConn))
@@ -57,20 +49,13 @@ namespace QuateRio.Tests
         /// <summary>Answers Yes to each question box and closes every other modal box while the steps run.</summary>
         private static void AnsweringYes(Action steps)
         {
-            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var t = new Timer { Interval = 300 })
+            var answered = new HashSet<Form>();
+            ClosingModals(steps, f =>
             {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToList())
-                    {
-                        SimpleButton yes = (f as XtraMessageBoxForm)?.MessageButtons[DialogResult.Yes];
-                        if (yes != null) yes.PerformClick(); else f.Close();
-                    }
-                };
-                t.Start();
-                steps();
-            }
+                SimpleButton yes = (f as XtraMessageBoxForm)?.MessageButtons[DialogResult.Yes];
+                if (yes != null && answered.Add(f)) f.BeginInvoke((Action)(() => yes.PerformClick()));
+                return yes != null;
+            });
         }
 
         private static void Press(Form frm, string button)
@@ -117,8 +102,8 @@ namespace QuateRio.Tests
                 AnsweringYes(() => Press(frm, "simpleButton1"));
             }
 
-            Assert.Equal(0, Convert.ToInt32(Local("Select Count(*) From Orders Where OrderID = @p0", order.OrderID)));
-            Assert.Equal(0, Convert.ToInt32(Local("Select Count(*) From Order_Details Where OrderID = @p0", order.OrderID)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderID = @p0", order.OrderID)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0", order.OrderID)));
             Assert.Equal(0, Convert.ToInt32(Cloud("Select Count(*) From Orders Where StoreCode = 7137")));
             Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From Orders Where StoreCode = 7999")));
         }
@@ -139,8 +124,8 @@ namespace QuateRio.Tests
                 AnsweringYes(() => Press(frm, "btn2"));
             }
 
-            Assert.Equal(2, Convert.ToInt32(Local("Select C_Card From Order_Details Where DetailsID = @p0", line.DetailsID)));
-            Assert.Equal(0, Convert.ToInt32(Local("Select C_Cash From Order_Details Where DetailsID = @p0", line.DetailsID)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("Select C_Card From Order_Details Where DetailsID = @p0", line.DetailsID)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select C_Cash From Order_Details Where DetailsID = @p0", line.DetailsID)));
             Assert.Equal(2, Convert.ToInt32(Cloud("Select C_Card From Order_Details Where OrderDetails_ID = @p0", line.DetailsID.ToString())));
         }
 
@@ -165,6 +150,225 @@ namespace QuateRio.Tests
                 Assert.Equal(money(20m), row.Value5);
                 Assert.Contains(row.Value6, new[] { "", money(0m) });
             }
+        }
+
+        private static JObject Get(string url)
+        {
+            using (var wc = new WebClient()) return JObject.Parse(wc.DownloadString(url));
+        }
+
+        /// <summary>A category with one item for the menu lists the program keeps (Global.pos); removed again by Dispose.</summary>
+        private sealed class MenuOnHand : IDisposable
+        {
+            public readonly MenuCategory Category;
+            public readonly ServiceItem Item;
+
+            public MenuOnHand(bool selfOrder, bool online)
+            {
+                int id = new Random().Next(800000, 899999);
+                Category = new MenuCategory { ID = id, Name = "Tech" + id, Active = true };
+                Item = new ServiceItem { ID = id, CategoryID = id, Name = " Kimbap" + id, Active = true, SelfOrderItem = selfOrder, OnlineOrderItem = online };
+                Global.pos.menuCategoryList.Add(Category);
+                Global.pos.serviceItemList.Add(Item);
+            }
+
+            public void Dispose()
+            {
+                Global.pos.menuCategoryList.Remove(Category);
+                Global.pos.serviceItemList.Remove(Item);
+            }
+        }
+
+        /// <summary>Answers the open-file dialog the steps show with the given file; closes every other box. Returns the boxes' texts.</summary>
+        private static List<string> ChoosingFile(string path, Action steps)
+        {
+            var answered = new HashSet<Form>();
+            return ClosingModals(steps, f =>
+            {
+                if (f.GetType().Name != "DialogForm") return false;
+                if (answered.Add(f))
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        var all = new List<Control>();
+                        Action<Control> walk = null;
+                        walk = c => { foreach (Control x in c.Controls) { all.Add(x); walk(x); } };
+                        walk(f);
+                        all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        ((Button)f.AcceptButton ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open")).PerformClick();
+                    }));
+                return true;
+            });
+        }
+
+        // J2 -> J139: the technician PIN at the main menu's back-office button opens the utility screen; its
+        // buttons send the menu to the self-order server and clean it there.
+        [Fact]
+        public void TechnicianPinOpensTheUtilityWhichSendsAndCleansTheSelfOrderMenu()
+        {
+            string oldUrl = Store.SelfOrderUrl;
+            Store.SelfOrderUrl = "127.0.0.1";
+            string menuUrl = "http://127.0.0.1/selforder/api/menu.php";
+            try
+            {
+                using (var menu = new MenuOnHand(selfOrder: true, online: false))
+                using (var main = new frmMainNew())
+                {
+                    var entered = new HashSet<Form>();
+                    List<string> boxes = ClosingModals(() => Call(main, "btnBackOffice_Click", main, EventArgs.Empty), f =>
+                    {
+                        if (!(f is frmPassword)) return false;
+                        if (entered.Add(f))
+                            f.BeginInvoke((Action)(() => { f.Controls.Find("txtPassword", true)[0].Text = "SUPER_PASSWORD_PLACEHOLDER"; Press(f, "bEnter"); }));
+                        return true;
+                    });
+                    frmZUtility utility = Application.OpenForms.OfType<frmZUtility>().LastOrDefault();
+                    Assert.True(utility != null, "utility not opened: " + string.Join(" | ", boxes));
+                    using (utility)
+                    {
+                        List<string> result = ClosingModals(() => Press(utility, "btn1"));
+                        Assert.Contains(result, r => r.Contains("imported_products"));
+                        JObject sent = Get(menuUrl);
+                        JToken item = sent["menu"].Single(m => (int)m["ID"] == menu.Item.ID);
+                        Assert.Equal(menu.Item.Name.TrimStart(), (string)item["Name"]);
+                        Assert.Equal(0, (int)item["Delete"]);
+                        Assert.Contains(sent["category"], c => (int)c["ID"] == menu.Category.ID && (bool)c["SelfOrderItem"]);
+
+                        AnsweringYes(() => Press(utility, "btn7"));
+                        Assert.Empty(Get(menuUrl)["menu"]);
+                    }
+                }
+            }
+            finally
+            {
+                Store.SelfOrderUrl = oldUrl;
+                Global.SuperPassword = ""; // the PIN pad keeps the last PIN entered; the reports read it
+            }
+        }
+
+        // J140: the online-kitchen buttons send the store's online menu (store code with it) and clean it there.
+        [Fact]
+        public void UtilitySendsAndCleansTheOnlineKitchenMenu()
+        {
+            string oldUrl = Store.OnlineOrderUrl, oldCode = Store.OnlineKitStoreCode;
+            Store.OnlineOrderUrl = "http://127.0.0.1:18101";
+            Store.OnlineKitStoreCode = "K" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string menuUrl = Store.OnlineOrderUrl + "/Api/_onlineorder/menu.php?storeCode=" + Store.OnlineKitStoreCode;
+            using (var menu = new MenuOnHand(selfOrder: false, online: true))
+            using (var utility = new frmZUtility())
+            {
+                utility.Show();
+                ClosingModals(() => Press(utility, "btn3"));
+                JObject sent = Get(menuUrl);
+                Assert.Equal(menu.Item.Name, (string)sent["menu"].Single(m => (int)m["ID"] == menu.Item.ID)["Name"]);
+                Assert.DoesNotContain(sent["menu"], m => !(bool)m["OnlineOrderItem"]);
+
+                AnsweringYes(() => Press(utility, "btn9"));
+                Assert.Empty(Get(menuUrl)["menu"]);
+            }
+            Store.OnlineOrderUrl = oldUrl; Store.OnlineKitStoreCode = oldCode;
+        }
+
+        // J138: the (hidden) Upgrade button applies its fixed data fix to the rows it names.
+        [Fact]
+        public void UpgradeAppliesTheDataFixToTheNamedRows()
+        {
+            const string upcharged = "c3012880-6a0a-4532-ad7e-00732c6259e9", voided = "788dec75-7d5a-424a-807a-3e57ba2e20b4";
+            const string modifier = "80b8d6ae-55f1-424e-a848-b3bb784cd543", paidOrder = "A21CDF44-36FB-479C-9502-623BB948E1A6";
+            Guid order = Guid.NewGuid();
+            Scalar("Delete From Order_Details Where DetailsID In (@p0, @p1); Delete From Order_Details_Modifiers Where ModifiersID = @p2; Delete From PayHistory Where OrderID = @p3",
+                Guid.Parse(upcharged), Guid.Parse(voided), Guid.Parse(modifier), Guid.Parse(paidOrder));
+            Scalar("Insert Into Order_Details (DetailsID, OrderID, Name, Price, Quantity, Subtotal, Upcharge, Active, IsVoid, Memo3) Values (@p0, @p2, 'Soup', 5, 1, 5, 1.5, 'True', 'False', NULL);" +
+                   "Insert Into Order_Details (DetailsID, OrderID, Name, Price, Quantity, Subtotal, Upcharge, Active, IsVoid, Memo3) Values (@p1, @p2, 'Rice', 2, 1, 2, 0, 'False', 'True', 'Void')",
+                Guid.Parse(upcharged), Guid.Parse(voided), order);
+            Scalar("Insert Into Order_Details_Modifiers (ModifiersID, OrderDetailsID, Description, Price) Values (@p0, @p1, 'Egg', 0.75)", Guid.Parse(modifier), Guid.Parse(upcharged));
+            Scalar("Insert Into PayHistory (OrderID, Paid) Values (@p0, 5)", Guid.Parse(paidOrder));
+
+            using (var utility = new frmZUtility())
+            {
+                utility.Show();
+                // The button is hidden in the designer; its handler is what a shown button runs.
+                Assert.Contains(ClosingModals(() => Call(utility, "simpleButton2_Click", utility, EventArgs.Empty)), t => t.Contains("Done"));
+            }
+
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("Select Upcharge From Order_Details Where DetailsID = @p0", Guid.Parse(upcharged))));
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("Select Price From Order_Details_Modifiers Where ModifiersID = @p0", Guid.Parse(modifier))));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From PayHistory Where OrderID = @p0", Guid.Parse(paidOrder))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where DetailsID = @p0 And Active = 'True' And IsVoid = 'False' And Memo3 Is Null", Guid.Parse(voided))));
+        }
+
+        // J141: "Fix Memo Special Error" removes the rows added past the shipped special memos and keeps those.
+        [Fact]
+        public void FixMemoSpecialRemovesTheRowsPastTheShippedOnes()
+        {
+            int shipped = Convert.ToInt32(Scalar("Select Count(*) From Memo_Special Where ID <= 230"));
+            Scalar("Set Identity_Insert Memo_Special On; " +
+                   "Insert Into Memo_Special (ID, GroupOrSubOrMember, RootID, Name, Active) Values (9001, 0, 0, 'Extra group', 'True'); " +
+                   "Insert Into Memo_Special (ID, GroupOrSubOrMember, RootID, Name, Active) Values (9002, 1, 9001, 'Extra prefix', 'True'); " +
+                   "Insert Into Memo_Special (ID, GroupOrSubOrMember, RootID, Name, Active) Values (9003, 2, 9001, 'Extra item', 'True'); " +
+                   "Set Identity_Insert Memo_Special Off");
+
+            using (var utility = new frmZUtility())
+            {
+                utility.Show();
+                List<string> boxes = ClosingModals(() => Press(utility, "btn2"));
+                Assert.True(boxes.Any(t => t.Contains("Done!")), string.Join(" | ", boxes));
+            }
+
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Memo_Special Where ID In (9001, 9002, 9003)")));
+            Assert.Equal(shipped, Convert.ToInt32(Scalar("Select Count(*) From Memo_Special Where ID <= 230")));
+        }
+
+        // J142: "Restore Database" puts back the database from the backup file chosen; rows written since are gone.
+        [Fact]
+        public void RestoreDatabaseBringsBackTheBackedUpState()
+        {
+            Invoice before = PaidOrder(7m, new InvoiceItem { Name = "Kept", Price = 7m, Quantity = 1, Subtotal = 7m });
+            string bak = Path.Combine(Path.GetTempPath(), "ElriNor-" + Guid.NewGuid().ToString("N") + ".bak");
+            Scalar("BACKUP DATABASE [ElriNor] TO DISK = @p0 WITH FORMAT, INIT", bak);
+            Invoice after = PaidOrder(9m, new InvoiceItem { Name = "Later", Price = 9m, Quantity = 1, Subtotal = 9m });
+
+            using (var hidden = new frmZUtilityHidden())
+            {
+                hidden.Show();
+                List<string> boxes = ChoosingFile(bak, () => Press(hidden, "btn12"));
+                Assert.True(boxes.Any(t => t.Contains("Done")), string.Join(" | ", boxes));
+            }
+
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderID = @p0", before.OrderID)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderID = @p0", after.OrderID)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0", after.OrderID)));
+            File.Delete(bak);
+        }
+
+        // J142: "Restore Orders" saves again an order kept in JSON files after its save failed.
+        [Fact]
+        public void RestoreOrdersSavesTheOrderKeptInItsJsonFiles()
+        {
+            var invoice = new Invoice { OrderID = Guid.NewGuid(), OrderDate = DateTime.Now, CreateDate = DateTime.Now, PaidDate = DateTime.Now, OrderType = 2, Status = 2,
+                Active = true, Amount = 12m, Total = 12m, PaidCard = 12m, PaidMethod = "Card", StationID = 9999992, CustomerName = "Mina Park", Memos = "" };
+            DateTime none = new DateTime(2000, 1, 1);
+            invoice.ModifiedDate = invoice.OrderCancelDate = invoice.OrderHoldDate = invoice.VoidPaidDate = invoice.RefundDate = invoice.TimerStartTime = invoice.TimerEndTime = none;
+            invoice.OrderReportDate = invoice.CreateDate;
+            invoice.DiscountName = invoice.TaxExemptName = invoice.TaxExemptCode = invoice.TaxExemptNo = invoice.VIPCardNo = "";
+            invoice.VoidPaidReason = invoice.RefundReason = invoice.TimerSetPeriod = invoice.TimerNotifyPhoneNo = "";
+            var items = new List<InvoiceItem> { new InvoiceItem { DetailsID = Guid.NewGuid(), Name = "Japchae", Price = 12m, Quantity = 1, Subtotal = 12m, Active = true, CreateDate = DateTime.Now, Description = "" } };
+            string key = "restore" + DateTime.Now.Ticks;
+            // As the online-order import keeps an order whose save failed.
+            Assert.Empty(ClosingModals(() =>
+            {
+                Util.saveObjectToJson(invoice, "invoice", key);
+                Util.saveObjectToJson(items, "invoiceItemList", key);
+            }));
+
+            using (var hidden = new frmZUtilityHidden())
+            {
+                hidden.Show();
+                List<string> boxes = ChoosingFile(Path.Combine(Util.GetCurrentProgramDirectoryPath(), key + ".invoice.json"), () => Press(hidden, "btn10"));
+                Assert.True(boxes.Any(t => t.Contains("Success")), string.Join(" | ", boxes));
+            }
+
+            Assert.Equal(12m, Convert.ToDecimal(Scalar("Select Total From Orders Where OrderID = @p0", invoice.OrderID)));
+            Assert.Equal("Japchae", Convert.ToString(Scalar("Select Name From Order_Details Where DetailsID = @p0", items[0].DetailsID)));
         }
 
         /// <summary>Opens the screen from frmZUtilityHidden's "Item Sales &amp; Summary" button and reads its grid.</summary>

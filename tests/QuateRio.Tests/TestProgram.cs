@@ -97,6 +97,18 @@ namespace QuateRio.Tests
             }
         }
 
+        /// <summary>First value of a query on the cloud database stand-in (the store settings' account); args are @p0, @p1, ...</summary>
+        public static object Cloud(string sql, params object[] args)
+        {
+            using (MySql.Data.MySqlClient.MySqlConnection conn = new MySql.Data.MySqlClient.MySqlConnection("Server=127.0.0.1; database=" + Global.CloudDBName + "; UID=pos; password=pos"))
+            using (MySql.Data.MySqlClient.MySqlCommand cmd = new MySql.Data.MySqlClient.MySqlCommand(sql, conn))
+            {
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         /// <summary>Runs the steps, closing (and returning the text of) every modal box they open.</summary>
         public static List<string> ClosingModals(Action steps, Func<Form, bool> keep = null)
         {
@@ -108,7 +120,9 @@ namespace QuateRio.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal && (keep == null || !keep(f))).ToList())
                     {
-                        shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        // A Mono MessageBox draws its text instead of holding it in a control.
+                        shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " +
+                            f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
                         f.Close();
                     }
                 };

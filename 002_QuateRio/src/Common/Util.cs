@@ -601,6 +601,7 @@ namespace QuateRio.Common
 
                     }
                 }
+                readStationConfig(xmlDoc);
             }
             catch (System.IO.IOException ex)
             {
@@ -827,6 +828,7 @@ namespace QuateRio.Common
                 node.InnerText = StationSetting.TakeoutFontSize;
                 node = xmlDoc.SelectSingleNode("//ROOT/Options/MenuFontSize");
                 node.InnerText = StationSetting.MenuFontSize;
+                writeStationConfig(xmlDoc);
 
                 xmlDoc.Save(pathName);
 

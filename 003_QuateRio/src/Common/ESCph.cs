@@ -75,8 +75,13 @@ namespace QuateRio.Common
 
         public static bool SendStringToPrinter(string szPrinterName, string szString)
         {
-            IntPtr pBytes = Marshal.StringToCoTaskMemAnsi(szString);
-            try { return SendBytesToPrinter(szPrinterName, pBytes, szString.Length); }
+            // The printers take UTF-8 (the receipts reckon a wide character as 3 bytes); the count
+            // is of the bytes, not of the characters, so text after a non-ASCII character (a
+            // second-language item name) is not cut off the end.
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(szString);
+            IntPtr pBytes = Marshal.AllocCoTaskMem(bytes.Length);
+            Marshal.Copy(bytes, 0, pBytes, bytes.Length);
+            try { return SendBytesToPrinter(szPrinterName, pBytes, bytes.Length); }
             finally { Marshal.FreeCoTaskMem(pBytes); }
         }
 

@@ -32,7 +32,10 @@ namespace QuateRio.Common
         /// <summary>True when some live item is shown on the kitchen display.</summary>
         public static bool HaveKDSItems(List<InvoiceItem> parItems)
         {
-            return parItems != null && parItems.Any(x => x.KDSItem && !x.IsVoid);
+            // Nothing sets KDSItem on a line: a line goes to the displays its menu item is routed
+            // to (Display1-5), as the KDS screens read them from the menu list.
+            return parItems != null && parItems.Any(x => !x.IsVoid && (x.KDSItem || Global.pos.serviceItemList.Any(m => m.ID == x.MenuID
+                && (m.Display1 || m.Display2 || m.Display3 || m.Display4 || m.Display5))));
         }
 
         /// <summary>Marks the order as recalled on the kitchen display (KitchenDisplayDone 2: new items).</summary>

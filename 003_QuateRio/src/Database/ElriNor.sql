@@ -4313,11 +4313,12 @@ BEGIN
 END
 GO
 
+-- frmGroupItem passes the group item's menu ID: its members are replaced on each save.
 CREATE PROC [dbo].[MenuGroupDeactivateByID]
 @ID int
 AS
 BEGIN
-    UPDATE Menu_Group SET Active = 'False' WHERE ID = @ID
+    UPDATE Menu_Group SET Active = 'False' WHERE ParentMenuID = @ID
 END
 GO
 

@@ -10,6 +10,7 @@ namespace QuateRio.Model
     /// One row of Memo_Special: a group (GroupOrSubOrMember 0), a prefix (1) or an item (2) of the
     /// special memos that can be added to an order line.
     /// </summary>
+    [Serializable]
     public class MemoSpecialItem
     {
         public int ID { get; set; }

@@ -8,8 +8,10 @@ using QuateRio.Model;
 namespace QuateRio.View
 {
     /// <summary>
-    /// Finds menu items by barcode: the typed or scanned digits are looked for in UPC, Barcode1
-    /// and Barcode2; a touch on a found item returns it in SearchedItem (null when closed).
+    /// Finds inventory items by barcode (the order screen adds the found one through
+    /// processInventoryItem, which looks it up among the inventory items): the typed or scanned
+    /// digits are looked for in UPC, Barcode1 and Barcode2; a touch on a found item returns it
+    /// in SearchedItem (null when closed).
     /// </summary>
     public class frmBarcodeSearch : Form
     {
@@ -48,7 +50,7 @@ namespace QuateRio.View
             string code = txtBarcode.Text.Replace("\x0010", "").Trim();
             lbItems.Items.Clear();
             if (code.Length == 0) return;
-            foreach (ServiceItem si in Global.pos.serviceItemList.Where(x => (x.UPC ?? "").Contains(code) || (x.Barcode1 ?? "").Contains(code) || (x.Barcode2 ?? "").Contains(code)))
+            foreach (ServiceItem si in Global.pos.inventoryItemList.Where(x => (x.UPC ?? "").Contains(code) || (x.Barcode1 ?? "").Contains(code) || (x.Barcode2 ?? "").Contains(code)))
                 lbItems.Items.Add(si);
             if (lbItems.Items.Count == 0) Util.popupMessage("\n*             Not Existing Barcode.             *\n\n");
         }

@@ -109,7 +109,7 @@ namespace QuateRio.View
                 case 5: return emp.Level_AbleToOpenOrderHistory;
                 case 6: return emp.Level_AbleToOpenDrawer;
                 case 7: return emp.Level_AbleToTip;
-                case 9: return emp.Level_AbleTGetInReport;
+                case 9: return emp.Level_AbleTGetInReport || emp.BOption2;   // BOption2: the tip report only (frmReport)
                 case 12: return emp.Level_AbleToReceiveCash;
                 case 13: return emp.Level_AbleToVoidItem;
                 default: return true;

@@ -219,12 +219,16 @@ namespace QuateRio.View
         }
 
         /// <summary>
-        /// Records each gift card used in this payment as a USED transaction with its new balance.
+        /// Records each gift card used in this payment as a USED transaction with its new balance:
+        /// the card's last remaining amount less what this payment took from it.
         /// </summary>
         private void updateGiftcard()
         {
             foreach (UsedGiftCard ug in UsedGiftCardList)
             {
+                var hist = new List<GiftcardTransactionHistory>();
+                if (new GiftcardTransactionHistory().GetGiftcardTransactionHistoryInfo(hist, ug.GiftcardNo, Guid.Empty) && hist.Count > 0)
+                    ug.RemainBalance = hist[0].RemainAmount - ug.ThistimeUsedAmount;
                 GiftcardTransaction tr = new GiftcardTransaction
                 {
                     Action = 1, Active = true, Comment = "Payment", Note = "Payment", Ext1 = "", ExtInt1 = 0,
@@ -351,6 +355,8 @@ namespace QuateRio.View
             if (bClosing || e.Cancelled || e.Error != null) return;
             CSN_Number = (string)e.Result ?? "";
             lblTitle.Text = CSN_Number;
+            // With ID cards of type 2 the card read after an ID-card tender pays the order.
+            if (Store.NFCCardType == 2 && CSN_Number != "") MichiganLG();
         }
     }
 }

@@ -40,9 +40,13 @@ namespace QuateRio.View
             // Black is used for normal text, and white is used for text over the filled banner.
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             SolidBrush fillBrush = new SolidBrush(Color.White);
-            StringFormat formatCenter = new StringFormat();
-            StringFormat formatLeft = new StringFormat();
-            StringFormat formatRight = new StringFormat();
+            // NoClip, as on the kitchen ticket (frmSales.31): under Mono (libgdiplus) a print page
+            // clips each layout rectangle at 0.72 of its place (display units taken as points)
+            // while the text stays in place, so every line lower than about 2.6 times its own
+            // height was cut away.
+            StringFormat formatCenter = new StringFormat(StringFormatFlags.NoClip);
+            StringFormat formatLeft = new StringFormat(StringFormatFlags.NoClip);
+            StringFormat formatRight = new StringFormat(StringFormatFlags.NoClip);
             formatCenter.Alignment = StringAlignment.Center;
             formatLeft.Alignment = StringAlignment.Near;
             formatRight.Alignment = StringAlignment.Far;

@@ -285,7 +285,8 @@ namespace QuateRio.View
             if (!plDining.Visible) return;
 
             List<Invoice> tableBlinkingOrderList = new List<Invoice>();
-            tableBlinkingOrderList = todayOrdersList.FindAll(x => x.OrderType == 1 && x.Status == 1 && x.TableGroupID == PageTableGroupID && x.SplitNo == 0 && (x.Memo3 == null || x.Memo3.Contains("VoidPayment"))).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+            // Open tables of the group, leaving out voided payments as the map does (the "!" was missing).
+            tableBlinkingOrderList = todayOrdersList.FindAll(x => x.OrderType == 1 && x.Status == 1 && x.TableGroupID == PageTableGroupID && x.SplitNo == 0 && (x.Memo3 == null || !x.Memo3.Contains("VoidPayment"))).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
 
             int idx = 0;
             foreach (Invoice _invoice in tableBlinkingOrderList)

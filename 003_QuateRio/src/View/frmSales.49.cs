@@ -55,10 +55,12 @@ namespace QuateRio.View
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
-            StringFormat strFormatCenter = new StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            StringFormat strFormatCenter = new StringFormat(StringFormatFlags.NoClip);
             Brush drawbBrush = new SolidBrush(Color.Black);
-            StringFormat strFormatLeft = new StringFormat();
-            StringFormat strFormatRight = new StringFormat();
+            StringFormat strFormatLeft = new StringFormat(StringFormatFlags.NoClip);
+            StringFormat strFormatRight = new StringFormat(StringFormatFlags.NoClip);
             strFormatCenter.Alignment = StringAlignment.Center;
             strFormatLeft.Alignment = StringAlignment.Near;
             strFormatRight.Alignment = StringAlignment.Far;

@@ -72,14 +72,16 @@ namespace QuateRio.View
             //Brushes we will use in the report
 
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            StringFormat drawFormatCenter = new StringFormat();     // For Printing, Print TEXT, TOTAL
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            StringFormat drawFormatCenter = new StringFormat(StringFormatFlags.NoClip);     // For Printing, Print TEXT, TOTAL
             drawFormatCenter.Alignment = StringAlignment.Center;
             // Center The TEXT
 
-            StringFormat drawFormatLeft = new StringFormat();
+            StringFormat drawFormatLeft = new StringFormat(StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = StringAlignment.Near;
 
-            StringFormat drawFormatRight = new StringFormat();
+            StringFormat drawFormatRight = new StringFormat(StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
 
             string text = "***** RESEND *****";

@@ -57,11 +57,13 @@ namespace QuateRio.View
 			e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 			e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 			SolidBrush brush = new SolidBrush(Color.Black);
-			StringFormat strCenter = new StringFormat();
+			// NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+			// kitchen ticket, frmSales.31), so every line below the first few was cut away.
+			StringFormat strCenter = new StringFormat(StringFormatFlags.NoClip);
 			strCenter.Alignment = StringAlignment.Center;
-			StringFormat strAlignLeft = new StringFormat();
+			StringFormat strAlignLeft = new StringFormat(StringFormatFlags.NoClip);
 			strAlignLeft.Alignment = StringAlignment.Near;
-			StringFormat strAlignRight = new StringFormat();
+			StringFormat strAlignRight = new StringFormat(StringFormatFlags.NoClip);
 			strAlignRight.Alignment = StringAlignment.Far;
 			string str = "***** RESEND *****";
 			// Each row's rectangle height is the measured text height plus 3, and the cursor then

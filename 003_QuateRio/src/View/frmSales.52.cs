@@ -87,13 +87,15 @@ namespace QuateRio.View
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
             System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
-            System.Drawing.StringFormat formatCenter = new System.Drawing.StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            System.Drawing.StringFormat formatCenter = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             formatCenter.Alignment = System.Drawing.StringAlignment.Center;
 
-            System.Drawing.StringFormat formatLeft = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat formatLeft = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             formatLeft.Alignment = System.Drawing.StringAlignment.Near;
 
-            System.Drawing.StringFormat formatRight = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat formatRight = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             formatRight.Alignment = System.Drawing.StringAlignment.Far;
 
             strPrint = "***** RESEND *****";

@@ -63,11 +63,13 @@ namespace QuateRio.View
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            StringFormat drawFormatCenter = new StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            StringFormat drawFormatCenter = new StringFormat(StringFormatFlags.NoClip);
             drawFormatCenter.Alignment = StringAlignment.Center;
-            StringFormat drawFormatLeft = new StringFormat();
+            StringFormat drawFormatLeft = new StringFormat(StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = StringAlignment.Near;
-            StringFormat drawFormatRight = new StringFormat();
+            StringFormat drawFormatRight = new StringFormat(StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
             string line = "***** RESEND *****";
             SizeF size = e.Graphics.MeasureString(line, Printing.drawFontArial14Bold);

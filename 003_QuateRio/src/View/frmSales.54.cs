@@ -60,11 +60,13 @@ namespace QuateRio.View
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            StringFormat strFormatC = new StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            StringFormat strFormatC = new StringFormat(StringFormatFlags.NoClip);
             strFormatC.Alignment = StringAlignment.Center;
-            StringFormat strFormatL = new StringFormat();
+            StringFormat strFormatL = new StringFormat(StringFormatFlags.NoClip);
             strFormatL.Alignment = StringAlignment.Near;
-            StringFormat strFormatR = new StringFormat();
+            StringFormat strFormatR = new StringFormat(StringFormatFlags.NoClip);
             strFormatR.Alignment = StringAlignment.Far;
             string s = "";
             string z = "";

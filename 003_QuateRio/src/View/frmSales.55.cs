@@ -45,13 +45,15 @@ namespace QuateRio.View
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            StringFormat drawFormatCenter = new StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            StringFormat drawFormatCenter = new StringFormat(StringFormatFlags.NoClip);
             drawFormatCenter.Alignment = StringAlignment.Center;
 
-            StringFormat drawFormatLeft = new StringFormat();
+            StringFormat drawFormatLeft = new StringFormat(StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = StringAlignment.Near;
 
-            StringFormat drawFormatRight = new StringFormat();
+            StringFormat drawFormatRight = new StringFormat(StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
 
             string text = "***** RESEND *****";

@@ -65,13 +65,15 @@ namespace QuateRio.View
             // All header and body text is drawn in a 270-unit-wide column starting at x = 10. The
             // height of each line is its measured height plus 3 units of spacing.
             SolidBrush drawBrush = new SolidBrush(Color.Black);
-            System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
 
-            System.Drawing.StringFormat drawFormatCenter = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat drawFormatCenter = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatCenter.Alignment = StringAlignment.Center;
 
-            System.Drawing.StringFormat drawFormatLeft = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat drawFormatLeft = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = StringAlignment.Near;
 
 

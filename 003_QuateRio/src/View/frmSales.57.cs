@@ -59,11 +59,13 @@ namespace QuateRio.View
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
             System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
-            System.Drawing.StringFormat drawFormatBottom = new System.Drawing.StringFormat();
+            // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
+            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            System.Drawing.StringFormat drawFormatBottom = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatBottom.Alignment = System.Drawing.StringAlignment.Center;
-            System.Drawing.StringFormat drawFormatLeft = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat drawFormatLeft = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatLeft.Alignment = System.Drawing.StringAlignment.Near;
-            System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat();
+            System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatRight.Alignment = System.Drawing.StringAlignment.Far;
             string textToPrint = "***** RESEND *****";
             // Each row's rectangle is its measured height plus a 3-unit gap. y then advances by

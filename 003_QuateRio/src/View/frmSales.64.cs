@@ -443,7 +443,9 @@ namespace QuateRio.View
 
         private void btnOpenDrawerTO_Click(object sender, EventArgs e)
         {
-            btnOpenDrawer.PerformClick();
+            // The dining panel's drawer button is hidden while the take-out panel shows, and a
+            // hidden button ignores PerformClick, so its handler is run directly.
+            btnOpenDrawer_Click(btnOpenDrawer, e);
         }
 
         private void btnVoidTakeout_Click(object sender, EventArgs e)

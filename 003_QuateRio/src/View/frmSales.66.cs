@@ -264,8 +264,9 @@ namespace QuateRio.View
 
         private void btnRefresh_Click(object sender, System.EventArgs e)
         {
-            // Nothing is reloaded while the page is already Order History.
-            if (PageCurrentOrderOptions != "Order History")
+            // ORDER REFRESH shows only on the Order History page (MainMenu_Click), so it reloads
+            // there; with "!=" it never did anything.
+            if (PageCurrentOrderOptions == "Order History")
             {
                 getTodayOrderAndItemsList();
 

@@ -33,14 +33,18 @@ namespace QuateRio.View
                 getTodayOrderAndItemsList();
                 showEmployeeComboBox();
                 resetOHLabels();
+                // The order-history range starts on today, in the MM/dd/yy form the date buttons keep.
+                btnFromOH.Text = btnToOH.Text = DateTime.Today.ToString("MM/dd/yy");
 
                 // Filter handlers are attached after the combos are filled, as on frmSalesOrderHistory.
-                cboEmployees.TextChanged += cboEmployees_TextChanged;
-                cboOrderTypeFilter.TextChanged += cboOrderTypeFilter_TextChanged;
-                cboPayOrderHistory.TextChanged += cboPayOrderHistory_TextChanged;
-                cboPayTypeOrderHistory.TextChanged += cboPayTypeOrderHistory_TextChanged;
-                cboStationNo.TextChanged += cboStationNo_TextChanged;
-                cboDone.TextChanged += cboDone_TextChanged;
+                // A choice in a drop-down list raises SelectedIndexChanged; under Mono it raises no
+                // TextChanged, which left the filters unapplied.
+                cboEmployees.SelectedIndexChanged += cboEmployees_TextChanged;
+                cboOrderTypeFilter.SelectedIndexChanged += cboOrderTypeFilter_TextChanged;
+                cboPayOrderHistory.SelectedIndexChanged += cboPayOrderHistory_TextChanged;
+                cboPayTypeOrderHistory.SelectedIndexChanged += cboPayTypeOrderHistory_TextChanged;
+                cboStationNo.SelectedIndexChanged += cboStationNo_TextChanged;
+                cboDone.SelectedIndexChanged += cboDone_TextChanged;
 
                 createDonePanel_OH();
                 createCustomerInfoPanel_OH();
@@ -50,11 +54,15 @@ namespace QuateRio.View
                 if (Store.EnableZeropay) lblZeropay.Text = Store.ZeropayDescription;
 
                 openCallerIDPort();
+                // The new-online-order alert played by the polling workers and stopped by a touch on a counter.
+                player = new System.Media.SoundPlayer(Properties.Resources.Speech_On);
 
                 schedulerTimer.Interval = 10000;
                 schedulerTimer.Tick += schedulerTimer_Tick;
                 startTimers();
                 timer_1Min.Start();
+                // Overdue timed tables blink on the dining map (Home and ForceHomepage stop it).
+                tableBlinkingTimer.Start();
             }
             catch (Exception ex)
             {

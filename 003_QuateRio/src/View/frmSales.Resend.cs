@@ -26,6 +26,15 @@ namespace QuateRio.View
             PrintPageEventHandler[] pages = { ResendKitchenPrinter1, ResendKitchenPrinter2, ResendKitchenPrinter3, null, ResendKitchenPrinter5,
                 ResendKitchenPrinter6, ResendKitchenPrinter7, ResendKitchenPrinter8, ResendKitchenPrinter9, ResendKitchenPrinter10 };
             string log = DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt";
+            // Lines of an order read back from Order_Details carry no routing: it comes from the
+            // menu item, as printItemsToKitchenPrinters copies it for the first send.
+            foreach (InvoiceItem ii in invoiceItemList)
+            {
+                ServiceItem si = ii.Kind == (int)ItemType.Inventory ? inventoryItemList.SingleOrDefault(x => x.ID == ii.MenuID) : serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
+                if (si == null) continue;
+                ii.PrinterNo1 = si.PrinterNo1; ii.PrinterNo2 = si.PrinterNo2; ii.PrinterNo3 = si.PrinterNo3; ii.PrinterNo4 = si.PrinterNo4; ii.PrinterNo5 = si.PrinterNo5;
+                ii.PrinterNo6 = si.PrinterNo6; ii.PrinterNo7 = si.PrinterNo7; ii.PrinterNo8 = si.PrinterNo8; ii.PrinterNo9 = si.PrinterNo9; ii.PrinterNo10 = si.PrinterNo10;
+            }
             try
             {
                 for (int n = 0; n < 10; n++)

@@ -208,12 +208,14 @@ namespace QuateRio.View
                 // Attach the filter handlers only after the combos are filled and set to ALL.
                 // Otherwise every item added during setup would fire a refilter against a
                 // half-built filter set.
-                cboEmployees.TextChanged += cboEmployees_TextChanged;
-                cboOrderTypeFilter.TextChanged += cboOrderTypeFilter_TextChanged;
-                cboPayOrderHistory.TextChanged += cboPayOrderHistory_TextChanged;
-                cboPayTypeOrderHistory.TextChanged += cboPayTypeOrderHistory_TextChanged;
-                cboStationNo.TextChanged += cboStationNo_TextChanged;
-                cboDone.TextChanged += cboDone_TextChanged;
+                // A choice in a drop-down list raises SelectedIndexChanged; under Mono it raises no
+                // TextChanged, which left the filters unapplied.
+                cboEmployees.SelectedIndexChanged += cboEmployees_TextChanged;
+                cboOrderTypeFilter.SelectedIndexChanged += cboOrderTypeFilter_TextChanged;
+                cboPayOrderHistory.SelectedIndexChanged += cboPayOrderHistory_TextChanged;
+                cboPayTypeOrderHistory.SelectedIndexChanged += cboPayTypeOrderHistory_TextChanged;
+                cboStationNo.SelectedIndexChanged += cboStationNo_TextChanged;
+                cboDone.SelectedIndexChanged += cboDone_TextChanged;
 
                 createDonePanel_OH();
 

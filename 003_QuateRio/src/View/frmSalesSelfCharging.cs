@@ -50,7 +50,9 @@ namespace QuateRio.View
             Amount = Convert.ToDecimal(((SimpleButton)sender).Tag);
             frmSalesSelfPayCreditCard payCard = new frmSalesSelfPayCreditCard();
             payCard.Amount = Amount;
-            payCard.invoice = invoice;
+            // A top-up belongs to no order (the caller passes none): the card transaction is
+            // recorded against an empty invoice.
+            payCard.invoice = invoice ?? new Invoice();
             payCard.CustomerName = CustomerName;
             payCard.ShowDialog();
             if (payCard.DialogResult != DialogResult.OK)

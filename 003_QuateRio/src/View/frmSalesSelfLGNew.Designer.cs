@@ -180,6 +180,9 @@ namespace QuateRio.View
                 menuButtons[i].Appearance.Font = new System.Drawing.Font("Segoe UI", 18F, System.Drawing.FontStyle.Bold);
                 menuButtons[i].Dock = System.Windows.Forms.DockStyle.Fill;
                 menuButtons[i].Name = "bMenu" + (i + 1);
+                // The laid-out size on a 1024 x 768 kiosk: fillMenuButtons wraps the item names to
+                // this width while the buttons are still hidden (a table lays out only visible ones).
+                menuButtons[i].Size = new System.Drawing.Size(542, 100);
                 menuButtons[i].Visible = false;
                 menuButtons[i].Click += new System.EventHandler(this.bMenu_Click);
             }

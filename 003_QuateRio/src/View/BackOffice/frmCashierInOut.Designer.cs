@@ -94,6 +94,7 @@ namespace QuateRio.View.BackOffice
             toCard.TextChanged += new EventHandler(txtCard_TextChanged);
             toCheck.TextChanged += new EventHandler(txtCheck_TextChanged);
             dnDate.SelectionChanged += new EventHandler(dnDate_SelectionChanged);
+            cbStationNo.SelectedIndexChanged += new EventHandler(cbStationNo_SelectedIndexChanged);
             btnCancel.Click += new EventHandler(btnCancel_Click);
             btnReprint.Click += new EventHandler(btnReprint_Click);
             btnRemoveStation.Click += new EventHandler(btnRemoveStation_Click);

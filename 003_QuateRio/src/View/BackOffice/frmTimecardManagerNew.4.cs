@@ -19,6 +19,17 @@ namespace QuateRio.View.BackOffice
             }
         }
 
+        /// <summary>
+        /// A click on the list picks the focused timecard for Add Time and Remove, as in
+        /// frmTimecardManager.
+        /// </summary>
+        private void gvTimecardHistory_Click(object sender, EventArgs e)
+        {
+            if (gvTimecardHistory.FocusedRowHandle < 0)
+                return;
+            selectedTimeCard = (Timecard)gvTimecardHistory.GetRow(gvTimecardHistory.FocusedRowHandle);
+        }
+
         private void printOneEmployee()
         {
             printOneEmployee_OLD();

@@ -92,15 +92,13 @@ namespace QuateRio.View.BackOffice
             btnReturn.Click += new EventHandler(btnReturn_Click);
             btnFrom.Click += new EventHandler(btnFrom_Click);
             btnTo.Click += new EventHandler(btnTo_Click);
-            // A new period reloads the list the same way a new employee does.
-            txtFrom.TextChanged += new EventHandler(cboEmployeeList_TextChanged);
-            txtTo.TextChanged += new EventHandler(cboEmployeeList_TextChanged);
             btnAdd.Click += new EventHandler(btnAdd_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);
             btnPrintSelected.Click += new EventHandler(btnPrintSelected_Click);
             btnExcel.Click += new EventHandler(btnExcel_Click);
             btnDetails.Click += new EventHandler(btnDetails_Click);
             gvTimecardHistory.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(gvTimecardHistory_RowCellClick);
+            gvTimecardHistory.Click += new EventHandler(gvTimecardHistory_Click);
 
             ClientSize = new System.Drawing.Size(1024, 768);
             Controls.Add(tlMain);
@@ -108,6 +106,13 @@ namespace QuateRio.View.BackOffice
             Text = "Timecard Manager";
             WindowState = FormWindowState.Maximized;
             Load += new EventHandler(frmTimecardManager_Load);
+            // A new period reloads the list the same way a new employee does; hooked after Load
+            // has set both dates, like the employee box.
+            Load += (s, e) =>
+            {
+                txtFrom.TextChanged += new EventHandler(cboEmployeeList_TextChanged);
+                txtTo.TextChanged += new EventHandler(cboEmployeeList_TextChanged);
+            };
             Shown += new EventHandler(frmTimecardManager_Shown);
             ResumeLayout(false);
         }

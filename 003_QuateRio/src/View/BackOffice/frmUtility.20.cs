@@ -11,7 +11,8 @@ namespace QuateRio.View.BackOffice
     {
         /// <summary>
         /// Sends the store's hours to the online kitchen (OrdersKD): the business hours and, for
-        /// delivery, the app (online order) hours, one entry per weekday, Monday first.
+        /// delivery, the app (online order) hours, one entry per weekday, Monday first. They go to
+        /// the service's /menu-sync, where the menu itself is sent (frmUtility.18.cs).
         /// </summary>
         private void sendSystemInToOrderKD()
         {
@@ -32,7 +33,7 @@ namespace QuateRio.View.BackOffice
                 }
 
                 byte[] bytes = Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(info));
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(txtOrdersKD_URL.Text + "/system-info");
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(txtOrdersKD_URL.Text + "/menu-sync");
                 httpWebRequest.Method = "POST";
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.ContentLength = bytes.Length;

@@ -46,6 +46,10 @@ namespace QuateRio.View.BackOffice
 
             lblSyncProcess.Visible = false;
             txtCloudPassword.PasswordChar = '*';
+            // Store.NFCCardType is the index: 0 none, 1 ID cards read at the station, 2 RF meal
+            // cards (the 02 member screens).
+            cboNFCType.DropDownStyle = ComboBoxStyle.DropDownList;
+            cboNFCType.Items.AddRange(new object[] { "None", "ID Card", "RF Meal Card" });
             Util.flowDeclaredControls(this, null);
 
             btnCancel.Click += new EventHandler(btnCancel_Click);

@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.Name As Member, Count(*) As Charges, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By CompanyMembers.Name Order By CompanyMembers.Name", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Count(*) As Charges, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

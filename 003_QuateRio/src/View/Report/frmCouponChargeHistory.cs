@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.TrDate As Date, CompanyMembers.Name As Member, CompanyMemberTrans.UsedAmount As Amount, CompanyMemberTrans.Comment As Comment From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Order By CompanyMemberTrans.TrDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.TrDate As Date, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, CompanyMemberTrans.UsedAmount As Amount, CompanyMemberTrans.Comment As Comment From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Order By CompanyMemberTrans.TrDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -56,6 +56,8 @@ namespace QuateRio.View.Report
             frmCreditcardNew2 frm = new frmCreditcardNew2
             {
                 TransType = "ADJUST",
+                // The cashier keys the tip and presses Process Tip; nothing is sent on its own.
+                TipLater = "TipLater",
                 ccTransactionTr = cc,
                 CCTransactionsID = cc.CCIDS,
                 RefNum = cc.RefNum,

@@ -90,8 +90,9 @@ namespace QuateRio.View.Report
                 // the handler that reads them in correctOnHand.
                 updateLastestMax();
                 // The handler is subscribed before binding so that setting DataSource triggers the
-                // first grid fill.
-                cbCategory.TextChanged += new EventHandler(cbCategory_SelectedIndexChanged);
+                // first grid fill. A drop-down list changes its selection without raising
+                // TextChanged under Mono, so the handler listens to the selection itself.
+                cbCategory.SelectedIndexChanged += new EventHandler(cbCategory_SelectedIndexChanged);
                 initCategoryList();
             }
             catch (Exception ex)

@@ -15,6 +15,7 @@ namespace QuateRio.View.Report
         private TextBox txtFrom, txtTo;
         private Button btnFrom, btnTo, btnSearch, btnPrint, btnExcel, btnReturn;
         private DataGridView grid;
+        private DevExpress.XtraCharts.ChartControl chart;
 
         public frmSalesByCategory()
         {
@@ -31,15 +32,19 @@ namespace QuateRio.View.Report
             btnPrint = new Button { Name = "btnPrint", Text = "Print", Location = new Point(390, 10), Width = 80 };
             btnExcel = new Button { Name = "btnExcel", Text = "Excel", Location = new Point(480, 10), Width = 80 };
             btnReturn = new Button { Name = "btnReturn", Text = "Return", Location = new Point(570, 10), Width = 80 };
-            grid = new DataGridView { Name = "grid", Location = new Point(10, 45), Size = new Size(760, 500), ReadOnly = true, AllowUserToAddRows = false,
-                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            grid = new DataGridView { Name = "grid", Location = new Point(10, 45), Size = new Size(760, 230), ReadOnly = true, AllowUserToAddRows = false,
+                Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            // The graph: one bar of sales per row of the grid.
+            chart = new DevExpress.XtraCharts.ChartControl { Name = "chart", Location = new Point(10, 285), Size = new Size(760, 260),
+                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
+            chart.Series.Add(new DevExpress.XtraCharts.Series("Sales", DevExpress.XtraCharts.ViewType.Bar));
             btnFrom.Click += (s, e) => pickDate(txtFrom);
             btnTo.Click += (s, e) => pickDate(txtTo);
             btnSearch.Click += btnSearch_Click;
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid, chart });
             ClientSize = new Size(780, 555);
             Name = "frmSalesByCategory";
             Text = "Sales By Category";
@@ -67,6 +72,10 @@ namespace QuateRio.View.Report
                     DataTable table = new DataTable();
                     new SqlDataAdapter(cmd).Fill(table);
                     grid.DataSource = table;
+                    chart.Series[0].Points.Clear();
+                    foreach (DataRow row in table.Rows)
+                        chart.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(row["Category"], Convert.ToDouble(row["Sales"])));
+                    chart.RefreshData();
                 }
             }
             catch (Exception ex)

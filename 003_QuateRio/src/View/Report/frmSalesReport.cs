@@ -27,13 +27,14 @@ namespace QuateRio.View.Report
         {
             reportNo = parReportNo;
             title = reportNo == 2 ? "Sales By Item" : reportNo == 3 ? "Sales By Item with modifier" : reportNo == 5 ? "Sales Item By Platform"
-                : reportNo == 20 ? "Employee Tip Report" : reportNo == 79 ? "ID Card Sales Details By Customer" : Titles[reportNo];
+                : reportNo == 79 ? "ID Card Sales Details By Customer" : Titles[reportNo];
             InitializeComponent();
         }
 
         private static readonly System.Collections.Generic.Dictionary<int, string> Titles = new System.Collections.Generic.Dictionary<int, string> {
             { 1, "Sales Summary" },
             { 4, "Sales By Category Group" },
+            { 20, "Employee Tip Report" },
             { 21, "Sales By Category, Item" },
             { 40, "Voided/Deleted Items" },
             { 41, "Void Payment" },
@@ -48,19 +49,20 @@ namespace QuateRio.View.Report
         private static readonly System.Collections.Generic.Dictionary<int, string> Queries = new System.Collections.Generic.Dictionary<int, string> {
             { 1, "Select Count(*) As Orders, Sum(Orders.Amount) As Sales, Sum(Orders.DiscAmount) As Discount, Sum(Orders.Tax) As Tax, Sum(Orders.Total) As Total, Sum(Orders.PaidCash) As Cash, Sum(Orders.PaidCard) As Card, Sum(Orders.PaidCheck) As [Check] From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2" },
             { 4, "Select Menu_Category.Name As Category, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Inner Join Menu On Menu.ID = Order_Details.MenuID Inner Join Menu_Category On Menu_Category.ID = Menu.CategoryID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Order_Details.Isvoid = 0 Group By Menu_Category.Name Order By Menu_Category.Name" },
+            { 20, "Select Employees.FirstName + ' ' + Employees.LastName As Employee, Count(*) As Orders, Sum(Orders.Amount) As Sales, Sum(Orders.PaidCashTip) As CashTip, Sum(Orders.PaidCardTip) As CardTip, Sum(Orders.PaidCashTip + Orders.PaidCardTip + Orders.PaidCheckTip + Orders.PaidGiftTip + Orders.PaidOther1Tip + Orders.PaidOther2Tip + Orders.PaidOther3Tip) As Tips From Orders Inner Join Employees On Employees.ID = Orders.OrderEmp Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 Group By Employees.ID, Employees.FirstName, Employees.LastName Order By Employees.FirstName" },
             { 21, "Select Orders.OrderEmp As Employee, Menu.Category_Name As Category, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Inner Join Menu On Menu.ID = Order_Details.MenuID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Order_Details.Isvoid = 0 Group By Orders.OrderEmp, Menu.Category_Name, Order_Details.Name Order By Orders.OrderEmp, Menu.Category_Name" },
             { 40, "Select Order_Details.CreateDate As Date, Order_Details.OrderID As OrderID, Order_Details.Name As Item, Order_Details.Quantity As Qty, Order_Details.Subtotal As Amount, Order_Details.CreateEmp As Employee From Order_Details Where Order_Details.CreateDate Between @dtFrom And @dtTo And Order_Details.Isvoid = 1 Order By Order_Details.CreateDate" },
             { 41, "Select PayHistory.CreateDate As Date, PayHistory.OrderNo As OrderNo, PayHistory.PayType As PayType, PayHistory.Paid As Paid, PayHistory.Tip As Tip, PayHistory.OrderEmp As Employee From PayHistory Where PayHistory.CreateDate Between @dtFrom And @dtTo And PayHistory.Void = 1 Order By PayHistory.CreateDate" },
             { 42, "Select Order_Details.CreateDate As Date, Order_Details.OrderID As OrderID, Order_Details.Name As Item, Order_Details.Quantity As Qty, Order_Details.Total As Amount From Order_Details Where Order_Details.CreateDate Between @dtFrom And @dtTo And Order_Details.Refund = 1 Order By Order_Details.CreateDate" },
-            { 43, "Select Orders.PaidDate As Date, Orders.OrderID As OrderID, Orders.Total As Amount, Orders.OrderEmp As Employee From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Comment = 'Payout' Order By Orders.PaidDate" },
+            { 43, "Select PayHistory.CreateDate As Date, PayHistory.Ext3 As Reason, PayHistory.Paid As Amount, PayHistory.OrderEmp As Employee From PayHistory Where PayHistory.CreateDate Between @dtFrom And @dtTo And PayHistory.Ext1 = '81' And PayHistory.Active = 1 Order By PayHistory.CreateDate" },
             { 51, "Select Order_Details.CreateDate As Date, Order_Details.Name As Item, Menu.Price As MenuPrice, Order_Details.Price As SoldPrice, Order_Details.CreateEmp As Employee From Order_Details Inner Join Menu On Menu.ID = Order_Details.MenuID Where Order_Details.CreateDate Between @dtFrom And @dtTo And Order_Details.Price <> Menu.Price Order By Order_Details.CreateDate" },
             { 52, "Select Order_Details.CreateDate As Date, Order_Details.OrderID As OrderID, Order_Details.Name As Item, Order_Details.Price As Price, Order_Details.Upcharge As Upcharge, Order_Details.Discount As Discount, Order_Details.CreateEmp As Employee From Order_Details Where Order_Details.CreateDate Between @dtFrom And @dtTo And (Order_Details.Upcharge <> 0 Or Order_Details.Discount <> 0) Order By Order_Details.CreateDate" },
-            { 76, "Select CompanyMembers.ID As ID, CompanyMembers.Name As Name, CompanyMembers.Company As Company, CompanyMembers.CSN As CSN From CompanyMembers Order By CompanyMembers.Name" },
-            { 77, "Select CompanyMembers.Name As Member, Count(*) As Payments, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMembers.Name Order By CompanyMembers.Name" },
-            { 78, "Select Convert(date, CompanyMemberTrans.TrDate) As Day, Count(*) As Payments, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By Convert(date, CompanyMemberTrans.TrDate) Order By Convert(date, CompanyMemberTrans.TrDate)" }
+            { 76, "Select CompanyMembers.ID As ID, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Name, CompanyMembers.Company As Company, CompanyMembers.CSN As CSN From CompanyMembers Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName" },
+            { 77, "Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Count(*) As Payments, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName" },
+            { 78, "Select Convert(date, CompanyMemberTrans.TrDate) As Day, Count(*) As Payments, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By Convert(date, CompanyMemberTrans.TrDate) Order By Convert(date, CompanyMemberTrans.TrDate)" }
         };
 
-        /// <summary>Reports 2, 3, 5, 20 and 79 come from the SalesReport procedures; the others from their query.</summary>
+        /// <summary>Reports 2, 3, 5 and 79 come from the SalesReport procedures; the others from their query.</summary>
         private object loadReport(SqlConnection conn, DateTime from, DateTime to)
         {
             var list = new System.Collections.Generic.List<Model.SalesReport>();
@@ -77,7 +79,6 @@ namespace QuateRio.View.Report
                     if (res != "0") throw new Exception(res);
                     return list;
                 case 5: res = model.GetSalesItemByPlatform(list, from, to, 0, ""); break;
-                case 20: res = model.GetSalesEmployeesInfo(list, from, to); break;
                 case 79: res = model.GetSalesKeycardCustomerInfo(list, from, to); break;
                 default:
                     using (SqlCommand cmd = new SqlCommand(Queries[reportNo], conn))
