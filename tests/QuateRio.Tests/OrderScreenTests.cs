@@ -35,6 +35,9 @@ namespace QuateRio.Tests
             // Other tests leave open orders of their own (some with no employee, which the order
             // screen never saves); they are closed so that the take-out panel shows this test's.
             Scalar("Update Orders Set Status = 2 Where Status = 1");
+            // Some tests insert bare order rows without Memos, which the program always writes
+            // (the order history's status text reads it); they get the empty memo it writes.
+            Scalar("Update Orders Set Memos = '' Where Memos Is Null");
             // Without a password the store's owner (the employee of the highest level) takes the
             // orders; a store has at least one employee.
             if (Global.pos.employeeList.Count == 0)

@@ -30,6 +30,21 @@ namespace QuateRio.Tests
         [Fact]
         public void SaveStoreInfoThenReadStoreInfoRoundTripsSettings()
         {
+            // The settings are put back afterwards (card fee on would change later screens).
+            System.Data.DataTable before = new System.Data.DataTable();
+            using (var adapter = new SqlDataAdapter("Select Description, Value From zSetting", Global.DB_REMOTE_CONNECT_INFO))
+                adapter.Fill(before);
+            try { SaveAndRead(); }
+            finally
+            {
+                foreach (System.Data.DataRow row in before.Rows)
+                    TestProgram.Scalar("Update zSetting Set Value = @p0 Where Description = @p1", row[1], row[0]);
+                Store.readStoreInfo();
+            }
+        }
+
+        private static void SaveAndRead()
+        {
             Assert.True(Store.readStoreInfo());
             Store.Name = "Harbor Noodle"; Store.Tax1Rate = 8.875m; Store.Tax1Table = true; Store.Tax1Bar = true;
             Store.CloudPassword = "cl0ud pw"; Store.NoOfKitchen03 = 2; Store.RoundUp = 2; Store.MondayCloseApp = true;
