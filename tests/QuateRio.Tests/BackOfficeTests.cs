@@ -12,6 +12,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
+    /// <summary>The back-office hub and J130-J135: discounts, tax exemptions, timecards, ID-card members, gift cards.</summary>
     public class BackOfficeTests
     {
         public BackOfficeTests()
@@ -244,15 +245,11 @@ namespace QuateRio.Tests
         [Fact]
         public void CompanyMembersAreAddedFoundEditedAndSentToTheCloud()
         {
-            Assert.True(Store.readStoreInfo());
-            var before = (Store.KeycardManagement, Store.NFCCardType, Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode);
-            Store.KeycardManagement = "1";
-            Store.NFCCardType = 0;
-            Store.CloudServer = "127.0.0.1";
-            Store.CloudUsername = "pos";
-            Store.CloudPassword = "pos";
-            Store.CloudStoreCode = "7134";
-            Assert.True(Store.saveStoreInfo());
+            // The store manages ID cards and has a cloud store (the hub reads the settings).
+            var settings = new Dictionary<string, string> { { "KeycardManagement", "1" }, { "NFCCardType", "0" }, { "CloudServer", "127.0.0.1" },
+                { "CloudUsername", "pos" }, { "CloudPassword", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("pos")) }, { "CloudStoreCode", "7134" } };
+            var before = settings.Keys.ToDictionary(k => k, k => Convert.ToString(TestProgram.Scalar("Select Value From zSetting Where Description = @p0", k)));
+            foreach (var kv in settings) TestProgram.Scalar("Update zSetting Set Value = @p1 Where Description = @p0", kv.Key, kv.Value);
             string csn = DateTime.Now.ToString("HHmmssfff") + "7";
             Global.pos.companyInfoList.RemoveAll(x => x.ID == 9134);
             Global.pos.companyInfoList.Add(new CompanyInfo { ID = 9134, Name = "Harbor Foods", CompanyID = 0, Active = true });
@@ -299,8 +296,8 @@ namespace QuateRio.Tests
             finally
             {
                 BackOfficeHub.CloseAll(frm);
-                (Store.KeycardManagement, Store.NFCCardType, Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode) = before;
-                Store.saveStoreInfo();
+                foreach (var kv in before) TestProgram.Scalar("Update zSetting Set Value = @p1 Where Description = @p0", kv.Key, kv.Value);
+                Store.readStoreInfo();
                 Global.pos.companyInfoList.RemoveAll(x => x.ID == 9134);
             }
         }

@@ -93,6 +93,11 @@ namespace QuateRio.Tests
             });
         }
 
+        private static HashSet<Form> OpenNow() => new HashSet<Form>(Application.OpenForms.Cast<Form>());
+
+        /// <summary>The screen of this type that opened since `before`.</summary>
+        private static T Opened<T>(HashSet<Form> before) where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => !before.Contains(f));
+
         /// <summary>Closes a screen a button opened: its timers stop, boxes its closing raises are closed.</summary>
         private static void Shut(Form frm)
         {
@@ -145,11 +150,13 @@ namespace QuateRio.Tests
             return DateTime.Now.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        private static void RunTick(frmMainNew menu, string tick, params string[] workers)
+        /// <summary>Runs a timer's tick and waits for every job it started (before the settings go back).</summary>
+        private static void RunTick(frmMainNew menu, string tick)
         {
             Call(menu, tick, menu, EventArgs.Empty);
-            WaitUntil(() => workers.All(w => !Field<BackgroundWorker>(menu, w).IsBusy), 90000);
-            Assert.True(workers.All(w => !Field<BackgroundWorker>(menu, w).IsBusy), "job still running: " + string.Join(",", workers));
+            var workers = menu.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(BackgroundWorker)).Select(f => (BackgroundWorker)f.GetValue(menu)).ToList();
+            WaitUntil(() => workers.All(w => !w.IsBusy), 90000);
+            Assert.True(workers.All(w => !w.IsBusy), "a job of " + tick + " is still running");
         }
 
         private static string MailTo(string recipient)
@@ -205,12 +212,13 @@ namespace QuateRio.Tests
             Scalar("Update zSetting Set Value = '1' Where Description = 'ForceCashierIn'");
             try
             {
+                var before = OpenNow();
                 using (var menu = new frmMainNew())
                 {
                     var messages = new List<string>();
                     PressMenu(menu, "btnOrder_Click", null, f => { if (f is frmMessageOKSmall m) messages.Add(m.Message); return false; });
                     Assert.Contains("Please cashier in.", messages);
-                    Assert.Empty(Application.OpenForms.OfType<frmSales>());
+                    Assert.Null(Opened<frmSales>(before));
                 }
 
                 Employee emp = SeedEmployee();
@@ -218,8 +226,9 @@ namespace QuateRio.Tests
                     ClosingModals(() => Call(count, "saveInData"));
 
                 var main = new frmMainNew();
+                before = OpenNow();
                 List<string> none = PressMenu(main, "btnOrder_Click", null);
-                frmSales sales = Application.OpenForms.OfType<frmSales>().LastOrDefault();
+                frmSales sales = Opened<frmSales>(before);
                 Assert.True(sales != null, "order screen not opened: " + string.Join(" | ", none));
                 Shut(sales);
                 main.Dispose();
@@ -237,8 +246,9 @@ namespace QuateRio.Tests
         {
             Employee emp = SeedEmployee();
             var menu = new frmMainNew();
+            var before = OpenNow();
             List<string> boxes = PressMenu(menu, "btnBackOffice_Click", emp.Password);
-            frmBackOffice hub = Application.OpenForms.OfType<frmBackOffice>().LastOrDefault();
+            frmBackOffice hub = Opened<frmBackOffice>(before);
             Assert.True(hub != null, "back office not opened: " + string.Join(" | ", boxes));
             Assert.Equal(emp.ID, Global.EmployeeBackOfficeLogged);
             Assert.False(menu.Visible);
@@ -252,8 +262,9 @@ namespace QuateRio.Tests
         {
             Employee emp = SeedEmployee();
             var menu = new frmMainNew();
+            var before = OpenNow();
             List<string> boxes = PressMenu(menu, "btnReport_Click", emp.Password);
-            frmReport report = Application.OpenForms.OfType<frmReport>().LastOrDefault();
+            frmReport report = Opened<frmReport>(before);
             Assert.True(report != null, "reports not opened: " + string.Join(" | ", boxes));
             Assert.Equal(emp.ID, Global.EmployeeBackOfficeLogged);
             Shut(report);
@@ -278,8 +289,9 @@ namespace QuateRio.Tests
             try
             {
                 var menu = new frmMainNew();
+                var before = OpenNow();
                 List<string> boxes = PressMenu(menu, "btnCreditCard_Click", emp.Password);
-                frmCreditcardHistory history = Application.OpenForms.OfType<frmCreditcardHistory>().LastOrDefault();
+                frmCreditcardHistory history = Opened<frmCreditcardHistory>(before);
                 Assert.True(history != null, "card history not opened: " + string.Join(" | ", boxes));
                 var grid = (DataGridView)history.Controls.Find("gridCC", true)[0];
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Invoice"].Value == invoiceNo);
@@ -315,8 +327,9 @@ namespace QuateRio.Tests
             Employee emp = SeedEmployee();
             Scalar("Update Cashier Set Active = 'false' Where StationNo = @p0", Convert.ToInt32(StationSetting.StationNo));
             var menu = new frmMainNew();
+            var before = OpenNow();
             List<string> boxes = PressMenu(menu, "btnCashier_Click", emp.Password);
-            frmCashierIn count = Application.OpenForms.OfType<frmCashierIn>().LastOrDefault();
+            frmCashierIn count = Opened<frmCashierIn>(before);
             Assert.True(count != null, "drawer count not opened: " + string.Join(" | ", boxes));
             Assert.Equal(emp.ID, count.EmployeeID);
             count.Controls.Find("t100", true)[0].Text = "5";   // five $1 bills
@@ -325,7 +338,7 @@ namespace QuateRio.Tests
                 f => { if (f is frmMessageYesNoSmall) f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Yes)); return f is frmMessageYesNoSmall; });
             Assert.Equal(15m, Convert.ToDecimal(Scalar("Select Top 1 InAmount From Cashier Where InEmployeeID = @p0 Order By InDate Desc", emp.ID)));
             Assert.Equal(1, Util.alreadyCashierIn());
-            frmMainNew back = Application.OpenForms.OfType<frmMainNew>().LastOrDefault(f => f != menu && f.Visible);
+            frmMainNew back = Opened<frmMainNew>(before);
             Assert.NotNull(back);
             Shut(back);
             Shut(count);
@@ -371,13 +384,13 @@ namespace QuateRio.Tests
                 {
                     StationSetting.KDS_Matrix = expected.Item1;
                     var menu = new frmMainNew();
-                    int before = Application.OpenForms.Count;
+                    var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
                     List<string> boxes = PressMenu(menu, "btnKitchen_Click", null);
-                    Form kds = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is frmKDSMain || f is frmKDSMain1New);
+                    Form kds = Application.OpenForms.Cast<Form>().LastOrDefault(f => !before.Contains(f) && (f is frmKDSMain || f is frmKDSMain1New));
                     if (expected.Item2 == null)
                     {
                         Assert.Null(kds);
-                        Assert.Equal(before, Application.OpenForms.Count);
+                        Assert.Equal(before.Count, Application.OpenForms.Count);
                         menu.Dispose();
                         continue;
                     }
@@ -397,8 +410,9 @@ namespace QuateRio.Tests
         public void SelfOrderButtonOpensTheKiosk()
         {
             var menu = new frmMainNew();
+            var before = OpenNow();
             List<string> boxes = PressMenu(menu, "btnLgOrder_Click", null);
-            frmSalesSelfLGNew kiosk = Application.OpenForms.OfType<frmSalesSelfLGNew>().LastOrDefault();
+            frmSalesSelfLGNew kiosk = Opened<frmSalesSelfLGNew>(before);
             Assert.True(kiosk != null, "kiosk not opened: " + string.Join(" | ", boxes));
             Shut(kiosk);
             menu.Dispose();
@@ -481,11 +495,12 @@ namespace QuateRio.Tests
             using (new Schedule("CloudStoreCode", store, "SyncTime", ThisMinute("h:mm tt"), "SyncedDate", ""))
             using (var menu = new frmMainNew())
             {
-                RunTick(menu, "schedulerTimer_Tick", "cloudBackGroundWorker");
+                RunTick(menu, "schedulerTimer_Tick");
                 Assert.Equal(DateTime.Today.ToShortDateString(), Store.SyncedDate);
             }
             Assert.Equal(23.45m, Convert.ToDecimal(Cloud("Select Amount From Orders Where StoreCode = @p0 And Order_ID = @p1", store, order.ToString())));
             Assert.True(Convert.ToBoolean(Scalar("Select BOption5 From Orders Where OrderID = @p0", order)));
+            Scalar("Delete From Orders Where OrderID = @p0", order);
         }
 
         // J16: ten seconds after the menu shows, the last two days' timecards go to the cloud; a
@@ -501,7 +516,7 @@ namespace QuateRio.Tests
             {
                 for (int run = 0; run < 2; run++)
                     using (var menu = new frmMainNew())
-                        RunTick(menu, "schedulerTimer10S_Tick", "bgWorkerCloudUpload");
+                        RunTick(menu, "schedulerTimer10S_Tick");
             }
             Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From Timecard Where StoreCode = @p0 And EmployeeID = @p1 And ClockIn = @p2", store, emp.ID, clockIn)));
             Assert.Equal(clockIn.AddHours(8), Convert.ToDateTime(Cloud("Select ClockOut From Timecard Where StoreCode = @p0 And EmployeeID = @p1", store, emp.ID)));
@@ -516,7 +531,7 @@ namespace QuateRio.Tests
             DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             using (new Schedule("AutoMonthlyReport", "1", "DateSentMonthlyReport", first.AddDays(-20).ToString(), "EmailReportRecipient", recipient))
             using (var menu = new frmMainNew())
-                RunTick(menu, "schedulerTimer10S_Tick", "bgMonthlyReportCloud");
+                RunTick(menu, "schedulerTimer10S_Tick");
             string mail = MailTo(recipient);
             Assert.True(mail != null, "no mail: " + Util.ErrorMessage);
             Assert.Contains("Subject: Monthly Report " + first.AddMonths(-1).ToShortDateString() + " - " + first.AddDays(-1).ToShortDateString(), mail);
@@ -531,7 +546,7 @@ namespace QuateRio.Tests
             string folder = Path.Combine(Path.GetTempPath(), "qr-backup-" + Guid.NewGuid().ToString("N"));
             using (new Schedule("BackupTime", ThisMinute("h:mm tt"), "BackupDate", "", "BackupFolder", folder))
             using (var menu = new frmMainNew())
-                RunTick(menu, "schedulerTimer_Tick", "bgWorkerBackup");
+                RunTick(menu, "schedulerTimer_Tick");
             Assert.True(File.Exists(Path.Combine(folder, "Backup", DateTime.Now.DayOfWeek.ToString(), Global.DB_NAME + ".bak")), Util.ErrorMessage);
         }
 
@@ -543,7 +558,7 @@ namespace QuateRio.Tests
             using (new Schedule("EmailReportAuto", "1", "EmailReportHour", ThisMinute("hh:mm tt"), "EmailReportRecipient", recipient,
                 "EmailReportSalesSummary", "1", "EmailReportSalesDetail", "0"))
             using (var menu = new frmMainNew())
-                RunTick(menu, "schedulerTimer_Tick", "bgWorkerEmailReport");
+                RunTick(menu, "schedulerTimer_Tick");
             string mail = MailTo(recipient);
             Assert.NotNull(mail);
             Assert.Contains("Subject: Landevio Email Report", mail);

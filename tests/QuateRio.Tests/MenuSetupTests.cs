@@ -14,7 +14,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
-    /// <summary>J124 menu items and J127 tables, through frmMenu and frmTable.</summary>
+    /// <summary>J124 menu items, J125 modifiers, J126 group items, J127 tables, J128 special memos and J129 memo groups.</summary>
     public class MenuSetupTests
     {
         public MenuSetupTests()

@@ -210,7 +210,10 @@ namespace QuateRio.Tests
         static SimpleButton TapTicket(frmSales frm, Guid orderID)
         {
             var tickets = Field<List<SimpleButton>>(frm, "takeOutOrderButtons");
-            SimpleButton ticket = tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
+            Func<SimpleButton> find = () => tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
+            // The panel may still show the list from before the save; the screen's timer refreshes it as below.
+            if (find() == null) Call(frm, "refreshTakeOutPanel");
+            SimpleButton ticket = find();
             Assert.True(ticket != null, orderID + " not among [" + string.Join(",", tickets.Select(b => b.ToolTip + "/" + b.Visible)) + "]");
             ticket.PerformClick();
             WaitUntil(() => Field<Guid>(frm, "PageSelectedOrderID") == orderID && !Field<System.Windows.Forms.Timer>(frm, "doubleClickTimerTO").Enabled, 2000);

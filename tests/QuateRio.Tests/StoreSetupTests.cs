@@ -14,6 +14,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
+    /// <summary>J121 store, J122 station, J123 card terminals and J136 utility settings.</summary>
     public class StoreSetupTests
     {
         public StoreSetupTests()
@@ -131,7 +132,7 @@ namespace QuateRio.Tests
         [Fact]
         public void UtilityScreenSavesTheSettingsTheHubReadsBack()
         {
-            string[] names = { "KeycardManagement", "NoOfEventMessage", "CloudStoreCode" };
+            string[] names = { "KeycardManagement", "NoOfEventMessage", "CloudStoreCode", "EnableZeropay" };
             var saved = names.ToDictionary(n => n, SettingValue);
             frmUtility frm = null;
             try
@@ -139,6 +140,8 @@ namespace QuateRio.Tests
                 frm = BackOfficeHub.Screen<frmUtility>("btnUtility");
                 List<string> boxes = BackOfficeHub.Answering(() =>
                 {
+                    // Zero pay on would also ask for its rate and description.
+                    TestProgram.Field<CheckEdit>(frm, "chkZeropay").Checked = false;
                     TestProgram.Field<CheckEdit>(frm, "chkKeycardManagement").Checked = true;
                     TestProgram.Field<TextBox>(frm, "txtNoOfEventReceipt").Text = "3";
                     TestProgram.Field<TextBox>(frm, "txtCloudStoreCode").Text = "";
