@@ -1604,18 +1604,6 @@ namespace QuateRio.Tests
         }
     
 
-        /// <summary>First value of a query on the cloud database (the MariaDB stand-in the store settings point at).</summary>
-        static object Cloud(string sql, params object[] args)
-        {
-            using (var conn = new MySql.Data.MySqlClient.MySqlConnection("Server=127.0.0.1; database=" + Global.CloudDBName + "; UID=pos; password=pos"))
-            using (var cmd = new MySql.Data.MySqlClient.MySqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Fact]
         public void AVoidedPaymentIsPushedToTheCloudAtOnce()
         {
