@@ -24,6 +24,13 @@ if [ -z "${DISPLAY:-}" ]; then
   for i in $(seq 50); do [ -s "$state/display" ] && break; sleep 0.1; done
   export DISPLAY=:$(cat "$state/display")
 fi
+# A second display of two screens (Xinerama) for the customer-display tests: Mono reads the screens
+# once per process, so SecondDisplayTests run their cases in a child process on this display.
+if [ -z "${QUATERIO_DISPLAY2:-}" ]; then
+  Xvfb -displayfd 3 +xinerama -screen 0 1280x1024x24 -screen 1 1024x768x24 -nolisten tcp 3>"$state/display2" >/dev/null 2>&1 & pids+=($!)
+  for i in $(seq 50); do [ -s "$state/display2" ] && break; sleep 0.1; done
+  export QUATERIO_DISPLAY2=:$(cat "$state/display2")
+fi
 if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor.sql ]; then
   stubs/SqlServer/sqlserver.sh start "$state" || { echo "0 passed, 1 failed"; exit 1; }
   stubs/SqlServer/sqlserver.sh load "$state" 003_QuateRio/src/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }

@@ -44,8 +44,6 @@ namespace QuateRio.Tests
             // This station is kitchen display 1 and has no order-sheet or label printers, as the
             // station screen saves unset printers; a test that needs one sets it as that screen does.
             StationSetting.KitchenDisplayName = "Display1";
-            StationSetting.KDS_Font_OrderNo = "16";
-            StationSetting.KDS_Font_Grid = "2";
             StationSetting.OrderSheet1 = StationSetting.OrderSheet2 = StationSetting.OrderSheet3 = "None";
             StationSetting.Label1 = StationSetting.Label2 = StationSetting.Label3 = "None";
             // Other tests leave open orders of their own (some with no employee, which the order

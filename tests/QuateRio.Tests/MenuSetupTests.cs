@@ -204,6 +204,39 @@ namespace QuateRio.Tests
             Assert.Equal(new[] { "Fried Egg", "Kimchi" }, Global.pos.modifierList.Where(m => m.ModGroupID == groupID).Select(m => m.Name).OrderBy(n => n));
         }
 
+        // J124 sync to cloud: SYNC CLOUD replaces the store's menu in the cloud database with the screen's categories and items.
+        [Fact]
+        public void SyncCloudSendsTheMenuToTheCloudDatabase()
+        {
+            int categoryID = NewCategory(Unique("Soups"));
+            ServiceItem soup = NewItem(Unique("Miso Soup"), categoryID);
+            string store = new Random().Next(600000, 699999).ToString();
+            var before = (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode);
+            frmMenu menu = null;
+            try
+            {
+                // Set after the hub opens: the hub reads the store settings again.
+                menu = BackOfficeHub.Screen<frmMenu>("btnMenu");
+                (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode) = ("127.0.0.1", "pos", "pos", store);
+                List<string> boxes = BackOfficeHub.Answering(() =>
+                {
+                    TestProgram.Call(menu, "btnSyncCloud_Click", null, EventArgs.Empty);
+                    // The upload runs on the screen's background worker, which gives the button its text back.
+                    TestProgram.WaitUntil(() => Field<SimpleButton>(menu, "btnSyncCloud").Text == "Sync Cloud", 30000);
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+            }
+            finally
+            {
+                (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode) = before;
+                BackOfficeHub.CloseAll(menu);
+            }
+
+            Assert.Equal(5m, Convert.ToDecimal(TestProgram.Cloud("Select Price From Services Where StoreCode = @p0 And Service_ID = @p1 And Category_ID = @p2 And ServiceName = @p3", store, soup.ID, categoryID, soup.Name)));
+            Assert.Equal(Global.pos.serviceItemList.Count, Convert.ToInt32(TestProgram.Cloud("Select Count(*) From Services Where StoreCode = @p0", store)));
+            Assert.Equal(1, Convert.ToInt32(TestProgram.Cloud("Select Count(*) From Categories Where StoreCode = @p0 And Category_ID = @p1", store, categoryID)));
+        }
+
         [Fact]
         public void GroupItemKeepsOnlyTheMembersSavedLast()
         {

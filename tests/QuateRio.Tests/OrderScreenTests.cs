@@ -1664,6 +1664,52 @@ namespace QuateRio.Tests
         }
     
 
+        /// <summary>J68: at the store's sync time, not yet synced today, the screen's one-minute timer
+        /// sends the day's paid orders to the cloud database (through the main menu's sync, as the
+        /// main menu stays open behind the screen) and records the day as synced.</summary>
+        [Fact]
+        public void AtTheSyncTimeTheOneMinuteTimerSendsTheDaysOrdersToTheCloud()
+        {
+            Guid orderID = Guid.NewGuid();
+            Scalar("Insert Into Orders (OrderID, OrderNo, Status, Active, Amount, Tax, Total, PaidCash, OrderDate, PaidDate, StationID, OrderEmp, Memos) Values (@p0, @p1, 2, 'true', 31.25, 0, 31.25, 31.25, @p2, @p2, 1, 0, '')",
+                orderID, new System.Random().Next(50000, 59999), DateTime.Now.AddMinutes(-5));
+            string store = new System.Random().Next(500000, 599999).ToString();
+            var before = (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode, Store.SyncTime, Store.SyncedDate, StationSetting.ServerFlag);
+            // The main menu is shown first, as the program shows it; its own timers are stopped
+            // (this test works the order screen's).
+            var main = new frmMainNew();
+            main.Show();
+            Application.DoEvents();
+            foreach (var t in typeof(frmMainNew).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Where(x => x.FieldType == typeof(System.Windows.Forms.Timer)))
+                ((System.Windows.Forms.Timer)t.GetValue(main))?.Stop();
+            Answering(null, () => Call(main, "btnOrder_Click", main, EventArgs.Empty));
+            frmSales frm = Application.OpenForms.OfType<frmSales>().Last();
+            Assert.False(main.Visible);
+            try
+            {
+                (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode) = ("127.0.0.1", "pos", "pos", store);
+                Store.SyncTime = DateTime.Now.ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture);
+                Store.SyncedDate = DateTime.Today.AddDays(-1).ToShortDateString();
+                StationSetting.ServerFlag = true;
+                List<string> boxes = Answering(null, () =>
+                {
+                    Call(frm, "timer_1Min_Tick", null, EventArgs.Empty);
+                    WaitUntil(() => !Field<BackgroundWorker>(frm, "cloudBackGroundWorker").IsBusy && !Field<BackgroundWorker>(frm, "breakMessageWorker").IsBusy, 60000);
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal(DateTime.Today.ToShortDateString(), Store.SyncedDate);
+            }
+            finally
+            {
+                (Store.CloudServer, Store.CloudUsername, Store.CloudPassword, Store.CloudStoreCode, Store.SyncTime, Store.SyncedDate, StationSetting.ServerFlag) = before;
+                Close(frm);
+                Answering(null, () => main.Dispose());
+            }
+            Assert.Equal(31.25m, Convert.ToDecimal(Cloud("Select Amount From Orders Where StoreCode = @p0 And Order_ID = @p1", store, orderID.ToString())));
+            Scalar("Delete From Orders Where OrderID = @p0", orderID);
+        }
+    
+
         [Fact]
         public void AnOverdueKaraokeRoomIsShownRedAndBlinks()
         {

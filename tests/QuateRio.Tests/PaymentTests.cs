@@ -16,7 +16,7 @@ namespace QuateRio.Tests
     /// The payment screen (frmPayment, jobs J71-J81) and the card terminal screens (J82-J85) as the
     /// order screen, the card history and the report screen open them; the card terminal is the
     /// POSLink stand-in at the station's terminal address. J80 (the customer's receipt question,
-    /// frm2ndPrintQuestion) opens only on a second monitor, which the test display doesn't have.
+    /// frm2ndPrintQuestion) opens only on a second monitor: SecondDisplayTests.
     /// </summary>
     public class PaymentTests : IDisposable
     {
@@ -477,7 +477,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>A card sale of the whole 10.00 through the payment screen.</summary>
-        private static Invoice PaidByCard()
+        internal static Invoice PaidByCard()
         {
             Invoice inv;
             var frm = NewPaymentScreen(out inv);

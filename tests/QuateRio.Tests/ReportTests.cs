@@ -480,6 +480,28 @@ namespace QuateRio.Tests
             finally { Close(report); }
         }
 
+        [Fact]
+        public void J118_Wage_PaysTheShiftHoursAtTheEmployeesRate()
+        {
+            DateTime today = DateTime.Today;
+            var clerk = new Employee { FirstName = "Wes", LastName = "Wage" + Guid.NewGuid().ToString("N").Substring(0, 6), Password = "95033", Rate = 16.00m, RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "",
+                State = "", Zipcode = "", CreateDate = DateTime.Now, Active = true, PayDay = 5, Time_in = new DateTime(2000, 1, 1), Time_out = new DateTime(2000, 1, 1) };
+            clerk.ID = clerk.addEmployeeToDB();
+            // A 4.5-hour shift with a 15-minute rest break (ClockType 2) inside it, as the time clock saves them.
+            foreach (var t in new[] { new { Type = 1, In = 9.0, Out = 13.5 }, new { Type = 2, In = 11.0, Out = 11.25 } })
+                Assert.Equal("0", new Timecard { StoreID = 0, EmployeeID = clerk.ID, ClockIn = today.AddHours(t.In), ClockOut = today.AddHours(t.Out), ClockType = t.Type,
+                    Memo1 = "", Memo2 = "", CreateDate = today.AddHours(t.In), Active = true }.saveTimcardTransactionToDB(0));
+            Form report = Open("Employees", "Wage");
+            try
+            {
+                PickRange(report, today, today);
+                DataRow r = Row(report, "Employee", "Wes " + clerk.LastName);
+                Assert.Equal(4.5m, Convert.ToDecimal(r["Hours"]));
+                Assert.Equal(72.00m, Convert.ToDecimal(r["Wage"]));
+            }
+            finally { Close(report); }
+        }
+
         /// <summary>What the steps print on the station's receipt printer (the bytes its file gains, one character each).</summary>
         private static string Printed(Action print)
         {
@@ -562,6 +584,80 @@ namespace QuateRio.Tests
                 Assert.Equal("$7.50", cells["F4"]);     // total of the invoice discounts
                 Assert.Equal("# Staff 0413", cells["A7"]);
                 Assert.Equal("2", cells["B7"]);
+            }
+            finally { Close(report); }
+        }
+
+        /// <summary>A card sale of 10.00 on the terminal stand-in, made through the payment screen as PaymentTests makes it.</summary>
+        private static Invoice CardSale()
+        {
+            Environment.SetEnvironmentVariable("QUATERIO_PAX_CARD", "4111111111111111|TEST CARD");
+            try { return PaymentTests.PaidByCard(); }
+            finally { Environment.SetEnvironmentVariable("QUATERIO_PAX_CARD", null); }
+        }
+
+        [Fact]
+        public void J119_CreditCardTransaction_ListsTheCardSaleOfTheDay()
+        {
+            Invoice order = CardSale();
+            string refNum = Convert.ToString(Scalar("Select RefNum From CCTransactions Where OrderID = @p0", order.OrderID));
+            Form report = Open("Payment", "Credit Card Transaction");
+            try
+            {
+                PickRange(report, DateTime.Today, DateTime.Today);
+                DataRow r = Row(report, "RefNum", refNum);
+                Assert.Equal(10.00m, Convert.ToDecimal(r["Amount"]));
+                Assert.Equal("1111", Convert.ToString(r["Card"]));
+            }
+            finally { Close(report); }
+        }
+
+        /// <summary>Presses Batch Close and answers its question Yes (after the closer's look at the open forms); returns the texts of the boxes that followed.</summary>
+        private static List<string> BatchClose(Form report) => ClosingModals(() => ((Button)report.Controls.Find("btnBatch", true)[0]).PerformClick(),
+            f => { if (!(f is frmMessageYesNoSmall)) return false; f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Yes)); return true; });
+
+        [Fact]
+        public void J119_CreditCardBatchSummary_ShowsTheClosedBatchAndTheDaysSales()
+        {
+            Form report = Open("Payment", "Credit Card Batch Summary");
+            try
+            {
+                PickRange(report, DateTime.Today, DateTime.Today);
+                // What earlier sales left in the terminal's open batch is settled first.
+                BatchClose(report);
+                Func<string, string, DataGridViewRow> row = (kind, batch) => Grid(report).Rows.Cast<DataGridViewRow>()
+                    .SingleOrDefault(r => Equals(r.Cells["Kind"].Value, kind) && (batch == null || Equals(Convert.ToString(r.Cells["Batch"].Value), batch)));
+                Func<DataGridViewRow, decimal> amount = r => r == null ? 0 : decimal.Parse(Convert.ToString(r.Cells["Amount"].Value), System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.GetCultureInfo("en-US"));
+                decimal salesBefore = amount(row("SALE", null));
+
+                Invoice first = CardSale();
+                CardSale();
+                List<string> boxes = BatchClose(report);
+                string batchNo = Convert.ToString(Scalar("Select BatchNum From CCTransactions Where OrderID = @p0", first.OrderID));
+                DataGridViewRow closed = row("BATCH", batchNo);
+                Assert.True(closed != null, string.Join("\n", boxes));
+                Assert.Equal("2", Convert.ToString(closed.Cells["Transactions"].Value));
+                Assert.Equal(20.00m, amount(closed));
+                Assert.Equal(salesBefore + 20.00m, amount(row("SALE", null)));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J119_CreditCardFees_ListsTheCardFeeOfEachCardOrder()
+        {
+            DateTime now = DateTime.Now;
+            int menu = NewMenu("Fee cat", "Bossam", 20.00m);
+            // A 3% card fee, kept in Fee3 as the payment screen keeps it, and a delivery order paid
+            // by card whose delivery charge (SurAmount) is no card fee.
+            Invoice withFee = PaidOrder(o => o.Fee3 = 0.60m, now, 0, 20.60m, 0, Line(menu, "Bossam", 1, 20.00m));
+            Invoice delivery = PaidOrder(o => o.SurAmount = 4.00m, now, 0, 24.00m, 0, Line(menu, "Bossam", 1, 20.00m));
+            Form report = Open("Payment", "Credit Card Fees");
+            try
+            {
+                PickRange(report, now.Date, now.Date);
+                Assert.Equal(0.60m, Convert.ToDecimal(Row(report, "OrderID", withFee.OrderID)["Fee"]));
+                Assert.DoesNotContain(((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>(), r => Convert.ToString(r["OrderID"]) == delivery.OrderID.ToString());
             }
             finally { Close(report); }
         }

@@ -13,7 +13,7 @@ namespace QuateRio.Common
         /// </summary>
         private static readonly string[] stationConfigNames =
         {
-            "KitchenDisplayName", "KDS_Matrix", "CreditCardTipPrompt", "CreditCardSign", "NoCCReceiptToInvPrinter", "DisableScreenKeyboard",
+            "KitchenDisplayName", "KDS_Matrix", "KDS_Font_OrderNo", "KDS_Font_Grid", "CreditCardTipPrompt", "CreditCardSign", "NoCCReceiptToInvPrinter", "DisableScreenKeyboard",
             "ForceCutKitchen1", "ForceCutKitchen2", "ForceCutKitchen3", "ForceCutKitchen4", "ForceCutKitchen5",
             "ForceCutKitchen6", "ForceCutKitchen7", "ForceCutKitchen8", "ForceCutKitchen9", "ForceCutKitchen10",
             "OrderSheet1", "OrderSheet2", "OrderSheet3", "ForceCutOrderSheet1", "ForceCutOrderSheet2", "ForceCutOrderSheet3",

@@ -427,7 +427,7 @@ END";
         }
 
 
-        private void bw_DoCloudWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        internal void bw_DoCloudWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             if (Store.CloudStoreCode == "1113")
             {

@@ -152,7 +152,8 @@ namespace QuateRio.View
         {
             try
             {
-                if (!StationSetting.ServerFlag || cloudBackGroundWorker.IsBusy)
+                // While the order screen is open its own one-minute timer runs this sync.
+                if (!StationSetting.ServerFlag || cloudBackGroundWorker.IsBusy || Application.OpenForms["frmSales"] != null)
                     return;
 
                 if (Store.SyncTime != "NONE" && Store.SyncTime != "" && Store.SyncedDate != DateTime.Today.ToShortDateString())

@@ -113,6 +113,8 @@ namespace QuateRio.View
             _bgWorkerBackup.DoWork += (s, a) => Util.backup_database();
 
             cloudBackGroundWorker = new BackgroundWorker();
+            // The day's cloud sync (checkAutoSync) is the main menu's, which stays open behind this screen.
+            cloudBackGroundWorker.DoWork += (s, a) => Application.OpenForms.OfType<frmMainNew>().First().bw_DoCloudWork(s, a);
             cloudBGWorker_OrderUpdate = new BackgroundWorker();
             cloudBGWorker_OrderUpdate.DoWork += bw_DoCloudWork_OrderUpdate;
             cloudBGWorker_SalesInventory = new BackgroundWorker();

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.BackOffice
 {
-    /// <summary>Credit card fees charged on the paid orders of the dates chosen (Orders.SurAmount on card-paid orders).</summary>
+    /// <summary>Credit card fees charged on the paid orders of the dates chosen (Orders.Fee3 on card-paid orders).</summary>
     public partial class frmCreditcardFees : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.BackOffice
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate As PaidDate, Orders.OrderID As OrderID, Orders.PaidCard As Card, Orders.SurAmount As Fee From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.PaidCard <> 0 And Orders.SurAmount <> 0 Order By Orders.PaidDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate As PaidDate, Orders.OrderID As OrderID, Orders.PaidCard As Card, Orders.Fee3 As Fee From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.PaidCard <> 0 And Orders.Fee3 <> 0 Order By Orders.PaidDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.BackOffice
 {
-    /// <summary>Hours worked per employee (Timecard) in the dates chosen.</summary>
+    /// <summary>Hours worked and wage (hours x Employees.Rate) per employee (Timecard shifts) in the dates chosen.</summary>
     public partial class frmTimecardPayroll : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.BackOffice
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Employees.FirstName As Employee, Count(*) As Shifts, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut)) / 60.0 As Hours From Timecard Inner Join Employees On Employees.ID = Timecard.EmployeeID Where Timecard.ClockIn Between @dtFrom And @dtTo And Timecard.Active = 1 Group By Employees.FirstName Order By Employees.FirstName", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Employees.FirstName + ' ' + Employees.LastName As Employee, Count(*) As Shifts, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut)) / 60.0 As Hours, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut) * Employees.Rate) / 60.0 As Wage From Timecard Inner Join Employees On Employees.ID = Timecard.EmployeeID Where Timecard.ClockIn Between @dtFrom And @dtTo And Timecard.ClockType = 1 And Timecard.Active = 1 Group By Employees.ID, Employees.FirstName, Employees.LastName Order By Employees.FirstName", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.BackOffice
 {
-    /// <summary>Hours worked per employee and day (Timecard) in the dates chosen, for the California break rule.</summary>
+    /// <summary>Hours worked and wage (hours x Employees.Rate) per employee and day (Timecard shifts) in the dates chosen, for the California break rule.</summary>
     public partial class frmTimecardPayrollNew : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.BackOffice
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Employees.FirstName As Employee, Convert(date, Timecard.ClockIn) As Day, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut)) / 60.0 As Hours From Timecard Inner Join Employees On Employees.ID = Timecard.EmployeeID Where Timecard.ClockIn Between @dtFrom And @dtTo And Timecard.Active = 1 Group By Employees.FirstName, Convert(date, Timecard.ClockIn) Order By Employees.FirstName, Convert(date, Timecard.ClockIn)", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Employees.FirstName + ' ' + Employees.LastName As Employee, Convert(date, Timecard.ClockIn) As Day, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut)) / 60.0 As Hours, Sum(DateDiff(minute, Timecard.ClockIn, Timecard.ClockOut) * Employees.Rate) / 60.0 As Wage From Timecard Inner Join Employees On Employees.ID = Timecard.EmployeeID Where Timecard.ClockIn Between @dtFrom And @dtTo And Timecard.ClockType = 1 And Timecard.Active = 1 Group By Employees.ID, Employees.FirstName, Employees.LastName, Convert(date, Timecard.ClockIn) Order By Employees.FirstName, Convert(date, Timecard.ClockIn)", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.
