@@ -84,7 +84,7 @@ namespace QuateRio.Tests
         const decimal TaxRate = 10m;
 
         /// <summary>A category with two items routed to kitchen printer 1, saved through the menu model.</summary>
-        static (int category, ServiceItem burger, ServiceItem soda) SeedMenu()
+        internal static (int category, ServiceItem burger, ServiceItem soda) SeedMenu()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             var category = new MenuCategory { Name = "Grill " + tag, ButtonName = "", Code = "", Name2 = "", ButtonColor = "#F1F2F2", Active = true, DispOrder = 0 };
@@ -121,7 +121,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>Opens the order screen the way frmMainNew's ORDER button does.</summary>
-        static frmSales OpenOrderScreen()
+        internal static frmSales OpenOrderScreen()
         {
             var main = new frmMainNew();
             var boxes = Answering(null, () => Call(main, "btnOrder_Click", main, EventArgs.Empty));
@@ -131,7 +131,7 @@ namespace QuateRio.Tests
             return frm;
         }
 
-        static void Close(frmSales frm)
+        internal static void Close(frmSales frm)
         {
             Field<SimpleButton>(frm, "btnSalesCancel");
             // The screen's timers are plain fields (the program keeps the screen for its whole
@@ -207,7 +207,7 @@ namespace QuateRio.Tests
         static Guid SavedOrderOf(ServiceItem item) => (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0", item.ID);
 
         /// <summary>On the take-out panel a tap on the order's ticket selects it (told from a double tap by the screen's timer).</summary>
-        static SimpleButton TapTicket(frmSales frm, Guid orderID)
+        internal static SimpleButton TapTicket(frmSales frm, Guid orderID)
         {
             var tickets = Field<List<SimpleButton>>(frm, "takeOutOrderButtons");
             Func<SimpleButton> find = () => tickets.FirstOrDefault(b => string.Equals(b.ToolTip, orderID.ToString(), StringComparison.OrdinalIgnoreCase));
@@ -737,7 +737,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>Sends a take-out order of the items and returns its OrderID; the screen is back on the take-out panel.</summary>
-        static Guid SendTakeout(frmSales frm, int category, params ServiceItem[] items)
+        internal static Guid SendTakeout(frmSales frm, int category, params ServiceItem[] items)
         {
             List<string> boxes = Answering(null, () =>
             {
@@ -1085,7 +1085,7 @@ namespace QuateRio.Tests
     
 
         /// <summary>A Dictionary entry of the group, saved as the back office saves them.</summary>
-        static string SeedDictionary(string group, string name)
+        internal static string SeedDictionary(string group, string name)
         {
             var d = new CDictionary { StoreID = 0, GroupName = group, Kind = "", Code = "", Name = name, Name2 = "", Name3 = "", DisplayOrder = 0, Ext1 = "", Ext2 = "", Active = true };
             Assert.True(d.SaveDictionary(d), d.ErrorMessage);
@@ -1093,7 +1093,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>Presses the button with the text on a box (the Dictionary choices are captioned buttons).</summary>
-        static void PressText(Form f, string text) => FindAll<Button>(f).First(b => b.Text == text).PerformClick();
+        internal static void PressText(Form f, string text) => FindAll<Button>(f).First(b => b.Text == text).PerformClick();
 
         static IEnumerable<T> FindAll<T>(Control c) where T : Control =>
             c.Controls.OfType<T>().Concat(c.Controls.Cast<Control>().SelectMany(FindAll<T>));

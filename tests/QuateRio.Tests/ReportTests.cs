@@ -21,7 +21,7 @@ namespace QuateRio.Tests
     /// and the figures checked against orders the test saved through the program's models. Each
     /// test works on a day of its own in the past, so other tests' orders of today don't count.
     /// </summary>
-    public class ReportTests
+    public partial class ReportTests
     {
         public ReportTests()
         {
@@ -132,7 +132,7 @@ namespace QuateRio.Tests
 
         /// <summary>A line of an order: quantity × price, with its tax.</summary>
         private static InvoiceItem Line(int menuID, string name, int qty, decimal price, decimal tax = 0) =>
-            new InvoiceItem { MenuID = menuID, Name = name, Quantity = qty, Quantity2 = qty, Price = price, Subtotal = qty * price, Tax = tax, Total = qty * price + tax, CreateEmp = Manager.ID };
+            new InvoiceItem { MenuID = menuID, Name = name, Quantity = qty, Quantity2 = qty, Price = price, Subtotal = qty * price, Tax = tax, CreateEmp = Manager.ID };
 
         private static Invoice PaidOrder(DateTime paid, decimal cash, decimal card, decimal tax, params InvoiceItem[] items) => PaidOrder(null, paid, cash, card, tax, items);
 

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>Number of coupon charges per member in the dates chosen.</summary>
+    /// <summary>Number of coupon charges (orders paid with a coupon, IOption2 1) per member in the dates chosen.</summary>
     public partial class frmCouponChargeCount : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Count(*) As Charges, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Count(*) As Charges, Sum(Orders.PaidOther3) As Amount From Orders Inner Join CompanyMembers On CompanyMembers.CSN = Orders.SOption2 Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.IOption2 = 1 Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>Coupon charges, the transactions of kind 2, in the dates chosen.</summary>
+    /// <summary>Coupon charges in the dates chosen: the orders paid with an ID card's coupon (IOption2 1, the coupon in IOption1, its share in PaidOther3).</summary>
     public partial class frmCouponChargeHistory : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.TrDate As Date, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, CompanyMemberTrans.UsedAmount As Amount, CompanyMemberTrans.Comment As Comment From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Order By CompanyMemberTrans.TrDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate As Date, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Coupon.CouponName As CouponName, Orders.PaidOther3 As Amount From Orders Inner Join CompanyMembers On CompanyMembers.CSN = Orders.SOption2 Left Join Coupon On Coupon.ID = Orders.IOption1 Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.IOption2 = 1 Order By Orders.PaidDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

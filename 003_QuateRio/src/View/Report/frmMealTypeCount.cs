@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using QuateRio.Common;
 using QuateRio.View.Report;
@@ -9,7 +10,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>Number of ID card meals per meal type (the transaction comment) in the dates chosen.</summary>
+    /// <summary>Number of ID card meals (orders paid with a member's card) per meal type in the dates chosen.</summary>
     public partial class frmMealTypeCount : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,13 +60,21 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.Comment As MealType, Count(*) As Meals, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMemberTrans.Comment Order By CompanyMemberTrans.Comment", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate, Orders.StationID, Orders.Total From Orders Inner Join CompanyMembers On CompanyMembers.CSN = Orders.SOption2 Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.
                     cmd.Parameters.AddWithValue("@dtTo", Convert.ToDateTime(txtTo.Text).AddDays(1));
+                    DataTable orders = new DataTable();
+                    new SqlDataAdapter(cmd).Fill(orders);
+                    // The meal type of an order as the sales upload names it (frmMainNew.5.cs): by
+                    // the paid time on stations below 10, "Snack" on the others.
                     DataTable table = new DataTable();
-                    new SqlDataAdapter(cmd).Fill(table);
+                    table.Columns.Add("MealType", typeof(string));
+                    table.Columns.Add("Meals", typeof(int));
+                    table.Columns.Add("Amount", typeof(decimal));
+                    foreach (var meal in orders.Rows.Cast<DataRow>().GroupBy(r => Convert.ToInt32(r["StationID"]) < 10 ? Util.convertMealType(Convert.ToDateTime(r["PaidDate"])) : "Snack").OrderBy(g => g.Key))
+                        table.Rows.Add(meal.Key, meal.Count(), meal.Sum(r => Convert.ToDecimal(r["Total"])));
                     grid.DataSource = table;
                 }
             }

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>ID card (RF) charges, the transactions of kind 1, in the dates chosen.</summary>
+    /// <summary>ID card (RF) charges in the dates chosen: the first charge (kind 1) and recharges (kind 3), whose amount the charging screen keeps in SOption3.</summary>
     public partial class frmRFChargeHistory : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.TrDate As Date, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, CompanyMemberTrans.UsedAmount As Amount, CompanyMemberTrans.RemainAmount As Balance From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 1 Order By CompanyMemberTrans.TrDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CompanyMemberTrans.TrDate As Date, CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Cast(CompanyMemberTrans.SOption3 As money) As Amount, CompanyMemberTrans.RemainAmount As Balance From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind In (1, 3) Order By CompanyMemberTrans.TrDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Total) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Inner Join Order_Details On Order_Details.OrderID = CompanyMemberTrans.OrderID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName, Order_Details.Name Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal + Order_Details.Tax) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Inner Join Order_Details On Order_Details.OrderID = CompanyMemberTrans.OrderID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName, Order_Details.Name Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

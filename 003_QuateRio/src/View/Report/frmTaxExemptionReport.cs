@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>Paid orders of the dates chosen that had tax exempted.</summary>
+    /// <summary>Paid orders of the dates chosen that had tax exempted, with the exemption's name and the ID number frmTaxExemption took (kept in TaxExemptCode).</summary>
     public partial class frmTaxExemptionReport : Form
     {
         private TextBox txtFrom, txtTo;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate As PaidDate, Orders.OrderID As OrderID, Orders.Amount As Sales, Orders.TaxExempt As TaxExempt, Orders.Total As Total From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.TaxExempt <> 0 Order By Orders.PaidDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Orders.PaidDate As PaidDate, Orders.OrderID As OrderID, Orders.Amount As Sales, Orders.TaxExempt As TaxExempt, Orders.TaxExemptName As Name, Orders.TaxExemptCode As IDNumber, Orders.Total As Total From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Orders.TaxExempt <> 0 Order By Orders.PaidDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

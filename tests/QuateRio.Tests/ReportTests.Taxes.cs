@@ -1,0 +1,130 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using QuateRio.Common;
+using QuateRio.Model;
+using QuateRio.View;
+using QuateRio.View.Report;
+using Xunit;
+using static QuateRio.Tests.TestProgram;
+
+namespace QuateRio.Tests
+{
+    /// <summary>The Payment group's Taxes, Tax Exemption and Voided/Deleted Items reports (J119).</summary>
+    public partial class ReportTests
+    {
+        private static DataRow Single(Form report) => ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Single();
+
+        [Fact]
+        public void J119_Taxes_SumsTax1AndTax2OfTheDay()
+        {
+            DateTime day = new DateTime(2018, 10, 16);
+            int menu = NewMenu("Tax cat 1016", "Galbitang", 20.00m);
+            // The order screen keeps each tax of the order apart (Tax1, Tax2) and their sum in Tax.
+            PaidOrder(o => { o.Tax1 = 1.60m; o.Tax2 = 0.40m; }, day.AddHours(12), 22.00m, 0, 2.00m, Line(menu, "Galbitang", 1, 20.00m, 2.00m));
+            PaidOrder(o => { o.Tax1 = 3.20m; o.Tax2 = 0.80m; }, day.AddHours(18), 0, 44.00m, 4.00m, Line(menu, "Galbitang", 2, 20.00m, 4.00m));
+            PaidOrder(o => { o.Tax1 = 1.60m; o.Tax2 = 0.40m; o.Status = 99; }, day.AddHours(19), 0, 0, 2.00m, Line(menu, "Galbitang", 1, 20.00m, 2.00m));   // voided
+            string tax2 = Setting("Tax2Rate");
+            try
+            {
+                // A store with a second tax rate gets the report of each tax.
+                SetSetting("Tax2Rate", "2");
+                Form report = Open("Payment", "Taxes");
+                try
+                {
+                    Assert.IsType<frmTaxReport2>(report);
+                    PickRange(report, day, day);
+                    DataRow r = Single(report);
+                    Assert.Equal(2, Convert.ToInt32(r["Orders"]));
+                    Assert.Equal(60.00m, Convert.ToDecimal(r["Sales"]));
+                    Assert.Equal(4.80m, Convert.ToDecimal(r["Tax1"]));
+                    Assert.Equal(1.20m, Convert.ToDecimal(r["Tax2"]));
+                    Assert.Equal(6.00m, Convert.ToDecimal(r["Tax"]));
+                }
+                finally { Close(report); }
+            }
+            finally
+            {
+                SetSetting("Tax2Rate", tax2);
+                Store.readStoreInfo();
+            }
+        }
+
+        [Fact]
+        public void J119_TaxExemption_ListsTheExemptOrderWithItsNameAndNumber()
+        {
+            DateTime day = new DateTime(2018, 10, 17);
+            int menu = NewMenu("Exempt cat 1017", "Bibimbap 1017", 15.00m);
+            // As the order screen saves an order given a tax-exemption button in frmTaxExemption: no
+            // tax, the taxes it would have charged in TaxExempt, the button's name and the ID number
+            // typed (TaxExemptCode).
+            Invoice exempt = PaidOrder(o => { o.Tax1 = 0; o.TaxExempt = 1.20m; o.TaxExemptButtonIndex = 3; o.TaxExemptName = "Church 1017"; o.TaxExemptCode = "EX-1017"; },
+                day.AddHours(12), 15.00m, 0, 0, Line(menu, "Bibimbap 1017", 1, 15.00m));
+            PaidOrder(day.AddHours(13), 16.20m, 0, 1.20m, Line(menu, "Bibimbap 1017", 1, 15.00m, 1.20m));   // taxed
+            Form report = Open("Payment", "Tax Exemption");
+            try
+            {
+                PickRange(report, day, day);
+                DataRow r = Single(report);
+                Assert.Equal(exempt.OrderID.ToString(), Convert.ToString(r["OrderID"]));
+                Assert.Equal(1.20m, Convert.ToDecimal(r["TaxExempt"]));
+                Assert.Equal(15.00m, Convert.ToDecimal(r["Total"]));
+                Assert.Equal("Church 1017", Convert.ToString(r["Name"]));
+                Assert.Equal("EX-1017", Convert.ToString(r["IDNumber"]));
+            }
+            finally { Close(report); }
+        }
+
+        [Fact]
+        public void J119_VoidedDeletedItems_ListsTheLinesOfAnOrderVoidedOnTheOrderScreen()
+        {
+            new OrderScreenTests();   // the order screen's station and open orders, as its tests set them
+            var menu = OrderScreenTests.SeedMenu();
+            string reason = OrderScreenTests.SeedDictionary("VoidReason", "Spilled " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            string ask = Setting("AskVoidReason");
+            Guid orderID;
+            try
+            {
+                SetSetting("AskVoidReason", "1");
+                Store.readStoreInfo();
+                // A take-out order of a burger and two sodas is sent, then voided from the take-out
+                // panel with the reason chosen.
+                var frm = OrderScreenTests.OpenOrderScreen();
+                try
+                {
+                    orderID = OrderScreenTests.SendTakeout(frm, menu.category, menu.burger, menu.soda, menu.soda);
+                    OrderScreenTests.TapTicket(frm, orderID);
+                    var boxes = ClosingModals(() => Field<SimpleButton>(frm, "btnVoidTakeout").PerformClick(), f =>
+                    {
+                        if (!(f is frmChooseDictionary)) return false;
+                        // Pressed after the closer's look at the open forms, which the press changes.
+                        f.BeginInvoke((Action)(() => OrderScreenTests.PressText(f, reason)));
+                        return true;
+                    });
+                    Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                }
+                finally { OrderScreenTests.Close(frm); }
+            }
+            finally
+            {
+                SetSetting("AskVoidReason", ask);
+                Store.readStoreInfo();
+            }
+            Assert.Equal(reason, Convert.ToString(Scalar("Select d.Name From Orders o Join Dictionary d On d.ID = o.CancelOrderReason Where o.OrderID = @p0", orderID)));
+
+            Form report = Open("Payment", "Voided/Deleted Items");
+            try
+            {
+                PickRange(report, DateTime.Today, DateTime.Today);
+                var lines = ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["OrderID"]) == orderID.ToString()).ToList();
+                Assert.Equal(menu.burger.Name + "|1|12.50", string.Join(",", lines.Where(r => Convert.ToString(r["Item"]) == menu.burger.Name)
+                    .Select(r => r["Item"] + "|" + Convert.ToInt32(r["Qty"]) + "|" + Convert.ToDecimal(r["Amount"]).ToString("0.00"))));
+                Assert.Equal(2, lines.Where(r => Convert.ToString(r["Item"]) == menu.soda.Name).Sum(r => Convert.ToInt32(r["Qty"])));
+                Assert.Equal(16.50m, lines.Sum(r => Convert.ToDecimal(r["Amount"])));
+            }
+            finally { Close(report); }
+        }
+    }
+}
