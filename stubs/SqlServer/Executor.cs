@@ -320,6 +320,8 @@ partial class Executor : IDisposable
         {
             string n = r.GetName(i); ColInfo ci = null;
             foreach (var t in tables) if ((ci = t.Col(n)) != null) break;
+            // A name of a query table's column given to a value of another kind (Coupon.CouponName As Coupon, Orders.Coupon being money) keeps the value's type.
+            if (ci != null && ci.Type.IsString != (r.GetFieldType(i) == typeof(string)) && rs.Rows.Any(x => x[i] is not DBNull)) ci = null;
             var col = new Col { Name = n == "?column?" ? "" : ci?.Name ?? (tr?.Original(n) ?? n), Type = ci?.Type ?? PgToSql(r.GetDataTypeName(i), rs.Rows, i), Identity = ci?.Identity ?? false };
             if (ci != null && col.Type.Name == "bigint" && r.GetFieldType(i) != typeof(long)) col.Type = PgToSql(r.GetDataTypeName(i), rs.Rows, i);
             if (col.Name.Length > 0 && tr?.Original(n) is string o && !o.Equals(col.Name)) col.Name = o;

@@ -61,9 +61,14 @@ class TokenWriter
     }
     public void Result(ResultSet rs)
     {
-        W.Write((byte)0x81); W.Write((ushort)rs.Cols.Count);
-        foreach (var c in rs.Cols) { W.Write(0); W.Write((ushort)(c.Identity ? 0x11 : 0x09)); TypeInfo(c.Type); BVar(c.Name); }
-        foreach (var r in rs.Rows) { W.Write((byte)0xD1); for (int i = 0; i < rs.Cols.Count; i++) Value(rs.Cols[i].Type, r[i]); }
+        long at = Ms.Length;
+        try
+        {
+            W.Write((byte)0x81); W.Write((ushort)rs.Cols.Count);
+            foreach (var c in rs.Cols) { W.Write(0); W.Write((ushort)(c.Identity ? 0x11 : 0x09)); TypeInfo(c.Type); BVar(c.Name); }
+            foreach (var r in rs.Rows) { W.Write((byte)0xD1); for (int i = 0; i < rs.Cols.Count; i++) Value(rs.Cols[i].Type, r[i]); }
+        }
+        catch { Ms.SetLength(at); throw; } // a value that does not fit its column leaves no half result: the error follows whole tokens
     }
 
     static int DecLen(int p) => p <= 9 ? 5 : p <= 19 ? 9 : p <= 28 ? 13 : 17;
