@@ -88,9 +88,10 @@ namespace QuateRio.Tests
             try
             {
                 PickRange(report, day, day);
-                DataRow r = Row(report, "OrderID", order.OrderID);
-                Assert.Equal("Galbitang", r["Item"]);
-                Assert.Equal(15.12m, Convert.ToDecimal(r["Amount"]));
+                // The refunded item alone, at what was given back for it.
+                SalesReport r = Items(report).Single(x => x.MenuID == soup.ToString());
+                Assert.Equal(15.12m, r.OrderDetailsSubtotal + Convert.ToDecimal(r.OrderDetailsTax));
+                Assert.DoesNotContain(Items(report), x => x.MenuID == side.ToString());
             }
             finally { Close(report); }
         }

@@ -27,7 +27,7 @@ namespace QuateRio.View.Report
         {
             reportNo = parReportNo;
             title = reportNo == 2 ? "Sales By Item" : reportNo == 3 ? "Sales By Item with modifier" : reportNo == 5 ? "Sales Item By Platform"
-                : reportNo == 79 ? "ID Card Sales Details By Customer" : Titles[reportNo];
+                : reportNo == 42 ? "Refund" : reportNo == 79 ? "ID Card Sales Details By Customer" : Titles[reportNo];
             InitializeComponent();
         }
 
@@ -38,7 +38,6 @@ namespace QuateRio.View.Report
             { 21, "Sales By Category, Item" },
             { 40, "Voided/Deleted Items" },
             { 41, "Void Payment" },
-            { 42, "Refund" },
             { 43, "Payout" },
             { 51, "Menu Price Change" },
             { 52, "Item Price Change" },
@@ -62,7 +61,7 @@ namespace QuateRio.View.Report
             { 78, "Select Convert(date, CompanyMemberTrans.TrDate) As Day, Count(*) As Payments, Sum(CompanyMemberTrans.UsedAmount) As Amount From CompanyMemberTrans Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo And CompanyMemberTrans.TrKind = 2 Group By Convert(date, CompanyMemberTrans.TrDate) Order By Convert(date, CompanyMemberTrans.TrDate)" }
         };
 
-        /// <summary>Reports 2, 3, 5 and 79 come from the SalesReport procedures; the others from their query.</summary>
+        /// <summary>Reports 2, 3, 5, 42 and 79 come from the SalesReport procedures; the others from their query.</summary>
         private object loadReport(SqlConnection conn, DateTime from, DateTime to)
         {
             var list = new System.Collections.Generic.List<Model.SalesReport>();
@@ -79,6 +78,7 @@ namespace QuateRio.View.Report
                     if (res != "0") throw new Exception(res);
                     return list;
                 case 5: res = model.GetSalesItemByPlatform(list, from, to, 0, ""); break;
+                case 42: res = model.GetSalesItemRefundInfo(list, from, to, 0); break;
                 case 79: res = model.GetSalesKeycardCustomerInfo(list, from, to); break;
                 default:
                     using (SqlCommand cmd = new SqlCommand(Queries[reportNo], conn))
