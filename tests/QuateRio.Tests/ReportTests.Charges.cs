@@ -31,7 +31,7 @@ namespace QuateRio.Tests
             Assert.NotEqual(0, new CompanyMemberMealCardTr { Action = 0, Active = true, Comment = "", MemberID = member.ID, EmpID = -1, SOption1 = member.CSN, OrderID = Guid.Empty,
                 IOption1 = -1, StoreID = 1, TrDate = at, UsedAmount = 0m, SOption3 = amount.ToString(), TrKind = kind, RemainAmount = balance }.saveMealCardTrToDB(0));
 
-        /// <summary>A meal paid from the card's balance as processingMichiganLGEmployee saves it (kind 2, Action 1).</summary>
+        /// <summary>A meal paid from the card's balance as processingMichiganLGEmployee and the kiosk save it (kind 2, Action 1, the order's ID and number).</summary>
         private static void PaidFromCard(CompanyMember member, Invoice order, decimal used, decimal balance) =>
             Assert.NotEqual(0, new CompanyMemberMealCardTr { Action = 1, Active = true, Comment = "", MemberID = member.ID, EmpID = -1, SOption1 = member.CSN, OrderID = order.OrderID,
                 IOption1 = order.OrderNo, StoreID = 1, TrDate = order.PaidDate, UsedAmount = used, TrKind = 2, RemainAmount = balance }.saveMealCardTrToDB(0));
@@ -52,19 +52,19 @@ namespace QuateRio.Tests
             }, paid, 0, 0, tax, Line(menu, "Tango", 1, price, tax));
         }
 
-        /// <summary>Opens a report of the ID Card group as a store with NFC card type 2 shows it; the settings are put back after.</summary>
-        private static void IdCardReport(string caption, DateTime day, Action<DataRow[]> check)
+        /// <summary>Opens a report of the ID Card group, for the day, as a store with the NFC card type given shows it; the settings are put back after.</summary>
+        private static void IdCardReport(string nfcCardType, string caption, DateTime day, Action<Form> check)
         {
             string keycard = Setting("KeycardManagement"), nfc = Setting("NFCCardType");
             try
             {
                 SetSetting("KeycardManagement", "1");
-                SetSetting("NFCCardType", "2");
+                SetSetting("NFCCardType", nfcCardType);
                 Form report = Open("ID Card", caption);
                 try
                 {
                     PickRange(report, day, day);
-                    check(((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().ToArray());
+                    check(report);
                 }
                 finally { Close(report); }
             }
@@ -85,8 +85,9 @@ namespace QuateRio.Tests
             CompanyMember member = CardMember("0820000001", "Cho0820");
             Charged(member, day.AddHours(8), 1, 40.00m, 40.00m);
             PaidFromCard(member, CardOrder(member, day.AddHours(12), 9.00m, 0.50m), 9.50m, 30.50m);
-            IdCardReport("Paid History", day, rows =>
+            IdCardReport("2", "Paid History", day, report =>
             {
+                DataRow[] rows = Rows(report);
                 DataRow paid = Of(rows, member).Single(r => Convert.ToDecimal(r["Used"]) != 0);
                 Assert.Equal(9.50m, Convert.ToDecimal(paid["Used"]));
                 Assert.Equal(30.50m, Convert.ToDecimal(paid["Remain"]));
@@ -101,8 +102,9 @@ namespace QuateRio.Tests
             Charged(member, day.AddHours(8), 1, 30.00m, 30.00m);
             PaidFromCard(member, CardOrder(member, day.AddHours(12), 8.00m, 0), 8.00m, 22.00m);
             Charged(member, day.AddHours(17), 3, 20.00m, 42.00m);
-            IdCardReport("RF Charge Report", day, rows =>
+            IdCardReport("2", "RF Charge Report", day, report =>
             {
+                DataRow[] rows = Rows(report);
                 DataRow[] charges = Of(rows, member);
                 Assert.Equal(new[] { 30.00m, 20.00m }, charges.Select(r => Convert.ToDecimal(r["Amount"])).ToArray());
                 Assert.Equal(42.00m, Convert.ToDecimal(charges[1]["Balance"]));
@@ -127,8 +129,9 @@ namespace QuateRio.Tests
             Charged(member, day.AddHours(8), 1, 30.00m, 30.00m);
             CardOrder(member, day.AddHours(12), 8.00m, 0.56m, coupon.ID);
             PaidFromCard(member, CardOrder(member, day.AddHours(18), 9.00m, 0.54m), 9.54m, 20.46m);   // paid from the balance: no coupon
-            IdCardReport("Coupon Charge Report", day, rows =>
+            IdCardReport("2", "Coupon Charge Report", day, report =>
             {
+                DataRow[] rows = Rows(report);
                 DataRow charge = Of(rows, member).Single();
                 Assert.Equal("Tango 0822", Convert.ToString(charge["CouponName"]));
                 Assert.Equal(8.56m, Convert.ToDecimal(charge["Amount"]));
@@ -145,8 +148,9 @@ namespace QuateRio.Tests
             CardOrder(member, day.AddHours(12), 8.00m, 0.56m, coupon.ID);
             CardOrder(member, day.AddHours(18), 10.00m, 0.70m, coupon.ID);
             PaidFromCard(member, CardOrder(member, day.AddHours(19), 9.00m, 0.54m), 9.54m, 20.46m);
-            IdCardReport("Coupon Charge Count", day, rows =>
+            IdCardReport("2", "Coupon Charge Count", day, report =>
             {
+                DataRow[] rows = Rows(report);
                 DataRow count = Of(rows, member).Single();
                 Assert.Equal(2, Convert.ToInt32(count["Charges"]));
                 Assert.Equal(19.26m, Convert.ToDecimal(count["Amount"]));
@@ -165,8 +169,9 @@ namespace QuateRio.Tests
             PaidFromCard(member, CardOrder(member, day.AddHours(12).AddMinutes(15), 5.00m, 0, station: 12), 5.00m, 26.44m);   // a snack station
             int menu = NewMenu("Guest cat 0824", "Tango", 7.00m);
             PaidOrder(o => o.SOption2 = "5551230824", day.AddHours(12), 7.00m, 0, 0, Line(menu, "Tango", 1, 7.00m));   // a guest's phone number, no card
-            IdCardReport("Meal Type Count", day, rows =>
+            IdCardReport("2", "Meal Type Count", day, report =>
             {
+                DataRow[] rows = Rows(report);
                 Func<string, DataRow> meal = type => rows.Single(r => Convert.ToString(r["MealType"]) == type);
                 Assert.Equal(2, Convert.ToInt32(meal("Lunch")["Meals"]));
                 Assert.Equal(17.56m, Convert.ToDecimal(meal("Lunch")["Amount"]));

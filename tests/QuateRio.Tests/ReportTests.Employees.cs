@@ -22,8 +22,6 @@ namespace QuateRio.Tests
             return emp;
         }
 
-        private static DataRow[] Rows(Form report) => ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().ToArray();
-
         [Fact]
         public void J118_EmployeeTipReport_SumsTheServersTips()
         {

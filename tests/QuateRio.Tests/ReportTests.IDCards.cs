@@ -19,62 +19,20 @@ namespace QuateRio.Tests
     /// </summary>
     public partial class ReportTests
     {
-        /// <summary>An ID-card holder saved as the back office saves one.</summary>
-        private static CompanyMember IdHolder(string csn, string lastName)
-        {
-            Scalar("Delete From CompanyMembers Where CSN = @p0", csn);
-            var member = new CompanyMember { FirstName = "Yuna", LastName = lastName, EmpID = "E" + csn, CSN = csn, Department = "LG", Company = "LG", Active = true };
-            Assert.NotEqual(-1, member.saveCompanyMemberToDB(0));
-            member.ID = member.NewID;
-            return member;
-        }
-
-        /// <summary>A meal paid from the card's balance as the kiosk saves it (kind 2, Action 1, the order's ID and number).</summary>
-        private static void MealFromCard(CompanyMember member, Guid orderID, int orderNo, DateTime at, decimal used, decimal balance) =>
-            Assert.NotEqual(0, new CompanyMemberMealCardTr { Action = 1, Active = true, Comment = "", MemberID = member.ID, EmpID = -1, SOption1 = member.CSN, OrderID = orderID,
-                IOption1 = orderNo, StoreID = 1, TrDate = at, UsedAmount = used, TrKind = 2, RemainAmount = balance }.saveMealCardTrToDB(0));
-
-        /// <summary>Opens a report of the ID Card group as a store with NFC card type 1 shows it, for the day; the settings are put back after.</summary>
-        private static void NfcOneReport(string caption, DateTime day, Action<Form> check)
-        {
-            string keycard = Setting("KeycardManagement"), nfc = Setting("NFCCardType");
-            try
-            {
-                SetSetting("KeycardManagement", "1");
-                SetSetting("NFCCardType", "1");
-                Form report = Open("ID Card", caption);
-                try
-                {
-                    PickRange(report, day, day);
-                    check(report);
-                }
-                finally { Close(report); }
-            }
-            finally
-            {
-                SetSetting("KeycardManagement", keycard);
-                SetSetting("NFCCardType", nfc);
-                Store.readStoreInfo();
-            }
-        }
-
-        private static DataRow[] IdRows(Form report) => ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().ToArray();
-
         [Fact]
         public void J120_DailyIDCardSales_SumsTheCardPaymentsOfEachDay()
         {
             DateTime day = new DateTime(2018, 12, 3);
-            CompanyMember mina = IdHolder("1203000001", "Han1203"), joon = IdHolder("1203000002", "Seo1203");
+            CompanyMember mina = CardMember("1203000001", "Han1203"), joon = CardMember("1203000002", "Seo1203");
             // Charged first (kind 1, counts as no sale), then three meals on the day and one the day after.
-            Assert.NotEqual(0, new CompanyMemberMealCardTr { Action = 0, Active = true, Comment = "", MemberID = mina.ID, EmpID = -1, SOption1 = mina.CSN, OrderID = Guid.Empty,
-                IOption1 = -1, StoreID = 1, TrDate = day.AddHours(7), UsedAmount = 0m, SOption3 = "60", TrKind = 1, RemainAmount = 60.00m }.saveMealCardTrToDB(0));
-            MealFromCard(mina, Guid.NewGuid(), 1, day.AddHours(12), 8.50m, 51.50m);
-            MealFromCard(joon, Guid.NewGuid(), 2, day.AddHours(12.5), 7.25m, 12.75m);
-            MealFromCard(mina, Guid.NewGuid(), 3, day.AddHours(18), 9.00m, 42.50m);
-            MealFromCard(mina, Guid.NewGuid(), 4, day.AddDays(1).AddHours(12), 8.50m, 34.00m);
-            NfcOneReport("Daily ID Card Sales", day, report =>
+            Charged(mina, day.AddHours(7), 1, 60.00m, 60.00m);
+            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 1, PaidDate = day.AddHours(12) }, 8.50m, 51.50m);
+            PaidFromCard(joon, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 2, PaidDate = day.AddHours(12.5) }, 7.25m, 12.75m);
+            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 3, PaidDate = day.AddHours(18) }, 9.00m, 42.50m);
+            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4, PaidDate = day.AddDays(1).AddHours(12) }, 8.50m, 34.00m);
+            IdCardReport("1", "Daily ID Card Sales", day, report =>
             {
-                DataRow r = IdRows(report).Single();
+                DataRow r = Rows(report).Single();
                 Assert.Equal(day, Convert.ToDateTime(r["Day"]));
                 Assert.Equal(3, Convert.ToInt32(r["Payments"]));
                 Assert.Equal(24.75m, Convert.ToDecimal(r["Amount"]));
@@ -85,7 +43,7 @@ namespace QuateRio.Tests
         public void J120_IDCardSalesDetailsByCustomer_SumsWhatTheCompanyPaidForEachCard()
         {
             DateTime day = new DateTime(2018, 12, 4);
-            CompanyMember member = IdHolder("1204000001", "Kang1204");
+            CompanyMember member = CardMember("1204000001", "Kang1204");
             int meal = NewMenu("ID meal 1204", "Company lunch", 9.00m);
             // The payment screen's ID-card tender: the company item (marked 77) paid by the company, price + tax, the card in SOption2.
             Func<DateTime, Invoice> idCardMeal = at =>
@@ -99,7 +57,7 @@ namespace QuateRio.Tests
             idCardMeal(day.AddHours(18));
             idCardMeal(day.AddDays(1).AddHours(12));                                             // the next day
             PaidOrder(o => o.SOption2 = member.CSN, day.AddHours(13), 9.72m, 0, 0.72m, Line(meal, "Company lunch", 1, 9.00m, 0.72m));   // paid in cash
-            NfcOneReport("ID Card Sales Details By Customer", day, report =>
+            IdCardReport("1", "ID Card Sales Details By Customer", day, report =>
             {
                 SalesReport r = Items(report).Single(x => x.CustomerCSN == member.CSN);
                 Assert.Equal(19.44m, r.CompanyPaidTotal);
@@ -130,7 +88,7 @@ namespace QuateRio.Tests
                 }
             }
             finally { Global.pos.companyInfoList.RemoveAll(x => x.ID == 91205); }
-            NfcOneReport("ID Card List", DateTime.Today, report =>
+            IdCardReport("1", "ID Card List", DateTime.Today, report =>
             {
                 DataRow r = Row(report, "CSN", csn);
                 Assert.Equal("Yoon1205", Convert.ToString(r["Name"]).Trim());
@@ -142,19 +100,19 @@ namespace QuateRio.Tests
         public void J120_PaymentByItem_SumsTheItemsEachMemberPaidWithTheCard()
         {
             DateTime day = new DateTime(2018, 12, 6);
-            CompanyMember member = IdHolder("1206000001", "Lim1206");
+            CompanyMember member = CardMember("1206000001", "Lim1206");
             int rice = NewMenu("ID rice 1206", "Bibimbap 1206", 8.00m), soup = NewMenu("ID soup 1206", "Miso 1206", 3.00m);
             // Two kiosk orders paid from the card's balance and one paid in cash.
             Invoice first = PaidOrder(o => { o.PaidOther2 = 11.00m; o.SOption2 = member.CSN; o.PaidMethod = "ID Card"; }, day.AddHours(12), 0, 0, 0,
                 Line(rice, "Bibimbap 1206", 1, 8.00m), Line(soup, "Miso 1206", 1, 3.00m));
             Invoice second = PaidOrder(o => { o.PaidOther2 = 16.00m; o.SOption2 = member.CSN; o.PaidMethod = "ID Card"; }, day.AddHours(18), 0, 0, 0, Line(rice, "Bibimbap 1206", 2, 8.00m));
             PaidOrder(day.AddHours(13), 8.00m, 0, 0, Line(rice, "Bibimbap 1206", 1, 8.00m));
-            MealFromCard(member, first.OrderID, first.OrderNo, first.PaidDate, 11.00m, 39.00m);
-            MealFromCard(member, second.OrderID, second.OrderNo, second.PaidDate, 16.00m, 23.00m);
-            NfcOneReport("Payment by Item", day, report =>
+            PaidFromCard(member, first, 11.00m, 39.00m);
+            PaidFromCard(member, second, 16.00m, 23.00m);
+            IdCardReport("1", "Payment by Item", day, report =>
             {
                 Assert.IsType<View.Report.frmSalesItemPayment>(report);
-                DataRow[] mine = IdRows(report).Where(r => Convert.ToString(r["Member"]) == "Yuna Lim1206").ToArray();
+                DataRow[] mine = Rows(report).Where(r => Convert.ToString(r["Member"]) == "Ara Lim1206").ToArray();
                 DataRow bibimbap = mine.Single(r => Convert.ToString(r["Item"]) == "Bibimbap 1206");
                 Assert.Equal(3, Convert.ToInt32(bibimbap["Qty"]));
                 Assert.Equal(24.00m, Convert.ToDecimal(bibimbap["Amount"]));

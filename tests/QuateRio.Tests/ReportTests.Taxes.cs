@@ -15,8 +15,6 @@ namespace QuateRio.Tests
     /// <summary>The Payment group's Taxes, Tax Exemption and Voided/Deleted Items reports (J119).</summary>
     public partial class ReportTests
     {
-        private static DataRow Single(Form report) => ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Single();
-
         [Fact]
         public void J119_Taxes_SumsTax1AndTax2OfTheDay()
         {
@@ -36,7 +34,7 @@ namespace QuateRio.Tests
                 {
                     Assert.IsType<frmTaxReport2>(report);
                     PickRange(report, day, day);
-                    DataRow r = Single(report);
+                    DataRow r = Rows(report).Single();
                     Assert.Equal(2, Convert.ToInt32(r["Orders"]));
                     Assert.Equal(60.00m, Convert.ToDecimal(r["Sales"]));
                     Assert.Equal(4.80m, Convert.ToDecimal(r["Tax1"]));
@@ -67,7 +65,7 @@ namespace QuateRio.Tests
             try
             {
                 PickRange(report, day, day);
-                DataRow r = Single(report);
+                DataRow r = Rows(report).Single();
                 Assert.Equal(exempt.OrderID.ToString(), Convert.ToString(r["OrderID"]));
                 Assert.Equal(1.20m, Convert.ToDecimal(r["TaxExempt"]));
                 Assert.Equal(15.00m, Convert.ToDecimal(r["Total"]));
@@ -118,7 +116,7 @@ namespace QuateRio.Tests
             try
             {
                 PickRange(report, DateTime.Today, DateTime.Today);
-                var lines = ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["OrderID"]) == orderID.ToString()).ToList();
+                var lines = Rows(report).Where(r => Convert.ToString(r["OrderID"]) == orderID.ToString()).ToList();
                 Assert.Equal(menu.burger.Name + "|1|12.50", string.Join(",", lines.Where(r => Convert.ToString(r["Item"]) == menu.burger.Name)
                     .Select(r => r["Item"] + "|" + Convert.ToInt32(r["Qty"]) + "|" + Convert.ToDecimal(r["Amount"]).ToString("0.00"))));
                 Assert.Equal(2, lines.Where(r => Convert.ToString(r["Item"]) == menu.soda.Name).Sum(r => Convert.ToInt32(r["Qty"])));

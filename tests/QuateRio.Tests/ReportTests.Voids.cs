@@ -41,7 +41,7 @@ namespace QuateRio.Tests
             {
                 PickRange(report, day, day);
                 Assert.Equal(18.00m, Convert.ToDecimal(Row(report, "OrderNo", 10031)["Paid"]));
-                Assert.DoesNotContain(((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>(), r => Convert.ToString(r["OrderNo"]) == "10032");
+                Assert.DoesNotContain(Rows(report), r => Convert.ToString(r["OrderNo"]) == "10032");
             }
             finally { Close(report); }
         }

@@ -166,8 +166,10 @@ namespace QuateRio.Tests
 
         private static DataGridView Grid(Form report) => (DataGridView)report.Controls.Find("grid", true)[0];
 
+        private static DataRow[] Rows(Form report) => ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().ToArray();
+
         private static DataRow Row(Form report, string column, object value) =>
-            ((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>().Single(r => Equals(Convert.ToString(r[column]), Convert.ToString(value)));
+            Rows(report).Single(r => Equals(Convert.ToString(r[column]), Convert.ToString(value)));
 
         // ---------- J106-J110: frmSalesReport(n) ----------
 
@@ -657,7 +659,7 @@ namespace QuateRio.Tests
             {
                 PickRange(report, now.Date, now.Date);
                 Assert.Equal(0.60m, Convert.ToDecimal(Row(report, "OrderID", withFee.OrderID)["Fee"]));
-                Assert.DoesNotContain(((DataTable)Grid(report).DataSource).Rows.Cast<DataRow>(), r => Convert.ToString(r["OrderID"]) == delivery.OrderID.ToString());
+                Assert.DoesNotContain(Rows(report), r => Convert.ToString(r["OrderID"]) == delivery.OrderID.ToString());
             }
             finally { Close(report); }
         }

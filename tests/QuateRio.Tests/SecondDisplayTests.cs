@@ -171,21 +171,9 @@ namespace QuateRio.Tests
         private static void OnOrderScreen(Action<frmSales, ServiceItem> steps)
         {
             StationSetting.SecondDisplay = StationSetting.ScreenReceipt = "1";
-            StationSetting.OrderSheet1 = StationSetting.OrderSheet2 = StationSetting.OrderSheet3 = "None";
+            new OrderScreenTests();   // the order screen's station and open orders, as its tests set them
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Picture", "SecondDisplay"));
-            Scalar("Update Orders Set Status = 2 Where Status = 1");
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            var category = new MenuCategory { Name = "Noodles " + tag, ButtonName = "", Code = "", Name2 = "", ButtonColor = "#F1F2F2", Active = true, DispOrder = 0 };
-            Assert.True(category.saveCategoryToDB(0));
-            var item = new ServiceItem
-            {
-                CategoryID = Convert.ToInt32(Scalar("Select Max(ID) From Menu_Category Where Name = @p0", category.Name)), Category_Name = category.Name,
-                Name = "Noodle " + tag, NameOther = "", NameOther2 = "", NamePrinter = "", NameKitchen = "", NameButton = "", ButtonColor = "#F1F2F2",
-                Price = 12.50m, PriceTakeout = 12.50m, PriceQuick = 12.50m, Tax1 = 10m, Tax1Rule = "%", Tax2Rule = "%", Tax3Rule = "%",
-                PrinterNo1 = true, Active = true, DispOrder = 1, CreateDate = DateTime.Now
-            };
-            item.ID = item.saveMenuToDB(0);
-            Assert.True(item.ID > 0, "menu item not saved: " + item.ErrorMessage);
+            ServiceItem item = OrderScreenTests.SeedMenu().burger;
             var main = new frmMainNew();
             ClosingModals(() => Call(main, "btnOrder_Click", main, EventArgs.Empty));
             frmSales sales = Application.OpenForms.OfType<frmSales>().LastOrDefault();
