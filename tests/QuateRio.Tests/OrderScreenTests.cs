@@ -52,7 +52,7 @@ namespace QuateRio.Tests
         /// answer handles (returns true for) is left to it, any other box that opens is closed.
         /// Returns the texts of the closed boxes.
         /// </summary>
-        static List<string> Answering(string pin, Action steps, Func<Form, bool> answer = null)
+        internal static List<string> Answering(string pin, Action steps, Func<Form, bool> answer = null)
         {
             var shown = new List<string>();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -108,7 +108,7 @@ namespace QuateRio.Tests
 
         /// <summary>An employee row saved through the employee model; frmPassword finds it by PIN. A new
         /// employee may delete sent items without a PIN (Option2_Author), so the cashier has that taken away.</summary>
-        static string SeedEmployee(bool voidItem, bool drawer = false)
+        internal static string SeedEmployee(bool voidItem, bool drawer = false)
         {
             string pin = new System.Random().Next(100000, 999999).ToString();
             var emp = new Employee
@@ -221,7 +221,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>On the take-out panel: a tap on the order's ticket selects it, ORDER opens it on the sales panel.</summary>
-        static void OpenTicket(frmSales frm, Guid orderID, string pin = null)
+        internal static void OpenTicket(frmSales frm, Guid orderID, string pin = null)
         {
             TapTicket(frm, orderID);
             List<string> boxes = Answering(pin, () => Field<SimpleButton>(frm, "btnOrder").PerformClick());
@@ -879,7 +879,7 @@ namespace QuateRio.Tests
 
         /// <summary>A tap on the take-out order's ticket, then PAY: cash is tendered on the payment screen
         /// it opens. Returns the total the payment screen was given.</summary>
-        static decimal PayByCash(frmSales frm, Guid orderID, string tender) => Pay(frm, orderID, "btnCash", tender);
+        internal static decimal PayByCash(frmSales frm, Guid orderID, string tender) => Pay(frm, orderID, "btnCash", tender);
 
         /// <summary>A tap on the take-out order's ticket, then PAY: the amount is tendered with the
         /// payment screen's button (the card terminal stand-in charges the card it is given). Returns

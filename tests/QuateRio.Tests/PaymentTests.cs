@@ -33,7 +33,7 @@ namespace QuateRio.Tests
         }
 
         /// <summary>A saved open take-out order of one 10.00 item, handed to the payment screen as the order screen does.</summary>
-        private static frmPayment NewPaymentScreen(out Invoice invoice)
+        internal static frmPayment NewPaymentScreen(out Invoice invoice)
         {
             invoice = new Invoice { OrderID = Guid.NewGuid(), OrderDate = DateTime.Now, CreateDate = DateTime.Now, OrderType = 2, Status = 1,
                 Amount = 10m, Total = 10m, StationID = Convert.ToInt32(StationSetting.StationNo) };
@@ -70,7 +70,7 @@ namespace QuateRio.Tests
         /// (returns true) is left to itself (it answers or closes on its own); any other is closed.
         /// Returns the texts of the closed boxes.
         /// </summary>
-        private static List<string> Driving(Action steps, Func<Form, bool> drive)
+        internal static List<string> Driving(Action steps, Func<Form, bool> drive)
         {
             var shown = new List<string>();
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -96,14 +96,14 @@ namespace QuateRio.Tests
         }
 
         /// <summary>The card screen charges by itself once shown; "APPLY" questions are answered Yes.</summary>
-        private static bool CardAndYes(Form f)
+        internal static bool CardAndYes(Form f)
         {
             if (f is frmCreditcardNew2 || f is frmCreditVoidNew || f is frmCreditVoidNew2) return true;
             if (f is frmMessageYesNoSmall) { f.DialogResult = DialogResult.Yes; return true; }
             return false;
         }
 
-        private static List<string> Tender(frmPayment frm, string button, string amount, Func<Form, bool> drive = null)
+        internal static List<string> Tender(frmPayment frm, string button, string amount, Func<Form, bool> drive = null)
         {
             Field<Label>(frm, "lPrice").Text = amount;
             return Driving(() => Call(frm, "PayKind_Click", Field<Control>(frm, button), EventArgs.Empty), drive ?? CardAndYes);
@@ -528,13 +528,13 @@ namespace QuateRio.Tests
         }
 
         /// <summary>The void the order history's VOID PAYMENT runs for each card transaction of the order (frmSales.voidPayment).</summary>
-        private static frmCreditVoidNew2 VoidScreen(Invoice inv, CCTransaction cc) => new frmCreditVoidNew2
+        internal static frmCreditVoidNew2 VoidScreen(Invoice inv, CCTransaction cc) => new frmCreditVoidNew2
         {
             Total = (cc.Amount + cc.Tip).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture), CustomerName = "", InvoiceNos = cc.OrderNoS,
             CCTransaction_Original = Util.DeepClone(cc), RefNum = cc.RefNum, StationNo = StationSetting.StationNo, Type = 1, invoice = inv, AutoPerform = "Auto"
         };
 
-        private static CCTransaction CardOf(Invoice inv)
+        internal static CCTransaction CardOf(Invoice inv)
         {
             var list = new List<CCTransaction>();
             var boxes = Driving(() => new CCTransaction().getCCTransactionsInfo(list, "", "", "", "", inv.OrderID.ToString()), f => false);

@@ -57,16 +57,20 @@ namespace QuateRio.Tests
             changed.Name = "Seolleongtang\n # Discount* (" + 9.00m.ToString("C") + " -> " + 7.00m.ToString("C") + ") #";
             changed.Discount = changed.ItemDiscount = 2.00m;
             changed.Subtotal = 7.00m;
-            PaidOrder(o => o.OrderEmp = server.ID, day.AddHours(12), 25.00m, 0, 0, Line(menu, "Seolleongtang", 2, 9.00m), changed);
+            InvoiceItem deleted = Line(menu, "Seolleongtang", 2, 9.00m);
+            PaidOrder(o => o.OrderEmp = server.ID, day.AddHours(12), 25.00m, 0, 0, Line(menu, "Seolleongtang", 2, 9.00m), changed, deleted);
+            Deleted(deleted);
+            // Of this order the second bowl is refunded; the first stays sold.
+            Refund(PaidOrder(o => o.OrderEmp = server.ID, day.AddHours(13), 18.00m, 0, 0, Line(menu, "Seolleongtang", 1, 9.00m), Line(menu, "Seolleongtang 1119", 1, 9.00m)), "Seolleongtang 1119");
             Form report = Open("Employees", "Sales By Category, Item");
             try
             {
                 PickRange(report, day, day);
-                DataRow r = Rows(report).Single(x => Convert.ToString(x["Employee"]) == server.ID.ToString());
+                DataRow r = Rows(report).Single(x => Convert.ToString(x["Employee"]) == "Cora Cat1119");
                 Assert.Equal("Soup 1119", r["Category"]);
                 Assert.Equal("Seolleongtang", r["Item"]);
-                Assert.Equal(3, Convert.ToInt32(r["Qty"]));
-                Assert.Equal(25.00m, Convert.ToDecimal(r["Sales"]));
+                Assert.Equal(4, Convert.ToInt32(r["Qty"]));
+                Assert.Equal(34.00m, Convert.ToDecimal(r["Sales"]));
             }
             finally { Close(report); }
         }

@@ -14,28 +14,84 @@ namespace QuateRio.Tests
 {
     /// <summary>
     /// The ID Card group of a store whose ID cards are of NFC type 1 (J120): daily ID card sales,
-    /// sales by customer, the card list and payment by item. Members and their card payments are
-    /// saved with the values the member screen, the payment screen and the kiosk give them.
+    /// sales by customer, the card list and payment by item (and payment by item of a store of no
+    /// NFC type, from the card's balance). Members and their card payments are saved with the
+    /// values the member screen, the payment screen and the kiosk give them.
     /// </summary>
     public partial class ReportTests
     {
+        /// <summary>
+        /// A company lunch (9.00, tax 0.72) paid with the member's ID card as the payment screen of a
+        /// store of NFC card type 1 saves it: the company item marked 77, the company's share (price
+        /// + tax) in CompanyPaid, the card in SOption2; other lines are paid in cash.
+        /// </summary>
+        private static Invoice IdCardMeal(CompanyMember member, int meal, DateTime at, params InvoiceItem[] others)
+        {
+            InvoiceItem line = Line(meal, "Company lunch", 1, 9.00m, 0.72m);
+            line.CompanyItem = true;
+            line.IOption1 = 77;
+            return PaidOrder(o => { o.CompanyPaid = o.PaidOther1 = 9.72m; o.SOption2 = member.CSN; o.PaidMethod = "ID Card"; }, at, others.Sum(x => x.Subtotal), 0, 0.72m, new[] { line }.Concat(others).ToArray());
+        }
+
+        /// <summary>
+        /// The payment screen of a store of NFC card type 1 (PaymentTests' order of one 10.00 item,
+        /// a company item here): the member's card on the reader, then the ID-card tender
+        /// (PaymentType kind 9), which pays the company item from the card.
+        /// </summary>
+        private static Invoice IdCardSale(CompanyMember member)
+        {
+            string name = "ID Card " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var tender = new CDictionary { GroupName = "PaymentType", Kind = "9", Code = "", Name = name, Name2 = "", Name3 = "", DisplayOrder = 6, Ext1 = "", Ext2 = "", Active = true };
+            Assert.True(tender.SaveDictionary(tender) && tender.ErrorMessage == null, tender.ErrorMessage);
+            int nfc = Store.NFCCardType;
+            try
+            {
+                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
+                Global.pos.companyMemberList.RemoveAll(x => x.CSN == member.CSN);
+                Global.pos.companyMemberList.Add(member);
+                Store.NFCCardType = 1;
+                // The card reader stand-in reads the UID whose two halves give the CSN's two five-digit halves.
+                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", int.Parse(member.CSN.Substring(0, 5)).ToString("X4") + int.Parse(member.CSN.Substring(5)).ToString("X4"));
+                Invoice order;
+                frmPayment frm = PaymentTests.NewPaymentScreen(out order);
+                frm.invoiceItemList[0].CompanyItem = true;
+                WaitUntil(() => Field<string>(frm, "CSN_Number") == member.CSN, 10000);
+                string button = new[] { "btnOther1", "btnOther2", "btnOther3", "btnOther4" }.First(b => Field<Control>(frm, b).Text == name);
+                List<string> boxes = PaymentTests.Tender(frm, button, "0.00");
+                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", boxes));
+                Assert.Equal(10.00m, Convert.ToDecimal(Scalar("Select CompanyPaid From Orders Where OrderID = @p0", order.OrderID)));
+                // The screen's closing looks at the card reader it let go of after the read; it is closed as a screen of another card type.
+                Store.NFCCardType = nfc;
+                frm.Close();
+                return order;
+            }
+            finally
+            {
+                Store.NFCCardType = nfc;
+                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", null);
+                Scalar("Delete From Dictionary Where GroupName = 'PaymentType' And Name = @p0", name);
+                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
+            }
+        }
+
         [Fact]
         public void J120_DailyIDCardSales_SumsTheCardPaymentsOfEachDay()
         {
             DateTime day = new DateTime(2018, 12, 3);
             CompanyMember mina = CardMember("1203000001", "Han1203"), joon = CardMember("1203000002", "Seo1203");
-            // Charged first (kind 1, counts as no sale), then three meals on the day and one the day after.
-            Charged(mina, day.AddHours(7), 1, 60.00m, 60.00m);
-            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 1, PaidDate = day.AddHours(12) }, 8.50m, 51.50m);
-            PaidFromCard(joon, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 2, PaidDate = day.AddHours(12.5) }, 7.25m, 12.75m);
-            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 3, PaidDate = day.AddHours(18) }, 9.00m, 42.50m);
-            PaidFromCard(mina, new Invoice { OrderID = Guid.NewGuid(), OrderNo = 4, PaidDate = day.AddDays(1).AddHours(12) }, 8.50m, 34.00m);
+            int meal = NewMenu("ID meal 1203", "Company lunch", 9.00m);
+            // Three meals on the day, one the day after, and one paid in cash by a card holder.
+            IdCardMeal(mina, meal, day.AddHours(12));
+            IdCardMeal(joon, meal, day.AddHours(12.5));
+            IdCardMeal(mina, meal, day.AddHours(18));
+            IdCardMeal(mina, meal, day.AddDays(1).AddHours(12));
+            PaidOrder(o => o.SOption2 = joon.CSN, day.AddHours(19), 9.72m, 0, 0.72m, Line(meal, "Company lunch", 1, 9.00m, 0.72m));
             IdCardReport("1", "Daily ID Card Sales", day, report =>
             {
                 DataRow r = Rows(report).Single();
                 Assert.Equal(day, Convert.ToDateTime(r["Day"]));
                 Assert.Equal(3, Convert.ToInt32(r["Payments"]));
-                Assert.Equal(24.75m, Convert.ToDecimal(r["Amount"]));
+                Assert.Equal(29.16m, Convert.ToDecimal(r["Amount"]));
             });
         }
 
@@ -45,24 +101,17 @@ namespace QuateRio.Tests
             DateTime day = new DateTime(2018, 12, 4);
             CompanyMember member = CardMember("1204000001", "Kang1204");
             int meal = NewMenu("ID meal 1204", "Company lunch", 9.00m);
-            // The payment screen's ID-card tender: the company item (marked 77) paid by the company, price + tax, the card in SOption2.
-            Func<DateTime, Invoice> idCardMeal = at =>
-            {
-                InvoiceItem line = Line(meal, "Company lunch", 1, 9.00m, 0.72m);
-                line.CompanyItem = true;
-                line.IOption1 = 77;
-                return PaidOrder(o => { o.CompanyPaid = o.PaidOther1 = 9.72m; o.SOption2 = member.CSN; o.PaidMethod = "ID Card"; }, at, 0, 0, 0.72m, line);
-            };
-            idCardMeal(day.AddHours(12));
-            idCardMeal(day.AddHours(18));
-            idCardMeal(day.AddDays(1).AddHours(12));                                             // the next day
+            IdCardMeal(member, meal, day.AddHours(12));
+            IdCardMeal(member, meal, day.AddHours(18));
+            IdCardMeal(member, meal, day.AddDays(1).AddHours(12));                                             // the next day
             PaidOrder(o => o.SOption2 = member.CSN, day.AddHours(13), 9.72m, 0, 0.72m, Line(meal, "Company lunch", 1, 9.00m, 0.72m));   // paid in cash
             IdCardReport("1", "ID Card Sales Details By Customer", day, report =>
             {
-                SalesReport r = Items(report).Single(x => x.CustomerCSN == member.CSN);
-                Assert.Equal(19.44m, r.CompanyPaidTotal);
-                Assert.Equal("Kang1204", r.CustomerName);
-                Assert.Equal("E1204000001", r.EmpID);
+                Assert.Equal(new[] { "CSN", "Name", "EmpID", "Company", "CompanyPaid" }, Columns(report));
+                DataRow r = Row(report, "CSN", member.CSN);
+                Assert.Equal(19.44m, Convert.ToDecimal(r["CompanyPaid"]));
+                Assert.Equal("Kang1204", r["Name"]);
+                Assert.Equal("E1204000001", r["EmpID"]);
             });
         }
 
@@ -97,7 +146,27 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_PaymentByItem_SumsTheItemsEachMemberPaidWithTheCard()
+        public void J120_PaymentByItem_SumsTheCompanyItemsEachMemberPaidWithTheCard()
+        {
+            DateTime day = new DateTime(2018, 12, 7);
+            CompanyMember member = CardMember("1207000001", "Lim1207");
+            int meal = NewMenu("ID meal 1207", "Company lunch", 9.00m), soup = NewMenu("ID soup 1207", "Miso 1207", 3.00m);
+            // Two lunches paid with the card, the second with a soup paid in cash, and a lunch paid in cash.
+            IdCardMeal(member, meal, day.AddHours(12));
+            IdCardMeal(member, meal, day.AddHours(18), Line(soup, "Miso 1207", 1, 3.00m));
+            PaidOrder(o => o.SOption2 = member.CSN, day.AddHours(13), 9.72m, 0, 0.72m, Line(meal, "Company lunch", 1, 9.00m, 0.72m));
+            IdCardReport("1", "Payment by Item", day, report =>
+            {
+                Assert.IsType<View.Report.frmSalesItemPayment>(report);
+                DataRow lunch = Row(report, "Member", "Ara Lim1207");
+                Assert.Equal("Company lunch", Convert.ToString(lunch["Item"]));
+                Assert.Equal(2, Convert.ToInt32(lunch["Qty"]));
+                Assert.Equal(19.44m, Convert.ToDecimal(lunch["Amount"]));
+            });
+        }
+
+        [Fact]
+        public void J120_PaymentByItem_SumsTheItemsEachMemberPaidFromTheCardsBalance()
         {
             DateTime day = new DateTime(2018, 12, 6);
             CompanyMember member = CardMember("1206000001", "Lim1206");
@@ -109,7 +178,7 @@ namespace QuateRio.Tests
             PaidOrder(day.AddHours(13), 8.00m, 0, 0, Line(rice, "Bibimbap 1206", 1, 8.00m));
             PaidFromCard(member, first, 11.00m, 39.00m);
             PaidFromCard(member, second, 16.00m, 23.00m);
-            IdCardReport("1", "Payment by Item", day, report =>
+            IdCardReport("0", "Payment by Item", day, report =>
             {
                 Assert.IsType<View.Report.frmSalesItemPayment>(report);
                 DataRow[] mine = Rows(report).Where(r => Convert.ToString(r["Member"]) == "Ara Lim1206").ToArray();

@@ -74,26 +74,32 @@ namespace QuateRio.Tests
             int side = NewMenu("Refund side", "Kimchi", 3.00m);
             var lines = new[] { Line(soup, "Galbitang", 1, 14.00m, 1.12m), Line(side, "Kimchi", 2, 3.00m, 0.48m) };
             Invoice order = PaidOrder(day.AddHours(13), 21.60m, 0, 1.60m, lines);
-            // The order history's REFUND: the soup line is checked and refunded in cash.
-            using (var refund = new frmSalesRefundNew { Invoice_R = order, CurrentEmployee = Manager })
-            {
-                refund.Show();
-                var items = (CheckedListBox)refund.Controls.Find("clbItems", true)[0];
-                items.SetItemChecked(items.Items.Cast<object>().Select(Convert.ToString).ToList().FindIndex(x => x.Contains("Galbitang")), true);
-                Assert.Empty(ClosingModals(() => ((Button)refund.Controls.Find("btnRefund", true)[0]).PerformClick()));
-                Assert.Equal(DialogResult.OK, refund.DialogResult);
-            }
+            Refund(order, "Galbitang");
             Assert.Equal(-15.12m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0", order.OrderID)));
             Form report = Open("Payment", "Refund");
             try
             {
                 PickRange(report, day, day);
-                // The refunded item alone, at what was given back for it.
-                SalesReport r = Items(report).Single(x => x.MenuID == soup.ToString());
-                Assert.Equal(15.12m, r.OrderDetailsSubtotal + Convert.ToDecimal(r.OrderDetailsTax));
-                Assert.DoesNotContain(Items(report), x => x.MenuID == side.ToString());
+                // The refunded item alone, under its name, at what was given back for it.
+                DataRow r = Row(report, "Item", "Galbitang");
+                Assert.Equal(1, Convert.ToInt32(r["Qty"]));
+                Assert.Equal(15.12m, Convert.ToDecimal(r["Amount"]) + Convert.ToDecimal(r["Tax"]));
+                Assert.DoesNotContain(Rows(report), x => Convert.ToString(x["Item"]) == "Kimchi");
             }
             finally { Close(report); }
+        }
+
+        /// <summary>The order history's REFUND (frmSalesRefundNew): the order's line of the item is checked and refunded in cash.</summary>
+        private static void Refund(Invoice order, string item)
+        {
+            using (var refund = new frmSalesRefundNew { Invoice_R = order, CurrentEmployee = Manager })
+            {
+                refund.Show();
+                var items = (CheckedListBox)refund.Controls.Find("clbItems", true)[0];
+                items.SetItemChecked(items.Items.Cast<object>().Select(Convert.ToString).ToList().FindIndex(x => x.Contains("  " + item + "  ")), true);
+                Assert.Empty(ClosingModals(() => ((Button)refund.Controls.Find("btnRefund", true)[0]).PerformClick()));
+                Assert.Equal(DialogResult.OK, refund.DialogResult);
+            }
         }
     }
 }

@@ -64,15 +64,18 @@ namespace QuateRio.Tests
             Enumerable.Range(1, 12).Select(i => menu.GetType().GetField(prefix + i, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
                 .Where(f => f != null).Select(f => (SimpleButton)f.GetValue(menu)).First(b => b.Text == caption);
 
-        /// <summary>Presses the group and the report button (its Click handler, Detail_Click); returns the form it opened.</summary>
-        private static Form Open(string group, string caption)
+        /// <summary>Presses the group and the report button (its Click handler, Detail_Click); returns the form it opened, the texts of the boxes its opening showed in boxes.</summary>
+        private static Form Open(string group, string caption, List<string> boxes = null)
         {
             frmReport menu = OpenMenu(Manager);
             Button(menu, "bGroup", group).PerformClick();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            ClosingModals(() => Call(menu, "Detail_Click", Button(menu, "bDetail", caption), EventArgs.Empty));
+            List<string> shown = ClosingModals(() => Call(menu, "Detail_Click", Button(menu, "bDetail", caption), EventArgs.Empty));
+            boxes?.AddRange(shown);
             Form report = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f));
             report.FormClosed += (s, e) => menu.Dispose();
+            foreach (Control c in report.Controls)
+                Assert.True(report.ClientRectangle.Contains(c.Bounds), c.Name + " " + c.Bounds + " lies outside " + report.Text + " " + report.ClientRectangle);
             return report;
         }
 
@@ -171,48 +174,83 @@ namespace QuateRio.Tests
         private static DataRow Row(Form report, string column, object value) =>
             Rows(report).Single(r => Equals(Convert.ToString(r[column]), Convert.ToString(value)));
 
+        private static string[] Columns(Form report) => ((DataTable)Grid(report).DataSource).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+
+        /// <summary>A sent line deleted on the order screen: the screen's next save of the order leaves it inactive, not void.</summary>
+        private static void Deleted(InvoiceItem line) => Scalar("Update Order_Details Set Active = 0 Where DetailsID = @p0", line.DetailsID);
+
+        private static void Print(Form report) => ((Button)report.Controls.Find("btnPrint", true)[0]).PerformClick();
+
+        /// <summary>The cells of what the report's Excel button saves.</summary>
+        private static Dictionary<string, string> Excel(Form report)
+        {
+            string xlsx = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Assert.Empty(SaveAs(xlsx, () => ((Button)report.Controls.Find("btnExcel", true)[0]).PerformClick()));
+            Dictionary<string, string> cells = Cells(xlsx);
+            File.Delete(xlsx);
+            return cells;
+        }
+
         // ---------- J106-J110: frmSalesReport(n) ----------
 
         [Fact]
-        public void J106_SalesSummary_AddsThePaidOrdersOfTheDay()
+        public void J106_SalesSummary_AddsThePaidOrdersOfTheDayPrintsAndExportsThem()
         {
             DateTime day = new DateTime(2019, 4, 1);
             int menu = NewMenu("Summary cat", "Bulgogi", 12.50m);
+            int dumpling = NewMenu("Summary cat", "Mandu 0401", 7.00m), side = NewMenu("Summary side", "Kimchi 0401", 3.00m);
             PaidOrder(day.AddHours(12), 13.50m, 0, 1.00m, Line(menu, "Bulgogi", 1, 12.50m));
             PaidOrder(day.AddHours(19), 0, 27.00m, 2.00m, Line(menu, "Bulgogi", 2, 12.50m));
+            // 10% off 14.00 with the payment screen's Discount button, kept in DiscRate and DiscRateAmt.
+            PaidOrder(o => { o.DiscRate = 10; o.DiscRateAmt = 1.40m; o.Total = 12.60m; }, day.AddHours(13), 12.60m, 0, 0, Line(dumpling, "Mandu 0401", 2, 7.00m));
+            // The kimchi of this order refunded: the bulgogi stays sold.
+            Refund(PaidOrder(day.AddHours(14), 16.74m, 0, 1.24m, Line(menu, "Bulgogi", 1, 12.50m, 1.00m), Line(side, "Kimchi 0401", 1, 3.00m, 0.24m)), "Kimchi 0401");
+            PaidOrder(o => o.Status = 99, day.AddHours(15), 13.50m, 0, 1.00m, Line(menu, "Bulgogi", 1, 12.50m));   // voided
             PaidOrder(day.AddDays(1).AddHours(1), 13.50m, 0, 1.00m, Line(menu, "Bulgogi", 1, 12.50m));   // the next day
             Form report = Open("Sales/Inventory", "Sales Summary");
             try
             {
                 PickRange(report, day, day);
                 DataRow r = ((DataTable)Grid(report).DataSource).Rows[0];
-                Assert.Equal(2, Convert.ToInt32(r["Orders"]));
-                Assert.Equal(37.50m, Convert.ToDecimal(r["Sales"]));
-                Assert.Equal(3.00m, Convert.ToDecimal(r["Tax"]));
-                Assert.Equal(13.50m, Convert.ToDecimal(r["Cash"]));
+                Assert.Equal(4, Convert.ToInt32(r["Orders"]));
+                Assert.Equal(64.00m, Convert.ToDecimal(r["Sales"]));
+                Assert.Equal(1.40m, Convert.ToDecimal(r["Discount"]));
+                Assert.Equal(4.00m, Convert.ToDecimal(r["Tax"]));
+                Assert.Equal(66.60m, Convert.ToDecimal(r["Total"]));
+                Assert.Equal(42.84m, Convert.ToDecimal(r["Cash"]));
                 Assert.Equal(27.00m, Convert.ToDecimal(r["Card"]));
+
+                string printed = Printed(() => Print(report));
+                Assert.Contains("Sales Summary", printed);
+                Assert.Contains(" Discount : 1.40", printed);
+                Assert.Contains(" Sales : 64.00", printed);
+                Dictionary<string, string> cells = Excel(report);
+                Assert.Equal("Discount", cells["C1"]);
+                Assert.Equal(1.40m, decimal.Parse(cells["C2"]));
+                Assert.Equal(4.00m, decimal.Parse(cells["D2"]));
             }
             finally { Close(report); }
         }
 
-        private static List<SalesReport> Items(Form report) => (List<SalesReport>)Grid(report).DataSource;
-
         [Fact]
-        public void J107_SalesByItem_SumsEachItemOfTheDay()
+        public void J107_SalesByItem_SumsEachItemOfTheDayUnderItsName()
         {
             DateTime day = new DateTime(2019, 4, 2);
             int menu = NewMenu("Item cat", "Japchae", 9.00m);
             var voided = Line(menu, "Japchae", 5, 9.00m);
             voided.IsVoid = true;
-            PaidOrder(day.AddHours(11), 18.00m, 0, 0, Line(menu, "Japchae", 2, 9.00m), voided);
-            PaidOrder(day.AddHours(18), 0, 9.00m, 0, Line(menu, "Japchae", 1, 9.00m));
+            PaidOrder(day.AddHours(11), 19.44m, 0, 1.44m, Line(menu, "Japchae", 2, 9.00m, 1.44m), voided);
+            PaidOrder(day.AddHours(18), 0, 9.72m, 0.72m, Line(menu, "Japchae", 1, 9.00m, 0.72m));
             Form report = Open("Sales/Inventory", "Sales By Item");
             try
             {
                 PickRange(report, day, day);
-                SalesReport item = Items(report).Single(x => x.MenuID == menu.ToString());
-                Assert.Equal(27.00m, item.OrderDetailsSubtotal);
-                Assert.Equal(3, Convert.ToInt32(item.OrderDetailsQuantity));
+                Assert.Equal(new[] { "Item", "Qty", "Amount", "Tax" }, Columns(report));
+                DataRow item = Row(report, "Item", "Japchae");
+                Assert.Equal(27.00m, Convert.ToDecimal(item["Amount"]));
+                Assert.Equal(3, Convert.ToInt32(item["Qty"]));
+                Assert.Equal(2.16m, Convert.ToDecimal(item["Tax"]));
+                Assert.Contains(" Item : Japchae\n Qty : 3\n Amount : 27.00", Printed(() => Print(report)));
             }
             finally { Close(report); }
         }
@@ -222,17 +260,20 @@ namespace QuateRio.Tests
         {
             DateTime day = new DateTime(2019, 4, 3);
             int menu = NewMenu("Modifier cat", "Ramen", 11.00m);
+            int egg = Convert.ToInt32(Scalar("insert into Menu_Modifier (MenuID, Name, Price, Active) values (@p0, 'Extra egg 0403', 1.50, 1); select cast(SCOPE_IDENTITY() as int)", menu));
             var line = Line(menu, "Ramen", 2, 11.00m);
-            line.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { MenuModifierID = 880301, Description = "Extra egg", Quantity = "2", Quantity2 = 2, Price = 1.50m, IsActive = true } };
+            line.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { MenuModifierID = egg, Description = "Extra egg 0403", Quantity = "2", Quantity2 = 2, Price = 1.50m, IsActive = true } };
             PaidOrder(day.AddHours(12), 25.00m, 0, 0, line);
             Form report = Open("Sales/Inventory", "Sales By Item with modifier");
             try
             {
                 PickRange(report, day, day);
-                Assert.Equal(22.00m, Items(report).Single(x => x.MenuID == menu.ToString()).OrderDetailsSubtotal);
-                SalesReport modifier = Items(report).Single(x => x.MenuModifierID == "880301");
-                Assert.Equal(3.00m, modifier.ModifiersPrice);
-                Assert.Equal(2, Convert.ToInt32(modifier.ModifiersQuantity));
+                Assert.Equal(new[] { "Item", "Modifier", "Qty", "Amount", "Tax" }, Columns(report));
+                Assert.Equal(22.00m, Convert.ToDecimal(Row(report, "Modifier", "")["Amount"]));
+                DataRow modifier = Row(report, "Modifier", "Extra egg 0403");
+                Assert.Equal("Ramen", modifier["Item"]);
+                Assert.Equal(3.00m, Convert.ToDecimal(modifier["Amount"]));
+                Assert.Equal(2, Convert.ToInt32(modifier["Qty"]));
             }
             finally { Close(report); }
         }
@@ -243,8 +284,10 @@ namespace QuateRio.Tests
             DateTime day = new DateTime(2019, 4, 4);
             int soup = NewMenu("Soups 0404", "Miso", 4.00m);
             int rice = NewMenu("Rice 0404", "Bibimbap", 13.00m);
-            PaidOrder(day.AddHours(13), 21.00m, 0, 0, Line(soup, "Miso", 2, 4.00m), Line(rice, "Bibimbap", 1, 13.00m));
-            PaidOrder(day.AddHours(14), 4.00m, 0, 0, Line(soup, "Miso", 1, 4.00m));
+            var deleted = Line(soup, "Miso", 2, 4.00m);
+            PaidOrder(day.AddHours(13), 21.00m, 0, 0, Line(soup, "Miso", 2, 4.00m), Line(rice, "Bibimbap", 1, 13.00m), deleted);
+            Deleted(deleted);
+            Refund(PaidOrder(day.AddHours(14), 17.00m, 0, 0, Line(soup, "Miso", 1, 4.00m), Line(rice, "Bibimbap 0404", 1, 13.00m)), "Bibimbap 0404");
             Form report = Open("Sales/Inventory", "Sales By Category Group");
             try
             {
@@ -263,12 +306,16 @@ namespace QuateRio.Tests
             int menu = NewMenu("Platform cat", "Tteokbokki", 7.50m);
             PaidOrder(day.AddHours(12), 15.00m, 0, 0, Line(menu, "Tteokbokki", 2, 7.50m));
             PaidOrder(day.AddDays(1).AddHours(12), 7.50m, 0, 0, Line(menu, "Tteokbokki", 1, 7.50m));
+            PaidOrder(o => o.StationID = 9999997, day.AddHours(19), 8.10m, 0, 0.60m, Line(menu, "Tteokbokki", 1, 7.50m, 0.60m));   // a DoorDash order
             PaidOrder(day.AddDays(2).AddHours(12), 7.50m, 0, 0, Line(menu, "Tteokbokki", 1, 7.50m));   // after the range
             Form report = Open("Sales/Inventory", "Sales Item By Platform");
             try
             {
                 PickRange(report, day, day.AddDays(1));
-                Assert.Equal(22.50m, Items(report).Single(x => x.MenuID == menu.ToString()).OrderDetailsSubtotal);
+                Assert.Equal(new[] { "Platform", "Item", "Qty", "Amount", "Tax" }, Columns(report));
+                DataRow[] rows = Rows(report).Where(r => Convert.ToString(r["Item"]) == "Tteokbokki").ToArray();
+                Assert.Equal(new[] { "POS|3|22.50", "DoorDash|1|7.50" }, rows.Select(r => r["Platform"] + "|" + r["Qty"] + "|" + Convert.ToDecimal(r["Amount"]).ToString("0.00")).ToArray());
+                Assert.Equal(0.60m, Convert.ToDecimal(rows[1]["Tax"]));
             }
             finally { Close(report); }
         }
@@ -278,14 +325,19 @@ namespace QuateRio.Tests
         {
             DateTime day = new DateTime(2019, 4, 6);
             int menu = NewMenu("Grill 0406", "Galbi", 24.00m);
-            PaidOrder(day.AddHours(20), 48.00m, 0, 0, Line(menu, "Galbi", 2, 24.00m));
+            var deleted = Line(menu, "Galbi", 2, 24.00m);
+            PaidOrder(day.AddHours(20), 48.00m, 0, 0, Line(menu, "Galbi", 2, 24.00m), deleted);
+            Deleted(deleted);
+            Refund(PaidOrder(day.AddHours(21), 48.00m, 0, 0, Line(menu, "Galbi", 1, 24.00m), Line(menu, "Galbi 0406", 1, 24.00m)), "Galbi 0406");
+            Refund(PaidOrder(day.AddHours(21), 24.00m, 0, 0, Line(menu, "Galbi", 1, 24.00m)), "Galbi");   // refunded whole
+            // Sold: the two of the first order and the one kept of the second.
             Form report = Open("Sales/Inventory", "Sales By Category(Graph)");
             try
             {
                 PickRange(report, day, day);
-                Assert.Equal(48.00m, Convert.ToDecimal(Row(report, "Category", "Grill 0406")["Sales"]));
+                Assert.Equal(72.00m, Convert.ToDecimal(Row(report, "Category", "Grill 0406")["Sales"]));
                 var bar = Field<DevExpress.XtraCharts.ChartControl>(report, "chart").Series[0].Points.Single(p => Equals(p.Argument, "Grill 0406"));
-                Assert.Equal(48.0, bar.Values[0]);
+                Assert.Equal(72.0, bar.Values[0]);
             }
             finally { Close(report); }
         }
@@ -295,15 +347,20 @@ namespace QuateRio.Tests
         {
             DateTime day = new DateTime(2019, 4, 7);
             int menu = NewMenu("Noodle 0407", "Naengmyeon 0407", 12.00m);
+            var deleted = Line(menu, "Naengmyeon 0407", 3, 12.00m);
             PaidOrder(day.AddHours(12), 12.00m, 0, 0, Line(menu, "Naengmyeon 0407", 1, 12.00m));
-            PaidOrder(day.AddHours(13), 24.00m, 0, 0, Line(menu, "Naengmyeon 0407", 2, 12.00m));
+            PaidOrder(day.AddHours(13), 24.00m, 0, 0, Line(menu, "Naengmyeon 0407", 2, 12.00m), deleted);
+            Deleted(deleted);
+            // Of two, one refunded: the other stays sold.
+            Refund(PaidOrder(day.AddHours(14), 24.00m, 0, 0, Line(menu, "Naengmyeon 0407", 1, 12.00m), Line(menu, "Mul naengmyeon 0407", 1, 12.00m)), "Mul naengmyeon 0407");
             Form report = Open("Sales/Inventory", "Sales By Item(Graph)");
             try
             {
                 PickRange(report, day, day);
-                Assert.Equal(36.00m, Convert.ToDecimal(Row(report, "Item", "Naengmyeon 0407")["Sales"]));
+                Assert.Equal(48.00m, Convert.ToDecimal(Row(report, "Item", "Naengmyeon 0407")["Sales"]));
+                Assert.DoesNotContain(Rows(report), r => Convert.ToString(r["Item"]) == "Mul naengmyeon 0407");
                 var bar = Field<DevExpress.XtraCharts.ChartControl>(report, "chart").Series[0].Points.Single(p => Equals(p.Argument, "Naengmyeon 0407"));
-                Assert.Equal(36.0, bar.Values[0]);
+                Assert.Equal(48.0, bar.Values[0]);
             }
             finally { Close(report); }
         }
@@ -314,15 +371,16 @@ namespace QuateRio.Tests
             DateTime day = new DateTime(2019, 4, 8);
             int tea = NewMenu("Drinks 0408", "Barley tea", 2.00m);
             int dumpling = NewMenu("Sides 0408", "Mandu", 6.00m);
-            PaidOrder(day.AddHours(12), 18.00m, 0, 0, Line(dumpling, "Mandu", 1, 6.00m), Line(tea, "Barley tea", 6, 2.00m));
+            var deleted = Line(dumpling, "Mandu", 10, 6.00m);
+            PaidOrder(day.AddHours(12), 18.00m, 0, 0, Line(dumpling, "Mandu", 1, 6.00m), Line(tea, "Barley tea", 6, 2.00m), deleted);
+            Deleted(deleted);
+            Refund(PaidOrder(day.AddHours(13), 12.00m, 0, 0, Line(dumpling, "Mandu", 1, 6.00m), Line(tea, "Barley tea", 3, 2.00m)), "Barley tea");
             Form report = Open("Sales/Inventory", "Top 10 Selling Items");
             try
             {
                 PickRange(report, day, day);
                 DataTable t = (DataTable)Grid(report).DataSource;
-                Assert.Equal(2, t.Rows.Count);
-                Assert.Equal("Barley tea", t.Rows[0]["Item"]);
-                Assert.Equal(6, Convert.ToInt32(t.Rows[0]["Qty"]));
+                Assert.Equal(new[] { "Barley tea|6", "Mandu|2" }, t.Rows.Cast<DataRow>().Select(r => r["Item"] + "|" + Convert.ToInt32(r["Qty"])).ToArray());
             }
             finally { Close(report); }
         }
@@ -463,9 +521,11 @@ namespace QuateRio.Tests
             // A payout of 5.00 from the drawer (PayHistory code 81).
             Assert.Equal("0", new PayHistory().SavePayHistoryToDB(new List<PayHistory> { new PayHistory { OrderID = Guid.NewGuid(), OrderDate = inAt.AddHours(3), CreateDate = inAt.AddHours(3),
                 StationID = station, OrderEmp = Manager.ID, Paid = 5.00m, PayType = 1, Tendered = 5.00m, Ext1 = "81", Ext2 = "", Ext3 = "Payout", CCTrID = "", Active = true } }, new Invoice()));
-            Form report = Open("Employees", "Cashier In/Out");
+            var boxes = new List<string>();
+            Form report = Open("Employees", "Cashier In/Out", boxes);
             try
             {
+                Assert.Empty(boxes);
                 var stations = Field<ComboBox>(report, "cbStationNo");
                 stations.SelectedIndex = stations.Items.Cast<object>().Select(x => x.ToString().Trim()).ToList().IndexOf(station.ToString());
                 Func<string, string> label = name => Field<Control>(report, name).Text;
@@ -599,10 +659,16 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_CreditCardTransaction_ListsTheCardSaleOfTheDay()
+        public void J119_CreditCardTransaction_ListsTheCardSalesOfTheDayAndMarksAVoid()
         {
             Invoice order = CardSale();
             string refNum = Convert.ToString(Scalar("Select RefNum From CCTransactions Where OrderID = @p0", order.OrderID));
+            // A second card sale voided on the terminal, as the order history's VOID PAYMENT voids it.
+            Invoice voided = CardSale();
+            CCTransaction sale = PaymentTests.CardOf(voided);
+            DialogResult result = DialogResult.None;
+            List<string> boxes = PaymentTests.Driving(() => result = PaymentTests.VoidScreen(voided, sale).ShowDialog(), PaymentTests.CardAndYes);
+            Assert.True(result == DialogResult.OK, string.Join("\n", boxes));
             Form report = Open("Payment", "Credit Card Transaction");
             try
             {
@@ -610,6 +676,9 @@ namespace QuateRio.Tests
                 DataRow r = Row(report, "RefNum", refNum);
                 Assert.Equal(10.00m, Convert.ToDecimal(r["Amount"]));
                 Assert.Equal("1111", Convert.ToString(r["Card"]));
+                Assert.Equal("SALE", Convert.ToString(r["Kind"]));
+                DataRow[] both = Rows(report).Where(x => Convert.ToString(x["AuthCode"]) == sale.AuthCode && Convert.ToDecimal(x["Amount"]) == sale.Amount).ToArray();
+                Assert.Equal(new[] { "SALE", "VOID" }, both.Select(x => Convert.ToString(x["Kind"])).ToArray());
             }
             finally { Close(report); }
         }
@@ -671,16 +740,10 @@ namespace QuateRio.Tests
         [Fact]
         public void J120_IDCardSales_SumsEachMembersCardPayments()
         {
-            DateTime day = new DateTime(2019, 4, 14);
-            Scalar("Delete From CompanyMembers Where CSN = @p0", "0414000001");
-            var member = new CompanyMember { FirstName = "Mina", LastName = "Cho0414", EmpID = "E0414", CSN = "0414000001", Department = "LG", Company = "LG", Active = true };
-            Assert.NotEqual(-1, member.saveCompanyMemberToDB(0));
-            Func<int, decimal, decimal, DateTime, CompanyMemberMealCardTr> tr = (kind, used, remain, at) => new CompanyMemberMealCardTr { MemberID = member.NewID, TrKind = kind, Action = kind == 2 ? 1 : 0,
-                Active = true, Comment = "", SOption1 = member.CSN, OrderID = Guid.NewGuid(), EmpID = -1, StoreID = 1, TrDate = at, UsedAmount = used, RemainAmount = remain };
-            // Charged with 50.00, then two meals paid with the card, as the kiosk and payment screen save them.
-            foreach (var t in new[] { tr(1, 0, 50.00m, day.AddHours(8)), tr(2, 8.50m, 41.50m, day.AddHours(12)), tr(2, 6.50m, 35.00m, day.AddHours(18)) })
-                Assert.NotEqual(0, t.saveMealCardTrToDB(0));
-
+            // A company item paid with the card on the payment screen, then a lunch saved as it saves one.
+            CompanyMember member = CardMember("0414" + DateTime.Now.ToString("HHmmss"), "Cho0414");
+            IdCardSale(member);
+            IdCardMeal(member, NewMenu("ID meal 0414", "Company lunch", 9.00m), DateTime.Now);
             string keycard = Setting("KeycardManagement"), nfc = Setting("NFCCardType");
             try
             {
@@ -688,17 +751,6 @@ namespace QuateRio.Tests
                 SetSetting("KeycardManagement", "0");
                 using (frmReport menu = OpenMenu(Manager))
                     Assert.False(Field<SimpleButton>(menu, "bGroup6").Visible);
-                SetSetting("KeycardManagement", "1");
-                SetSetting("NFCCardType", "1");
-                Form report = Open("ID Card", "ID Card Sales");
-                try
-                {
-                    PickRange(report, day, day);
-                    DataRow r = Row(report, "Member", "Mina Cho0414");
-                    Assert.Equal(2, Convert.ToInt32(r["Payments"]));
-                    Assert.Equal(15.00m, Convert.ToDecimal(r["Amount"]));
-                }
-                finally { Close(report); }
             }
             finally
             {
@@ -706,6 +758,15 @@ namespace QuateRio.Tests
                 SetSetting("NFCCardType", nfc);
                 Store.readStoreInfo();
             }
+            IdCardReport("1", "ID Card Sales", DateTime.Today, report =>
+            {
+                DataRow r = Row(report, "Member", "Ara Cho0414");
+                Assert.Equal(2, Convert.ToInt32(r["Payments"]));
+                Assert.Equal(19.72m, Convert.ToDecimal(r["Amount"]));
+            });
+            IdCardReport("1", "Payment by Item", DateTime.Today, report =>
+                Assert.Equal(new[] { "Company lunch|1|9.72", "Test Bowl|1|10.00" }, Rows(report).Where(r => Convert.ToString(r["Member"]) == "Ara Cho0414")
+                    .Select(r => r["Item"] + "|" + r["Qty"] + "|" + Convert.ToDecimal(r["Amount"]).ToString("0.00")).ToArray()));
         }
 
         [Fact]

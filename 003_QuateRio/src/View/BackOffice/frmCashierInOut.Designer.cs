@@ -122,6 +122,8 @@ namespace QuateRio.View.BackOffice
                 box.Leave += new EventHandler(TextBox_Leave);
                 box.Width = 70;
                 amount.AutoSize = true;
+                // The amounts are summed from these labels (calculateInTotal, calculateOutTotal).
+                amount.Text = 0m.ToString("C");
                 table.Controls.Add(new Label { Text = captions[i], AutoSize = true }, 0, i + 1);
                 table.Controls.Add(box, 1, i + 1);
                 table.Controls.Add(amount, 2, i + 1);

@@ -49,8 +49,8 @@ namespace QuateRio.View.BackOffice
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnBatch, btnPrint, btnExcel, btnReturn, grid });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnBatch, btnPrint, btnExcel, btnReturn, grid });
             Name = "frmCreditcardBatch";
             Text = "Credit Card Batch Summary";
             StartPosition = FormStartPosition.CenterScreen;

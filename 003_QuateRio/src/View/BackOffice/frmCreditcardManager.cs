@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.BackOffice
 {
-    /// <summary>Credit card transactions (CCTransactions) in the dates chosen.</summary>
+    /// <summary>Credit card transactions (CCTransactions) in the dates chosen; a void or return (ProcessStatus 5, 6, frmCreditVoidNew2) is marked in Kind.</summary>
     public partial class frmCreditcardManager : Form
     {
         private TextBox txtFrom, txtTo;
@@ -39,8 +39,8 @@ namespace QuateRio.View.BackOffice
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             Name = "frmCreditcardManager";
             Text = "Credit Card Transaction";
             StartPosition = FormStartPosition.CenterScreen;
@@ -59,7 +59,7 @@ namespace QuateRio.View.BackOffice
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CCTransactions.TrDate As Date, CCTransactions.CardType As CardType, CCTransactions.BogusNum As Card, CCTransactions.Amount As Amount, CCTransactions.Tip As Tip, CCTransactions.AuthCode As AuthCode, CCTransactions.RefNum As RefNum, CCTransactions.Type As Type, CCTransactions.Status As Status From CCTransactions Where CCTransactions.TrDate Between @dtFrom And @dtTo Order By CCTransactions.TrDate", conn))
+                using (SqlCommand cmd = new SqlCommand("Select CCTransactions.TrDate As Date, CCTransactions.CardType As CardType, CCTransactions.BogusNum As Card, CCTransactions.Amount As Amount, CCTransactions.Tip As Tip, CCTransactions.AuthCode As AuthCode, CCTransactions.RefNum As RefNum, CCTransactions.Type As Type, CCTransactions.Status As Status, Case CCTransactions.ProcessStatus When 5 Then 'VOID' When 6 Then 'RETURN' Else 'SALE' End As Kind From CCTransactions Where CCTransactions.TrDate Between @dtFrom And @dtTo Order By CCTransactions.TrDate", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

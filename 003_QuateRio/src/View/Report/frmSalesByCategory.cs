@@ -44,8 +44,8 @@ namespace QuateRio.View.Report
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid, chart });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid, chart });
             Name = "frmSalesByCategory";
             Text = "Sales By Category";
             StartPosition = FormStartPosition.CenterScreen;
@@ -64,7 +64,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Menu.Category_Name As Category, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Inner Join Menu On Menu.ID = Order_Details.MenuID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Order_Details.Isvoid = 0 Group By Menu.Category_Name Order By Sum(Order_Details.Subtotal) Desc", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Menu.Category_Name As Category, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Inner Join Menu On Menu.ID = Order_Details.MenuID Where Orders.PaidDate Between @dtFrom And @dtTo And " + frmSalesReport.SoldLines + " Group By Menu.Category_Name Order By Sum(Order_Details.Subtotal) Desc", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -9,7 +9,7 @@ using SpreadsheetLight;
 
 namespace QuateRio.View.Report
 {
-    /// <summary>Items paid with an ID card (CompanyMemberTrans) in the dates chosen, per member.</summary>
+    /// <summary>Items paid with an ID card in the dates chosen, per member.</summary>
     public partial class frmSalesItemPayment : Form
     {
         private TextBox txtFrom, txtTo;
@@ -39,8 +39,8 @@ namespace QuateRio.View.Report
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             Name = "frmSalesItemPayment";
             Text = "Payment by Item";
             StartPosition = FormStartPosition.CenterScreen;
@@ -59,7 +59,9 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal + Order_Details.Tax) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Inner Join Order_Details On Order_Details.OrderID = CompanyMemberTrans.OrderID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName, Order_Details.Name Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
+                // NFC card type 1 pays the company item (IOption1 77) from the card in Orders.SOption2
+                // (frmPayment.PayKind_Click); the other types keep the card's payments in CompanyMemberTrans.
+                using (SqlCommand cmd = new SqlCommand(Store.NFCCardType == 1 ? "Select Members.FirstName + ' ' + Members.LastName As Member, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal + Order_Details.Tax) As Amount From Orders Inner Join (" + frmSalesReport.CardHolders + ") Members On Members.CSN = Orders.SOption2 Inner Join Order_Details On Order_Details.OrderID = Orders.OrderID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Order_Details.Active = 1 And Order_Details.Refund = 0 And Order_Details.CompanyItem = 1 And Order_Details.IOption1 = 77 Group By Members.FirstName + ' ' + Members.LastName, Order_Details.Name Order By Members.FirstName + ' ' + Members.LastName" : "Select CompanyMembers.FirstName + ' ' + CompanyMembers.LastName As Member, Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal + Order_Details.Tax) As Amount From CompanyMemberTrans Inner Join CompanyMembers On CompanyMembers.ID = CompanyMemberTrans.MemberID Inner Join Order_Details On Order_Details.OrderID = CompanyMemberTrans.OrderID Where CompanyMemberTrans.TrDate Between @dtFrom And @dtTo Group By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName, Order_Details.Name Order By CompanyMembers.FirstName + ' ' + CompanyMembers.LastName", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -39,8 +39,8 @@ namespace QuateRio.View.Report
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             Name = "frmTaxReport2";
             Text = "Taxes";
             StartPosition = FormStartPosition.CenterScreen;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Convert(date, Orders.PaidDate) As Day, Count(*) As Orders, Sum(Orders.Amount) As Sales, Sum(Orders.Tax1) As Tax1, Sum(Orders.Tax2) As Tax2, Sum(Orders.Tax3) As Tax3, Sum(Orders.Tax) As Tax From Orders Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 Group By Convert(date, Orders.PaidDate) Order By Convert(date, Orders.PaidDate)", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Convert(date, Orders.PaidDate) As Day, Count(*) As Orders, Sum(Orders.Amount - IsNull(Refunded.Sales, 0)) As Sales, Sum(Orders.Tax1 - IsNull(Refunded.Tax1, 0)) As Tax1, Sum(Orders.Tax2 - IsNull(Refunded.Tax2, 0)) As Tax2, Sum(Orders.Tax3 - IsNull(Refunded.Tax3, 0)) As Tax3, Sum(Orders.Tax - IsNull(Refunded.Tax, 0)) As Tax From Orders Left Join (" + frmSalesReport.RefundedLines + ") Refunded On Refunded.OrderID = Orders.OrderID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status Not In (1, 89, 99) Group By Convert(date, Orders.PaidDate) Order By Convert(date, Orders.PaidDate)", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.

@@ -39,8 +39,8 @@ namespace QuateRio.View.Report
             btnPrint.Click += btnPrint_Click;
             btnExcel.Click += btnExcel_Click;
             btnReturn.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             ClientSize = new Size(780, 555);
+            Controls.AddRange(new Control[] { txtFrom, btnFrom, txtTo, btnTo, btnSearch, btnPrint, btnExcel, btnReturn, grid });
             Name = "frmTop10Items";
             Text = "Top 10 Selling Items";
             StartPosition = FormStartPosition.CenterScreen;
@@ -59,7 +59,7 @@ namespace QuateRio.View.Report
             try
             {
                 using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-                using (SqlCommand cmd = new SqlCommand("Select Top 10 Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Where Orders.PaidDate Between @dtFrom And @dtTo And Orders.Status = 2 And Order_Details.Isvoid = 0 Group By Order_Details.Name Order By Sum(Order_Details.Quantity) Desc", conn))
+                using (SqlCommand cmd = new SqlCommand("Select Top 10 Order_Details.Name As Item, Sum(Order_Details.Quantity) As Qty, Sum(Order_Details.Subtotal) As Sales From Order_Details Inner Join Orders On Orders.OrderID = Order_Details.OrderID Where Orders.PaidDate Between @dtFrom And @dtTo And " + frmSalesReport.SoldLines + " Group By Order_Details.Name Order By Sum(Order_Details.Quantity) Desc", conn))
                 {
                     cmd.Parameters.AddWithValue("@dtFrom", Convert.ToDateTime(txtFrom.Text));
                     // The dates are at midnight; one day more covers the whole last day.
