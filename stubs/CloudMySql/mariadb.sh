@@ -6,25 +6,27 @@
 # It takes whatever user and password the store settings
 # name (grant tables are skipped), and names of tables are case-insensitive. MySql.Data 8.0.31
 # fails on the NULL collation ids of MariaDB 10.10+, so the server gives ids (old_mode
-# NO_NULL_COLLATION_IDS).
+# NO_NULL_COLLATION_IDS). Each instance keeps its temporary files in <statedir>/tmp, so instances
+# started at the same moment don't meet in /tmp.
 #   mariadb.sh start <statedir>   install once into <statedir>/mysql, start, load schema.sql once
 #   mariadb.sh stop <statedir>    stop the server by its pid file
 set -u
 cmd=${1:?start|stop}; state=${2:?state dir}
 here=$(cd "$(dirname "$0")" && pwd)
 mkdir -p "$state"; state=$(cd "$state" && pwd)
-data="$state/mysql"; pidf="$state/mariadb.pid"; sock="$state/mariadb.sock"
+data="$state/mysql"; tmp="$state/tmp"; pidf="$state/mariadb.pid"; sock="$state/mariadb.sock"
 port=${QUATERIO_MYSQL_PORT:-3306}
-opts=(--no-defaults --user=root --datadir="$data" --socket="$sock" --pid-file="$pidf"
+opts=(--no-defaults --user=root --datadir="$data" --tmpdir="$tmp" --socket="$sock" --pid-file="$pidf"
       --bind-address=127.0.0.1 --port="$port" --skip-grant-tables --lower-case-table-names=1
       --character-set-server=utf8mb4 --old-mode=UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS --skip-log-bin --innodb-buffer-pool-size=32M)
 running() { [ -f "$pidf" ] && kill -0 "$(cat "$pidf")" 2>/dev/null; }
 case "$cmd" in
 start)
   running && exit 0
+  mkdir -p "$tmp"
   if [ ! -d "$data/mysql" ]; then
     mysql_install_db --no-defaults --user=root --datadir="$data" --auth-root-authentication-method=normal \
-      --skip-test-db --lower-case-table-names=1 >"$state/mariadb-install.log" 2>&1 || { cat "$state/mariadb-install.log" >&2; exit 1; }
+      --tmpdir="$tmp" --skip-test-db --lower-case-table-names=1 >"$state/mariadb-install.log" 2>&1 || { cat "$state/mariadb-install.log" >&2; exit 1; }
   fi
   mariadbd "${opts[@]}" >>"$state/mariadb.log" 2>&1 &
   for i in $(seq 1 100); do
