@@ -129,7 +129,7 @@ namespace QuateRio.View
 
         /// <summary>
         /// The caller-ID device is a serial port named by StationSetting.CallerID ("NONE" when
-        /// absent). Each line received is kept in CallerIDInput and shown on btnCallID as "Calling",
+        /// there is none). Each line received is kept in CallerIDInput and shown on btnCallID as "Calling",
         /// which btnCallID_Click then acts on.
         /// </summary>
         private void openCallerIDPort()
