@@ -695,7 +695,7 @@ namespace QuateRio.View
             try
             {
                 // First choice is the report background image.
-                currentDirectory += @"\icons\rep01.jpg";
+                currentDirectory = System.IO.Path.Combine(currentDirectory, "icons", "rep01.jpg");
 
                 Image img = new Bitmap(currentDirectory);
 
@@ -708,7 +708,7 @@ namespace QuateRio.View
                 {
                     // Fallback: the general background image, loaded with Image.FromFile.
                     currentDirectory = System.IO.Directory.GetCurrentDirectory();
-                    currentDirectory += @"\icons\background.jpg";
+                    currentDirectory = System.IO.Path.Combine(currentDirectory, "icons", "background.jpg");
 
                     Image img = System.Drawing.Image.FromFile(currentDirectory);
 
@@ -722,7 +722,7 @@ namespace QuateRio.View
                         // Last try: the same general background through new Bitmap. Only a failure
                         // here is reported, with the full exception text.
                         currentDirectory = System.IO.Directory.GetCurrentDirectory();
-                        currentDirectory += @"\icons\background.jpg";
+                        currentDirectory = System.IO.Path.Combine(currentDirectory, "icons", "background.jpg");
 
                         Image img = new Bitmap(currentDirectory);
 
