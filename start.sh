@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts QuateRio: builds it if needed, starts the database stand-in (and creates the store database
-# from 003_QuateRio/src/Database/ElriNor.sql when it is new) and the printer stand-in, starts Xvfb
+# from 003_QuateRio/src/Database/ElriNor.sql when it is new, with the new store's manager and settings
+# from NewStore.sql) and the printer stand-in, starts Xvfb
 # when there is no DISPLAY, puts localConfig.xml (127.0.0.1,18033, database ElriNor) beside
 # QuateRio.exe and runs the program with Mono from its output folder.
 # The stand-ins keep running after the program ends (state in .state/start); stop them with
@@ -25,15 +26,19 @@ fi
 stubs/SqlServer/sqlserver.sh start "$state/db"
 if [ ! -f "$state/db/ElriNor.loaded" ]; then
   stubs/SqlServer/sqlserver.sh load "$state/db" "$root/003_QuateRio/src/Database/ElriNor.sql"
+  stubs/SqlServer/sqlserver.sh load "$state/db" "$root/003_QuateRio/src/Database/NewStore.sql"
   touch "$state/db/ElriNor.loaded"
 fi
 
 stubs/CloudMySql/mariadb.sh start "$state/cloud"
 stubs/WebServices/webservices.sh start "$state/web"
 
-# The installed program has its logs folder beside it (the start's old-file clean-up reads it).
-mkdir -p "$out/print" "$out/logs"
+# The installed program has its logs folder beside it (the start's old-file clean-up reads it), and
+# the customer display's Picture\SecondDisplay (the display refreshes only when it finds it there).
+mkdir -p "$out/print" "$out/logs" "$out/Picture/SecondDisplay"
 export QUATERIO_PRINT_DIR="$out/print"
+# The browser stand-in (ONLINE ORDER opens the ordering page in chrome).
+export PATH="$root/stubs/Browser:$PATH"
 if sh stubs/Printers/setup.sh "$out/print" "$state/cups" >"$state/printers.log" 2>&1; then
   export CUPS_SERVER="$state/cups/cups.sock"
 else

@@ -203,7 +203,7 @@ namespace QuateRio.Tests
         }
 
         // J1: with "force cashier in" on, ORDER asks for a cashier in first; once the drawer is
-        // counted in, it opens the order screen.
+        // counted in, it opens the order screen, with no box (the shipped station has no caller ID).
         [Fact]
         public void OrderButtonWaitsForTheCashierInWhenItIsForced()
         {
@@ -229,7 +229,7 @@ namespace QuateRio.Tests
                 before = OpenNow();
                 List<string> none = PressMenu(main, "btnOrder_Click", null);
                 frmSales sales = Opened<frmSales>(before);
-                Assert.True(sales != null, "order screen not opened: " + string.Join(" | ", none));
+                Assert.True(sales != null && none.Count == 0, "order screen not opened, or with a box: " + string.Join(" | ", none));
                 Shut(sales);
                 main.Dispose();
             }
@@ -256,18 +256,30 @@ namespace QuateRio.Tests
             menu.Dispose();
         }
 
-        // J3: a PIN with the report right opens the reports.
+        // J3: a PIN with the report right opens the reports, on the background image beside the
+        // program (the program runs from its own folder, as start.sh starts it).
         [Fact]
         public void ReportButtonOpensTheReports()
         {
             Employee emp = SeedEmployee();
             var menu = new frmMainNew();
             var before = OpenNow();
-            List<string> boxes = PressMenu(menu, "btnReport_Click", emp.Password);
-            frmReport report = Opened<frmReport>(before);
-            Assert.True(report != null, "reports not opened: " + string.Join(" | ", boxes));
-            Assert.Equal(emp.ID, Global.EmployeeBackOfficeLogged);
-            Shut(report);
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Util.GetCurrentProgramDirectoryPath());
+            try
+            {
+                List<string> boxes = PressMenu(menu, "btnReport_Click", emp.Password);
+                frmReport report = Opened<frmReport>(before);
+                Assert.True(report != null, "reports not opened: " + string.Join(" | ", boxes));
+                boxes.AddRange(ClosingModals(() => WaitUntil(() => report.BackgroundImage != null, 3000)));
+                Assert.True(report.BackgroundImage != null && boxes.Count == 0, "no background: " + string.Join(" | ", boxes));
+                Assert.Equal(emp.ID, Global.EmployeeBackOfficeLogged);
+                Shut(report);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
             menu.Dispose();
         }
 
@@ -426,6 +438,21 @@ namespace QuateRio.Tests
             using (var menu = new frmMainNew())
                 PressMenu(menu, "btnLgCharging_Click", null, f => { shown.Add(f.GetType()); return false; });
             Assert.Contains(typeof(frmSalesSelfChargingMain), shown);
+        }
+
+        // J12: ONLINE ORDER opens the ordering page in the browser (its stand-in notes the address).
+        [Fact]
+        public void OnlineOrderButtonOpensTheOrderingPage()
+        {
+            string opened = Path.Combine(Environment.GetEnvironmentVariable("QUATERIO_PRINT_DIR"), "browser.txt");
+            File.Delete(opened);
+            using (var menu = new frmMainNew())
+            {
+                List<string> boxes = PressMenu(menu, "btnBBQOrder_Click", null);
+                WaitUntil(() => File.Exists(opened), 10000);
+                Assert.True(File.Exists(opened), "no page opened: " + string.Join(" | ", boxes));
+            }
+            Assert.Equal("http://onlineorder.example:5000\n", File.ReadAllText(opened));
         }
 
         // J11: ORDER STATUS shows the order history as opened from home.
