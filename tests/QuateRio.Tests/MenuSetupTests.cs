@@ -78,6 +78,7 @@ namespace QuateRio.Tests
                 var cbCategory = Field<ComboBox>(frm, "cbCategory");
                 cbCategory.SelectedIndex = cbCategory.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(x => x.Key == categoryID);
                 Field<SimpleButton>(frm, "btnAdd").PerformClick();
+                Assert.True(Field<TextBox>(frm, "txtName").Enabled && Field<TextBox>(frm, "txtPrice").Enabled);
                 TypeInto(frm, Field<TextBox>(frm, "txtName"), itemName, "Textbox_Leave");
                 TypeInto(frm, Field<TextBox>(frm, "txtPrice"), "9.50", "Textbox_Leave");
                 Assert.StartsWith(itemName, Field<SimpleButton>(frm, "bMenu1").Text.Replace("\r\n", " ").Replace("\n", " ").Trim());

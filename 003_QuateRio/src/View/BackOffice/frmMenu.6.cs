@@ -200,6 +200,8 @@ namespace QuateRio.View.BackOffice
             si.BeforeOnhand = si.InventoryItem ? getCorrectOnHand(si) : si.OnHand;
             txtInventory.Text = si.BeforeOnhand.ToString();
             txtInventory.Enabled = btnUpdateOnhand.Enabled = si.InventoryItem;
+            // The designer keeps the names and the price closed until an item is chosen.
+            txtName.Enabled = txtOtherName.Enabled = txtNameKitchen.Enabled = txtNameOnButton.Enabled = txtPrice.Enabled = true;
 
             chkMemo.Checked = si.AskMemo; chkPrice.Checked = si.AskPrice; chkWeight.Checked = si.AskWeight;
             chkModifier.Checked = si.AskModifier; chkBonus.Checked = si.Bonus; chkGiftCertificate.Checked = si.GiftCertificate;
