@@ -68,6 +68,22 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public DefaultBoolean AllowHtmlDraw { get; set; }
+        bool painting;
+        /// <summary>With AllowHtmlDraw the caption keeps its markup, but is drawn as its text:
+        /// "&lt;br&gt;" breaks the line and the other tags (size, colour, bold) are left out.</summary>
+        public override string Text
+        {
+            get => painting && AllowHtmlDraw == DefaultBoolean.True
+                ? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(base.Text ?? "", "<br/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^<>]*>", "")
+                : base.Text;
+            set => base.Text = value;
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); }
+            finally { painting = false; }
+        }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public bool ShowToolTips { get; set; } = true;
         /// <summary>A plain text the program also uses to keep an id on table buttons.</summary>

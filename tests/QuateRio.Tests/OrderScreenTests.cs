@@ -382,6 +382,13 @@ namespace QuateRio.Tests
                     Assert.True(boxes.Count == 0, type + ": " + string.Join("\n", boxes));
                     Assert.Equal(options[type], Field<string>(frm, "PageCurrentOrderOptions"));
                     Assert.Equal(new[] { panels[type] }, panels.Values.Where(p => Field<Control>(frm, p).Visible).ToArray());
+                    // The shown panel fills tlMain's cell (0, 2), below the top bar and left of the side buttons.
+                    var tl = Field<TableLayoutPanel>(frm, "tlMain");
+                    int[] widths = tl.GetColumnWidths(), heights = tl.GetRowHeights();
+                    var cell = tl.RectangleToScreen(new System.Drawing.Rectangle(0, heights[0] + heights[1], widths[0], heights[2]));
+                    Control panel = Field<Control>(frm, panels[type]);
+                    var at = panel.RectangleToScreen(panel.ClientRectangle);
+                    Assert.True(cell.Contains(at) && at.Width * 10 > cell.Width * 9 && at.Height * 10 > cell.Height * 9, type + ": " + at + " in cell " + cell);
                 }
             }
             finally { Close(frm); }
@@ -415,6 +422,40 @@ namespace QuateRio.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("Select OrderType From Orders Where OrderID = @p0", orderID)));
         }
     
+
+        [Fact]
+        public void ATableOpensAfterAPaidTakeoutWithNoGuestCount()
+        {
+            var menu = SeedMenu();
+            var t = SeedTable();
+            frmSales frm = OpenOrderScreen();
+            try
+            {
+                // A take-out paid at once from the sales panel, in cash.
+                List<string> boxes = Answering(null, () =>
+                {
+                    NewTakeout(frm);
+                    Order(frm, menu.category, menu.burger);
+                    Field<SimpleButton>(frm, "bPayment").PerformClick();
+                }, f =>
+                {
+                    if (!(f is frmPayment)) return false;
+                    Later(f, () => Call(f, "PayKind_Click", Field<Control>(f, "btnCash"), EventArgs.Empty));
+                    return true;
+                });
+                Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", SavedOrderOf(menu.burger))));
+                boxes.AddRange(Answering(null, () =>
+                {
+                    OpenTable(frm, t);
+                    Assert.True(Field<Control>(frm, "plSales").Visible, "the table did not open");
+                    Order(frm, menu.category, menu.soda);
+                    Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                }));
+                Assert.True(boxes.All(b => b.StartsWith("frmMessageOKSmall")), string.Join("\n", boxes));
+            }
+            finally { Close(frm); }
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Seats From Orders Where OrderID = @p0", SavedOrderOf(menu.soda))));
+        }
 
         /// <summary>A modifier group of the item with one modifier, saved through the models and reloaded
         /// into the program's menu lists as the back office does.</summary>
@@ -556,6 +597,39 @@ namespace QuateRio.Tests
             Assert.Equal(0m, Convert.ToDecimal(Scalar("Select ItemDiscount From Order_Details Where OrderID = @p0 And MenuID = @p1", orderID, menu.soda.ID)));
             // 14.50 less 1.25, with 10% tax on what is left.
             Assert.Equal(14.58m, Convert.ToDecimal(Scalar("Select Total From Orders Where OrderID = @p0", orderID)));
+        }
+
+        [Fact]
+        public void ChangeQtySetsThreeOnTheFocusedLineAndTheTotalFollows()
+        {
+            var menu = SeedMenu();
+            frmSales frm = OpenOrderScreen();
+            try
+            {
+                List<string> boxes = Answering(null, () =>
+                {
+                    NewTakeout(frm);
+                    Order(frm, menu.category, menu.burger, menu.soda);
+                    // A tap on the soda's line focuses and selects it.
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+                    grid.FocusedRowHandle = 1;
+                    grid.SelectRow(1);
+                    Field<SimpleButton>(frm, "bOption3").PerformClick();
+                }, f =>
+                {
+                    if (!(f is dlgChangeQty)) return false;
+                    Press(f, "bCLR");
+                    Keys(f, "3");
+                    Press(f, "btnOK");
+                    return true;
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal(new[] { 1, 3 }, Field<BindingList<InvoiceItem>>(frm, "invoiceItemList").Select(x => x.Quantity).ToArray());
+                // 12.50 + 3 x 2.00, with 10% tax.
+                Assert.Equal("18.50", Label(frm, "lTotal"));
+                Assert.Equal("20.35", Label(frm, "lFinalPrice"));
+            }
+            finally { Close(frm); }
         }
 
         [Fact]

@@ -377,8 +377,8 @@ namespace QuateRio.View
             bCat10.Appearance.BackColor2 = Color.White;
         }
         /// <summary>
-        /// All panels share cell (0, 2) of tlMain and fill it, and only the one made visible shows.
-        /// Each starts at screen size and starts hidden.
+        /// All panels share cell (0, 2) of tlMain through one host panel that fills it, each panel
+        /// fills the host, and only the one made visible shows. Each starts at screen size and starts hidden.
         /// </summary>
         private void loadPanels()
         {
@@ -397,19 +397,23 @@ namespace QuateRio.View
             plSales.Size = new Size(Util.screenWidth, Util.screenHeight);
             plOrderHistory.Size = new Size(Util.screenWidth, Util.screenHeight);
 
-            this.tlMain.Controls.Add(this.plDining, 0, 2);
+            Panel plHost = new Panel();
+            plHost.Dock = DockStyle.Fill;
+            plHost.Margin = new Padding(0);
+            this.tlMain.Controls.Add(plHost, 0, 2);
+            plHost.Controls.Add(this.plDining);
             plDining.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plDelivery, 0, 2);
+            plHost.Controls.Add(this.plDelivery);
             plDelivery.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plTakeout, 0, 2);
+            plHost.Controls.Add(this.plTakeout);
             plTakeout.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plQuick, 0, 2);
+            plHost.Controls.Add(this.plQuick);
             plQuick.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plBar, 0, 2);
+            plHost.Controls.Add(this.plBar);
             plBar.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plSales, 0, 2);
+            plHost.Controls.Add(this.plSales);
             plSales.Dock = DockStyle.Fill;
-            this.tlMain.Controls.Add(this.plOrderHistory, 0, 2);
+            plHost.Controls.Add(this.plOrderHistory);
             plOrderHistory.Dock = DockStyle.Fill;
         }
 

@@ -778,8 +778,8 @@ namespace QuateRio.View
                 invoice.TableGroupID = PageTableGroupID;
                 invoice.TableID = PageTableID;
                 // This needs PageCurrentTableIndex to be a valid index into currentTablesList.
-                // Seats converts PageNoOfCustomersDining, so an empty or non-numeric value throws
-                // and is shown by the catch.
+                // Seats converts PageNoOfCustomersDining; an empty guest count (as the take-out
+                // start leaves it) is 0.
                 invoice.TableNo = currentTablesList[PageCurrentTableIndex].TableName;
                 invoice.Tax = Convert.ToDecimal(lTax.Text);
                 invoice.Tax1 = Convert.ToDecimal(lTax1.Text); //T1
@@ -804,6 +804,7 @@ namespace QuateRio.View
                 invoice.CashierID2 = -1; //ClientEmp
                 invoice.CustomerID = -1;//ClientEmp
                 invoice.CustomerName = "";
+                if (PageNoOfCustomersDining == "") { PageNoOfCustomersDining = "0"; }
                 invoice.Seats = Convert.ToInt16(PageNoOfCustomersDining);  //Dining
                 invoice.VoidPaidDate = new DateTime(2000, 01, 01);
                 invoice.VoidPaidEmp = -1;

@@ -5,8 +5,8 @@ namespace QuateRio.Common
     {
         /// <summary>Orders.OrderType by order page (Invoice.OrderTypeH: 1 Dining, 2 Takeout, 5 Quick).</summary>
         public enum OrderType { DINING = 1, TAKEOUT = 2, DELIVERY = 3, BAR = 4, QUICK = 5 }
-        /// <summary>Order_Details.Kind: 0 is a menu item.</summary>
-        public enum span_ItemKind { PRODUCT = 0 }
+        /// <summary>Order_Details.Kind: 11 is an inventory product (ItemType.Inventory).</summary>
+        public enum span_ItemKind { PRODUCT = 11 }
         /// <summary>Orders.GratuityAddType: 1 charges the invoice's own gratuity rate.</summary>
         public enum GratuityType { NONE = 0, CHARGE = 1 }
         /// <summary>ZLog.Type of an order change (2, as the price change in the order screen).</summary>
