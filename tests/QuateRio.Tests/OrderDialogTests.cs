@@ -176,6 +176,29 @@ namespace QuateRio.Tests
         }
 
         [Fact]
+        public void RefundOfOneLineGivesItsValueWithTaxBackInCents()
+        {
+            StationSetting.StationNo = "1";
+            Invoice inv = NewOrder(12.75m, 0.96m);
+            SaveLine(inv, "Burger", 10.00m);
+            InvoiceItem tea = Line(inv, "Iced Barley Tea", 2.75m);
+            tea.Tax = 0.26125m;
+            tea.Active = true;
+            Assert.Equal("0", tea.saveInvoiceItemsToDB(0));
+            inv.Status = 2;
+            using (var f = new frmSalesRefundNew { Invoice_R = inv, CurrentEmployee = new Employee { ID = 1 } })
+            {
+                f.Show();
+                var list = (CheckedListBox)f.Controls.Find("clbItems", true)[0];
+                list.SetItemChecked(Enumerable.Range(0, list.Items.Count).First(i => list.Items[i].ToString().Contains("Iced Barley Tea")), true);
+                Click(f, "btnRefund");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(88, Count("Select Status From Orders Where OrderID = @id", inv.OrderID));
+            Assert.Equal(-30100, Count("Select Sum(Paid) * 10000 From PayHistory Where OrderID = @id And Ext1 = 'Refund Partial'", inv.OrderID));
+        }
+
+        [Fact]
         public void SendSomeSendsOnlyTheChosenUnsentLines()
         {
             var lines = new System.ComponentModel.BindingList<InvoiceItem>

@@ -259,7 +259,8 @@ namespace QuateRio.Tests
             }
         }
 
-        // J74: a gift card found by its number pays the order; its balance goes down.
+        // J74: a gift card found by its number pays the order; its balance goes down, and the receipt (J91) shows
+        // the balance after the order.
         [Fact]
         public void GiftcardPaysFromItsBalance()
         {
@@ -274,6 +275,7 @@ namespace QuateRio.Tests
 
             Invoice inv;
             var frm = NewPaymentScreen(out inv);
+            long printed = ReceiptLength;
             var boxes = Tender(frm, "btnGiftcard", "0.00", f =>
             {
                 if (!(f is frmGiftcardPay)) return false;
@@ -287,6 +289,7 @@ namespace QuateRio.Tests
             Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 4", inv.OrderID)));
             Assert.Equal(10m, Convert.ToDecimal(Scalar("Select PaidGift From Orders Where OrderID = @p0", inv.OrderID)));
             Assert.Equal(15m, Convert.ToDecimal(Scalar("Select RemainAmount From GiftcardTransactions Where OrderID = @p0 And GiftcardID = @p1", inv.OrderID, cardID)));
+            Assert.Contains("Giftcard Bal. : $15.00", ReceiptSince(printed));
         }
 
         // J75: a paid line of a part payment is voided (the card on the terminal) and its amount is due again.
@@ -407,12 +410,15 @@ namespace QuateRio.Tests
             finally { Store.CustomerRegistration = registration; }
         }
 
-        // J81: an LG employee's ID card pays the meal from the meal card balance.
-        [Fact]
-        public void IdCardMealPaymentChargesTheMealCard()
+        // J81: an LG employee's ID card pays the meal. With ID cards of type 2 the tender arms the reader and the
+        // meal card balance pays; with type 1 the card read as the screen opens pays the company item. Either way
+        // the screen closes with no box but the change.
+        [Theory]
+        [InlineData(2, "0A0B0C0D", "0257103085")]
+        [InlineData(1, "0A0B0C0E", "0257103086")]
+        public void IdCardMealPaymentChargesTheMealCard(int nfcCardType, string uid, string csn)
         {
-            // UID 0A 0B 0C 0D is read by the payment screen as "02571" + "03085".
-            const string uid = "0A0B0C0D", csn = "0257103085";
+            // A UID of 0A 0B 0C 0D is read by the payment screen as "02571" + "03085".
             string name = "ID Card " + Guid.NewGuid().ToString("N").Substring(0, 6);
             int nfc = Store.NFCCardType;
             string presented = Environment.GetEnvironmentVariable("QUATERIO_CARD_UID");
@@ -427,23 +433,26 @@ namespace QuateRio.Tests
                 var tr = new CompanyMemberMealCardTr { MemberID = m.NewID, TrKind = 1, Action = 0, Active = true, Comment = "", SOption1 = csn, SOption3 = "50",
                     OrderID = Guid.Empty, IOption1 = -1, EmpID = -1, StoreID = 1, TrDate = DateTime.Now.AddMinutes(-1), UsedAmount = 0, RemainAmount = 50m };
                 Assert.NotEqual(0, tr.saveMealCardTrToDB(0));
-                Store.NFCCardType = 2;
+                Assert.True(new CompanyMember().GetCompanyMembersInfo(Global.pos.companyMemberList, "-1"));
+                Store.NFCCardType = nfcCardType;
                 Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", uid);
 
                 Invoice inv;
                 var frm = NewPaymentScreen(out inv);
+                frm.invoiceItemList[0].CompanyItem = nfcCardType == 1;
                 string button = new[] { "btnOther1", "btnOther2", "btnOther3", "btnOther4" }.First(b => Field<Control>(frm, b).Text == name);
-                // The ID-card tender arms the reader; the card on it pays the order from the meal card.
                 var boxes = Driving(() =>
                 {
+                    if (nfcCardType == 1) WaitUntil(() => Field<string>(frm, "CSN_Number") == csn, 10000);
                     Call(frm, "PayKind_Click", Field<Control>(frm, button), EventArgs.Empty);
                     WaitUntil(() => frm.DialogResult != DialogResult.None, 10000);
                 }, f => false);
-                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", boxes));
+                Assert.True(frm.DialogResult == DialogResult.OK && boxes.All(b => b.StartsWith("frmMessageOKSmall")), string.Join("\n", boxes));
+                Assert.True(frm.IsDisposed);
                 Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 31", inv.OrderID)));
                 Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
                 Assert.Equal(csn, Convert.ToString(Scalar("Select SOption2 From Orders Where OrderID = @p0", inv.OrderID)));
-                Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
+                if (nfcCardType == 2) Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
             }
             finally
             {

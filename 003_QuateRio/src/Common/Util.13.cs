@@ -98,14 +98,14 @@ namespace QuateRio.Common
         }
 
         /// <summary>
-        /// Balance, as currency text, of the gift card last used on the order; "" when no gift
-        /// card transaction belongs to it.
+        /// Balance after the order, as currency text, of the gift card last used on it (the
+        /// RemainAmount of its last transaction); "" when no gift card transaction belongs to it.
         /// </summary>
         public static string getGiftcardBalance(string parOrderID)
         {
             string balance = "";
             using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
-            using (SqlCommand cmd = new SqlCommand("Select Top 1 Giftcard.Balance From GiftcardTransactions " +
+            using (SqlCommand cmd = new SqlCommand("Select Top 1 GiftcardTransactions.RemainAmount From GiftcardTransactions " +
                                                    " Inner Join Giftcard On Giftcard.ID = GiftcardTransactions.GiftcardID " +
                                                    " Where GiftcardTransactions.OrderID = @OrderID And GiftcardTransactions.Active = 'true' " +
                                                    " Order By GiftcardTransactions.TrDate Desc, GiftcardTransactions.ID Desc", conn))

@@ -522,7 +522,7 @@ namespace QuateRio.View
         {
             if (Store.NFCCardType == 1 || Store.NFCCardType == 2)
             {
-                if (bgNFCReader_1.IsBusy == true)
+                if (bgNFCReader_1 != null && bgNFCReader_1.IsBusy == true)
                 {
                     // bClosing is set before the card is disconnected so the reader loop can tell
                     // the form is closing. CancelAsync only asks the worker to stop.

@@ -130,7 +130,7 @@ namespace QuateRio.View
 
             // The type 1 background NFC reader is stopped before a card sale so it does not hold
             // the reader during the card transaction.
-            if (Store.NFCCardType == 1 && payKind == "Creditcard" && bgNFCReader_1.IsBusy)
+            if (Store.NFCCardType == 1 && payKind == "Creditcard" && bgNFCReader_1 != null && bgNFCReader_1.IsBusy)
             {
                 scard.Disconnect();
                 bgNFCReader_1.CancelAsync();
@@ -307,9 +307,10 @@ namespace QuateRio.View
                             ID_Card_Used = true;
                         }
 
-                        // After a successful read the background reader is released. A later scan
-                        // then needs the reader to be set up again.
-                        if (readerName1 != "")
+                        // After a successful read the background reader is released (once: a second
+                        // tender with the same card finds it released). A later scan then needs the
+                        // reader to be set up again.
+                        if (readerName1 != "" && bgNFCReader_1 != null)
                         {
                             bgNFCReader_1.CancelAsync();
                             bgNFCReader_1.Dispose();

@@ -63,8 +63,8 @@ namespace QuateRio.View
         private List<InvoiceItem> chosen() => clbItems.CheckedIndices.Cast<int>().Select(i => items[i]).ToList();
         private bool isFull() => clbItems.CheckedIndices.Count == items.Count && items.Count > 0 && Invoice_R.Status == 2;
 
-        /// <summary>The amount the checked lines give back.</summary>
-        public decimal RefundAmount => isFull() ? Invoice_R.Amount - Invoice_R.DiscAmount - Invoice_R.DiscRateAmt + Invoice_R.Tax : chosen().Sum(lineValue);
+        /// <summary>The amount the checked lines give back, rounded to cents.</summary>
+        public decimal RefundAmount => Math.Round(isFull() ? Invoice_R.Amount - Invoice_R.DiscAmount - Invoice_R.DiscRateAmt + Invoice_R.Tax : chosen().Sum(lineValue), 2, MidpointRounding.AwayFromZero);
 
         private void showAmount() { lblAmount.Text = "Refund: " + RefundAmount.ToString("0.00"); }
 
