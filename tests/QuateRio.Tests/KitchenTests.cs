@@ -188,7 +188,8 @@ namespace QuateRio.Tests
             // The display reloads its settings when it opens, so the one-step bump is saved first.
             Store.KDS_HowDoneItem = 0;
             Store.saveKitchenDisplayInfo();
-            Guid id = SendOrder(SeedItem("Japchae", i => i.Display1 = true));
+            ServiceItem item = SeedItem("Japchae", i => i.Display1 = true);
+            Guid id = SendOrder(item);
             int orderNo = Convert.ToInt32(Scalar("select OrderNo from Orders where OrderID = @p0", id));
             var kds = (frmKDSMain1New)OpenKitchenDisplay("8 X 2");
             try
@@ -196,6 +197,8 @@ namespace QuateRio.Tests
                 var panels = Field<List<KDItem>>(kds, "orderPanels");
                 var panel = panels.Single(p => p.OrderID == id);
                 Assert.EndsWith(orderNo.ToString(), panel.OrderNo.Text);
+                // The store's name setting is as a new store has it: the items are named.
+                Assert.Equal(item.Name, panel.GView.GetRowCellValue(0, "KDSDescription"));
                 panel.GView.FocusedRowHandle = 0;
                 ClosingModals(() => Call(kds, "gv_DoubleClick", panel.GView, EventArgs.Empty));
                 Assert.Equal(9, Done("Order_Details", id));

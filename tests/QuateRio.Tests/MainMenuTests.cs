@@ -159,10 +159,19 @@ namespace QuateRio.Tests
             Assert.True(workers.All(w => !w.IsBusy), "a job of " + tick + " is still running");
         }
 
-        private static string MailTo(string recipient)
+        private static string MailTo(string recipient, string subject = "")
         {
             string dir = Path.Combine(WebState, "mail");
-            return Directory.Exists(dir) ? Directory.GetFiles(dir, "*.eml").Select(File.ReadAllText).SingleOrDefault(m => m.Contains("X-Envelope-To: " + recipient)) : null;
+            return Directory.Exists(dir) ? Directory.GetFiles(dir, "*.eml").Select(File.ReadAllText).SingleOrDefault(m => m.Contains("X-Envelope-To: " + recipient) && m.Contains("Subject: " + subject)) : null;
+        }
+
+        /// <summary>Text of the file a mail carries (the report PDFs hold their text plainly).</summary>
+        private static string Attached(string mail)
+        {
+            var message = MimeKit.MimeMessage.Load(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(mail)));
+            var file = new MemoryStream();
+            ((MimeKit.MimePart)message.Attachments.Single()).Content.DecodeTo(file);
+            return System.Text.Encoding.ASCII.GetString(file.ToArray());
         }
 
         private static Guid AddPaidOrder(DateTime when, decimal amount)
@@ -485,21 +494,34 @@ namespace QuateRio.Tests
             Assert.Equal(DateTime.Today.ToShortDateString(), Scalar("Select Value From zSetting Where Description = 'BackupDate'"));
         }
 
-        // J15: at the sync time the one-minute scheduler sends the day's paid orders to the cloud
-        // database under the store's code and marks them as sent.
+        // J15, J16: at the sync times the one-minute scheduler sends the day's paid orders, shifts
+        // and inventory movements to the cloud database under the store's code and marks the orders
+        // as sent; after the start's timecard upload and both syncs of the day each is there once.
         [Fact]
         public void SchedulerSyncsTheDaysOrdersToTheCloud()
         {
             string store = random.Next(700000, 799999).ToString();
             Guid order = AddPaidOrder(DateTime.Now.AddMinutes(-5), 23.45m);
-            using (new Schedule("CloudStoreCode", store, "SyncTime", ThisMinute("h:mm tt"), "SyncedDate", ""))
+            Employee emp = SeedEmployee();
+            DateTime clockIn = DateTime.Today.AddDays(-1).AddHours(9);
+            AddTimecard(emp, clockIn, clockIn.AddHours(8));
+            var stock = new Inventory { MenuID = 1, OrderID = Guid.Empty, OrderDetailsID = Guid.Empty, TrDate = DateTime.Now.AddMinutes(-5), TrType = 1, TrQty = 5, QtyAfter = 5, Active = true };
+            Assert.True(stock.saveInventoryToDB(0), stock.ErrorMessage);
+            string now = ThisMinute("h:mm tt");
+            using (new Schedule("CloudStoreCode", store, "SyncTime", now, "SyncedDate", "", "SyncTime2", now, "SyncedDate2", ""))
             using (var menu = new frmMainNew())
             {
+                RunTick(menu, "schedulerTimer10S_Tick");
+                RunTick(menu, "schedulerTimer_Tick");
                 RunTick(menu, "schedulerTimer_Tick");
                 Assert.Equal(DateTime.Today.ToShortDateString(), Store.SyncedDate);
+                Assert.Equal(DateTime.Today.ToShortDateString(), Store.SyncedDate2);
             }
             Assert.Equal(23.45m, Convert.ToDecimal(Cloud("Select Amount From Orders Where StoreCode = @p0 And Order_ID = @p1", store, order.ToString())));
             Assert.True(Convert.ToBoolean(Scalar("Select BOption5 From Orders Where OrderID = @p0", order)));
+            Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From Orders Where StoreCode = @p0 And Order_ID = @p1", store, order.ToString())));
+            Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From Timecard Where StoreCode = @p0 And EmployeeID = @p1", store, emp.ID)));
+            Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From Inventory Where StoreCode = @p0 And LocalID = @p1", store, stock.NewID)));
             Scalar("Delete From Orders Where OrderID = @p0", order);
         }
 
@@ -522,47 +544,54 @@ namespace QuateRio.Tests
             Assert.Equal(clockIn.AddHours(8), Convert.ToDateTime(Cloud("Select ClockOut From Timecard Where StoreCode = @p0 And EmployeeID = @p1", store, emp.ID)));
         }
 
-        // J17: once a month, ten seconds after the menu shows, last month's report is mailed and
-        // the sending recorded.
+        // J17, J20: once a month, ten seconds after the menu shows, last month's report is mailed
+        // and the sending recorded; the report hour's mail of that day still carries the day's
+        // summary. The store, as a new one, doesn't use online ordering: no box on the way.
         [Fact]
         public void StartupJobMailsLastMonthsReport()
         {
             string recipient = "owner" + random.Next(100000, 999999) + "@store.test";
             DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            using (new Schedule("AutoMonthlyReport", "1", "DateSentMonthlyReport", first.AddDays(-20).ToString(), "EmailReportRecipient", recipient))
+            // A summary left from an earlier run today would be mailed again as it is.
+            File.Delete(Path.Combine(Directory.GetCurrentDirectory(), "PDF", DateTime.Today.Month + "." + DateTime.Today.Day + "." + DateTime.Today.Year + "Summary.pdf"));
+            List<string> boxes;
+            string hour = "";
+            using (new Schedule("AutoMonthlyReport", "1", "DateSentMonthlyReport", first.AddDays(-20).ToString(), "EmailReportRecipient", recipient, "OnlineOrderUrl", "",
+                "EmailReportAuto", "1", "EmailReportHour", "", "EmailReportSalesSummary", "1", "EmailReportSalesDetail", "0"))
             using (var menu = new frmMainNew())
-                RunTick(menu, "schedulerTimer10S_Tick");
-            string mail = MailTo(recipient);
-            Assert.True(mail != null, "no mail: " + Util.ErrorMessage);
-            Assert.Contains("Subject: Monthly Report " + first.AddMonths(-1).ToShortDateString() + " - " + first.AddDays(-1).ToShortDateString(), mail);
-            Assert.Contains("Summary.pdf", mail);
+                boxes = ClosingModals(() =>
+                {
+                    RunTick(menu, "schedulerTimer10S_Tick");
+                    Store.EmailReportHour = hour = ThisMinute("hh:mm tt");
+                    RunTick(menu, "schedulerTimer_Tick");
+                });
+            Assert.Empty(boxes);
+            // A morning hour mails yesterday's summary, a later one today's.
+            DateTime day = hour.EndsWith("AM") ? DateTime.Today.AddDays(-1) : DateTime.Today;
+            string monthly = MailTo(recipient, "Monthly Report " + first.AddMonths(-1).ToShortDateString() + " - " + first.AddDays(-1).ToShortDateString());
+            Assert.True(monthly != null, "no mail: " + Util.ErrorMessage);
+            Assert.Contains("From " + first.AddMonths(-1).ToShortDateString() + "  To " + first.AddDays(-1).ToShortDateString(), Attached(monthly));
+            Assert.Contains("From " + day.ToShortDateString() + "  To " + day.AddDays(1).ToShortDateString(), Attached(MailTo(recipient, "Landevio Email Report")));
             Assert.True(Convert.ToDateTime(Scalar("Select Value From zSetting Where Description = 'DateSentMonthlyReport'")) >= first);
         }
 
-        // J18: at the backup time the scheduler backs the database up into the weekday folder.
+        // J18: at the backup time the scheduler backs the database up into the weekday folder,
+        // once a day: it records the backup date, and the next minute's tick leaves it.
         [Fact]
         public void SchedulerBacksUpTheDatabaseAtTheBackupTime()
         {
             string folder = Path.Combine(Path.GetTempPath(), "qr-backup-" + Guid.NewGuid().ToString("N"));
+            string backup = Path.Combine(folder, "Backup", DateTime.Now.DayOfWeek.ToString(), Global.DB_NAME + ".bak");
             using (new Schedule("BackupTime", ThisMinute("h:mm tt"), "BackupDate", "", "BackupFolder", folder))
             using (var menu = new frmMainNew())
+            {
                 RunTick(menu, "schedulerTimer_Tick");
-            Assert.True(File.Exists(Path.Combine(folder, "Backup", DateTime.Now.DayOfWeek.ToString(), Global.DB_NAME + ".bak")), Util.ErrorMessage);
-        }
-
-        // J20: at the report hour the scheduler mails the sales summary to the recipient.
-        [Fact]
-        public void SchedulerMailsTheSalesReportAtItsHour()
-        {
-            string recipient = "daily" + random.Next(100000, 999999) + "@store.test";
-            using (new Schedule("EmailReportAuto", "1", "EmailReportHour", ThisMinute("hh:mm tt"), "EmailReportRecipient", recipient,
-                "EmailReportSalesSummary", "1", "EmailReportSalesDetail", "0"))
-            using (var menu = new frmMainNew())
+                Assert.True(File.Exists(backup), Util.ErrorMessage);
+                File.Delete(backup);
                 RunTick(menu, "schedulerTimer_Tick");
-            string mail = MailTo(recipient);
-            Assert.NotNull(mail);
-            Assert.Contains("Subject: Landevio Email Report", mail);
-            Assert.Contains("Summary.pdf", mail);
+                Assert.False(File.Exists(backup));
+            }
+            Assert.Equal(DateTime.Today.ToShortDateString(), Scalar("Select Value From zSetting Where Description = 'BackupDate'"));
         }
 
         // J22: with auto clock-out on, the scheduler closes a shift left open from yesterday at

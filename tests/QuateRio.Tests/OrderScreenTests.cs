@@ -1516,8 +1516,9 @@ namespace QuateRio.Tests
         public void OnlineOrderCountersCountNewImportsAndOpenThemInTheHistory()
         {
             var menu = SeedMenu();
-            string online = Store.UseOnlineOrder;
-            Store.UseOnlineOrder = "1";
+            // Online ordering on, as the utility screen saves it (the order screen reads the store's settings).
+            string online = Convert.ToString(Scalar("Select Value From zSetting Where Description = 'UseOnlineOrder'"));
+            Scalar("Update zSetting Set Value = '1' Where Description = 'UseOnlineOrder'");
             frmSales frm = OpenOrderScreen();
             try
             {
@@ -1541,6 +1542,7 @@ namespace QuateRio.Tests
             }
             finally
             {
+                Scalar("Update zSetting Set Value = @p0 Where Description = 'UseOnlineOrder'", online);
                 Store.UseOnlineOrder = online;
                 Close(frm);
             }

@@ -353,12 +353,16 @@ namespace QuateRio.Tests
             invoice.VoidPaidReason = invoice.RefundReason = invoice.TimerSetPeriod = invoice.TimerNotifyPhoneNo = "";
             var items = new List<InvoiceItem> { new InvoiceItem { DetailsID = Guid.NewGuid(), Name = "Japchae", Price = 12m, Quantity = 1, Subtotal = 12m, Active = true, CreateDate = DateTime.Now, Description = "" } };
             string key = "restore" + DateTime.Now.Ticks;
-            // As the online-order import keeps an order whose save failed.
-            Assert.Empty(ClosingModals(() =>
+            // As the online-order import keeps an order whose save failed (its lines are menu items).
+            using (var menu = new MenuOnHand(selfOrder: false, online: true))
             {
-                Util.saveObjectToJson(invoice, "invoice", key);
-                Util.saveObjectToJson(items, "invoiceItemList", key);
-            }));
+                items[0].MenuID = menu.Item.ID;
+                Assert.Empty(ClosingModals(() =>
+                {
+                    Util.saveObjectToJson(invoice, "invoice", key);
+                    Util.saveObjectToJson(items, "invoiceItemList", key);
+                }));
+            }
 
             using (var hidden = new frmZUtilityHidden())
             {

@@ -210,7 +210,7 @@ namespace QuateRio.Common
                 SelfOrderUsername = V("SelfOrderUsername", ""); SelfOrderPassword = V("SelfOrderPassword", "");
                 SelfSinceDateFromSync = V("SelfSinceDateFromSync", "None");
                 StorePayDay = V("PayDay", "");
-                UseOnlineOrder = V("UseOnlineOrder", "1"); OnlineOrderUrl = V("OnlineOrderUrl", "");
+                UseOnlineOrder = V("UseOnlineOrder", "0"); OnlineOrderUrl = V("OnlineOrderUrl", "");
                 DefaultEmpOnlineOrder = Convert.ToInt32(V("DefaultEmpOnlineOrder", "-1")); DefaultTableGroup = Convert.ToInt32(V("DefaultTableGroup", "-1"));
                 OnlineKitStoreCode = V("OnlineKitStoreCode", ""); AutoPrintOnlineOrder = V("AutoPrintOnlineOrder", "1");
                 OffOnlineSound = V("OffOnlineSound", "0"); AutoMoveHomeToSales = V("AutoMoveHomeToSales", "0");
@@ -305,7 +305,7 @@ namespace QuateRio.Common
         {
             KDS_Font_OrderNo = V("KDS_Font_OrderNo", ""); KDS_Font_Grid = V("KDS_Font_Grid", ""); KDS_OrderNoSymbol = V("KDS_OrderNoSymbol", "");
             KDS_PriorityWay = V("KDS_PriorityWay", ""); KDS_ApplyPriority = V("KDS_ApplyPriority", "0");
-            KDS_Option1 = V("KDS_Option1", ""); KDS_Option2 = V("KDS_Option2", ""); KDS_Option3 = V("KDS_Option3", ""); KDS_Option4 = V("KDS_Option4", "");
+            KDS_Option1 = V("KDS_Option1", "Primary Name"); KDS_Option2 = V("KDS_Option2", ""); KDS_Option3 = V("KDS_Option3", ""); KDS_Option4 = V("KDS_Option4", "");
             KDS_SortByCategory = V("KDS_SortByCategory", "0"); KDS_DoneWithTablePay = V("KDS_DoneWithTablePay", "0");
             KDS_HowDoneItem = Convert.ToInt32(V("KDS_HowDoneItem", "0")); KDS_ShowChangePriority = V("KDS_ShowChangePriority", "0");
             KDS_DisableCloseTable = V("KDS_DisableCloseTable", "0"); KDS_SoundTimes = V("KDS_SoundTimes", "1"); KDS_ClearPaidTakeout = V("KDS_ClearPaidTakeout", "0");

@@ -69,9 +69,9 @@ namespace QuateRio.Common
                     }
                     else
                     {
-                        // A caller-supplied name always gets ".pdf", even when the export format
-                        // is XLS. Only this branch records the path in salespdfFilePath.
-                        emailPDFPath += "\\" + pFileName + ".pdf";
+                        // A caller-supplied name gets the export format's extension, as the
+                        // default name does. Only this branch records the path in salespdfFilePath.
+                        emailPDFPath += "\\" + pFileName + (Store.EmailReportExportFormat == "XLS" ? ".xls" : ".pdf");
                         salespdfFilePath = emailPDFPath;
                     }
 
@@ -1643,7 +1643,6 @@ namespace QuateRio.Common
                             }
                             else if (Store.EmailReportExportFormat == "XLS")
                             {
-                                // The path ends in ".xls" only when the default name was used.
                                 rpSummaryInStore.ExportToXls(emailPDFPath);
                             }
                         }

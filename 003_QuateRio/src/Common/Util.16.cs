@@ -100,7 +100,8 @@ namespace QuateRio.Common
         {
             try
             {
-                createSalesTotalSelfOnlineFromDB("", "Monthly");
+                // Its own file name: the daily e-mail's summary of the same day is M.D.YYYYSummary.
+                createSalesTotalSelfOnlineFromDB(DateTime.Today.Month + "." + DateTime.Today.Day + "." + DateTime.Today.Year + "MonthlySummary", "Monthly");
                 if (!File.Exists(emailSummaryName))
                     return false;
 

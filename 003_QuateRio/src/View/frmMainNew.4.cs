@@ -566,7 +566,8 @@ namespace QuateRio.View
                     Timecard timecard = new Timecard();
                     // Timecards and inventory movements are chosen by date window only, and
                     // nothing marks them afterwards. Overlapping windows, such as yesterday being
-                    // read again by a later run, send the same rows again.
+                    // read again by a later run, send the same rows again unless cloudSyncAllData
+                    // removed the window's cloud rows first.
                     timecard.getTimecardInfo(timecards, "-1", dtCloudSyncFrom.ToString(), dtCloudSyncTo.ToString(), "-1", "-1");
 
                     if (timecards.Count > 0)

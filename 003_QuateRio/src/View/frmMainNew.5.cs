@@ -373,7 +373,19 @@ namespace QuateRio.View
         }
         private void ExecutebgWorkerBackup(object sender, DoWorkEventArgs e)
         {
-            Util.backup_database();
+            // The date is recorded as the exit's daily backup records it, so checkBackup starts
+            // the backup once a day.
+            if (Util.backup_database())
+            {
+                Store.BackupDate = System.DateTime.Today.ToShortDateString();
+                using (SqlConnection conn = new SqlConnection(Global.DB_REMOTE_CONNECT_INFO))
+                {
+                    conn.Open();
+                    SqlCommand cmd = new SqlCommand("Update zSetting Set Value = @Value Where Description = 'BackupDate'", conn);
+                    cmd.Parameters.AddWithValue("@Value", Store.BackupDate);
+                    cmd.ExecuteNonQuery();
+                }
+            }
         }
 
         private void checkBackupFolder()

@@ -198,9 +198,10 @@ namespace QuateRio.View
         }
 
         /// <summary>
-        /// Cloud sync for every store but 1113: the cloud orders, lines, modifiers and card
-        /// transactions of this store in the sync window are removed and the local "clouded" flags
-        /// of the window cleared, so the upload that follows sends the whole window again.
+        /// Cloud sync for every store but 1113: the cloud orders, lines, modifiers, card
+        /// transactions, timecards and inventory movements of this store in the sync window are
+        /// removed and the local "clouded" flags of the window cleared, so the upload that follows
+        /// sends the whole window again.
         /// </summary>
         void cloudSyncAllData(int parFirstOrSecond)
         {
@@ -219,6 +220,8 @@ namespace QuateRio.View
                     "DELETE FROM Order_Details_Modifiers WHERE StoreCode = @StoreCode AND Order_ID IN " + orders,
                     "DELETE FROM Order_Details WHERE StoreCode = @StoreCode AND Order_ID IN " + orders,
                     "DELETE FROM CreditCardTransactions WHERE StoreCode = @StoreCode AND TransactionDate BETWEEN @From AND @To",
+                    "DELETE FROM Timecard WHERE StoreCode = @StoreCode AND ClockIn BETWEEN @From AND @To",
+                    "DELETE FROM Inventory WHERE StoreCode = @StoreCode AND TrDate BETWEEN @From AND @To",
                     "DELETE FROM Orders WHERE StoreCode = @StoreCode AND OrderDate BETWEEN @From AND @To" })
                 {
                     MySqlCommand cmd = new MySqlCommand(sql, mySqlDb.Connection);
