@@ -125,8 +125,18 @@ namespace QuateRio.Tests
                 clickStation77();
                 BackOfficeHub.Press(frm, "btnDelete");
                 Assert.DoesNotContain(Global.pos.stationInfoList, x => x.StationID == 77);
+
+                // New, the station and its terminal's address, Save: the list gains the station.
+                Assert.True(TestProgram.Field<SimpleButton>(frm, "btnNew").Visible);
+                BackOfficeHub.Press(frm, "btnNew");
+                TestProgram.Field<TextBox>(frm, "txtStationNo").Text = "78";
+                TestProgram.Field<TextBox>(frm, "txtIPAddress").Text = "192.168.10.52";
+                BackOfficeHub.Press(frm, "btnSave");
+                Assert.Contains(Enumerable.Range(0, grid.RowCount), i => ((StationInfo)grid.GetRow(i)).StationID == 78);
             });
             Assert.Equal(0, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From StationInfo Where StationID = 77 And Active = 'True'")));
+            Assert.Equal("192.168.10.52", Convert.ToString(TestProgram.Scalar("Select CreditcardIP From StationInfo Where StationID = 78 And Active = 'True'")));
+            TestProgram.Scalar("Update StationInfo Set Active = 'false' Where StationID = 78");
         }
 
         [Fact]

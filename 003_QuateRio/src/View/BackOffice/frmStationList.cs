@@ -27,8 +27,8 @@ namespace QuateRio.View.BackOffice
         int SelectedRowHandle = -1;
 
         /// <summary>
-        /// Edit mode: 0 = nothing picked, 1 = set by btnNew, 2 = a row was clicked. Save writes
-        /// only in mode 2.
+        /// Edit mode: 0 = nothing picked, 1 = set by btnNew (Save adds a station), 2 = a row was
+        /// clicked (Save changes it).
         /// </summary>
         int bInsertOrUpdate = 0;
 
@@ -141,7 +141,9 @@ namespace QuateRio.View.BackOffice
                     return;
                 }
 
-                if (bInsertOrUpdate == 2)
+                if (bInsertOrUpdate == 1)
+                    insertTerminal();
+                else if (bInsertOrUpdate == 2)
                     updateTerminal();
 
                 displayTerminalList();
@@ -660,7 +662,7 @@ namespace QuateRio.View.BackOffice
             this.btnNew.Size = new Size(127, 67);
             this.btnNew.TabIndex = 11;
             this.btnNew.Text = "New";
-            this.btnNew.Visible = false;
+            this.btnNew.Visible = true;
             this.btnNew.Click += new EventHandler(this.btnNew_Click);
             // 
             // btnDelete
