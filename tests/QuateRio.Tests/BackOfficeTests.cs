@@ -251,12 +251,23 @@ namespace QuateRio.Tests
             var before = settings.Keys.ToDictionary(k => k, k => Convert.ToString(TestProgram.Scalar("Select Value From zSetting Where Description = @p0", k)));
             foreach (var kv in settings) TestProgram.Scalar("Update zSetting Set Value = @p1 Where Description = @p0", kv.Key, kv.Value);
             string csn = DateTime.Now.ToString("HHmmssfff") + "7";
-            Global.pos.companyInfoList.RemoveAll(x => x.ID == 9134);
-            Global.pos.companyInfoList.Add(new CompanyInfo { ID = 9134, Name = "Harbor Foods", CompanyID = 0, Active = true });
+            List<CompanyInfo> companies = Global.pos.companyInfoList;
             frmCompanyMemberNew frm = null;
             try
             {
+                // A store with no company yet: Add New Employee opens with an empty company list, on
+                // the member screen of NFC card type 2 as on the other.
+                Global.pos.companyInfoList = new List<CompanyInfo>();
+                TestProgram.Scalar("Update zSetting Set Value = '2' Where Description = 'NFCCardType'");
+                var members02 = BackOfficeHub.Screen<frmCompanyMemberNew02>("btnCompanyMembers");
+                OpensWithNoCompany<frmCompanyMemberAdd02>(members02);
+                BackOfficeHub.CloseAll(members02);
+                TestProgram.Scalar("Update zSetting Set Value = '0' Where Description = 'NFCCardType'");
                 frm = BackOfficeHub.Screen<frmCompanyMemberNew>("btnCompanyMembers");
+                OpensWithNoCompany<frmCompanyMemberAdd>(frm);
+                Global.pos.companyInfoList = companies;
+                Global.pos.companyInfoList.RemoveAll(x => x.ID == 9134);
+                Global.pos.companyInfoList.Add(new CompanyInfo { ID = 9134, Name = "Harbor Foods", CompanyID = 0, Active = true });
                 BackOfficeHub.Answering(() => BackOfficeHub.Working<frmCompanyMemberAdd>(() => BackOfficeHub.Press(frm, "btnAdd"), add =>
                 {
                     TestProgram.Field<DevExpress.XtraEditors.TextEdit>(add, "txtLastName").Text = "Reyes";
@@ -298,8 +309,19 @@ namespace QuateRio.Tests
                 BackOfficeHub.CloseAll(frm);
                 foreach (var kv in before) TestProgram.Scalar("Update zSetting Set Value = @p1 Where Description = @p0", kv.Key, kv.Value);
                 Store.readStoreInfo();
+                Global.pos.companyInfoList = companies;
                 Global.pos.companyInfoList.RemoveAll(x => x.ID == 9134);
             }
+        }
+
+        /// <summary>Add New Employee on a member screen: the dialog opens (no box) with no company to pick; Cancel.</summary>
+        private static void OpensWithNoCompany<T>(Form members) where T : Form
+        {
+            BackOfficeHub.Answering(() => BackOfficeHub.Working<T>(() => BackOfficeHub.Press(members, "btnAdd"), add =>
+            {
+                Assert.Empty(TestProgram.Field<ComboBox>(add, "cboCompanyName").Items);
+                BackOfficeHub.Press(add, "btnCancel");
+            }));
         }
 
         private static int Cloud(string sql, params object[] args)

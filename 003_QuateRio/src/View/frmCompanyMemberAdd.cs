@@ -299,7 +299,8 @@ namespace QuateRio.View
 
                 Int32 iCount = companys.Count;
 
-                cboCompanyName.DataSource = new BindingSource(companys, null);
+                // As a list: Mono's BindingSource fails on an empty dictionary (no company yet).
+                cboCompanyName.DataSource = new BindingSource(companys.ToList(), null);
                 cboCompanyName.DisplayMember = "Value";
                 cboCompanyName.ValueMember = "Key";
             }

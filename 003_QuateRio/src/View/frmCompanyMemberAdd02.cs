@@ -335,7 +335,8 @@ namespace QuateRio.View
 
                 int count = dicAgeRange.Count;
 
-                cboCompanyName.DataSource = new BindingSource(dicAgeRange, null);
+                // As a list: Mono's BindingSource fails on an empty dictionary (none set up yet).
+                cboCompanyName.DataSource = new BindingSource(dicAgeRange.ToList(), null);
                 cboCompanyName.DisplayMember = "Value";
                 cboCompanyName.ValueMember = "Key";
             }
@@ -379,7 +380,8 @@ namespace QuateRio.View
                     dicAgeRange.Add(item.ID, item.Name);
                 }
 
-                cboBenefit.DataSource = new BindingSource(dicAgeRange, null);
+                // As a list: Mono's BindingSource fails on an empty dictionary (none set up yet).
+                cboBenefit.DataSource = new BindingSource(dicAgeRange.ToList(), null);
                 cboBenefit.DisplayMember = "Value";
                 cboBenefit.ValueMember = "Key";
             }
