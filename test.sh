@@ -42,6 +42,8 @@ export QUATERIO_WEB_STATE="$state/web"
 export LANG=en_US.UTF-8
 export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
 mkdir -p "$QUATERIO_PRINT_DIR"
+# The report screens' save dialogs open on the desktop folder; Mono shows a box when it is missing.
+export XDG_DESKTOP_DIR="$state/desktop"; mkdir -p "$XDG_DESKTOP_DIR"
 export PATH="$root/stubs/Browser:$PATH"
 sh stubs/Printers/setup.sh "$QUATERIO_PRINT_DIR" "$state/cups" >/dev/null && export CUPS_SERVER="$state/cups/cups.sock"
 out=tests/QuateRio.Tests/bin/Release

@@ -414,11 +414,33 @@ namespace QuateRio.Tests
         // meal card balance pays; with type 1 the card read as the screen opens pays the company item. Either way
         // the screen closes with no box but the change.
         [Theory]
-        [InlineData(2, "0A0B0C0D", "0257103085")]
-        [InlineData(1, "0A0B0C0E", "0257103086")]
-        public void IdCardMealPaymentChargesTheMealCard(int nfcCardType, string uid, string csn)
+        [InlineData(2, "0257103085")]
+        [InlineData(1, "0257103086")]
+        public void IdCardMealPaymentChargesTheMealCard(int nfcCardType, string csn)
         {
-            // A UID of 0A 0B 0C 0D is read by the payment screen as "02571" + "03085".
+            Scalar("Delete From CompanyMembers Where CSN = @p0", csn);
+            var m = new CompanyMember { FirstName = "Min", LastName = "Cho", EmpID = "E" + csn, CSN = csn, Department = "LG", Company = "LG", Active = true };
+            Assert.NotEqual(-1, m.saveCompanyMemberToDB(0));
+            var tr = new CompanyMemberMealCardTr { MemberID = m.NewID, TrKind = 1, Action = 0, Active = true, Comment = "", SOption1 = csn, SOption3 = "50",
+                OrderID = Guid.Empty, IOption1 = -1, EmpID = -1, StoreID = 1, TrDate = DateTime.Now.AddMinutes(-1), UsedAmount = 0, RemainAmount = 50m };
+            Assert.NotEqual(0, tr.saveMealCardTrToDB(0));
+            Invoice inv = PayByIdCard(nfcCardType, csn);
+            Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 31", inv.OrderID)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
+            Assert.Equal(csn, Convert.ToString(Scalar("Select SOption2 From Orders Where OrderID = @p0", inv.OrderID)));
+            if (nfcCardType == 2) Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
+        }
+
+        /// <summary>The card reader's UID for a CSN: the payment screen reads a UID of 0A 0B 0C 0D as "02571" + "03085".</summary>
+        private static string CardUid(string csn) => int.Parse(csn.Substring(0, 5)).ToString("X4") + int.Parse(csn.Substring(5)).ToString("X4");
+
+        /// <summary>
+        /// The order of one 10.00 item paid on the payment screen with the ID-card tender (PaymentType
+        /// kind 9) by the saved member whose card is on the reader; with ID cards of type 1 the item is
+        /// a company item. The screen must close with no box but the change.
+        /// </summary>
+        internal static Invoice PayByIdCard(int nfcCardType, string csn)
+        {
             string name = "ID Card " + Guid.NewGuid().ToString("N").Substring(0, 6);
             int nfc = Store.NFCCardType;
             string presented = Environment.GetEnvironmentVariable("QUATERIO_CARD_UID");
@@ -427,15 +449,9 @@ namespace QuateRio.Tests
             try
             {
                 new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
-                Scalar("Delete From CompanyMembers Where CSN = @p0", csn);
-                var m = new CompanyMember { FirstName = "Min", LastName = "Cho", EmpID = "E" + csn, CSN = csn, Department = "LG", Company = "LG", Active = true };
-                Assert.NotEqual(-1, m.saveCompanyMemberToDB(0));
-                var tr = new CompanyMemberMealCardTr { MemberID = m.NewID, TrKind = 1, Action = 0, Active = true, Comment = "", SOption1 = csn, SOption3 = "50",
-                    OrderID = Guid.Empty, IOption1 = -1, EmpID = -1, StoreID = 1, TrDate = DateTime.Now.AddMinutes(-1), UsedAmount = 0, RemainAmount = 50m };
-                Assert.NotEqual(0, tr.saveMealCardTrToDB(0));
                 Assert.True(new CompanyMember().GetCompanyMembersInfo(Global.pos.companyMemberList, "-1"));
                 Store.NFCCardType = nfcCardType;
-                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", uid);
+                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", CardUid(csn));
 
                 Invoice inv;
                 var frm = NewPaymentScreen(out inv);
@@ -449,10 +465,7 @@ namespace QuateRio.Tests
                 }, f => false);
                 Assert.True(frm.DialogResult == DialogResult.OK && boxes.All(b => b.StartsWith("frmMessageOKSmall")), string.Join("\n", boxes));
                 Assert.True(frm.IsDisposed);
-                Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 31", inv.OrderID)));
-                Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
-                Assert.Equal(csn, Convert.ToString(Scalar("Select SOption2 From Orders Where OrderID = @p0", inv.OrderID)));
-                if (nfcCardType == 2) Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
+                return inv;
             }
             finally
             {

@@ -33,47 +33,6 @@ namespace QuateRio.Tests
             return PaidOrder(o => { o.CompanyPaid = o.PaidOther1 = 9.72m; o.SOption2 = member.CSN; o.PaidMethod = "ID Card"; }, at, others.Sum(x => x.Subtotal), 0, 0.72m, new[] { line }.Concat(others).ToArray());
         }
 
-        /// <summary>
-        /// The payment screen of a store of NFC card type 1 (PaymentTests' order of one 10.00 item,
-        /// a company item here): the member's card on the reader, then the ID-card tender
-        /// (PaymentType kind 9), which pays the company item from the card.
-        /// </summary>
-        private static Invoice IdCardSale(CompanyMember member)
-        {
-            string name = "ID Card " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var tender = new CDictionary { GroupName = "PaymentType", Kind = "9", Code = "", Name = name, Name2 = "", Name3 = "", DisplayOrder = 6, Ext1 = "", Ext2 = "", Active = true };
-            Assert.True(tender.SaveDictionary(tender) && tender.ErrorMessage == null, tender.ErrorMessage);
-            int nfc = Store.NFCCardType;
-            try
-            {
-                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
-                Global.pos.companyMemberList.RemoveAll(x => x.CSN == member.CSN);
-                Global.pos.companyMemberList.Add(member);
-                Store.NFCCardType = 1;
-                // The card reader stand-in reads the UID whose two halves give the CSN's two five-digit halves.
-                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", int.Parse(member.CSN.Substring(0, 5)).ToString("X4") + int.Parse(member.CSN.Substring(5)).ToString("X4"));
-                Invoice order;
-                frmPayment frm = PaymentTests.NewPaymentScreen(out order);
-                frm.invoiceItemList[0].CompanyItem = true;
-                WaitUntil(() => Field<string>(frm, "CSN_Number") == member.CSN, 10000);
-                string button = new[] { "btnOther1", "btnOther2", "btnOther3", "btnOther4" }.First(b => Field<Control>(frm, b).Text == name);
-                List<string> boxes = PaymentTests.Tender(frm, button, "0.00");
-                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", boxes));
-                Assert.Equal(10.00m, Convert.ToDecimal(Scalar("Select CompanyPaid From Orders Where OrderID = @p0", order.OrderID)));
-                // The screen's closing looks at the card reader it let go of after the read; it is closed as a screen of another card type.
-                Store.NFCCardType = nfc;
-                frm.Close();
-                return order;
-            }
-            finally
-            {
-                Store.NFCCardType = nfc;
-                Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", null);
-                Scalar("Delete From Dictionary Where GroupName = 'PaymentType' And Name = @p0", name);
-                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
-            }
-        }
-
         [Fact]
         public void J120_DailyIDCardSales_SumsTheCardPaymentsOfEachDay()
         {
