@@ -73,11 +73,12 @@ namespace DevExpress.XtraEditors
         /// "&lt;br&gt;" breaks the line and the other tags (size, colour, bold) are left out.</summary>
         public override string Text
         {
-            get => painting && AllowHtmlDraw == DefaultBoolean.True
-                ? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(base.Text ?? "", "<br/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^<>]*>", "")
-                : base.Text;
+            get => painting && AllowHtmlDraw == DefaultBoolean.True ? HtmlText(base.Text) : base.Text;
             set => base.Text = value;
         }
+        /// <summary>Markup drawn as its text: "&lt;br&gt;" breaks the line, the other tags are left out.</summary>
+        internal static string HtmlText(string s) =>
+            System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(s ?? "", "<br/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^<>]*>", "");
         protected override void OnPaint(PaintEventArgs e)
         {
             painting = true;
@@ -235,7 +236,7 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginInit() { }
         public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; } = DefaultBoolean.Default;
         public string Name { get; set; }
         public bool ReadOnly { get; set; }
         public bool AutoHeight { get; set; } = true;
@@ -265,7 +266,15 @@ namespace DevExpress.XtraEditors.Repository
         public ImageOptions ContextImageOptions { get; } = new ImageOptions();
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        /// <summary>The lines a grid cell of this editor shows; with AllowHtmlDraw the value's markup is drawn as its text.</summary>
+        internal string[] Lines(object value)
+        {
+            string text = Convert.ToString(value) ?? "";
+            return (AllowHtmlDraw == DefaultBoolean.True ? SimpleButton.HtmlText(text) : text).Replace("\r\n", "\n").Split('\n');
+        }
+    }
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {

@@ -68,10 +68,17 @@ namespace DevExpress.XtraGrid
         public void EndInit() { }
     }
 
-    /// <summary>The DataGridView inside a grid control; a MouseDown handled by the view skips the default click processing.</summary>
+    /// <summary>The DataGridView inside a grid control; a MouseDown handled by the view skips the default click processing,
+    /// and the view fits its rows' heights before they are drawn.</summary>
     internal class GridDataView : DataGridView
     {
         internal Func<MouseEventArgs, bool> MouseDownHandled;
+        internal Action BeforePaint;
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            BeforePaint?.Invoke();
+            base.OnPaint(e);
+        }
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (MouseDownHandled != null && MouseDownHandled(e)) return;
@@ -192,9 +199,10 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowCellCustomDrawEventArgs : EventArgs
     {
         readonly DataGridViewCellPaintingEventArgs paint;
-        internal RowCellCustomDrawEventArgs(DataGridViewCellPaintingEventArgs p, int rowHandle, GridColumn column, GridCellInfo cell, AppearanceObject appearance)
+        readonly Func<DataGridViewCellPaintingEventArgs, bool> paintMemo;
+        internal RowCellCustomDrawEventArgs(DataGridViewCellPaintingEventArgs p, int rowHandle, GridColumn column, GridCellInfo cell, AppearanceObject appearance, Func<DataGridViewCellPaintingEventArgs, bool> paintMemo)
         {
-            paint = p; RowHandle = rowHandle; Column = column; Cell = cell; Appearance = appearance;
+            paint = p; RowHandle = rowHandle; Column = column; Cell = cell; Appearance = appearance; this.paintMemo = paintMemo;
             Cache = new GraphicsCache(p.Graphics);
         }
         public Rectangle Bounds => paint.CellBounds;
@@ -210,7 +218,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Appearance.BackColor.IsEmpty) paint.CellStyle.BackColor = paint.CellStyle.SelectionBackColor = Appearance.BackColor;
             if (!Appearance.ForeColor.IsEmpty) paint.CellStyle.ForeColor = paint.CellStyle.SelectionForeColor = Appearance.ForeColor;
-            paint.Paint(paint.ClipBounds, DataGridViewPaintParts.All);
+            if (!paintMemo(paint)) paint.Paint(paint.ClipBounds, DataGridViewPaintParts.All);
         }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -580,6 +588,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && e.NewValue != e.OldValue) TopRowChanged?.Invoke(this, EventArgs.Empty); };
             g.CellFormatting += OnCellFormatting;
             g.CellPainting += OnCellPainting;
+            g.BeforePaint = FitRowHeights;
             g.CellValueChanged += (s, e) =>
             {
                 if (!binding && e.RowIndex >= 0) OnRowUpdated(e.RowIndex);
@@ -608,18 +617,68 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!ap.BackColor.IsEmpty) e.CellStyle.BackColor = ap.BackColor;
             if (!ap.ForeColor.IsEmpty) e.CellStyle.ForeColor = ap.ForeColor;
             if (ap.HasFont) e.CellStyle.Font = ap.Font;
+            if (col?.ColumnEdit is RepositoryItemMemoEdit memo) { e.Value = string.Join("\n", memo.Lines(e.Value)); e.FormattingApplied = true; }
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (CustomDrawCell == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (CustomDrawCell == null) { e.Handled = PaintMemo(e); return; }
             var state = GridRowCellState.Default;
             if (e.RowIndex == focusedRow) state |= GridRowCellState.Focused;
             if (IsRowSelected(e.RowIndex)) state |= GridRowCellState.Selected;
             var cell = new GridCellInfo(e.RowIndex, ColumnAt(e.ColumnIndex), e.CellBounds, state);
-            var args = new RowCellCustomDrawEventArgs(e, e.RowIndex, cell.Column, cell, new AppearanceObject());
+            var args = new RowCellCustomDrawEventArgs(e, e.RowIndex, cell.Column, cell, new AppearanceObject(), PaintMemo);
             CustomDrawCell(this, args);
             e.Handled = args.Handled;
+        }
+
+        IEnumerable<DataGridViewColumn> MemoColumns(DataGridView g) => g.Columns.Cast<DataGridViewColumn>().Where(c => (c.Tag as GridColumn)?.ColumnEdit is RepositoryItemMemoEdit);
+
+        /// <summary>The height of a line in the memo cells: that of the largest of their fonts, so that the lines of
+        /// two memo cells of a row (an item's description and its prices) stand beside each other.</summary>
+        int MemoLineHeight(DataGridView g) => MemoColumns(g).Select(c => (c.DefaultCellStyle.Font ?? g.DefaultCellStyle.Font ?? g.Font).Height).DefaultIfEmpty(0).Max();
+
+        /// <summary>A memo cell shows its lines one under another from the top, each aligned as the column says.</summary>
+        bool PaintMemo(DataGridViewCellPaintingEventArgs e)
+        {
+            var g = G;
+            var memo = ColumnAt(e.ColumnIndex)?.ColumnEdit as RepositoryItemMemoEdit;
+            if (memo == null || g == null) return false;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+            var a = e.CellStyle.Alignment;
+            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter
+                | ((a & (DataGridViewContentAlignment.TopRight | DataGridViewContentAlignment.MiddleRight | DataGridViewContentAlignment.BottomRight)) != 0 ? TextFormatFlags.Right
+                : (a & (DataGridViewContentAlignment.TopCenter | DataGridViewContentAlignment.MiddleCenter | DataGridViewContentAlignment.BottomCenter)) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+            var color = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            string[] lines = Convert.ToString(e.FormattedValue).Split('\n');
+            int h = MemoLineHeight(g), y = e.CellBounds.Y + memo.Padding.Top + 2;
+            var clip = e.Graphics.Save();
+            e.Graphics.IntersectClip(e.CellBounds);
+            for (int i = 0; i < lines.Length; i++)
+                TextRenderer.DrawText(e.Graphics, lines[i], e.CellStyle.Font, new Rectangle(e.CellBounds.X + 2, y + i * h, e.CellBounds.Width - 4, h), color, flags);
+            e.Graphics.Restore(clip);
+            return true;
+        }
+
+        /// <summary>With RowAutoHeight a row is as high as its tallest memo cell, and not lower than the row height.</summary>
+        void FitRowHeights()
+        {
+            var g = G;
+            if (g == null || binding || !OptionsView.RowAutoHeight) return;
+            var columns = MemoColumns(g).Select(c => (GridColumn)c.Tag).ToList();
+            if (columns.Count == 0) return;
+            int line = MemoLineHeight(g), least = RowHeight > 0 ? RowHeight : g.RowTemplate.Height;
+            for (int r = 0; r < g.RowCount; r++)
+            {
+                int h = least;
+                foreach (var c in columns)
+                {
+                    var memo = (RepositoryItemMemoEdit)c.ColumnEdit;
+                    h = Math.Max(h, memo.Lines(GetRowCellValue(r, c)).Length * line + memo.Padding.Vertical + 4);
+                }
+                if (g.Rows[r].Height != h) g.Rows[r].Height = h;
+            }
         }
 
         /// <summary>Rebuilds the DataGridView columns from the visible columns, in VisibleIndex order.</summary>

@@ -69,8 +69,8 @@ namespace QuateRio.View
             tableLayoutPanel13 = TL("tableLayoutPanel13", new[] { -40F, 100F, -40F }, new[] { 100F });
             tableLayoutPanel13.Controls.Add(btnDetailsUpOH, 0, 0); tableLayoutPanel13.Controls.Add(lblTitleOH, 1, 0); tableLayoutPanel13.Controls.Add(btnDetailsDownOH, 2, 0);
 
-            repositoryItemMemoEdit4 = new RepositoryItemMemoEdit { Name = "repositoryItemMemoEdit4" };
-            repositoryItemMemoEdit5 = new RepositoryItemMemoEdit { Name = "repositoryItemMemoEdit5" };
+            repositoryItemMemoEdit4 = new RepositoryItemMemoEdit { Name = "repositoryItemMemoEdit4", AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True };
+            repositoryItemMemoEdit5 = new RepositoryItemMemoEdit { Name = "repositoryItemMemoEdit5", AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True };
             gridColumn1 = Col("gridColumn1", "Q", "Quantity", 0);
             gridColumn2 = Col("gridColumn2", "NAME", "Description", 1, repositoryItemMemoEdit4);
             gridColumn3 = Col("gridColumn3", "G", "GuestNoS", 2);
