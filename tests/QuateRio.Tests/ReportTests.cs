@@ -741,7 +741,7 @@ namespace QuateRio.Tests
         public void J120_IDCardSales_SumsEachMembersCardPayments()
         {
             // A company item paid with the card on the payment screen, then a lunch saved as it saves one.
-            CompanyMember member = CardMember("0414" + DateTime.Now.ToString("HHmmss"), "Cho0414");
+            CompanyMember member = CardMember("0414000001", "Cho0414");
             Assert.Equal(10.00m, Convert.ToDecimal(Scalar("Select CompanyPaid From Orders Where OrderID = @p0", PaymentTests.PayByIdCard(1, member.CSN).OrderID)));
             IdCardMeal(member, NewMenu("ID meal 0414", "Company lunch", 9.00m), DateTime.Now);
             string keycard = Setting("KeycardManagement"), nfc = Setting("NFCCardType");
