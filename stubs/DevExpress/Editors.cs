@@ -78,7 +78,7 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>Markup drawn as its text: "&lt;br&gt;" breaks the line, the other tags are left out.</summary>
         internal static string HtmlText(string s) =>
-            System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(s ?? "", "<br/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^<>]*>", "");
+            System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(s ?? "", "<br\\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^<>]*>", "");
         protected override void OnPaint(PaintEventArgs e)
         {
             painting = true;

@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
             StartPosition = args.Owner != null ? FormStartPosition.CenterParent : FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = false;
             ShowInTaskbar = false;
-            label.Text = StripHtml(args.Text ?? "", args.AllowHtmlText != DefaultBoolean.False && XtraMessageBox.AllowHtmlText);
+            label.Text = args.AllowHtmlText != DefaultBoolean.False && XtraMessageBox.AllowHtmlText ? SimpleButton.HtmlText(args.Text) : args.Text ?? "";
             var results = args.Buttons != null && args.Buttons.Length > 0 ? args.Buttons : new[] { DialogResult.OK };
             for (int i = results.Length - 1; i >= 0; i--)
             {
@@ -86,13 +86,6 @@ namespace DevExpress.XtraEditors
         }
 
         static string ButtonText(DialogResult r) => r == DialogResult.None ? "Close" : r.ToString();
-
-        static string StripHtml(string s, bool html)
-        {
-            if (!html) return s;
-            s = System.Text.RegularExpressions.Regex.Replace(s, "<br\\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-            return System.Text.RegularExpressions.Regex.Replace(s, "<[^>]+>", "");
-        }
     }
 
     public static class XtraMessageBox
