@@ -491,8 +491,8 @@ namespace QuateRio.Tests
             Form report = Open("Sales/Inventory", "Sales By Item(Price LG)");
             try
             {
-                // Each search ends with a "Done" box.
-                ClosingModals(() => PickRange(report, day, day));
+                // Each search ends with a "Done" box; the calendars are left to PickDate.
+                ClosingModals(() => PickRange(report, day, day), f => f is frmCalendar);
                 var rows = Field<List<Report1>>(report, "reportList");
                 Assert.Equal(4, rows.Count);
                 Report1 total = rows.Last();
