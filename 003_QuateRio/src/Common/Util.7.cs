@@ -24,6 +24,15 @@ namespace QuateRio.Common
     {
         public static void popupMessage(string parMessage)
         {
+            // The cloud sync jobs call this from their own threads. The box is shown on the thread
+            // of the open windows: under Mono, GDI+ lays all text out through one shared font map,
+            // and two threads laying text out at once corrupt the heap.
+            Form main = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (main != null && main.InvokeRequired)
+            {
+                main.Invoke(new Action<string>(popupMessage), parMessage);
+                return;
+            }
             var args = new DevExpress.XtraEditors.XtraMessageBoxArgs(null, null, null)
             {
                 Caption = "Information",
