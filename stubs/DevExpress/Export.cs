@@ -12,7 +12,11 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.UI
 {
-    /// <summary>A plain PDF 1.4 writer: standard Helvetica fonts, text and lines at the report's positions.</summary>
+    /// <summary>
+    /// A plain PDF 1.4 writer: standard Helvetica fonts, text and lines at the report's positions. Texts are
+    /// measured with Helvetica's own widths, not through GDI+: reports are exported on worker threads, and
+    /// under Mono GDI+ text laid out on two threads at once corrupts the heap.
+    /// </summary>
     static class PdfWriter
     {
         const float K = 0.72f; // hundredths of an inch to points
@@ -28,16 +32,11 @@ namespace DevExpress.XtraReports.UI
             objects.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
             objects.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>");
             float w = pageSize.Width * K, h = pageSize.Height * K;
-            using (var bmp = new Bitmap(1, 1))
-            using (var g = Graphics.FromImage(bmp))
+            for (int p = 0; p < pages.Count; p++)
             {
-                g.PageUnit = GraphicsUnit.Display;
-                for (int p = 0; p < pages.Count; p++)
-                {
-                    var content = PageContent(g, pages[p], h);
-                    objects.Add($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {F(w)} {F(h)}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents {first + 2 * p + 1} 0 R >>");
-                    objects.Add($"<< /Length {Latin1.GetByteCount(content)} >>\nstream\n{content}\nendstream");
-                }
+                var content = PageContent(pages[p], h);
+                objects.Add($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {F(w)} {F(h)}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents {first + 2 * p + 1} 0 R >>");
+                objects.Add($"<< /Length {Latin1.GetByteCount(content)} >>\nstream\n{content}\nendstream");
             }
             using (var fs = new FileStream(path, FileMode.Create, FileAccess.Write))
             {
@@ -59,7 +58,26 @@ namespace DevExpress.XtraReports.UI
 
         static readonly Encoding Latin1 = Encoding.GetEncoding(1252);
 
-        static string PageContent(Graphics g, IReadOnlyList<ReportItem> items, float pageHeight)
+        // Advance widths (thousandths of the font size) of WinAnsi characters 32 to 126 in Helvetica and Helvetica-Bold.
+        static readonly short[] Helvetica = {
+            278, 278, 355, 556, 556, 889, 667, 191, 333, 333, 389, 584, 278, 333, 278, 278, 556, 556, 556, 556, 556, 556, 556, 556,
+            556, 556, 278, 278, 584, 584, 584, 556, 1015, 667, 667, 722, 722, 667, 611, 778, 722, 278, 500, 667, 556, 833, 722, 778,
+            667, 778, 722, 667, 611, 722, 667, 944, 667, 667, 611, 278, 278, 278, 469, 556, 333, 556, 556, 500, 556, 556, 278, 556,
+            556, 222, 222, 500, 222, 833, 556, 556, 556, 556, 333, 500, 278, 556, 500, 722, 500, 500, 500, 334, 260, 334, 584 };
+        static readonly short[] HelveticaBold = {
+            278, 333, 474, 556, 556, 889, 722, 238, 333, 333, 389, 584, 278, 333, 278, 278, 556, 556, 556, 556, 556, 556, 556, 556,
+            556, 556, 333, 333, 584, 584, 584, 611, 975, 722, 722, 722, 722, 667, 611, 778, 722, 278, 556, 722, 611, 833, 722, 778,
+            667, 778, 722, 667, 611, 722, 667, 944, 667, 667, 611, 333, 278, 333, 584, 556, 333, 556, 611, 556, 611, 556, 333, 611,
+            611, 278, 278, 556, 278, 889, 611, 611, 611, 611, 389, 556, 333, 611, 556, 778, 556, 556, 500, 389, 280, 389, 584 };
+
+        /// <summary>Width in points of a line set in Helvetica (or Helvetica-Bold) of the given size; other characters count as a digit.</summary>
+        static float TextWidth(string s, bool bold, float size)
+        {
+            var widths = bold ? HelveticaBold : Helvetica;
+            return s.Sum(c => c >= 32 && c <= 126 ? widths[c - 32] : 556) * size / 1000;
+        }
+
+        static string PageContent(IReadOnlyList<ReportItem> items, float pageHeight)
         {
             var sb = new StringBuilder();
             foreach (var it in items)
@@ -85,7 +103,7 @@ namespace DevExpress.XtraReports.UI
                 var c = it.Color.IsEmpty ? Color.Black : it.Color;
                 for (int i = 0; i < lines.Length; i++)
                 {
-                    float tw = g.MeasureString(lines[i], font, PointF.Empty, StringFormat.GenericTypographic).Width * K;
+                    float tw = TextWidth(lines[i], font.Bold, size);
                     float x = n.EndsWith("Center") ? r.X * K + (r.Width * K - tw) / 2 : n.EndsWith("Right") ? r.Right * K - tw : r.X * K;
                     float y = start - size - i * lineH;
                     sb.Append($"BT {F(c.R / 255f)} {F(c.G / 255f)} {F(c.B / 255f)} rg /{(font.Bold ? "F2" : "F1")} {F(size)} Tf {F(x)} {F(y)} Td ({Escape(lines[i])}) Tj ET\n");
