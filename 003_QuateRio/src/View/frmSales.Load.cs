@@ -106,9 +106,11 @@ namespace QuateRio.View
             _bgWorkerLabelPtr3.DoWork += Label3Worker_DoWork;
             _bgWorkerLabelPtr3.RunWorkerCompleted += Label3Worker_RunWorkerComplete;
 
-            // The resend callers set PageResendAllorItem before starting this worker.
+            // The resend callers set PageResendAllorItem before starting this worker. The tickets are
+            // drawn on the screen's thread: under Mono, GDI+ text laid out on two threads at once
+            // corrupts the heap.
             _bgWorkerResendKitchenPtr = new BackgroundWorker();
-            _bgWorkerResendKitchenPtr.DoWork += (s, a) => resendItemsToKitchenPrinters();
+            _bgWorkerResendKitchenPtr.DoWork += (s, a) => Invoke((Action)resendItemsToKitchenPrinters);
             _bgWorkerBackup = new BackgroundWorker();
             _bgWorkerBackup.DoWork += (s, a) => Util.backup_database();
 
