@@ -250,7 +250,8 @@ class TdsReader
             case "float": return BitConverter.ToDouble(data);
             case "money": return ((long)BitConverter.ToInt32(data, 0) << 32 | BitConverter.ToUInt32(data, 4)) / 10000m;
             case "smallmoney": return BitConverter.ToInt32(data) / 10000m;
-            case "datetime": return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(data)).AddTicks((long)(BitConverter.ToUInt32(data, 4) * (10000000m / 300m)));
+            // A 300th of a second taken to the millisecond SQL Server shows (.003, .007): the value a datetime column keeps, so a parameter equals the row it was saved to.
+            case "datetime": return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(data)).AddTicks(TimeSpan.TicksPerMillisecond * (long)Math.Round(BitConverter.ToUInt32(data, 4) * 10m / 3m));
             case "smalldatetime": return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(data)).AddMinutes(BitConverter.ToUInt16(data, 2));
             case "uniqueidentifier": return new Guid(data);
             case "decimal":
