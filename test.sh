@@ -40,8 +40,8 @@ stubs/WebServices/webservices.sh start "$state/web" >/dev/null || { echo "0 pass
 export QUATERIO_WEB_STATE="$state/web"
 # The store runs en-US (money as "$1.50"); without LANG, Mono takes the invariant culture.
 export LANG=en_US.UTF-8
-export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print"
-mkdir -p "$QUATERIO_PRINT_DIR"
+export MONO_IOMAP=all QUATERIO_PRINT_DIR="$state/print" QUATERIO_PAX_DIR="$state/pax"
+mkdir -p "$QUATERIO_PRINT_DIR" "$QUATERIO_PAX_DIR"
 # The report screens' save dialogs open on the desktop folder; Mono shows a box when it is missing.
 export XDG_DESKTOP_DIR="$state/desktop"; mkdir -p "$XDG_DESKTOP_DIR"
 export PATH="$root/stubs/Browser:$PATH"

@@ -1,8 +1,10 @@
 // Stand-in for PAX POSLink, the .NET library that drives a PAX card terminal (SALE, RETURN,
 // VOID, ADJUST on a credit tender), and for the terminal behind it.
 // The terminal is modelled in-process, one per address (DestIP:DestPort for TCP, the serial port
-// for UART). Its approved transactions are kept in a small file under the system temp folder
-// (quaterio-pax-<address>.txt), so a void or tip adjust later finds the sale it refers to.
+// for UART). Its approved transactions are kept in a small file (quaterio-pax-<address>.txt) in the
+// folder QUATERIO_PAX_DIR names, or the system temp folder when it is unset, so a void or tip adjust
+// later finds the sale it refers to. test.sh gives each run a folder of its own, as it gives it a new
+// database: a run's references and batches are then its own.
 // The card presented at the terminal is read from the environment variable QUATERIO_PAX_CARD
 // ("<card number>" or "<card number>|<name on card>"); with no card a SALE or RETURN waits for one
 // until CommSetting.TimeOut (ms) and then reports ProcessTransResultCode.TimeOut.
@@ -245,7 +247,8 @@ namespace POSLink
         public Terminal(string address)
         {
             var safe = new string(address.Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray());
-            file = Path.Combine(Path.GetTempPath(), "quaterio-pax-" + safe + ".txt");
+            string dir = Environment.GetEnvironmentVariable("QUATERIO_PAX_DIR");
+            file = Path.Combine(string.IsNullOrEmpty(dir) ? Path.GetTempPath() : dir, "quaterio-pax-" + safe + ".txt");
         }
 
         static List<string[]> Read(FileStream fs)

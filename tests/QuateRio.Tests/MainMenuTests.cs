@@ -298,10 +298,12 @@ namespace QuateRio.Tests
         {
             Employee emp = SeedEmployee();
             string invoiceNo = "J4-" + random.Next(100000, 999999);
+            // A reference of its own: the run's terminal numbers its sales from 1, and the day's card reports list them beside this one.
+            string refNum = random.Next(10000, 90000).ToString();
             var cc = new CCTransaction
             {
                 CCID = Guid.NewGuid(), StationID = 1, OrderID = Guid.NewGuid(), TrDate = Util.generateHours(DateTime.Today, Store.BusinessStart).AddMinutes(30),
-                Amount = 12.34m, Tip = 2.00m, Name = "", BogusNum = "4242", ExpDate = "", AuthCode = "A1", RefNum = "1", Message = "APPROVED", Comment = "",
+                Amount = 12.34m, Tip = 2.00m, Name = "", BogusNum = "4242", ExpDate = "", AuthCode = "A1", RefNum = refNum, Message = "APPROVED", Comment = "",
                 Kinds = 1, InvoiceNos = invoiceNo, Status = 1, NameOnCard = "", CardType = "VISA", BatchNum = "1", AID = "", TC = "", Type = "Sale"
             };
             Assert.Equal("0", cc.saveCCTransactionToDB(0));
