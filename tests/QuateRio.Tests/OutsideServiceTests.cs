@@ -41,11 +41,17 @@ namespace QuateRio.Tests
             }
         }
 
+        /// <summary>
+        /// The store's menu item that the outside services' orders name, as their menus are the store's. A made-up
+        /// ID may be another test's new item, one shown on the kitchen display, which then shows these orders too.
+        /// </summary>
+        private static readonly Lazy<int> MenuItem = new Lazy<int>(() => OrderScreenTests.SeedMenu().burger.ID);
+
         /// <summary>An order in the form the online ordering sites send it: one 2 x 5.00 item with a 0.50 option, paid.</summary>
         private static JObject Order() => JObject.Parse(@"{""status"":""CONFIRMED"",""heretogo"":""PICKUP"",""subtotal"":11.00,""discount"":0,""taxtotal"":0.88,
             ""tip"":1.00,""chargeamount"":12.88,""delivery"":0,""paid"":1,""BuyerFirstName"":""Mina"",""BuyerLastName"":""Park"",""BuyerPhone"":""5550100199"",
             ""instructions"":""no onions"",""pickupTime"":"""",""firstDelivery"":{""dsps_selected"":"""",""delivery_instruction"":""""},
-            ""details"":[{""id"":""1"",""external_id"":""b77"",""name"":""Bibimbap"",""instruction"":"""",""oprice"":5.00,""quantity"":2,""price"":11.00,""tax"":8,
+            ""details"":[{""id"":""1"",""external_id"":""b" + MenuItem.Value + @""",""name"":""Bibimbap"",""instruction"":"""",""oprice"":5.00,""quantity"":2,""price"":11.00,""tax"":8,
                           ""optionset"":[{""name"":""Extra egg"",""price"":0.50,""external_id"":""d12""}]}]}");
 
         [Fact]
@@ -89,7 +95,7 @@ namespace QuateRio.Tests
             }
             Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @p0 And StationID = 9999999", id)));
             Assert.Equal(12.88m, Convert.ToDecimal(Scalar("Select Top 1 PaidCard From Orders Where OrderNo = @p0 And StationID = 9999999", id)));
-            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999999 And d.MenuID = 77", id)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999999 And d.MenuID = @p1", id, MenuItem.Value)));
             var stored = JObject.Parse(File.ReadAllText(Path.Combine(WebState, "online.json")))["orders"].Single(o => (int)o["id"] == id);
             Assert.Equal("IMPORTED", (string)stored["posStatus"]);
         }
@@ -152,7 +158,7 @@ namespace QuateRio.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
             Assert.Equal(11.88m, Convert.ToDecimal(Scalar("Select Top 1 PaidCard From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
             Assert.Equal(1.00m, Convert.ToDecimal(Scalar("Select Top 1 PaidCardTip From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
-            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999992 And d.MenuID = 77", id)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999992 And d.MenuID = @p1", id, MenuItem.Value)));
             }
         }
 
@@ -165,7 +171,7 @@ namespace QuateRio.Tests
             int tx = new Random().Next(100000, 999999);
             SelfOrderDb("Insert Into orders (orderNumber, phoneNumber, DetailsObj, taxes, createdAt, subtotal, discount, taxtotal, tip, grandtotal, transactionId) " +
                         "Values (15, '555-010-0199', @p0, '[]', @p1, 16, 0, 1.20, 2, 19.20, @p2)",
-                @"[{""id"":77,""name"":""Kimbap"",""oprice"":8.00,""price"":8.50,""quantity"":2,""taxtotal"":1.20,""optionset"":[{""options"":[{""name"":""Extra egg"",""quantity"":1,""tprice"":0.50}]}]}]",
+                @"[{""id"":" + MenuItem.Value + @",""name"":""Kimbap"",""oprice"":8.00,""price"":8.50,""quantity"":2,""taxtotal"":1.20,""optionset"":[{""options"":[{""name"":""Extra egg"",""quantity"":1,""tprice"":0.50}]}]}]",
                 Util.DateTimeToUnixTimestamp(DateTime.Now), tx);
             int id = Convert.ToInt32(SelfOrderDb("Select id From orders Where transactionId = @p0", tx));
 
@@ -176,7 +182,7 @@ namespace QuateRio.Tests
                 Assert.Empty(ClosingModals(() => RunToEnd((Task)Call(frm, "readAndSubmit_SelfOrder"))));
                 Assert.Equal(17.20m, Convert.ToDecimal(Scalar("Select PaidCard From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
                 Assert.Equal("7015", Convert.ToString(Scalar("Select SOption5 From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
-                Assert.Equal(2, Convert.ToInt32(Scalar("Select Quantity From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.StationID = 8888888 And o.IOption5 = @p0 And d.MenuID = 77", id)));
+                Assert.Equal(2, Convert.ToInt32(Scalar("Select Quantity From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.StationID = 8888888 And o.IOption5 = @p0 And d.MenuID = @p1", id, MenuItem.Value)));
 
                 SelfOrderDb("Insert Into credit_refunds (txId, type) Values (@p0, 2); Update orders Set deleted = 1 Where id = @p1", tx, id);
                 Assert.Empty(ClosingModals(() => RunToEnd((Task)Call(frm, "readAndSubmit_SelfOrder"))));
