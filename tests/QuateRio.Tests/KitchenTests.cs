@@ -108,7 +108,7 @@ namespace QuateRio.Tests
                 StopTimers(frm);
                 ClosingModals(() => { frm.Hide(); frm.Dispose(); main.Dispose(); });
             }
-            return (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0 And Name Like @p1", item.ID, item.Name + "%");
+            return OrderScreenTests.SavedOrderOf(item);
         }
 
         /// <summary>The kitchen display as the main menu's Kitchen button opens it for the station's KDS matrix.</summary>

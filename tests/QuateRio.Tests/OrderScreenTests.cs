@@ -207,7 +207,7 @@ namespace QuateRio.Tests
         /// <summary>The order holding a line of the item: the line carries the item's menu ID and begins with its name
         /// (a discount adds to the name). Lines of other tests' orders carry menu IDs of items not on this menu (1 and
         /// 77), which a new menu's item may get as well.</summary>
-        static Guid SavedOrderOf(ServiceItem item) => (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0 And Name Like @p1", item.ID, item.Name + "%");
+        internal static Guid SavedOrderOf(ServiceItem item) => (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0 And Name Like @p1", item.ID, item.Name + "%");
 
         /// <summary>On the take-out panel a tap on the order's ticket selects it (told from a double tap by the screen's timer).</summary>
         internal static SimpleButton TapTicket(frmSales frm, Guid orderID)

@@ -197,7 +197,7 @@ namespace QuateRio.Tests
                     return true;
                 });
                 Assert.True(pay != null && pay.DialogResult == DialogResult.OK, string.Join("\n", boxes));
-                Guid orderID = (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0 And Name Like @p1", menu.item.ID, menu.item.Name + "%");
+                Guid orderID = OrderScreenTests.SavedOrderOf(menu.item);
                 Assert.Equal(4m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 1", orderID)));
                 Assert.Equal(6m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 2", orderID)));
                 Assert.Equal(6m, Convert.ToDecimal(Scalar("Select Amount From CCTransactions Where OrderID = @p0", orderID)));

@@ -148,7 +148,7 @@ namespace QuateRio.Tests
                 });
                 Assert.True(question != null, "no receipt question: " + string.Join("\n", boxes));
                 Assert.True(pay.DialogResult == DialogResult.OK, string.Join("\n", boxes));
-                Guid orderID = (Guid)Scalar("Select OrderID From Order_Details Where MenuID = @p0 And Name Like @p1", item.ID, item.Name + "%");
+                Guid orderID = OrderScreenTests.SavedOrderOf(item);
                 Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", orderID)));
                 string text;
                 using (var fs = new FileStream(receipt, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
