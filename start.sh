@@ -39,6 +39,8 @@ mkdir -p "$out/print" "$out/logs" "$out/Picture/SecondDisplay"
 export QUATERIO_PRINT_DIR="$out/print"
 # The browser stand-in (ONLINE ORDER opens the ordering page in chrome).
 export PATH="$root/stubs/Browser:$PATH"
+# The sound card stand-in: the program's sounds go to a device that discards them.
+export ALSA_CONFIG_PATH="$root/stubs/Sound/asound.conf"
 if sh stubs/Printers/setup.sh "$out/print" "$state/cups" >"$state/printers.log" 2>&1; then
   export CUPS_SERVER="$state/cups/cups.sock"
 else

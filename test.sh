@@ -45,6 +45,8 @@ mkdir -p "$QUATERIO_PRINT_DIR" "$QUATERIO_PAX_DIR"
 # The report screens' save dialogs open on the desktop folder; Mono shows a box when it is missing.
 export XDG_DESKTOP_DIR="$state/desktop"; mkdir -p "$XDG_DESKTOP_DIR"
 export PATH="$root/stubs/Browser:$PATH"
+# The sound card stand-in (see stubs/Sound/asound.conf).
+export ALSA_CONFIG_PATH="$root/stubs/Sound/asound.conf"
 sh stubs/Printers/setup.sh "$QUATERIO_PRINT_DIR" "$state/cups" >/dev/null && export CUPS_SERVER="$state/cups/cups.sock"
 out=tests/QuateRio.Tests/bin/Release
 sh stubs/Spooler/build.sh "$root/$out"
