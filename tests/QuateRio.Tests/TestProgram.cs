@@ -16,6 +16,7 @@ namespace QuateRio.Tests
     internal static class TestProgram
     {
         private static bool started;
+        private static Timer watchdog;
 
         /// <summary>Text of the boxes the watchdog had to close, for the test that left them open.</summary>
         public static readonly List<string> Closed = new List<string>();
@@ -25,26 +26,26 @@ namespace QuateRio.Tests
             if (started) return;
             started = true;
             // A modal box that a test leaves open would block the whole run: after 20 seconds the
-            // watchdog closes it, so that test fails instead of hanging.
-            new System.Threading.Thread(() =>
+            // watchdog closes it, so that test fails instead of hanging. It ticks on the test thread,
+            // in the box's own message loop: Application.OpenForms is no list another thread may read
+            // while the test opens and closes forms.
+            Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+            watchdog = new Timer { Interval = 1000 };
+            watchdog.Tick += (s, e) =>
             {
-                Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
-                while (true)
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    System.Threading.Thread.Sleep(1000);
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (!f.Modal) continue;
+                    if (!seen.ContainsKey(f)) seen[f] = DateTime.Now;
+                    else if (DateTime.Now - seen[f] > TimeSpan.FromSeconds(20))
                     {
-                        if (!f.Modal) continue;
-                        if (!seen.ContainsKey(f)) seen[f] = DateTime.Now;
-                        else if (DateTime.Now - seen[f] > TimeSpan.FromSeconds(20))
-                        {
-                            lock (Closed) Closed.Add(f.Text);
-                            try { f.BeginInvoke((Action)(() => f.Close())); } catch (Exception) { }
-                            seen.Remove(f);
-                        }
+                        Closed.Add(f.Text);
+                        f.Close();
+                        seen.Remove(f);
                     }
                 }
-            }) { IsBackground = true }.Start();
+            };
+            watchdog.Start();
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
