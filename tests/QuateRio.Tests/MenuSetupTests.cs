@@ -67,7 +67,7 @@ namespace QuateRio.Tests
             Global.pos.menuCategoryList = new List<MenuCategory>();
             Assert.True(new MenuCategory().GetMenuCategoryInfo(Global.pos.menuCategoryList));
             int categoryID = Global.pos.menuCategoryList.Single(x => x.Name == category.Name).ID;
-            Global.pos.serviceItemList = new List<ServiceItem>();
+            Assert.True(new ServiceItem().GetMenuInfo(Global.pos.serviceItemList));
             string itemName = "Harbor Pho " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
             var timer = DismissPopups();
