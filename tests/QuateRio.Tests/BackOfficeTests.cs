@@ -98,7 +98,7 @@ namespace QuateRio.Tests
         [Fact]
         public void OutOfStockEndsAfterItsUntilDate()
         {
-            var si = new ServiceItem { Name = "Oysters", CategoryID = 1, OutOfStock = true, SuspendUntil = DateTime.Today.AddDays(-1).ToShortDateString(), CreateDate = DateTime.Now };
+            var si = new ServiceItem { Name = "Oysters", OutOfStock = true, SuspendUntil = DateTime.Today.AddDays(-1).ToShortDateString(), CreateDate = DateTime.Now };
             si.ID = si.saveMenuToDB(0);
             Assert.NotEqual(-1, si.ID);
             var later = new ServiceItem { Name = "Clams", OutOfStock = true, SuspendUntil = DateTime.Today.AddDays(3).ToShortDateString() };
