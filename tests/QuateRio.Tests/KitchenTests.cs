@@ -240,12 +240,13 @@ namespace QuateRio.Tests
             using (var kds = new frmKDSMain())
             {
                 Assert.Empty(ClosingModals(() => { kds.Show(); Application.DoEvents(); }));
-                OnDialog<frmKDSSettings>(settings =>
+                // The display redraws with the saved settings: no box on the way.
+                Assert.Empty(OnDialog<frmKDSSettings>(settings =>
                 {
                     Field<TextBox>(settings, "txtFontGrid").Text = "3";
                     Field<CheckBox>(settings, "chkSortByCategory").Checked = true;
                     Field<SimpleButton>(settings, "btnSave").PerformClick();
-                }, () => Call(kds, "btnSetting_Click", kds, EventArgs.Empty));
+                }, () => Call(kds, "btnSetting_Click", kds, EventArgs.Empty)));
                 StopTimers(kds);
                 kds.Hide();
             }

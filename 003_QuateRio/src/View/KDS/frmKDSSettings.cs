@@ -25,8 +25,9 @@ namespace QuateRio.View.KDS
             Location = new Point(LocationX, LocationY);
             if (SizeHeight > 0) Height = SizeHeight;
 
-            txtFontOrderNo.Text = Store.KDS_Font_OrderNo;
-            txtFontGrid.Text = Store.KDS_Font_Grid;
+            // The font sizes are the station's, which the display draws with and Save sets.
+            txtFontOrderNo.Text = StationSetting.KDS_Font_OrderNo;
+            txtFontGrid.Text = StationSetting.KDS_Font_Grid;
             txtOrderNoSymbol.Text = Store.KDS_OrderNoSymbol;
             txtSoundTimes.Text = Store.KDS_SoundTimes;
             cboPriorityWay.Text = Store.KDS_PriorityWay;
