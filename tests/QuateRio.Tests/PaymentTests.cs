@@ -446,6 +446,7 @@ namespace QuateRio.Tests
             string presented = Environment.GetEnvironmentVariable("QUATERIO_CARD_UID");
             var d = new CDictionary { GroupName = "PaymentType", Kind = "9", Code = "", Name = name, Name2 = "", Name3 = "", DisplayOrder = 6, Ext1 = "", Ext2 = "", Active = true };
             Assert.True(d.SaveDictionary(d) && d.ErrorMessage == null, d.ErrorMessage);
+            frmPayment frm = null;
             try
             {
                 new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
@@ -454,7 +455,7 @@ namespace QuateRio.Tests
                 Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", CardUid(csn));
 
                 Invoice inv;
-                var frm = NewPaymentScreen(out inv);
+                frm = NewPaymentScreen(out inv);
                 frm.invoiceItemList[0].CompanyItem = nfcCardType == 1;
                 string button = new[] { "btnOther1", "btnOther2", "btnOther3", "btnOther4" }.First(b => Field<Control>(frm, b).Text == name);
                 var boxes = Driving(() =>
@@ -469,6 +470,8 @@ namespace QuateRio.Tests
             }
             finally
             {
+                // A screen the payment left open would still wait for a card and pay a later test's card too.
+                if (frm != null && !frm.IsDisposed) frm.Close();
                 Store.NFCCardType = nfc;
                 Environment.SetEnvironmentVariable("QUATERIO_CARD_UID", presented);
                 Scalar("Delete From Dictionary Where GroupName = 'PaymentType' And Name = @p0", name);
