@@ -111,6 +111,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                DecTax = 0;
             }
             return DecTax;
         }
