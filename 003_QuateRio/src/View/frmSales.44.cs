@@ -36,11 +36,12 @@ namespace QuateRio.View
 
                 // With guest ordering on, voided items are removed and the rest are sorted by
                 // guest, so each guest's items print together.
+                List<InvoiceItem> checkItems = invoiceItemList.ToList();
                 if(Store.OrderByGuest=="1")
                 {
-                    // Reassigning replaces the form's item list itself, so the filtered and sorted
-                    // list stays in place after printing.
-                    invoiceItemList = new BindingList<InvoiceItem>(invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList());
+                    // Only the printed copy is filtered and sorted; the form's item list stays as
+                    // it is after printing.
+                    checkItems = invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList();
                 }
 
                 string print = "";
@@ -151,18 +152,18 @@ namespace QuateRio.View
                 // can run alone, depending on store settings.
                 if (Store.CombineSameItemReceipt == "1")
                 {
-                    ItemList = Util.mergeItemList(Util.DeepClone(invoiceItemList.ToList()));
+                    ItemList = Util.mergeItemList(Util.DeepClone(checkItems));
                     if (Store.CombineSameModifiersReceipt == "1")
                     {
                         ItemList = Util.mergeItemModifierList(Util.DeepClone(ItemList.ToList()));
                     }
                 }else if(Store.CombineSameModifiersReceipt == "1")
                     {
-                        ItemList = Util.mergeItemModifierList(Util.DeepClone(invoiceItemList.ToList()));
+                        ItemList = Util.mergeItemModifierList(Util.DeepClone(checkItems));
                 }
                 else
                 {
-                    ItemList = Util.DeepClone(invoiceItemList.ToList());
+                    ItemList = Util.DeepClone(checkItems);
                 }
                     foreach (InvoiceItem item in ItemList)
                     {
