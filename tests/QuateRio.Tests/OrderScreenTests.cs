@@ -761,16 +761,25 @@ namespace QuateRio.Tests
                     Order(frm, menu.category, menu.burger);
                 });
                 Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                int keyboards = 0;
                 // The category's button asks the exemption's ID number on the keyboard.
                 More(frm, "Tax Exemption", f =>
                 {
                     if (f is frmTaxExemption)
                     {
-                        Later(f, () => { Press(f, "btnDiscount" + index); Press(f, "btnOK"); });
+                        // A second tap whose ID pad is cancelled keeps the ID number given first.
+                        Later(f, () => { Press(f, "btnDiscount" + index); Press(f, "btnDiscount" + index); Press(f, "btnOK"); });
                         return true;
                     }
                     if (f is frmInput) return true;
                     if (!(f is frmKeyboard)) return false;
+                    if (keyboards++ == 1)
+                    {
+                        Form input = f.Owner;
+                        Press(f, "btnClose");
+                        Later(input, () => Press(input, "btnCancel"));
+                        return true;
+                    }
                     Field<Control>(f, "txtInput").Text = "EX-4711";
                     Press(f, "btnEnter");
                     return true;

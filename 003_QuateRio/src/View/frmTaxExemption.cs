@@ -20,7 +20,6 @@ namespace QuateRio.View {
 
         private void Button_Click(object sender, EventArgs e) {
             var btn = (DevExpress.XtraEditors.SimpleButton)sender;
-            TaxExemptIDNumber = "";
             if (btn.Text.Length < 1)
                 return;
 
