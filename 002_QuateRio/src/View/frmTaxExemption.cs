@@ -49,9 +49,6 @@ namespace QuateRio.View
         {
             DevExpress.XtraEditors.SimpleButton b = (DevExpress.XtraEditors.SimpleButton)sender;
 
-            // The stored ID is cleared on every tap, even when the tap is then ignored or the pad
-            // is cancelled.
-            TaxExemptIDNumber = "";
             if (b.Text.Length < 1)
                 return;
 
