@@ -247,6 +247,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                subtotal = 0;
             }
 
             return subtotal;

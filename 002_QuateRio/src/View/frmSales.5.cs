@@ -73,6 +73,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                _total = 0;
             }
 
 
@@ -91,8 +92,7 @@ namespace QuateRio.View
                 _total = parIvoiceItem.Subtotal + parIvoiceItem.Upcharge - parIvoiceItem.Discount;
 
                 // Single throws when the MenuID matches no entry, or more than one. The catch then
-                // shows the exception, and the method returns the base amount computed above
-                // instead of a tax.
+                // shows the exception, and the method returns 0.
                 _item = serviceItemList.Single(x => x.ID == parIvoiceItem.MenuID);
 
                 switch (parSort)
@@ -129,6 +129,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                _total = 0;
             }
 
 
@@ -207,6 +208,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                _total = 0;
             }
 
 

@@ -465,7 +465,7 @@ namespace QuateRio.Common
                 {
                     // SingleOrDefault throws if more than one entry has the same ID. If no entry
                     // is found, serviceItem is null, and using it in the switch throws, which
-                    // shows a message and returns the undiscounted base.
+                    // shows a message and returns 0.
                     serviceItem = Global.pos.inventoryItemList.SingleOrDefault(x => x.ID == parInvoiceItem.MenuID);
                 }
                 else
@@ -532,6 +532,7 @@ namespace QuateRio.Common
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.ToString());
+                itemTaxAMt = 0;
             }
 
             return itemTaxAMt;

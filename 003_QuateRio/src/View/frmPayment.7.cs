@@ -437,7 +437,7 @@ namespace QuateRio.View
                 if (parInvoiceItem.Kind == 11)
                 {
                     // If IDs are duplicated, SingleOrDefault throws. The catch shows the error,
-                    // and the method returns whatever result held at that point.
+                    // and the method returns 0.
                     si = inventoryItemList.SingleOrDefault(x => x.ID == parInvoiceItem.MenuID);
                 }
                 else
@@ -506,6 +506,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                result = 0;
             }
             return result;
         }

@@ -59,6 +59,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                DecTax = 0;
             }
             return DecTax;
         }
@@ -224,6 +225,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                DecTax = 0;
             }
             return DecTax;
         }

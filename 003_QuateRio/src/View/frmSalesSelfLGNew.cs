@@ -449,6 +449,7 @@ namespace QuateRio.View
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
+                cTax = 0;
             }
 
             return cTax;

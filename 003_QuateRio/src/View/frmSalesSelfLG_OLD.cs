@@ -436,6 +436,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                dTax = 0;
             }
             return dTax;
         }
