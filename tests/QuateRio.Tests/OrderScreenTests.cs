@@ -901,6 +901,38 @@ namespace QuateRio.Tests
             Assert.Contains(menu.soda.Name, check);
             Assert.Contains("15.95", check);
         }
+
+        [Fact]
+        public void PrintingACheckByGuestKeepsTheVoidedItemsOfTheOrder()
+        {
+            var menu = SeedMenu();
+            frmSales frm = OpenOrderScreen();
+            string byGuest = Store.OrderByGuest;
+            try
+            {
+                Guid orderID = SendTakeout(frm, menu.category, menu.burger, menu.soda);
+                // The soda voided in order history, as voidItems leaves it: the order stays open.
+                Scalar("Update Order_Details Set IsVoid = 'True' Where OrderID = @p0 And MenuID = @p1", orderID, menu.soda.ID);
+                Store.OrderByGuest = "1";
+                OpenTicket(frm, orderID);
+                long printed = ReceiptLength;
+                List<string> boxes = Answering(null, () =>
+                {
+                    Field<SimpleButton>(frm, "btnPrintCheck").PerformClick();
+                    Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                string check = ReceiptSince(printed);
+                Assert.Contains(menu.burger.Name, check);
+                Assert.DoesNotContain(menu.soda.Name, check);
+                Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And MenuID = @p1 And IsVoid = 'True' And Active = 1", orderID, menu.soda.ID)));
+            }
+            finally
+            {
+                Store.OrderByGuest = byGuest;
+                Close(frm);
+            }
+        }
     
 
         /// <summary>Answers a yes/no question with Yes.</summary>

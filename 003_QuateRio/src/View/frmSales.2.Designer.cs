@@ -34,13 +34,15 @@ namespace QuateRio.View
                     return;
                 }
 
+                // Only the printed copy leaves voided items out and is ordered by guest; the
+                // form's item list stays as it is.
+                List<InvoiceItem> checkItems = invoiceItemList.ToList();
                 if (Store.OrderByGuest == "1")
                 {
-                    invoiceItemList =
-                        new BindingList<InvoiceItem>((from x in invoiceItemList
-                                                                 where x.IsVoid == false
-                                                                 orderby x.GuestNo
-                                                                 select x).ToList());
+                    checkItems = (from x in invoiceItemList
+                                  where x.IsVoid == false
+                                  orderby x.GuestNo
+                                  select x).ToList();
                 }
                 string strBIG = "";
                 string bName = reorganizedBusinessName();
@@ -133,7 +135,7 @@ namespace QuateRio.View
                 defaultInvoiceItem = new List<InvoiceItem>();
                 if (Store.CombineSameItemReceipt == "1")
                 {
-                    defaultInvoiceItem = Util.mergeItemList(Util.DeepClone(invoiceItemList.ToList()));
+                    defaultInvoiceItem = Util.mergeItemList(Util.DeepClone(checkItems));
                     if (Store.CombineSameModifiersReceipt == "1")
                     {
                         defaultInvoiceItem = Util.mergeItemModifierList(Util.DeepClone(defaultInvoiceItem.ToList()));
@@ -141,12 +143,12 @@ namespace QuateRio.View
                 }
                 else if (Store.CombineSameModifiersReceipt == "1")
                 {
-                    defaultInvoiceItem = Util.mergeItemModifierList(Util.DeepClone(invoiceItemList.ToList()));
+                    defaultInvoiceItem = Util.mergeItemModifierList(Util.DeepClone(checkItems));
 
                 }
                 else
                 {
-                    defaultInvoiceItem = Util.DeepClone(invoiceItemList.ToList());
+                    defaultInvoiceItem = Util.DeepClone(checkItems);
 
                 }
                 foreach (InvoiceItem invoiceItem in defaultInvoiceItem)

@@ -27,14 +27,14 @@ namespace QuateRio.View
 					MyMessageBox.ShowMessage("Please check the Printer!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning!");
 					return;
 				}
+				List<InvoiceItem> checkItems = invoiceItemList.ToList();
 				if (Store.OrderByGuest == "1")
 				{
-					// This replaces the form's item list itself, not just a copy used for
-					// printing. Voided items are removed and the rest are ordered by guest for
-					// everything that runs after this.
-					invoiceItemList = new BindingList<InvoiceItem>((from x in invoiceItemList
-																	where !x.IsVoid
-																	select x).OrderBy((InvoiceItem x) => x.GuestNo).ToList());
+					// Only the printed copy leaves voided items out and is ordered by guest; the
+					// form's item list stays as it is.
+					checkItems = (from x in invoiceItemList
+								  where !x.IsVoid
+								  select x).OrderBy((InvoiceItem x) => x.GuestNo).ToList();
 				}
 				string text = "";
 				string text2 = reorganizedBusinessName();
@@ -123,7 +123,7 @@ namespace QuateRio.View
 				List<InvoiceItem> list = new List<InvoiceItem>();
 				if (Store.CombineSameItemReceipt == "1")
 				{
-					list = Util.mergeItemList(Util.DeepClone(invoiceItemList.ToList()));
+					list = Util.mergeItemList(Util.DeepClone(checkItems));
 					if (Store.CombineSameModifiersReceipt == "1")
 					{
 						list = Util.mergeItemModifierList(Util.DeepClone(list.ToList()));
@@ -131,11 +131,11 @@ namespace QuateRio.View
 				}
 				else if (Store.CombineSameModifiersReceipt == "1")
 				{
-					list = Util.mergeItemModifierList(Util.DeepClone(invoiceItemList.ToList()));
+					list = Util.mergeItemModifierList(Util.DeepClone(checkItems));
 				}
 				else
 				{
-					list = Util.DeepClone(invoiceItemList.ToList());
+					list = Util.DeepClone(checkItems);
 				}
 				foreach (InvoiceItem item in list)
 				{

@@ -436,14 +436,6 @@ namespace QuateRio.View
 			// have been sent above.
 			if (StationSetting.ReceiptPrinter == "None" ) return;
 
-			// Grouping by guest also drops voided items and replaces invoiceItemList. Later
-			// reprints from this screen will see the filtered list.
-			if (Store.OrderByGuest =="1")
-			{
-				BindingList<InvoiceItem> BindinginvoiceItemList = new BindingList<InvoiceItem>((from a in invoiceItemList where a.IsVoid == false orderby a.GuestNo select a).ToList<InvoiceItem>());
-				invoiceItemList = BindinginvoiceItemList;
-			}
-
 			if (invoice.StationID >= 9999981)
 			{
 				if (Convert.ToString(Store.AllowMergeModifierPrice) == "1")
