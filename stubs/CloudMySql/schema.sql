@@ -1,6 +1,6 @@
 -- Stands in for the tables of the cloud MySQL database (Global.CloudDBName "evsarel_restaurant" on
 -- Store.CloudServer) and of the self-order server's database ("selforder" on Store.SelfOrderUrl:3306).
--- Written from the program's MySql.Data statements (shared/notes/database.md 1.6): every table and
+-- Written from the program's MySql.Data statements: every table and
 -- column they insert, update, delete by or read. GUIDs arrive as text, bools as 0/1, the
 -- self-order server keeps its times as Unix seconds.
 

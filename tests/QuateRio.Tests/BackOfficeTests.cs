@@ -12,7 +12,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
-    /// <summary>The back-office hub and J130-J135: discounts, tax exemptions, timecards, ID-card members, gift cards.</summary>
+    /// <summary>The back-office hub and its screens: discounts, tax exemptions, timecards, ID-card members, gift cards.</summary>
     public class BackOfficeTests
     {
         public BackOfficeTests()

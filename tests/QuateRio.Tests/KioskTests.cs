@@ -15,7 +15,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The self-service kiosk and its ID cards (J86, J96-J104) and the gift-card screen (J105).
+    /// The self-service kiosk and its ID cards and the gift-card screen.
     /// The card reader stand-in reads QUATERIO_CARD_UID; the PAX terminal stand-in reads
     /// QUATERIO_PAX_CARD, which every test sets itself (other tests leave their own card there).
     /// </summary>

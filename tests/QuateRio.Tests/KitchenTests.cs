@@ -15,7 +15,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The kitchen display (J87-J90) and the printing jobs (J91-J95): orders sent from the order
+    /// The kitchen display and the printing jobs: orders sent from the order
     /// screen shown and bumped on both display layouts, recall, display settings, the customer
     /// receipt, kitchen ticket, order sheet, item label and the cash-drawer kick, read back from
     /// the printer stand-ins' output folder.

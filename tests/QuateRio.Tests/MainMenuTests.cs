@@ -18,7 +18,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The main menu frmMainNew (J1-J22): its buttons pressed through their handlers, the PIN pad
+    /// The main menu frmMainNew: its buttons pressed through their handlers, the PIN pad
     /// answered with an employee saved in the database, and its timers' jobs run by their ticks.
     /// </summary>
     public class MainMenuTests
@@ -211,7 +211,7 @@ namespace QuateRio.Tests
             foreach (Form f in new Form[] { wrong, low, ok }) f.Dispose();
         }
 
-        // J1: with "force cashier in" on, ORDER asks for a cashier in first; once the drawer is
+        // With "force cashier in" on, ORDER asks for a cashier in first; once the drawer is
         // counted in, it opens the order screen, with no box (the shipped station has no caller ID).
         [Fact]
         public void OrderButtonWaitsForTheCashierInWhenItIsForced()
@@ -249,7 +249,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J2: a back-office PIN opens the back-office hub and records who signed in.
+        // A back-office PIN opens the back-office hub and records who signed in.
         [Fact]
         public void BackOfficeButtonOpensTheHubForABackOfficePin()
         {
@@ -265,7 +265,7 @@ namespace QuateRio.Tests
             menu.Dispose();
         }
 
-        // J3: a PIN with the report right opens the reports, on the background image beside the
+        // A PIN with the report right opens the reports, on the background image beside the
         // program (the program runs from its own folder, as start.sh starts it).
         [Fact]
         public void ReportButtonOpensTheReports()
@@ -292,12 +292,12 @@ namespace QuateRio.Tests
             menu.Dispose();
         }
 
-        // J4: with the tip PIN required, a tip-right PIN opens the day's card transactions.
+        // With the tip PIN required, a tip-right PIN opens the day's card transactions.
         [Fact]
         public void CreditCardButtonListsTheDaysCardTransactions()
         {
             Employee emp = SeedEmployee();
-            string invoiceNo = "J4-" + random.Next(100000, 999999);
+            string invoiceNo = "TIP-" + random.Next(100000, 999999);
             // A reference of its own: the run's terminal numbers its sales from 1, and the day's card reports list them beside this one.
             string refNum = random.Next(10000, 90000).ToString();
             var cc = new CCTransaction
@@ -329,7 +329,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J5: a drawer PIN kicks the drawer: the receipt printer receives the ESC p pulse.
+        // A drawer PIN kicks the drawer: the receipt printer receives the ESC p pulse.
         [Fact]
         public void OpenDrawerButtonSendsTheKickToTheReceiptPrinter()
         {
@@ -342,7 +342,7 @@ namespace QuateRio.Tests
             Assert.Equal(new byte[] { 0x1B, 0x70, 0x00, 0x19, 0xFA }, printed.Skip((int)before).ToArray());
         }
 
-        // J6: a cashier PIN opens the drawer count; counted and confirmed, it is saved as the
+        // A cashier PIN opens the drawer count; counted and confirmed, it is saved as the
         // station's cashier in and the menu comes back.
         [Fact]
         public void CashierButtonCountsTheDrawerIn()
@@ -368,7 +368,7 @@ namespace QuateRio.Tests
             menu.Dispose();
         }
 
-        // J7: CLOCK IN/OUT asks for the PIN in the time clock; clock in, a rest break and clock out
+        // CLOCK IN/OUT asks for the PIN in the time clock; clock in, a rest break and clock out
         // fill the employee's Timecard rows.
         [Fact]
         public void ClockButtonClocksInBreaksAndOut()
@@ -396,7 +396,7 @@ namespace QuateRio.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Timecard Where EmployeeID = @p0 And ClockOut < @p1", emp.ID, new DateTime(2001, 1, 1))));
         }
 
-        // J8: KITCHEN opens the display the station's matrix names, and none for another matrix.
+        // KITCHEN opens the display the station's matrix names, and none for another matrix.
         [Fact]
         public void KitchenButtonOpensTheDisplayOfTheStationsMatrix()
         {
@@ -428,7 +428,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J9: SELF ORDER opens the kiosk order screen in place of the menu.
+        // SELF ORDER opens the kiosk order screen in place of the menu.
         [Fact]
         public void SelfOrderButtonOpensTheKiosk()
         {
@@ -441,7 +441,7 @@ namespace QuateRio.Tests
             menu.Dispose();
         }
 
-        // J10: ID CARD CHARGE shows the recharge screen over the menu.
+        // ID CARD CHARGE shows the recharge screen over the menu.
         [Fact]
         public void IdCardChargeButtonShowsTheRechargeScreen()
         {
@@ -451,7 +451,7 @@ namespace QuateRio.Tests
             Assert.Contains(typeof(frmSalesSelfChargingMain), shown);
         }
 
-        // J12: ONLINE ORDER opens the ordering page in the browser (its stand-in notes the address).
+        // ONLINE ORDER opens the ordering page in the browser (its stand-in notes the address).
         [Fact]
         public void OnlineOrderButtonOpensTheOrderingPage()
         {
@@ -466,7 +466,7 @@ namespace QuateRio.Tests
             Assert.Equal("http://onlineorder.example:5000\n", File.ReadAllText(opened));
         }
 
-        // J11: ORDER STATUS shows the order history as opened from home.
+        // ORDER STATUS shows the order history as opened from home.
         [Fact]
         public void OrderStatusButtonShowsTheOrderHistoryFromHome()
         {
@@ -492,7 +492,7 @@ namespace QuateRio.Tests
             Call(menu, "btnExit_Click", menu, EventArgs.Empty);
         }
 
-        // J13: EXIT on the server station copies the config, backs the database up into the
+        // EXIT on the server station copies the config, backs the database up into the
         // weekday folder, records the backup date and ends the program. It ends the process, so
         // it runs in a child process.
         [Fact]
@@ -523,7 +523,7 @@ namespace QuateRio.Tests
             Assert.Equal(DateTime.Today.ToShortDateString(), Scalar("Select Value From zSetting Where Description = 'BackupDate'"));
         }
 
-        // J15, J16: at the sync times the one-minute scheduler sends the day's paid orders, shifts
+        // At the sync times the one-minute scheduler sends the day's paid orders, shifts
         // and inventory movements to the cloud database under the store's code and marks the orders
         // as sent; after the start's timecard upload and both syncs of the day each is there once.
         [Fact]
@@ -554,7 +554,7 @@ namespace QuateRio.Tests
             Scalar("Delete From Orders Where OrderID = @p0", order);
         }
 
-        // J16: ten seconds after the menu shows, the last two days' timecards go to the cloud; a
+        // Ten seconds after the menu shows, the last two days' timecards go to the cloud; a
         // second run replaces them instead of adding them again.
         [Fact]
         public void StartupJobUploadsRecentTimecardsToTheCloud()
@@ -573,7 +573,7 @@ namespace QuateRio.Tests
             Assert.Equal(clockIn.AddHours(8), Convert.ToDateTime(Cloud("Select ClockOut From Timecard Where StoreCode = @p0 And EmployeeID = @p1", store, emp.ID)));
         }
 
-        // J17, J20: once a month, ten seconds after the menu shows, last month's report is mailed
+        // Once a month, ten seconds after the menu shows, last month's report is mailed
         // and the sending recorded; the report hour's mail of that day still carries the day's
         // summary. The store, as a new one, doesn't use online ordering: no box on the way.
         [Fact]
@@ -604,7 +604,7 @@ namespace QuateRio.Tests
             Assert.True(Convert.ToDateTime(Scalar("Select Value From zSetting Where Description = 'DateSentMonthlyReport'")) >= first);
         }
 
-        // J18: at the backup time the scheduler backs the database up into the weekday folder,
+        // At the backup time the scheduler backs the database up into the weekday folder,
         // once a day: it records the backup date, and the next minute's tick leaves it.
         [Fact]
         public void SchedulerBacksUpTheDatabaseAtTheBackupTime()
@@ -623,7 +623,7 @@ namespace QuateRio.Tests
             Assert.Equal(DateTime.Today.ToShortDateString(), Scalar("Select Value From zSetting Where Description = 'BackupDate'"));
         }
 
-        // J22: with auto clock-out on, the scheduler closes a shift left open from yesterday at
+        // With auto clock-out on, the scheduler closes a shift left open from yesterday at
         // yesterday's clock-out time.
         [Fact]
         public void SchedulerClocksOutAShiftLeftOpen()

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
-    /// <summary>J124 menu items, J125 modifiers, J126 group items, J127 tables, J128 special memos and J129 memo groups.</summary>
+    /// <summary>Menu items, modifiers, group items, tables, special memos and memo groups.</summary>
     public class MenuSetupTests
     {
         public MenuSetupTests()
@@ -205,7 +205,7 @@ namespace QuateRio.Tests
             Assert.Equal(new[] { "Fried Egg", "Kimchi" }, Global.pos.modifierList.Where(m => m.ModGroupID == groupID).Select(m => m.Name).OrderBy(n => n));
         }
 
-        // J124 sync to cloud: SYNC CLOUD replaces the store's menu in the cloud database with the screen's categories and items.
+        // Sync to cloud: SYNC CLOUD replaces the store's menu in the cloud database with the screen's categories and items.
         [Fact]
         public void SyncCloudSendsTheMenuToTheCloudDatabase()
         {

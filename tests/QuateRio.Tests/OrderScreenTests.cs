@@ -17,7 +17,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The order screen (frmSales, jobs J23-J62, J67-J69 of notes/jobs.md section 3) as frmMainNew's
+    /// The order screen (frmSales) as frmMainNew's
     /// ORDER button opens it, driven through its buttons and the boxes they open: take-out and table
     /// orders with modifiers, memos, discounts and cook times sent to the kitchen, the More menu,
     /// voids, payment, customers, caller ID, payout, gift cards, the drawer, the order history
@@ -1685,7 +1685,7 @@ namespace QuateRio.Tests
     
 
         /// <summary>
-        /// J61: the ready text goes out through Twilio, a fixed outside host that can't be reached
+        /// The ready text goes out through Twilio, a fixed outside host that can't be reached
         /// here; what runs before it is followed: Done on a paid order whose guest left a phone
         /// number hands the text to Twilio (the call fails as without a network and says so), and
         /// the order is marked done all the same.
@@ -1753,7 +1753,7 @@ namespace QuateRio.Tests
         }
     
 
-        /// <summary>J68: at the store's auto-batch time the screen's scheduler leaves for the main menu
+        /// <summary>At the store's auto-batch time the screen's scheduler leaves for the main menu
         /// (where the batch runs) and stops its own timers.</summary>
         [Fact]
         public void AtTheAutoBatchTimeTheSchedulerReturnsToTheMainMenu()
@@ -1784,7 +1784,7 @@ namespace QuateRio.Tests
         }
     
 
-        /// <summary>J68: at the store's sync time, not yet synced today, the screen's one-minute timer
+        /// <summary>At the store's sync time, not yet synced today, the screen's one-minute timer
         /// sends the day's paid orders to the cloud database (through the main menu's sync, as the
         /// main menu stays open behind the screen) and records the day as synced.</summary>
         [Fact]

@@ -138,7 +138,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J64: an order placed with the OrdersKD service is fetched by the polling station once and saved as a paid pickup order.
+        // An order placed with the OrdersKD service is fetched by the polling station once and saved as a paid pickup order.
         [Fact]
         public void OrdersKdOrderIsImportedOnce()
         {
@@ -162,7 +162,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J65: a kiosk order in the self-order server's database is imported once; its later card refund marks the sale refunded.
+        // A kiosk order in the self-order server's database is imported once; its later card refund marks the sale refunded.
         [Fact]
         public void SelfOrderIsImportedOnceAndItsRefundMarksTheSale()
         {
@@ -192,7 +192,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J66: the online kitchen's sales of the report's dates are read from its server (and kept in the sSummary file).
+        // The online kitchen's sales of the report's dates are read from its server (and kept in the sSummary file).
         [Fact]
         public void OnlineKitchenSalesAreReadForTheReportDates()
         {
@@ -213,7 +213,7 @@ namespace QuateRio.Tests
             Assert.Equal(0.88m, (decimal)sales["tax"]);
         }
 
-        // J19: the paid orders of the last week go to the Torrarex server one by one and are flagged as uploaded.
+        // The paid orders of the last week go to the Torrarex server one by one and are flagged as uploaded.
         [Fact]
         public void PaidOrdersOfTheWeekAreUploadedToTorrarexAndFlagged()
         {

@@ -13,10 +13,10 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The payment screen (frmPayment, jobs J71-J81) and the card terminal screens (J82-J85) as the
+    /// The payment screen (frmPayment) and the card terminal screens as the
     /// order screen, the card history and the report screen open them; the card terminal is the
-    /// POSLink stand-in at the station's terminal address. J80 (the customer's receipt question,
-    /// frm2ndPrintQuestion) opens only on a second monitor: SecondDisplayTests.
+    /// POSLink stand-in at the station's terminal address. The customer's receipt question
+    /// (frm2ndPrintQuestion) opens only on a second monitor: SecondDisplayTests.
     /// </summary>
     public class PaymentTests : IDisposable
     {
@@ -123,7 +123,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J71: cash over the amount due gives change and closes the order.
+        // Cash over the amount due gives change and closes the order.
         [Fact]
         public void CashWithChangeClosesTheOrder()
         {
@@ -153,7 +153,7 @@ namespace QuateRio.Tests
             return (categoryID, item);
         }
 
-        // J72: an order taken on the order screen, paid part in cash and part on the card terminal; the receipt prints both.
+        // An order taken on the order screen, paid part in cash and part on the card terminal; the receipt prints both.
         [Fact]
         public void CashAndCardTogetherPayAnOrderFromTheOrderScreen()
         {
@@ -220,7 +220,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // A part tender that is not confirmed is not taken (J75's partial payments).
+        // A part tender that is not confirmed is not taken (partial payments).
         [Fact]
         public void SplitTenderKeepsRemainingUntilPaid()
         {
@@ -233,7 +233,7 @@ namespace QuateRio.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From PayHistory Where OrderID = @p0", inv.OrderID)));
         }
 
-        // J73: a custom pay type ("PaymentType" dictionary) pays the order under its own name.
+        // A custom pay type ("PaymentType" dictionary) pays the order under its own name.
         [Fact]
         public void CustomPayTypeRecordsItsName()
         {
@@ -259,7 +259,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J74: a gift card found by its number pays the order; its balance goes down, and the receipt (J91) shows
+        // A gift card found by its number pays the order; its balance goes down, and the receipt shows
         // the balance after the order.
         [Fact]
         public void GiftcardPaysFromItsBalance()
@@ -292,7 +292,7 @@ namespace QuateRio.Tests
             Assert.Contains("Giftcard Bal. : $15.00", ReceiptSince(printed));
         }
 
-        // J75: a paid line of a part payment is voided (the card on the terminal) and its amount is due again.
+        // A paid line of a part payment is voided (the card on the terminal) and its amount is due again.
         [Fact]
         public void VoidingACardLineGivesItsAmountBack()
         {
@@ -311,7 +311,7 @@ namespace QuateRio.Tests
             frm.Close();
         }
 
-        // J76: TIP on the payment screen adds the tip to what is due and to the order.
+        // TIP on the payment screen adds the tip to what is due and to the order.
         [Fact]
         public void TipKeyedAtPaymentIsPaidWithTheOrder()
         {
@@ -332,7 +332,7 @@ namespace QuateRio.Tests
             Assert.Equal(7.50m, Convert.ToDecimal(Scalar("Select Change From PayHistory Where OrderID = @p0", inv.OrderID)));
         }
 
-        // J77: an invoice discount given on the payment screen.
+        // An invoice discount given on the payment screen.
         [Fact]
         public void DiscountAtPaymentLowersWhatIsPaid()
         {
@@ -353,7 +353,7 @@ namespace QuateRio.Tests
             Assert.Equal(9m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0", inv.OrderID)));
         }
 
-        // J78: with a card fee ("Zeropay"), Remove Card Fee charges the card the plain amount.
+        // With a card fee ("Zeropay"), Remove Card Fee charges the card the plain amount.
         [Fact]
         public void RemovedCardFeeIsNotCharged()
         {
@@ -380,7 +380,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J79: a customer attached on the payment screen is saved with the order. (The text receipt goes to
+        // A customer attached on the payment screen is saved with the order. (The text receipt goes to
         // Twilio and a short-link service at fixed outside hosts and is not run here.)
         [Fact]
         public void CustomerAttachedAtPaymentIsSavedWithTheOrder()
@@ -410,7 +410,7 @@ namespace QuateRio.Tests
             finally { Store.CustomerRegistration = registration; }
         }
 
-        // J81: an LG employee's ID card pays the meal. With ID cards of type 2 the tender arms the reader and the
+        // An LG employee's ID card pays the meal. With ID cards of type 2 the tender arms the reader and the
         // meal card balance pays; with type 1 the card read as the screen opens pays the company item. Either way
         // the screen closes with no box but the change.
         [Theory]
@@ -513,7 +513,7 @@ namespace QuateRio.Tests
             return inv;
         }
 
-        // J82: a card sale on the terminal pays the whole order.
+        // A card sale on the terminal pays the whole order.
         [Fact]
         public void CardSaleOnTheTerminalPaysTheOrder()
         {
@@ -526,7 +526,7 @@ namespace QuateRio.Tests
             Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
         }
 
-        // J83: TIP ADJUST in the card history sends the tip to the terminal and saves it.
+        // TIP ADJUST in the card history sends the tip to the terminal and saves it.
         [Fact]
         public void TipAdjustFromTheCardHistorySetsTheTip()
         {
@@ -567,7 +567,7 @@ namespace QuateRio.Tests
             return list[0];
         }
 
-        // J84: a paid card order is voided on the terminal.
+        // A paid card order is voided on the terminal.
         [Fact]
         public void VoidOfAPaidCardOrderReversesItOnTheTerminal()
         {
@@ -592,7 +592,7 @@ namespace QuateRio.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From CCTransactions Where OrderID = @p0 And Upper(Comment) Like '%VOID%'", inv.OrderID)));
         }
     
-        // J85: Batch Close settles the terminal's open batch and records it.
+        // Batch Close settles the terminal's open batch and records it.
         [Fact]
         public void BatchCloseSettlesTheTerminalAndRecordsTheBatch()
         {

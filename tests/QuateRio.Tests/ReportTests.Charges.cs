@@ -10,7 +10,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The ID Card group of a store whose ID cards are not of NFC type 1 (J120): paid history, RF
+    /// The ID Card group of a store whose ID cards are not of NFC type 1: paid history, RF
     /// charges, coupon charges and their count, meal types. The card transactions and orders are
     /// saved with the values the payment screen, the kiosk and the charging screen give them.
     /// </summary>
@@ -79,7 +79,7 @@ namespace QuateRio.Tests
         private static DataRow[] Of(DataRow[] rows, CompanyMember member) => rows.Where(r => Convert.ToString(r["Member"]) == member.FirstName + " " + member.LastName).ToArray();
 
         [Fact]
-        public void J120_PaidHistory_ListsTheMealsPaidFromTheCard()
+        public void PaidHistory_ListsTheMealsPaidFromTheCard()
         {
             DateTime day = new DateTime(2017, 8, 20);
             CompanyMember member = CardMember("0820000001", "Cho0820");
@@ -95,7 +95,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_RFChargeReport_ShowsTheChargeAndTheRecharge()
+        public void RFChargeReport_ShowsTheChargeAndTheRecharge()
         {
             DateTime day = new DateTime(2017, 8, 21);
             CompanyMember member = CardMember("0821000001", "Cho0821");
@@ -121,7 +121,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_CouponChargeReport_ListsTheOrdersPaidByCoupon()
+        public void CouponChargeReport_ListsTheOrdersPaidByCoupon()
         {
             DateTime day = new DateTime(2017, 8, 22);
             CompanyMember member = CardMember("0822000001", "Cho0822");
@@ -139,7 +139,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_CouponChargeCount_CountsEachMembersCouponPayments()
+        public void CouponChargeCount_CountsEachMembersCouponPayments()
         {
             DateTime day = new DateTime(2017, 8, 23);
             CompanyMember member = CardMember("0823000001", "Cho0823");
@@ -158,7 +158,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_MealTypeCount_CountsTheCardMealsOfEachMealType()
+        public void MealTypeCount_CountsTheCardMealsOfEachMealType()
         {
             DateTime day = new DateTime(2017, 8, 24);
             CompanyMember member = CardMember("0824000001", "Cho0824");

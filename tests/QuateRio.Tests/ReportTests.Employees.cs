@@ -9,7 +9,7 @@ using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
-    /// <summary>The Employees group of frmReport (J118): tips, sales by employee, category and item, and the price-change logs.</summary>
+    /// <summary>The Employees group of frmReport: tips, sales by employee, category and item, and the price-change logs.</summary>
     public partial class ReportTests
     {
         /// <summary>A server saved as the back office saves an employee.</summary>
@@ -23,7 +23,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_EmployeeTipReport_SumsTheServersTips()
+        public void EmployeeTipReport_SumsTheServersTips()
         {
             DateTime day = new DateTime(2018, 11, 18);
             Employee server = Staff("Sam", "Server1118");
@@ -47,7 +47,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_SalesByCategoryItem_AddsAnItemSoldAtAChangedPriceToItsRow()
+        public void SalesByCategoryItem_AddsAnItemSoldAtAChangedPriceToItsRow()
         {
             DateTime day = new DateTime(2018, 11, 19);
             Employee server = Staff("Cora", "Cat1119");
@@ -76,7 +76,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_MenuPriceChange_ListsTheBackOfficesPriceChanges()
+        public void MenuPriceChange_ListsTheBackOfficesPriceChanges()
         {
             DateTime day = new DateTime(2018, 11, 20);
             int menu = NewMenu("Stew 1120", "Kimchi jjigae", 11.00m);
@@ -102,7 +102,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_ItemPriceChange_ListsThePriceChangedOnTheOrderScreen()
+        public void ItemPriceChange_ListsThePriceChangedOnTheOrderScreen()
         {
             DateTime day = new DateTime(2018, 11, 21);
             int menu = NewMenu("Noodle 1121", "Kalguksu", 10.00m);

@@ -13,7 +13,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The ID Card group of a store whose ID cards are of NFC type 1 (J120): daily ID card sales,
+    /// The ID Card group of a store whose ID cards are of NFC type 1: daily ID card sales,
     /// sales by customer, the card list and payment by item (and payment by item of a store of no
     /// NFC type, from the card's balance). Members and their card payments are saved with the
     /// values the member screen, the payment screen and the kiosk give them.
@@ -34,7 +34,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_DailyIDCardSales_SumsTheCardPaymentsOfEachDay()
+        public void DailyIDCardSales_SumsTheCardPaymentsOfEachDay()
         {
             DateTime day = new DateTime(2018, 12, 3);
             CompanyMember mina = CardMember("1203000001", "Han1203"), joon = CardMember("1203000002", "Seo1203");
@@ -55,7 +55,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_IDCardSalesDetailsByCustomer_SumsWhatTheCompanyPaidForEachCard()
+        public void IDCardSalesDetailsByCustomer_SumsWhatTheCompanyPaidForEachCard()
         {
             DateTime day = new DateTime(2018, 12, 4);
             CompanyMember member = CardMember("1204000001", "Kang1204");
@@ -75,7 +75,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_IDCardList_ListsTheCardHolderAddedOnTheMemberScreen()
+        public void IDCardList_ListsTheCardHolderAddedOnTheMemberScreen()
         {
             const string csn = "1205000001";
             Scalar("Delete From CompanyMembers Where CSN = @p0", csn);
@@ -105,7 +105,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_PaymentByItem_SumsTheCompanyItemsEachMemberPaidWithTheCard()
+        public void PaymentByItem_SumsTheCompanyItemsEachMemberPaidWithTheCard()
         {
             DateTime day = new DateTime(2018, 12, 7);
             CompanyMember member = CardMember("1207000001", "Lim1207");
@@ -125,7 +125,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J120_PaymentByItem_SumsTheItemsEachMemberPaidFromTheCardsBalance()
+        public void PaymentByItem_SumsTheItemsEachMemberPaidFromTheCardsBalance()
         {
             DateTime day = new DateTime(2018, 12, 6);
             CompanyMember member = CardMember("1206000001", "Lim1206");

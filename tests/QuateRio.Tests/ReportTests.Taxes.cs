@@ -13,11 +13,11 @@ using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
-    /// <summary>The Payment group's Taxes, Tax Exemption and Voided/Deleted Items reports (J119).</summary>
+    /// <summary>The Payment group's Taxes, Tax Exemption and Voided/Deleted Items reports.</summary>
     public partial class ReportTests
     {
         [Fact]
-        public void J119_Taxes_SumsTax1AndTax2OfTheDayWithWhatARefundKept()
+        public void Taxes_SumsTax1AndTax2OfTheDayWithWhatARefundKept()
         {
             DateTime day = new DateTime(2018, 10, 16);
             int menu = NewMenu("Tax cat 1016", "Galbitang", 20.00m);
@@ -60,7 +60,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_TaxExemption_ListsTheExemptOrderWithItsNameAndNumber()
+        public void TaxExemption_ListsTheExemptOrderWithItsNameAndNumber()
         {
             DateTime day = new DateTime(2018, 10, 17);
             int menu = NewMenu("Exempt cat 1017", "Bibimbap 1017", 15.00m);
@@ -85,7 +85,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_VoidedDeletedItems_ListsTheLinesOfAnOrderVoidedOnTheOrderScreen()
+        public void VoidedDeletedItems_ListsTheLinesOfAnOrderVoidedOnTheOrderScreen()
         {
             new OrderScreenTests();   // the order screen's station and open orders, as its tests set them
             var menu = OrderScreenTests.SeedMenu();
@@ -135,7 +135,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_VoidedDeletedItems_ListsAnItemDeletedAfterSendingOnceAndTheSalesLeaveItOut()
+        public void VoidedDeletedItems_ListsAnItemDeletedAfterSendingOnceAndTheSalesLeaveItOut()
         {
             new OrderScreenTests();   // the order screen's station and open orders, as its tests set them
             var menu = OrderScreenTests.SeedMenu();

@@ -12,7 +12,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// J119's Void Payment, Payout and Refund reports (frmSalesReport 41, 43, 42), each on a day of
+    /// The Void Payment, Payout and Refund reports (frmSalesReport 41, 43, 42), each on a day of
     /// its own, read against the rows the order history's VOID PAYMENT, the order screen's payout
     /// and the order history's REFUND write.
     /// </summary>
@@ -24,7 +24,7 @@ namespace QuateRio.Tests
             SerialNo = 1, Ext1 = "", Ext2 = "", Ext3 = "", CCTrID = "", Active = true };
 
         [Fact]
-        public void J119_VoidPayment_ListsTheVoidedPaymentOnly()
+        public void VoidPayment_ListsTheVoidedPaymentOnly()
         {
             DateTime day = new DateTime(2018, 10, 3);
             int menu = NewMenu("Void pay cat", "Samgyetang", 18.00m);
@@ -47,7 +47,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_Payout_ListsThePayoutsOfTheDayWithTheirReason()
+        public void Payout_ListsThePayoutsOfTheDayWithTheirReason()
         {
             DateTime day = new DateTime(2018, 10, 4);
             string reason = "Ice " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -67,7 +67,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_Refund_ShowsTheRefundedLineAtWhatWasGivenBack()
+        public void Refund_ShowsTheRefundedLineAtWhatWasGivenBack()
         {
             DateTime day = new DateTime(2018, 10, 5);
             int soup = NewMenu("Refund cat", "Galbitang", 14.00m);

@@ -16,7 +16,7 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The report screen (frmReport, jobs J106-J120): opened as frmMainNew's Report button opens it
+    /// The report screen (frmReport): opened as frmMainNew's Report button opens it
     /// after the PIN check, a group and a report button pressed, the dates picked with frmCalendar,
     /// and the figures checked against orders the test saved through the program's models. Each
     /// test works on a day of its own in the past, so other tests' orders of today don't count.
@@ -191,10 +191,10 @@ namespace QuateRio.Tests
             return cells;
         }
 
-        // ---------- J106-J110: frmSalesReport(n) ----------
+        // ---------- frmSalesReport(n) ----------
 
         [Fact]
-        public void J106_SalesSummary_AddsThePaidOrdersOfTheDayPrintsAndExportsThem()
+        public void SalesSummary_AddsThePaidOrdersOfTheDayPrintsAndExportsThem()
         {
             DateTime day = new DateTime(2019, 4, 1);
             int menu = NewMenu("Summary cat", "Bulgogi", 12.50m);
@@ -233,7 +233,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J107_SalesByItem_SumsEachItemOfTheDayUnderItsName()
+        public void SalesByItem_SumsEachItemOfTheDayUnderItsName()
         {
             DateTime day = new DateTime(2019, 4, 2);
             int menu = NewMenu("Item cat", "Japchae", 9.00m);
@@ -256,7 +256,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J108_SalesByItemWithModifier_AddsTheModifierSales()
+        public void SalesByItemWithModifier_AddsTheModifierSales()
         {
             DateTime day = new DateTime(2019, 4, 3);
             int menu = NewMenu("Modifier cat", "Ramen", 11.00m);
@@ -279,7 +279,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J109_SalesByCategoryGroup_SumsTheCategory()
+        public void SalesByCategoryGroup_SumsTheCategory()
         {
             DateTime day = new DateTime(2019, 4, 4);
             int soup = NewMenu("Soups 0404", "Miso", 4.00m);
@@ -300,7 +300,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J110_SalesItemByPlatform_SumsTheItemOverTheDays()
+        public void SalesItemByPlatform_SumsTheItemOverTheDays()
         {
             DateTime day = new DateTime(2019, 4, 5);
             int menu = NewMenu("Platform cat", "Tteokbokki", 7.50m);
@@ -321,7 +321,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J111_SalesByCategoryGraph_DrawsABarPerCategory()
+        public void SalesByCategoryGraph_DrawsABarPerCategory()
         {
             DateTime day = new DateTime(2019, 4, 6);
             int menu = NewMenu("Grill 0406", "Galbi", 24.00m);
@@ -343,7 +343,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J112_SalesByItemGraph_DrawsABarPerItem()
+        public void SalesByItemGraph_DrawsABarPerItem()
         {
             DateTime day = new DateTime(2019, 4, 7);
             int menu = NewMenu("Noodle 0407", "Naengmyeon 0407", 12.00m);
@@ -366,7 +366,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J113_Top10_PutsTheMostSoldItemFirst()
+        public void Top10_PutsTheMostSoldItemFirst()
         {
             DateTime day = new DateTime(2019, 4, 8);
             int tea = NewMenu("Drinks 0408", "Barley tea", 2.00m);
@@ -386,7 +386,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J114_HourlyAnalysis_PutsEachOrderInItsHour()
+        public void HourlyAnalysis_PutsEachOrderInItsHour()
         {
             DateTime day = new DateTime(2019, 4, 9);   // a Tuesday
             int menu = NewMenu("Hourly cat", "Kimbap", 10.00m);
@@ -408,7 +408,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J115_TransactionList_ListsThePaymentsOfTheDay()
+        public void TransactionList_ListsThePaymentsOfTheDay()
         {
             DateTime day = new DateTime(2019, 4, 10);
             int menu = NewMenu("Txn cat", "Dosirak", 15.00m);
@@ -429,7 +429,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J116_Inventory_ShowsSoldAndOnHandAndTheItemsHistory()
+        public void Inventory_ShowsSoldAndOnHandAndTheItemsHistory()
         {
             DateTime day = new DateTime(2019, 4, 11);
             int cat = Convert.ToInt32(Scalar("insert into Menu_Category (Name, DispOrder, Active) values ('Stock 0411', 1, 1); select cast(SCOPE_IDENTITY() as int)"));
@@ -481,7 +481,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J117_SalesByItemPriceLG_SplitsTheLinesByTender()
+        public void SalesByItemPriceLG_SplitsTheLinesByTender()
         {
             DateTime day = new DateTime(2019, 4, 12);
             int menu = NewMenu("LG cat", "Bento", 10.00m);
@@ -505,7 +505,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_CashierInOut_ShowsTheDrawerSinceCashierInAndReprintsIt()
+        public void CashierInOut_ShowsTheDrawerSinceCashierInAndReprintsIt()
         {
             const int station = 7718;
             DateTime inAt = DateTime.Today;
@@ -543,7 +543,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J118_Wage_PaysTheShiftHoursAtTheEmployeesRate()
+        public void Wage_PaysTheShiftHoursAtTheEmployeesRate()
         {
             DateTime today = DateTime.Today;
             var clerk = new Employee { FirstName = "Wes", LastName = "Wage" + Guid.NewGuid().ToString("N").Substring(0, 6), Password = "95033", Rate = 16.00m, RateCode = "", PassID = "", PhoneNo = "", Address = "", City = "",
@@ -614,7 +614,7 @@ namespace QuateRio.Tests
         private static IEnumerable<Control> All(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
 
         [Fact]
-        public void J119_DiscountedPrices_SumsTheDiscountsPrintsAndExportsThem()
+        public void DiscountedPrices_SumsTheDiscountsPrintsAndExportsThem()
         {
             DateTime day = new DateTime(2019, 4, 13);
             int menu = NewMenu("Discount cat", "Hanjeongsik", 25.00m);
@@ -659,7 +659,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_CreditCardTransaction_ListsTheCardSalesOfTheDayAndMarksAVoid()
+        public void CreditCardTransaction_ListsTheCardSalesOfTheDayAndMarksAVoid()
         {
             Invoice order = CardSale();
             string refNum = Convert.ToString(Scalar("Select RefNum From CCTransactions Where OrderID = @p0", order.OrderID));
@@ -688,7 +688,7 @@ namespace QuateRio.Tests
             f => { if (!(f is frmMessageYesNoSmall)) return false; f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Yes)); return true; });
 
         [Fact]
-        public void J119_CreditCardBatchSummary_ShowsTheClosedBatchAndTheDaysSales()
+        public void CreditCardBatchSummary_ShowsTheClosedBatchAndTheDaysSales()
         {
             Form report = Open("Payment", "Credit Card Batch Summary");
             try
@@ -715,7 +715,7 @@ namespace QuateRio.Tests
         }
 
         [Fact]
-        public void J119_CreditCardFees_ListsTheCardFeeOfEachCardOrder()
+        public void CreditCardFees_ListsTheCardFeeOfEachCardOrder()
         {
             DateTime now = DateTime.Now;
             int menu = NewMenu("Fee cat", "Bossam", 20.00m);
@@ -738,7 +738,7 @@ namespace QuateRio.Tests
         private static void SetSetting(string key, string value) => Scalar("update zSetting set Value = @p1 where GroupCode = 'Store' and Description = @p0", key, value);
 
         [Fact]
-        public void J120_IDCardSales_SumsEachMembersCardPayments()
+        public void IDCardSales_SumsEachMembersCardPayments()
         {
             // A company item paid with the card on the payment screen, then a lunch saved as it saves one.
             CompanyMember member = CardMember("0414000001", "Cho0414");

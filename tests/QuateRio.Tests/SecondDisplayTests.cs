@@ -14,8 +14,8 @@ using static QuateRio.Tests.TestProgram;
 namespace QuateRio.Tests
 {
     /// <summary>
-    /// The customer-facing second monitor (J70: the order on frm2ndDisplayNew, with the pole display)
-    /// and the customer's receipt question on it (J80: frm2ndPrintQuestion). The program opens these
+    /// The customer-facing second monitor (the order on frm2ndDisplayNew, with the pole display)
+    /// and the customer's receipt question on it (frm2ndPrintQuestion). The program opens these
     /// only when Screen.AllScreens holds two screens, and Mono reads the screens once per process, so
     /// each case runs in a child process on the two-screen (Xinerama) display QUATERIO_DISPLAY2 that
     /// test.sh starts; the child runs the program's start steps and reports a failure by its exit code.
@@ -81,12 +81,12 @@ namespace QuateRio.Tests
         [System.Runtime.InteropServices.DllImport("libc")]
         private static extern void _exit(int status);
 
-        // J70: with the second display on and two screens, the order screen opens the customer display,
+        // With the second display on and two screens, the order screen opens the customer display,
         // which then shows the order's items and totals; the pole display shows each item added.
         [Fact]
         public void OrderShowsOnTheCustomerDisplayAndThePoleDisplay() => OnTwoScreens(nameof(CustomerDisplayShowsTheOrder));
 
-        // J80: a cash payment on a station with the second display and two screens asks the customer
+        // A cash payment on a station with the second display and two screens asks the customer
         // whether to print a receipt; YES prints it.
         [Fact]
         public void CashPaymentAsksTheCustomerForAReceipt() => OnTwoScreens(nameof(ReceiptQuestionPrintsOnYes));

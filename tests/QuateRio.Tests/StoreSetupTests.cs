@@ -14,7 +14,7 @@ using Xunit;
 
 namespace QuateRio.Tests
 {
-    /// <summary>J121 store, J122 station, J123 card terminals and J136 utility settings.</summary>
+    /// <summary>Store, station, card terminal and utility settings.</summary>
     public class StoreSetupTests
     {
         public StoreSetupTests()

@@ -16,7 +16,7 @@ using static QuateRio.Tests.TestProgram;
 
 namespace QuateRio.Tests
 {
-    /// <summary>Technician screens (J137-J144) against the SQL Server and cloud MySQL stand-ins.</summary>
+    /// <summary>Technician screens against the SQL Server and cloud MySQL stand-ins.</summary>
     public class TechnicianTests
     {
         private const string CloudConn = "Server=127.0.0.1; database=evsarel_restaurant; UID=pos; password=pos";
@@ -200,7 +200,7 @@ namespace QuateRio.Tests
             });
         }
 
-        // J2 -> J139: the technician PIN at the main menu's back-office button opens the utility screen; its
+        // The technician PIN at the main menu's back-office button opens the utility screen; its
         // buttons send the menu to the self-order server and clean it there.
         [Fact]
         public void TechnicianPinOpensTheUtilityWhichSendsAndCleansTheSelfOrderMenu()
@@ -245,7 +245,7 @@ namespace QuateRio.Tests
             }
         }
 
-        // J140: the online-kitchen buttons send the store's online menu (store code with it) and clean it there.
+        // The online-kitchen buttons send the store's online menu (store code with it) and clean it there.
         [Fact]
         public void UtilitySendsAndCleansTheOnlineKitchenMenu()
         {
@@ -268,7 +268,7 @@ namespace QuateRio.Tests
             Store.OnlineOrderUrl = oldUrl; Store.OnlineKitStoreCode = oldCode;
         }
 
-        // J138: the (hidden) Upgrade button applies its fixed data fix to the rows it names.
+        // The (hidden) Upgrade button applies its fixed data fix to the rows it names.
         [Fact]
         public void UpgradeAppliesTheDataFixToTheNamedRows()
         {
@@ -296,7 +296,7 @@ namespace QuateRio.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where DetailsID = @p0 And Active = 'True' And IsVoid = 'False' And Memo3 Is Null", Guid.Parse(voided))));
         }
 
-        // J141: "Fix Memo Special Error" removes the rows added past the shipped special memos and keeps those.
+        // "Fix Memo Special Error" removes the rows added past the shipped special memos and keeps those.
         [Fact]
         public void FixMemoSpecialRemovesTheRowsPastTheShippedOnes()
         {
@@ -318,7 +318,7 @@ namespace QuateRio.Tests
             Assert.Equal(shipped, Convert.ToInt32(Scalar("Select Count(*) From Memo_Special Where ID <= 230")));
         }
 
-        // J142: "Restore Database" puts back the database from the backup file chosen; rows written since are gone.
+        // "Restore Database" puts back the database from the backup file chosen; rows written since are gone.
         [Fact]
         public void RestoreDatabaseBringsBackTheBackedUpState()
         {
@@ -340,7 +340,7 @@ namespace QuateRio.Tests
             File.Delete(bak);
         }
 
-        // J142: "Restore Orders" saves again an order kept in JSON files after its save failed.
+        // "Restore Orders" saves again an order kept in JSON files after its save failed.
         [Fact]
         public void RestoreOrdersSavesTheOrderKeptInItsJsonFiles()
         {

@@ -15,7 +15,7 @@ namespace QuateRio.View
     public partial class frmSales : Form
     {
         /// <summary>
-        /// Polling of the store's own web ordering (J63, run by _bgWorkerOnlineOrder on the polling station):
+        /// Polling of the store's own web ordering (run by _bgWorkerOnlineOrder on the polling station):
         /// asks the online-order server at Store.OnlineOrderUrl for today's new orders of Store.OnlineKitStoreCode
         /// (getNewOrders.php, an OnlineOrder_Request), turns each into an invoice with its items and modifiers
         /// the way readAndSubmit_ordersDalmeRia_Test does (StationID 9999999, the "Online Kitchen" counter),

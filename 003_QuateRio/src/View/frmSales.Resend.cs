@@ -10,7 +10,7 @@ using QuateRio.Model;
 namespace QuateRio.View
 {
     /// <summary>
-    /// Resend of an order to the kitchen and label printers (J38). PageResendAllorItem is set by
+    /// Resend of an order to the kitchen and label printers. PageResendAllorItem is set by
     /// the caller: 2 resends the whole order, 1 only the focused item; the ResendKitchenPrinterN
     /// page handlers and the label workers read it and the item routing.
     /// </summary>
