@@ -1,723 +1,469 @@
-using System;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Globalization;
-using System.Windows.Forms;
-using QuateRio.Common;
-using QuateRio.Model;
-using System.Security.Cryptography;
-using System.Speech.Synthesis;
-using Newtonsoft.Json;
-using System.Net.Http;
-using POSLink;
-using System.Linq;
-
 namespace QuateRio.View
 {
-    public partial class frmCreditcardNew2 : Form
+    public partial class frmCreditcardNew2
     {
-        private void printCCReceiptWithItems_BOLD(POSLink.PaymentResponse parPaymentResponse)
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
         {
-            if (NoReceipt)
-            {
-                return;
-            }
-            //Check printer connection   don't print, if printer is disconnected
-            if (!Util.checkIfPrinter(StationSetting.ReceiptPrinter))
-            {
-                this.Cursor = new Cursor(Cursor.Current.Handle);
-                Cursor.Position = new Point(0, 0);
+            components = new System.ComponentModel.Container();
+            this.txtPay = new System.Windows.Forms.TextBox();
+            this.btnCharge = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnChange = new DevExpress.XtraEditors.SimpleButton();
+            this.btnBack = new DevExpress.XtraEditors.SimpleButton();
+            this.b00 = new DevExpress.XtraEditors.SimpleButton();
+            this.b0 = new DevExpress.XtraEditors.SimpleButton();
+            this.b3 = new DevExpress.XtraEditors.SimpleButton();
+            this.b2 = new DevExpress.XtraEditors.SimpleButton();
+            this.b1 = new DevExpress.XtraEditors.SimpleButton();
+            this.b6 = new DevExpress.XtraEditors.SimpleButton();
+            this.b5 = new DevExpress.XtraEditors.SimpleButton();
+            this.b4 = new DevExpress.XtraEditors.SimpleButton();
+            this.b9 = new DevExpress.XtraEditors.SimpleButton();
+            this.b8 = new DevExpress.XtraEditors.SimpleButton();
+            this.b7 = new DevExpress.XtraEditors.SimpleButton();
+            this.tlCreditcard = new System.Windows.Forms.TableLayoutPanel();
+            this.btnOrderNo = new DevExpress.XtraEditors.SimpleButton();
+            this.lblInv_Ref = new System.Windows.Forms.Label();
+            this.lblMessage = new System.Windows.Forms.Label();
+            this.lblCancelMessage = new System.Windows.Forms.Label();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.tlCreditcard.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // txtPay
+            // 
+            this.tlCreditcard.SetColumnSpan(this.txtPay, 2);
+            this.txtPay.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtPay.Enabled = false;
+            this.txtPay.Font = new System.Drawing.Font("Microsoft Sans Serif", 48F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.txtPay.Location = new System.Drawing.Point(221, 15);
+            this.txtPay.Name = "txtPay";
+            this.txtPay.Size = new System.Drawing.Size(322, 80);
+            this.txtPay.TabIndex = 16;
+            this.txtPay.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // btnCharge
+            // 
+            this.btnCharge.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.btnCharge.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 25F, System.Drawing.FontStyle.Bold);
+            this.btnCharge.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnCharge.Appearance.Options.UseBackColor = true;
+            this.btnCharge.Appearance.Options.UseFont = true;
+            this.btnCharge.Appearance.Options.UseForeColor = true;
+            this.btnCharge.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnCharge.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCharge.Location = new System.Drawing.Point(594, 162);
+            this.btnCharge.Name = "btnCharge";
+            this.tlCreditcard.SetRowSpan(this.btnCharge, 2);
+            this.btnCharge.Size = new System.Drawing.Size(268, 224);
+            this.btnCharge.TabIndex = 15;
+            this.btnCharge.Text = "Process";
+            this.btnCharge.Click += new System.EventHandler(this.btnCharge_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Appearance.BackColor = System.Drawing.Color.LightCoral;
+            this.btnCancel.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 20F, System.Drawing.FontStyle.Bold);
+            this.btnCancel.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnCancel.Appearance.Options.UseBackColor = true;
+            this.btnCancel.Appearance.Options.UseFont = true;
+            this.btnCancel.Appearance.Options.UseForeColor = true;
+            this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCancel.Location = new System.Drawing.Point(594, 507);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(268, 109);
+            this.btnCancel.TabIndex = 14;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnChange
+            // 
+            this.btnChange.Appearance.BackColor = System.Drawing.Color.White;
+            this.btnChange.Appearance.Font = new System.Drawing.Font("Segoe UI", 17F, System.Drawing.FontStyle.Bold);
+            this.btnChange.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.btnChange.Appearance.Options.UseBackColor = true;
+            this.btnChange.Appearance.Options.UseFont = true;
+            this.btnChange.Appearance.Options.UseForeColor = true;
+            this.btnChange.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnChange.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnChange.Enabled = false;
+            this.btnChange.Location = new System.Drawing.Point(594, 15);
+            this.btnChange.Name = "btnChange";
+            this.btnChange.Size = new System.Drawing.Size(268, 77);
+            this.btnChange.TabIndex = 12;
+            this.btnChange.Text = "AMOUNT";
+            this.btnChange.Visible = false;
+            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
+            // 
+            // btnBack
+            // 
+            this.btnBack.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
+            this.btnBack.Appearance.Font = new System.Drawing.Font("Segoe UI", 20F, System.Drawing.FontStyle.Bold);
+            this.btnBack.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.btnBack.Appearance.Options.UseBackColor = true;
+            this.btnBack.Appearance.Options.UseFont = true;
+            this.btnBack.Appearance.Options.UseForeColor = true;
+            this.btnBack.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnBack.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnBack.Enabled = false;
+            this.btnBack.Location = new System.Drawing.Point(392, 514);
+            this.btnBack.Margin = new System.Windows.Forms.Padding(10);
+            this.btnBack.Name = "btnBack";
+            this.btnBack.Size = new System.Drawing.Size(144, 95);
+            this.btnBack.TabIndex = 11;
+            this.btnBack.Text = "<<";
+            this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
+            // 
+            // b00
+            // 
+            this.b00.Appearance.BackColor = System.Drawing.Color.White;
+            this.b00.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b00.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b00.Appearance.Options.UseBackColor = true;
+            this.b00.Appearance.Options.UseFont = true;
+            this.b00.Appearance.Options.UseForeColor = true;
+            this.b00.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b00.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b00.Enabled = false;
+            this.b00.Location = new System.Drawing.Point(228, 514);
+            this.b00.Margin = new System.Windows.Forms.Padding(10);
+            this.b00.Name = "b00";
+            this.b00.Size = new System.Drawing.Size(144, 95);
+            this.b00.TabIndex = 10;
+            this.b00.Text = "00";
+            this.b00.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b0
+            // 
+            this.b0.Appearance.BackColor = System.Drawing.Color.White;
+            this.b0.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b0.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b0.Appearance.Options.UseBackColor = true;
+            this.b0.Appearance.Options.UseFont = true;
+            this.b0.Appearance.Options.UseForeColor = true;
+            this.b0.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b0.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b0.Enabled = false;
+            this.b0.Location = new System.Drawing.Point(64, 514);
+            this.b0.Margin = new System.Windows.Forms.Padding(10);
+            this.b0.Name = "b0";
+            this.b0.Size = new System.Drawing.Size(144, 95);
+            this.b0.TabIndex = 9;
+            this.b0.Text = "0";
+            this.b0.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b3
+            // 
+            this.b3.Appearance.BackColor = System.Drawing.Color.White;
+            this.b3.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b3.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b3.Appearance.Options.UseBackColor = true;
+            this.b3.Appearance.Options.UseFont = true;
+            this.b3.Appearance.Options.UseForeColor = true;
+            this.b3.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b3.Enabled = false;
+            this.b3.Location = new System.Drawing.Point(392, 399);
+            this.b3.Margin = new System.Windows.Forms.Padding(10);
+            this.b3.Name = "b3";
+            this.b3.Size = new System.Drawing.Size(144, 95);
+            this.b3.TabIndex = 8;
+            this.b3.Text = "3";
+            this.b3.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b2
+            // 
+            this.b2.Appearance.BackColor = System.Drawing.Color.White;
+            this.b2.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b2.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b2.Appearance.Options.UseBackColor = true;
+            this.b2.Appearance.Options.UseFont = true;
+            this.b2.Appearance.Options.UseForeColor = true;
+            this.b2.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b2.Enabled = false;
+            this.b2.Location = new System.Drawing.Point(228, 399);
+            this.b2.Margin = new System.Windows.Forms.Padding(10);
+            this.b2.Name = "b2";
+            this.b2.Size = new System.Drawing.Size(144, 95);
+            this.b2.TabIndex = 7;
+            this.b2.Text = "2";
+            this.b2.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b1
+            // 
+            this.b1.Appearance.BackColor = System.Drawing.Color.White;
+            this.b1.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b1.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b1.Appearance.Options.UseBackColor = true;
+            this.b1.Appearance.Options.UseFont = true;
+            this.b1.Appearance.Options.UseForeColor = true;
+            this.b1.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b1.Enabled = false;
+            this.b1.Location = new System.Drawing.Point(64, 399);
+            this.b1.Margin = new System.Windows.Forms.Padding(10);
+            this.b1.Name = "b1";
+            this.b1.Size = new System.Drawing.Size(144, 95);
+            this.b1.TabIndex = 6;
+            this.b1.Text = "1";
+            this.b1.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b6
+            // 
+            this.b6.Appearance.BackColor = System.Drawing.Color.White;
+            this.b6.Appearance.Font = new System.Drawing.Font("Tahoma", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b6.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b6.Appearance.Options.UseBackColor = true;
+            this.b6.Appearance.Options.UseFont = true;
+            this.b6.Appearance.Options.UseForeColor = true;
+            this.b6.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b6.Enabled = false;
+            this.b6.Location = new System.Drawing.Point(392, 284);
+            this.b6.Margin = new System.Windows.Forms.Padding(10);
+            this.b6.Name = "b6";
+            this.b6.Size = new System.Drawing.Size(144, 95);
+            this.b6.TabIndex = 5;
+            this.b6.Text = "6";
+            this.b6.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b5
+            // 
+            this.b5.Appearance.BackColor = System.Drawing.Color.White;
+            this.b5.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b5.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b5.Appearance.Options.UseBackColor = true;
+            this.b5.Appearance.Options.UseFont = true;
+            this.b5.Appearance.Options.UseForeColor = true;
+            this.b5.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b5.Enabled = false;
+            this.b5.Location = new System.Drawing.Point(228, 284);
+            this.b5.Margin = new System.Windows.Forms.Padding(10);
+            this.b5.Name = "b5";
+            this.b5.Size = new System.Drawing.Size(144, 95);
+            this.b5.TabIndex = 4;
+            this.b5.Text = "5";
+            this.b5.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b4
+            // 
+            this.b4.Appearance.BackColor = System.Drawing.Color.White;
+            this.b4.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b4.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b4.Appearance.Options.UseBackColor = true;
+            this.b4.Appearance.Options.UseFont = true;
+            this.b4.Appearance.Options.UseForeColor = true;
+            this.b4.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b4.Enabled = false;
+            this.b4.Location = new System.Drawing.Point(64, 284);
+            this.b4.Margin = new System.Windows.Forms.Padding(10);
+            this.b4.Name = "b4";
+            this.b4.Size = new System.Drawing.Size(144, 95);
+            this.b4.TabIndex = 3;
+            this.b4.Text = "4";
+            this.b4.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b9
+            // 
+            this.b9.Appearance.BackColor = System.Drawing.Color.White;
+            this.b9.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b9.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b9.Appearance.Options.UseBackColor = true;
+            this.b9.Appearance.Options.UseFont = true;
+            this.b9.Appearance.Options.UseForeColor = true;
+            this.b9.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b9.Enabled = false;
+            this.b9.Location = new System.Drawing.Point(392, 169);
+            this.b9.Margin = new System.Windows.Forms.Padding(10);
+            this.b9.Name = "b9";
+            this.b9.Size = new System.Drawing.Size(144, 95);
+            this.b9.TabIndex = 2;
+            this.b9.Text = "9";
+            this.b9.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b8
+            // 
+            this.b8.Appearance.BackColor = System.Drawing.Color.White;
+            this.b8.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b8.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b8.Appearance.Options.UseBackColor = true;
+            this.b8.Appearance.Options.UseFont = true;
+            this.b8.Appearance.Options.UseForeColor = true;
+            this.b8.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b8.Enabled = false;
+            this.b8.Location = new System.Drawing.Point(228, 169);
+            this.b8.Margin = new System.Windows.Forms.Padding(10);
+            this.b8.Name = "b8";
+            this.b8.Size = new System.Drawing.Size(144, 95);
+            this.b8.TabIndex = 1;
+            this.b8.Text = "8";
+            this.b8.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // b7
+            // 
+            this.b7.Appearance.BackColor = System.Drawing.Color.White;
+            this.b7.Appearance.Font = new System.Drawing.Font("Segoe UI", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.b7.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.b7.Appearance.Options.UseBackColor = true;
+            this.b7.Appearance.Options.UseFont = true;
+            this.b7.Appearance.Options.UseForeColor = true;
+            this.b7.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.b7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.b7.Enabled = false;
+            this.b7.Location = new System.Drawing.Point(64, 169);
+            this.b7.Margin = new System.Windows.Forms.Padding(10);
+            this.b7.Name = "b7";
+            this.b7.Size = new System.Drawing.Size(144, 95);
+            this.b7.TabIndex = 0;
+            this.b7.Text = "7";
+            this.b7.Click += new System.EventHandler(this.Number_Clicked);
+            // 
+            // tlCreditcard
+            // 
+            this.tlCreditcard.BackColor = System.Drawing.SystemColors.Control;
+            this.tlCreditcard.ColumnCount = 7;
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 6F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 5F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
+            this.tlCreditcard.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 5F));
+            this.tlCreditcard.Controls.Add(this.b7, 1, 3);
+            this.tlCreditcard.Controls.Add(this.b8, 2, 3);
+            this.tlCreditcard.Controls.Add(this.b9, 3, 3);
+            this.tlCreditcard.Controls.Add(this.b4, 1, 4);
+            this.tlCreditcard.Controls.Add(this.b5, 2, 4);
+            this.tlCreditcard.Controls.Add(this.b6, 3, 4);
+            this.tlCreditcard.Controls.Add(this.b1, 1, 5);
+            this.tlCreditcard.Controls.Add(this.b2, 2, 5);
+            this.tlCreditcard.Controls.Add(this.b3, 3, 5);
+            this.tlCreditcard.Controls.Add(this.b0, 1, 6);
+            this.tlCreditcard.Controls.Add(this.b00, 2, 6);
+            this.tlCreditcard.Controls.Add(this.btnBack, 3, 6);
+            this.tlCreditcard.Controls.Add(this.btnCancel, 5, 6);
+            this.tlCreditcard.Controls.Add(this.btnCharge, 5, 3);
+            this.tlCreditcard.Controls.Add(this.txtPay, 2, 1);
+            this.tlCreditcard.Controls.Add(this.btnChange, 5, 1);
+            this.tlCreditcard.Controls.Add(this.btnOrderNo, 1, 1);
+            this.tlCreditcard.Controls.Add(this.lblInv_Ref, 0, 1);
+            this.tlCreditcard.Controls.Add(this.lblMessage, 1, 2);
+            this.tlCreditcard.Controls.Add(this.lblCancelMessage, 5, 5);
+            this.tlCreditcard.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlCreditcard.Location = new System.Drawing.Point(10, 10);
+            this.tlCreditcard.Name = "tlCreditcard";
+            this.tlCreditcard.RowCount = 8;
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 2F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 13F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 18F));
+            this.tlCreditcard.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 3F));
+            this.tlCreditcard.Size = new System.Drawing.Size(914, 641);
+            this.tlCreditcard.TabIndex = 0;
+            // 
+            // btnOrderNo
+            // 
+            this.btnOrderNo.Appearance.BackColor = System.Drawing.Color.White;
+            this.btnOrderNo.Appearance.Font = new System.Drawing.Font("Segoe UI", 50F);
+            this.btnOrderNo.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.btnOrderNo.Appearance.Options.UseBackColor = true;
+            this.btnOrderNo.Appearance.Options.UseFont = true;
+            this.btnOrderNo.Appearance.Options.UseForeColor = true;
+            this.btnOrderNo.Appearance.Options.UseTextOptions = true;
+            this.btnOrderNo.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.btnOrderNo.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnOrderNo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnOrderNo.Location = new System.Drawing.Point(57, 15);
+            this.btnOrderNo.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
+            this.btnOrderNo.Name = "btnOrderNo";
+            this.btnOrderNo.Size = new System.Drawing.Size(158, 80);
+            this.btnOrderNo.TabIndex = 17;
+            this.btnOrderNo.Text = "#";
+            // 
+            // lblInv_Ref
+            // 
+            this.lblInv_Ref.AutoSize = true;
+            this.lblInv_Ref.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblInv_Ref.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.lblInv_Ref.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lblInv_Ref.Location = new System.Drawing.Point(3, 12);
+            this.lblInv_Ref.Name = "lblInv_Ref";
+            this.lblInv_Ref.Size = new System.Drawing.Size(48, 83);
+            this.lblInv_Ref.TabIndex = 18;
+            this.lblInv_Ref.Text = "Ref. #";
+            this.lblInv_Ref.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblMessage
+            // 
+            this.tlCreditcard.SetColumnSpan(this.lblMessage, 5);
+            this.lblMessage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblMessage.Font = new System.Drawing.Font("Microsoft Sans Serif", 25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.lblMessage.ForeColor = System.Drawing.Color.Crimson;
+            this.lblMessage.Location = new System.Drawing.Point(64, 95);
+            this.lblMessage.Margin = new System.Windows.Forms.Padding(10, 0, 3, 0);
+            this.lblMessage.Name = "lblMessage";
+            this.lblMessage.Size = new System.Drawing.Size(798, 64);
+            this.lblMessage.TabIndex = 19;
+            this.lblMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblCancelMessage
+            // 
+            this.lblCancelMessage.AutoSize = true;
+            this.lblCancelMessage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCancelMessage.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.lblCancelMessage.ForeColor = System.Drawing.Color.Brown;
+            this.lblCancelMessage.Location = new System.Drawing.Point(606, 389);
+            this.lblCancelMessage.Margin = new System.Windows.Forms.Padding(15, 0, 3, 0);
+            this.lblCancelMessage.Name = "lblCancelMessage";
+            this.lblCancelMessage.Size = new System.Drawing.Size(256, 115);
+            this.lblCancelMessage.TabIndex = 20;
+            this.lblCancelMessage.Text = "To cancel the processing, please press the cancel [X] button in the terminal.";
+            this.lblCancelMessage.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblCancelMessage.Visible = false;
+            this.lblCancelMessage.Click += new System.EventHandler(this.label1_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 10000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // frmCreditcardNew2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.ClientSize = new System.Drawing.Size(934, 661);
+            this.ControlBox = false;
+            this.Controls.Add(this.tlCreditcard);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.Name = "frmCreditcardNew2";
+            this.Padding = new System.Windows.Forms.Padding(10);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Activated += new System.EventHandler(this.frmCreditcardNew_Activated);
+            this.Load += new System.EventHandler(this.frmCreditcard_Load);
+            this.Shown += new System.EventHandler(this.frmCreditcard_Shown);
+            this.tlCreditcard.ResumeLayout(false);
+            this.tlCreditcard.PerformLayout();
+            this.ResumeLayout(false);
 
-                MyMessageBox.ShowMessage("Please check the Printer!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning!");
-                return;
-            }
-            try
-            {
-                string leftside = "     ";
-                string rightside = "     ";
-                string receipt = Common.ESCph.escClear + Common.ESCph.escRight;
-                if (invoice.OrderType == 1)
-                {
-                    receipt += "Table No." +
-                              ("#" + invoice.TableNo).PadLeft(7) + "\n";
-                }
-                if (Common.Store.ReceiptFontSizeOrderNo == "S")
-                {
-                    receipt += "Order No." + ("#" + invoice.OrderNoH).PadLeft(7) +
-                              "\n";
-                }
-                else if (Common.Store.ReceiptFontSizeOrderNo == "M")
-                {
-                    receipt += "Order No." + Common.ESCph.escDoubleWidth +
-                              ("#" + invoice.OrderNoH).PadLeft(7) + "\n";
-                }
-                else if (Common.Store.ReceiptFontSizeOrderNo == "L")
-                {
-                    receipt += Common.ESCph.escDoubleHeight + "Order No." +
-                              Common.ESCph.escBigCharOn +
-                              ("#" + invoice.OrderNoH).PadLeft(7) + "\n";
-                }
-                else
-                {
-                    receipt += "Order No." + Common.ESCph.escDoubleWidth +
-                              ("#" + invoice.OrderNoH).PadLeft(7) + "\n";
-                }
-                receipt += Common.ESCph.escBigCharOff;
-                if (invoice.OrderTypeH == "Takeout")
-                {
-                    receipt += "Customer : " + invoice.CustomerName + "\n";
-                }
-                receipt += invoice.OrderTypeH + "\n";
-                receipt += Common.ESCph.escLeft +
-                           "------------------------------------------\n";
-                string itemLeft = "";
-                string itemStr = "";
-                string itemSplitted = "";
-                string itemSplitRemaining = "";
-                string itemTotal = "";
-                string acknowledgeStaticMsg = "";
-                bool skipBlankSpace = false;
-                foreach (InvoiceItem invoItem in invoiceItemList)
-                {
-                    itemStr = invoItem.Name;
-                    itemSplitted = "";
-                    itemSplitRemaining = "";
-                    if (itemStr.Contains("# Discount"))
-                    {
-                        string name = System.Text.RegularExpressions.Regex.Replace(itemStr, "# Discount (.*)#", "");
-                        string[] disc = System.Text.RegularExpressions.Regex.Split(itemStr, "#");
-                        itemTotal = "# " + disc[1];
-                        if (name.Length > 34) {
-                            string[] replaceFirst = System.Text.RegularExpressions.Regex.Split(name, "\\(\\$");
-                            itemStr = replaceFirst[0];
-                            itemSplitRemaining = itemSplitRemaining.TrimEnd().TrimEnd('\n');
-                        } else {
-                            itemStr = name.TrimEnd().TrimEnd('\n');
-                            itemSplitRemaining = "";
-                        }
-                    } else if (itemStr.Contains("** ")) {
-                        string replaceFirst = "";
-                        string[] name = System.Text.RegularExpressions.Regex.Split(itemStr, "\\*\\* ");
-                        itemTotal = "** " + name[1];
-                        replaceFirst = name[0].TrimEnd();
-                        if (replaceFirst.Length > 34) {
-                            string[] itemSplitArray = System.Text.RegularExpressions.Regex.Split(replaceFirst, "\\(\\$");
-                            if (itemSplitArray.Length > 1) {
-                                itemSplitRemaining = "($" + itemSplitArray[1];
-                            }
-                            itemStr = itemSplitArray[0];
-                            itemSplitRemaining = itemSplitRemaining.TrimEnd().TrimEnd('\n');
-                        } else {
-                            itemStr = replaceFirst.TrimEnd().TrimEnd('\n');
-                            itemSplitRemaining = "";
-                        }
-                    }
-                    bool first = true;
-                    itemStr = itemStr.Replace('\n', ' ');
-                    for (int i = 0; i < itemStr.Trim().Length;)
-                    {
-                        if (first)
-                        {
-                            itemLeft = itemLeft + invoItem.Quantity.ToString().PadLeft(3, ' ') +
-                                       " ";
-                        }
-                        else
-                        {
-                            itemLeft += "     ";
-                        }
-                        if (itemStr.Length > 27)
-                        {
-                            if (first)
-                            {
-                                itemLeft += itemStr.Substring(0, 27).PadRight(28, ' ');
-                                if (itemStr.Substring(0, 27).Last() == ' ')
-                                {
-                                    skipBlankSpace = true;
-                                }
-                                else
-                                {
-                                    skipBlankSpace = false;
-                                }
-                                if (Store.OrderByGuest == "1")
-                                {
-                                    itemLeft = itemLeft + invoItem.GuestNoS.PadLeft(2, ' ') +
-                                               invoItem.SubtotalS.Replace("<br>", "").PadLeft(8, ' ') + "\n";
-                                }
-                                else
-                                {
-                                    itemLeft = itemLeft + invoItem.SubtotalS.Replace("<br>", "").PadLeft(10, ' ') + "\n";
-                                }
-                            }
-                            else
-                            {
-                                if (itemStr.Substring(0, 1) != " " && !skipBlankSpace)
-                                {
-                                    itemLeft = itemLeft + ("-" + itemStr.Substring(0, 27)).PadRight(27, ' ') +
-                                               "          \n";
-                                }
-                                else
-                                {
-                                    itemLeft = itemLeft + itemStr.Substring(0, 27).PadRight(28, ' ') +
-                                               "          \n";
-                                }
-                                if (itemStr.Substring(0, 27).Last() == ' ')
-                                {
-                                    skipBlankSpace = true;
-                                }
-                                else
-                                {
-                                    skipBlankSpace = false;
-                                }
-                            }
-                            itemStr = itemStr.Substring(27);
-                        }
-                        else
-                        {
-                            if (first)
-                            {
-                                itemLeft += itemStr.PadRight(28, ' ');
-                                if (Store.OrderByGuest == "1")
-                                {
-                                    itemLeft = itemLeft + invoItem.GuestNoS.PadLeft(2, ' ') +
-                                               invoItem.SubtotalS.Replace("<br>", "").PadLeft(8, ' ') + "\n";
-                                }
-                                else
-                                {
-                                    itemLeft = itemLeft + invoItem.SubtotalS.Replace("<br>", "").PadLeft(10, ' ') + "\n";
-                                }
-                            }
-                            else
-                            {
-                                if (itemStr.Substring(0, 1) != " ")
-                                {
-                                    itemLeft += ("-" + itemStr).PadRight(27, ' ');
-                                }
-                                else
-                                {
-                                    itemLeft += itemStr.PadRight(28, ' ');
-                                }
-                                itemLeft += "          \n";
-                                itemStr = "";
-                            }
-                            if (itemTotal.Length > 0)
-                            {
-                                if (itemSplitRemaining == "")
-                                {
-                                    itemLeft = itemLeft + "    " + itemTotal + "\n";
-                                }
-                                else if (itemStr.Length + itemSplitRemaining.Length > 38)
-                                {
-                                    itemLeft = itemLeft + "\n     " + itemSplitRemaining + "\n";
-                                    itemLeft = itemLeft + "     " + itemTotal + "\n";
-                                }
-                                else
-                                {
-                                    itemLeft = itemLeft + "     " + itemSplitRemaining + "\n";
-                                    itemLeft = itemLeft + "     " + itemTotal + "\n";
-                                }
-                                itemStr = "";
-                            }
-                            else
-                            {
-                                itemStr = "";
-                            }
-                        }
-                        first = false;
-                    }
-                    if (invoItem.Karaoke)
-                    {
-                        itemLeft += "  ---> " + invoItem.Memo1 + "\n";
-                    }
-                    if (invoItem.Modifiers != null)
-                    {
-                        itemStr = "";
-                        foreach (InvoiceItemModifier invoModifier in invoItem.Modifiers)
-                        {
-                            itemSplitted = invoModifier.Name;
-                            first = true;
-                            for (int i = 0; i < itemSplitted.Length;)
-                            {
-                                if (first)
-                                {
-                                    itemStr = itemStr + invoModifier.Quantity.ToString().PadLeft(5, ' ') + " ";
-                                }
-                                else
-                                {
-                                    itemStr += "       ";
-                                }
-                                if (itemSplitted.Length > 24)
-                                {
-                                    if (first)
-                                    {
-                                        itemStr += itemSplitted.Substring(0, 24).PadRight(26, ' ');
-                                        if (invoModifier.Price > 0)
-                                        {
-                                            itemStr = itemStr + invoModifier.Price.ToString("0.00",
-                                                          CultureInfo.InvariantCulture)
-                                                          .PadLeft(10, ' ') + "\n";
-                                        }
-                                        else
-                                        {
-                                            itemStr += "          \n";
-                                        }
-                                    }
-                                    else
-                                    {
-                                        if (itemSplitted.Substring(0, 1) != " ")
-                                        {
-                                            itemStr = itemStr +
-                                                      ("-" + itemSplitted.Substring(0, 24)).PadRight(25, ' ') + "\n";
-                                        }
-                                        else
-                                        {
-                                            itemStr = itemStr + itemSplitted.Substring(0, 24).PadRight(26, ' ') + "\n";
-                                        }
-                                    }
-                                    itemSplitted = itemSplitted.Substring(24);
-                                }
-                                else
-                                {
-                                    if (first)
-                                    {
-                                        itemStr += itemSplitted.PadRight(26, ' ');
-                                        if (invoModifier.Price > 0)
-                                        {
-                                            itemStr = itemStr + invoModifier.Price.ToString("0.00",
-                                                          CultureInfo.InvariantCulture)
-                                                          .PadLeft(10, ' ') + "\n";
-                                        }
-                                        else
-                                        {
-                                            itemStr += "          \n";
-                                        }
-                                    }
-                                    else
-                                    {
-                                        if (itemSplitted.Substring(0, 1) != " ")
-                                        {
-                                            itemStr += ("-" + itemSplitted).PadRight(25, ' ');
-                                        }
-                                        else
-                                        {
-                                            itemStr += itemSplitted.PadRight(26, ' ');
-                                        }
-                                        itemStr += "          \n";
-                                    }
-                                    itemSplitted = "";
-                                }
-                                first = false;
-                            }
-                        }
-                    }
-                    itemLeft = itemLeft.Replace(" \n ", " ") + itemStr;
-                    receipt = receipt + Common.ESCph.escLeft + itemLeft;
-                    itemLeft = "";
-                    itemStr = "";
-                }
-                receipt += itemLeft;
-                receipt += "------------------------------------------\n\n";
-                Util.minusFormat.CurrencyNegativePattern = 1;
-                receipt = receipt + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside +
-                                "Subtotal   : " +
-                                (invoice.Amount).ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                if (invoice.DiscAmount + invoice.DiscRateAmt > 0)
-                {
-                    receipt = receipt + "Discount   :" +
-                                        (invoice.DiscAmount + invoice.DiscRateAmt).ToString("C", Util.minusFormat)
-                                                                                  .PadLeft(11, ' ') + "\n";
-                }
-                receipt = receipt + Common.ESCph.escRight + leftside +
-                                "Tax        : " +
-                                (invoice.Tax).ToString("C", Util.minusFormat)
-                                             .PadLeft(10) + "\n";
-                //2022-05-11 Add zeropay display
-                if (ZeropayAmount > 0)
-                {
-                    receipt = receipt + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside +
-                                Common.Store.ZeropayDescription + " : " +
-                                ZeropayAmount.ToString("C")
-                                             .PadLeft(10) + "\n";
-                }
-                if (invoice.PaidCardTip > 0)
-                {
-                    receipt = receipt + Common.ESCph.escRight + leftside +
-                                    "Tip        : " +
-                                    (invoice.PaidCardTip).ToString("C", Util.minusFormat)
-                                                         .PadLeft(10) + "\n";
-                }
-                if (invoice.CompanyPaid > 0)
-                {
-                    receipt = receipt + Common.ESCph.escRight + leftside +
-                                "ID Card    : " + (invoice.CompanyPaid).ToString("C", Util.minusFormat)
-                                                              .PadLeft(10) + "\n";
-                }
-                receipt = receipt + Common.ESCph.escRight + leftside +
-                            "Total      : " +
-                            (invoice.Total + invoice.PaidCardTip + ZeropayAmount - invoice.CompanyPaid).ToString("C", Util.minusFormat)
-                                         .PadLeft(10) + "\n";
-                decimal parCash = payDetailsList.Sum(x => x.PayType == 1 ? x.Paid : 0);
-                if (parCash > 0)
-                {
-                    receipt = receipt + Common.ESCph.escRight + leftside +
-                                    "Cash       : " +
-                                    parCash.ToString("C", Util.minusFormat)
-                                                .PadLeft(10) + "\n";
-                }
-                if (invoice.PaidGift > 0)
-                {
-                    receipt = receipt + Common.ESCph.escRight + leftside +
-                                "Giftcard   : " + (invoice.PaidGift).ToString("C", Util.minusFormat)
-                                                              .PadLeft(10) + "\n";
-                }
-                if (invoice.PaidChange != 0)
-                {
-                    if (invoice.Status == 88 || invoice.Status == 89)
-                    {
-                        receipt = receipt + Common.ESCph.escRight + leftside +
-                            "Refund     : " + (invoice.PaidChange * -1).ToString("C", Util.minusFormat)
-                                                          .PadLeft(10) + "\n\n";
-                    }
-                    else
-                    {
-                        receipt = receipt + Common.ESCph.escRight + leftside +
-                            "Change     : " + (invoice.PaidChange).ToString("C", Util.minusFormat)
-                                                          .PadLeft(10) + "\n\n";
-                    }
-                }
-                string receiptCCinfo = "";
-                String emv_option = "";
-                if (EntryKind == "1")
-                {
-                    emv_option = "Chip";
-                }
-                else if (EntryKind == "21")
-                {
-                    emv_option = "Swipped";
-                }
-                if (EntryKind == "3")
-                {
-                    emv_option = "Key In";
-                }
-                string storeName = "";
-                if (Store.Name.Length > 40)
-                {
-                    string[] storenameArr = Store.Name.Split(' ');
-                    if (storenameArr.Length == 2)
-                    {
-                        storeName = storenameArr[0].Trim() + "\n" + storenameArr[1].Trim();
-                    }
-                    else if (storenameArr.Length == 3)
-                    {
-                        storeName = storenameArr[0].Trim() + "\n" + storenameArr[1].Trim() + " " +
-                                        storenameArr[2].Trim();
-                    }
-                    else if (storenameArr.Length == 4)
-                    {
-                        storeName = storenameArr[0].Trim() + " " + storenameArr[1].Trim() + "\n" + storenameArr[2].Trim() +
-                                        " " + storenameArr[3].Trim();
-                        storeName = storeName.Replace("\n\n", "\n");
-                    }
-                    else
-                    {
-                        storeName = Store.Name;
-                    }
-                }
-                else
-                {
-                    storeName = Store.Name;
-                }
-                string storePhoneNo = "";
-                if (Store.PhoneNo.Length == 10)
-                {
-                    storePhoneNo = Store.PhoneNo.Substring(0, 3) + "-" + Store.PhoneNo.Substring(3, 3) + "-" + Store.PhoneNo.Substring(6, 4);
-                }
-                else
-                {
-                    storePhoneNo = Store.PhoneNo;
-                }
-                receiptCCinfo = Common.ESCph.escClear + Common.ESCph.escCenter + Common.ESCph.escEmpOn + storeName + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + storePhoneNo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
-                receiptCCinfo = receiptCCinfo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escClear + Common.ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + rightside + "\n";
-                if (Common.Store.PrintingCreditcardWItems == "1")
-                {
-                    receiptCCinfo = receiptCCinfo + receipt + "\n";
-                }
-                if (!String.IsNullOrEmpty(CustomerName))
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Name      : " + CustomerName.ToUpper() + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Card Type : " + CardType + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
-                if (PLEntryMode == "4")
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "AID       : " + emvAID + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "TC        : " + emvTC + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
-                if (EntryKind == "1" || EntryKind == "21" || EntryKind == "3")
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Entry Mode: " + emv_option + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside + "AMOUNT    " +
-                                                ((invoice.Total - parCash)).ToString("C").PadLeft(10) + "\n\n";
-                if (invoice.PaidCardTip > 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Tip       " + (invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
-                }
-                else if (invoice.PaidCardTip == 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP   __________________" + rightside +
-                                    "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL __________________" + rightside + "\n\n";
-                }
-                else if (StationSetting.CreditCardTipPrompt && TipLater != "TipLater" && tipPrompt == 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP   __________________" + rightside +
-                                    "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL __________________" + rightside + "\n\n";
-                }
-                else
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP       " + tipPrompt.ToString("C").PadLeft(10) + rightside + "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL     " + (invoice.Total + tipPrompt).ToString("C").PadLeft(10) + rightside + "\n\n";
-                }
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "I AGREE TO PAY ABOVE TOTAL AMOUNT\n";
-                receiptCCinfo = receiptCCinfo + "ACCORDING TO CARD ISSUER AGREEMENT.\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "APPROVED\n\n";
-
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "CUSTOMER COPY\n\n";
-                receiptCCinfo +=  "\n";
-
-                if (Store.NoOfCreditReceipt != "2")
-                {
-                    if (StationSetting.SecondDisplay == "1" && StationSetting.ScreenTipPrompt == "1" && Store.PrintSignCustomerCopy == "1")
-                    {
-                        Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                        PrintDocument doc = new PrintDocument();
-                        doc.DocumentName = "Image";
-                        doc.PrintController = new StandardPrintController();
-
-                        doc.PrintPage += new PrintPageEventHandler(PrintImage_Customer);
-                        System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
-                        ps.PrinterName = StationSetting.ReceiptPrinter;
-                        doc.PrinterSettings = ps;
-                        doc.Print();
-                        doc.Dispose();
-                    }
-                    else
-                    {
-                        if (StationSetting.CreditCardSign == true)
-                        {
-                            Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                            PrintDocument doc = new PrintDocument();
-                            doc.DocumentName = "Image";
-                            doc.PrintController = new StandardPrintController();
-
-                            doc.PrintPage += new PrintPageEventHandler(PrintImageTerminalCustomer);
-                            System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
-                            ps.PrinterName = StationSetting.ReceiptPrinter;
-                            doc.PrinterSettings = ps;
-                            doc.Print();
-                            doc.Dispose();
-                            return;
-                        }
-                        receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "APPROVED\n\n";
-                        receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "CUSTOMER COPY\n\n";
-                        decimal tip1 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01M);
-                        decimal tip2 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01M);
-                        decimal tip3 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01M);
-                        if (invoice.PaidTip == 0 && Store.ShowSugTipCCReceipt == "1")
-                        {
-                            if (Common.Store.TipGuideOption == 1)
-                            {
-                                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%:" + tip1.ToString("C") + "  ";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%:" + tip2.ToString("C") + "  ";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%:" + tip3.ToString("C") + "\n\n";
-                            }
-                            else if (Common.Store.TipGuideOption == 2)
-                            {
-                                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Amount + tip1).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Amount + tip2).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Amount + tip3).ToString("C") + "\n\n\n\n";
-                            }
-                        }
-                        if (StationSetting.ForceCutPrinter)
-                        {
-                            receiptCCinfo = receiptCCinfo + Common.ESCph.escClear + Common.ESCph.escCutPaperAfterFeed;
-                            receiptCCinfo += "\n\n\n";
-                            Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                        }
-                        else
-                        {
-                            Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                            Common.ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
-                        }
-                    }
-                }
-
-                receiptCCinfo = "";
-                receiptCCinfo = Common.ESCph.escClear + Common.ESCph.escCenter + Common.ESCph.escEmpOn + storeName + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + storePhoneNo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
-                receiptCCinfo = receiptCCinfo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + rightside + "\n";
-                if (Common.Store.PrintingCreditcardWItems == "1")
-                {
-                    receiptCCinfo = receiptCCinfo + receipt + "\n";
-                }
-                if (!String.IsNullOrEmpty(CustomerName))
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Name      : " + CustomerName.ToUpper() + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Card Type : " + CardType + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Card Num  : ************" + parPaymentResponse.BogusAccountNum + "\n";
-                if (PLEntryMode == "4")
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "AID       : " + emvAID + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "TC        : " + emvTC + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
-                if (EntryKind == "1" || EntryKind == "21" || EntryKind == "3")
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Entry Mode: " + emv_option + "\n";
-                }
-                receiptCCinfo = receiptCCinfo + "\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside + "AMOUNT    " +
-                                                ((invoice.Total - parCash)).ToString("C").PadLeft(10) + "\n\n";
-                if (invoice.PaidCardTip > 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Tip       " + (invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
-                }
-                else if (invoice.PaidCardTip == 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP   __________________" + rightside +
-                                    "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL __________________" + rightside + "\n\n";
-                }
-                else if (StationSetting.CreditCardTipPrompt && TipLater != "TipLater" && tipPrompt == 0)
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP   __________________" + rightside +
-                                    "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL __________________" + rightside + "\n\n";
-                }
-                else
-                {
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escBigCharOff + Common.ESCph.escRight + "TIP       " + tipPrompt.ToString("C").PadLeft(10) + rightside + "\n\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + "TOTAL     " + (invoice.Total + tipPrompt).ToString("C").PadLeft(10) + rightside + "\n\n";
-                }
-                receiptCCinfo +=  "\n";
-
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "I AGREE TO PAY ABOVE TOTAL AMOUNT\n";
-                receiptCCinfo = receiptCCinfo + "ACCORDING TO CARD ISSUER AGREEMENT.\n";
-                receiptCCinfo = receiptCCinfo + leftside + "Signature : _________________________\n";
-                if (emv_option != "Swipped")
-                {
-                    receiptCCinfo = receiptCCinfo + leftside + "            " + nameOnCard + "\n\n";
-                }
-
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "APPROVED\n\n";
-
-                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "MERCHANT COPY\n\n";
-                receiptCCinfo += "\n";
-                if (StationSetting.SecondDisplay == "1" && StationSetting.ScreenTipPrompt == "1")
-                {
-                    Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                    PrintDocument doc = new PrintDocument();
-                    doc.DocumentName = "Image";
-                    doc.PrintController = new StandardPrintController();
-
-                    doc.PrintPage += new PrintPageEventHandler(PrintImage);
-                    System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
-                    ps.PrinterName = StationSetting.ReceiptPrinter;
-                    doc.PrinterSettings = ps;
-                    doc.Print();
-                    doc.Dispose();
-                }
-                else
-                {
-                    if (StationSetting.CreditCardSign == true)
-                    {
-                        Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                        PrintDocument doc = new PrintDocument();
-                        doc.DocumentName = "Image";
-                        doc.PrintController = new StandardPrintController();
-
-                        doc.PrintPage += new PrintPageEventHandler(PrintImageTerminal);
-                        System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
-                        ps.PrinterName = StationSetting.ReceiptPrinter;
-                        doc.PrinterSettings = ps;
-                        doc.Print();
-                        doc.Dispose();
-                    }
-                    else
-                    {
-                        receiptCCinfo +=  "\n";
-
-                        receiptCCinfo = receiptCCinfo + leftside + "Signature : _________________________\n";
-                        if (emv_option != "Swipped")
-                        {
-                            receiptCCinfo = receiptCCinfo + leftside + "            " + nameOnCard + "\n\n";
-                        }
-
-                        receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "APPROVED\n\n";
-
-                        receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "MERCHANT COPY\n\n";
-
-                        decimal tip1 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01M);
-                        decimal tip2 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01M);
-                        decimal tip3 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01M);
-                        if (invoice.PaidTip == 0 && Store.ShowSugTipCCReceipt == "1")
-                        {
-                            if (Common.Store.TipGuideOption == 1)
-                            {
-                                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%:" + tip1.ToString("C") + "  ";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%:" + tip2.ToString("C") + "  ";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%:" + tip3.ToString("C") + "\n\n";
-                            }
-                            else if (Common.Store.TipGuideOption == 2)
-                            {
-                                receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Amount + tip1).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Amount + tip2).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Amount + tip3).ToString("C") + "\n\n\n\n";
-                            }
-                        }
-                        if (StationSetting.ForceCutPrinter)
-                        {
-                            receiptCCinfo = receiptCCinfo + Common.ESCph.escClear + Common.ESCph.escCutPaperAfterFeed;
-                            receiptCCinfo += "\n\n\n";
-                            Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                        }
-                        else
-                        {
-                            Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
-                            Common.ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
-                        }
-                    }
-                }
-
-
-            }
-            catch (Exception ex)
-            {
-
-                MessageBox.Show(ex.Message);
-            }
         }
-
-
-       
+        #endregion
     }
 }

@@ -11,7 +11,7 @@ using QuateRio.Model;
 namespace QuateRio.View
 {
     /// <summary>
-    /// Start-up of the order screen (Load/Shown wired in frmSales.13.Designer.cs), the background
+    /// Start-up of the order screen (Load/Shown wired in frmSales.ToolbarAndFormSettings.Designer.cs), the background
     /// workers the pieces run, the order-history float panels, and the order-screen commands
     /// wired in the designer whose handlers were missing (item/invoice discount, split checks).
     /// </summary>

@@ -67,7 +67,7 @@ namespace QuateRio.View.Report
                     cmd.Parameters.AddWithValue("@dtTo", Convert.ToDateTime(txtTo.Text).AddDays(1));
                     DataTable orders = new DataTable();
                     new SqlDataAdapter(cmd).Fill(orders);
-                    // The meal type of an order as the sales upload names it (frmMainNew.5.cs): by
+                    // The meal type of an order as the sales upload names it (frmMainNew.TorrarexUploadAndBackup.cs): by
                     // the paid time on stations below 10, "Snack" on the others.
                     DataTable table = new DataTable();
                     table.Columns.Add("MealType", typeof(string));

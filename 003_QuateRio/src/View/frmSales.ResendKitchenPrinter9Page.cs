@@ -66,7 +66,7 @@ namespace QuateRio.View
             // height of each line is its measured height plus 3 units of spacing.
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
 

@@ -61,7 +61,7 @@ namespace QuateRio.View
             e.Graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             StringFormat strFormatC = new StringFormat(StringFormatFlags.NoClip);
             strFormatC.Alignment = StringAlignment.Center;
             StringFormat strFormatL = new StringFormat(StringFormatFlags.NoClip);

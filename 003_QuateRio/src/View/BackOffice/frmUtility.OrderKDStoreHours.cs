@@ -12,7 +12,7 @@ namespace QuateRio.View.BackOffice
         /// <summary>
         /// Sends the store's hours to the online kitchen (OrdersKD): the business hours and, for
         /// delivery, the app (online order) hours, one entry per weekday, Monday first. They go to
-        /// the service's /menu-sync, where the menu itself is sent (frmUtility.18.cs).
+        /// the service's /menu-sync, where the menu itself is sent (frmUtility.OrderKDMenuSync.cs).
         /// </summary>
         private void sendSystemInToOrderKD()
         {

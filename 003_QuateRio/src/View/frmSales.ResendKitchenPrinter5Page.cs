@@ -88,7 +88,7 @@ namespace QuateRio.View
             System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             System.Drawing.StringFormat formatCenter = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             formatCenter.Alignment = System.Drawing.StringAlignment.Center;
 

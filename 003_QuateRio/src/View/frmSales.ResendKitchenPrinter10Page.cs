@@ -60,7 +60,7 @@ namespace QuateRio.View
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
             System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             System.Drawing.StringFormat drawFormatBottom = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             drawFormatBottom.Alignment = System.Drawing.StringAlignment.Center;
             System.Drawing.StringFormat drawFormatLeft = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);

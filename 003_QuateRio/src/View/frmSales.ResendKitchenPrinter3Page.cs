@@ -58,7 +58,7 @@ namespace QuateRio.View
 			e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 			SolidBrush brush = new SolidBrush(Color.Black);
 			// NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-			// kitchen ticket, frmSales.31), so every line below the first few was cut away.
+			// kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
 			StringFormat strCenter = new StringFormat(StringFormatFlags.NoClip);
 			strCenter.Alignment = StringAlignment.Center;
 			StringFormat strAlignLeft = new StringFormat(StringFormatFlags.NoClip);

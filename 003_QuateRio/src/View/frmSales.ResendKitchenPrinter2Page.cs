@@ -73,7 +73,7 @@ namespace QuateRio.View
 
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             StringFormat drawFormatCenter = new StringFormat(StringFormatFlags.NoClip);     // For Printing, Print TEXT, TOTAL
             drawFormatCenter.Alignment = StringAlignment.Center;
             // Center The TEXT

@@ -56,7 +56,7 @@ namespace QuateRio.View
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
 
             // NoClip: under Mono a print page clips each layout rectangle short of the text (as the
-            // kitchen ticket, frmSales.31), so every line below the first few was cut away.
+            // kitchen ticket, frmSales.KitchenTicketPage.cs), so every line below the first few was cut away.
             StringFormat strFormatCenter = new StringFormat(StringFormatFlags.NoClip);
             Brush drawbBrush = new SolidBrush(Color.Black);
             StringFormat strFormatLeft = new StringFormat(StringFormatFlags.NoClip);

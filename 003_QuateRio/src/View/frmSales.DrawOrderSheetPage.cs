@@ -40,7 +40,7 @@ namespace QuateRio.View
             // Black is used for normal text, and white is used for text over the filled banner.
             SolidBrush drawBrush = new SolidBrush(Color.Black);
             SolidBrush fillBrush = new SolidBrush(Color.White);
-            // NoClip, as on the kitchen ticket (frmSales.31): under Mono (libgdiplus) a print page
+            // NoClip, as on the kitchen ticket (frmSales.KitchenTicketPage.cs): under Mono (libgdiplus) a print page
             // clips each layout rectangle at 0.72 of its place (display units taken as points)
             // while the text stays in place, so every line lower than about 2.6 times its own
             // height was cut away.
