@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts QuateRio: builds it if needed, starts the database stand-in (and creates the store database
-# from 003_QuateRio/src/Database/ElriNor.sql when it is new, with the new store's manager and settings
+# from src/QuateRio/Database/ElriNor.sql when it is new, with the new store's manager and settings
 # from NewStore.sql) and the printer stand-in, starts Xvfb
 # when there is no DISPLAY, puts localConfig.xml (127.0.0.1,18033, database ElriNor) beside
 # QuateRio.exe and runs the program with Mono from its output folder.
@@ -15,7 +15,7 @@ out="$root/bin/Release"
 mkdir -p "$state"
 
 newer=""
-[ -f "$out/QuateRio.exe" ] && newer=$(find 001_QuateRio 002_QuateRio 003_QuateRio stubs QuateRio.csproj \
+[ -f "$out/QuateRio.exe" ] && newer=$(find src stubs QuateRio.csproj \
     -not -path '*/bin/*' -not -path '*/obj/*' -not -path 'stubs/SqlServer/*' \
     \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name '*.config' -o -name '*.c' \) \
     -newer "$out/QuateRio.exe" -print -quit)
@@ -25,8 +25,8 @@ fi
 
 stubs/SqlServer/sqlserver.sh start "$state/db"
 if [ ! -f "$state/db/ElriNor.loaded" ]; then
-  stubs/SqlServer/sqlserver.sh load "$state/db" "$root/003_QuateRio/src/Database/ElriNor.sql"
-  stubs/SqlServer/sqlserver.sh load "$state/db" "$root/003_QuateRio/src/Database/NewStore.sql"
+  stubs/SqlServer/sqlserver.sh load "$state/db" "$root/src/QuateRio/Database/ElriNor.sql"
+  stubs/SqlServer/sqlserver.sh load "$state/db" "$root/src/QuateRio/Database/NewStore.sql"
   touch "$state/db/ElriNor.loaded"
 fi
 
@@ -56,7 +56,7 @@ if [ -z "${DISPLAY:-}" ]; then
   trap 'kill $xvfb 2>/dev/null' EXIT
 fi
 
-[ -f "$out/localConfig.xml" ] || cp "$root/003_QuateRio/src/localConfig.xml" "$out/localConfig.xml"
+[ -f "$out/localConfig.xml" ] || cp "$root/src/QuateRio/localConfig.xml" "$out/localConfig.xml"
 
 cd "$out"
 LANG=en_US.UTF-8 MONO_IOMAP=all mono QuateRio.exe

@@ -31,9 +31,9 @@ if [ -z "${QUATERIO_DISPLAY2:-}" ]; then
   for i in $(seq 50); do [ -s "$state/display2" ] && break; sleep 0.1; done
   export QUATERIO_DISPLAY2=:$(cat "$state/display2")
 fi
-if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f 003_QuateRio/src/Database/ElriNor.sql ]; then
+if [ -x stubs/SqlServer/sqlserver.sh ] && [ -f src/QuateRio/Database/ElriNor.sql ]; then
   stubs/SqlServer/sqlserver.sh start "$state" || { echo "0 passed, 1 failed"; exit 1; }
-  stubs/SqlServer/sqlserver.sh load "$state" 003_QuateRio/src/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }
+  stubs/SqlServer/sqlserver.sh load "$state" src/QuateRio/Database/ElriNor.sql || { echo "0 passed, 1 failed"; exit 1; }
 fi
 stubs/CloudMySql/mariadb.sh start "$state/cloud" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }
 stubs/WebServices/webservices.sh start "$state/web" >/dev/null || { echo "0 passed, 1 failed"; exit 1; }

@@ -86,9 +86,9 @@ namespace QuateRio.Tests
         public void StartStepsAfterTheLicenceCheckPrepareTheDatabaseAndLoadTheSettings()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
+            while (!Directory.Exists(Path.Combine(dir, "src", "QuateRio")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
-            File.Copy(Path.Combine(dir, "003_QuateRio", "src", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
+            File.Copy(Path.Combine(dir, "src", "QuateRio", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
 
             Assert.True(Util.ReadLocalConfigXml());
             Assert.True(Util.checkServerConnection(Global.DB_REMOTE_CONNECT_INFO), Util.ErrorMessage);

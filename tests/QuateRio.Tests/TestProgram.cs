@@ -47,9 +47,9 @@ namespace QuateRio.Tests
             };
             watchdog.Start();
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "003_QuateRio")))
+            while (!Directory.Exists(Path.Combine(dir, "src", "QuateRio")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
-            File.Copy(Path.Combine(dir, "003_QuateRio", "src", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
+            File.Copy(Path.Combine(dir, "src", "QuateRio", "localConfig.xml"), Path.Combine(Util.GetCurrentProgramDirectoryPath(), "localConfig.xml"), true);
             Directory.CreateDirectory(Path.Combine(Util.GetCurrentProgramDirectoryPath(), "logs"));
             Util.ReadLocalConfigXml();
             using (frmSplashNew splash = new frmSplashNew())

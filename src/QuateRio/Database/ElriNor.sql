@@ -4213,7 +4213,7 @@ BEGIN
 END
 GO
 
--- Employee.cs (002 piece): @ID '' / '0' / '-1' gives all active employees.
+-- Employee.LoadEmployeeList.cs: @ID '' / '0' / '-1' gives all active employees.
 CREATE PROC [dbo].[EmployeesViewOrSearch]
 @ID varchar(20) = '',
 @AuthorizedLevel varchar(20) = ''
@@ -4378,7 +4378,7 @@ BEGIN
 END
 GO
 
--- Memo.cs (002 piece)
+-- Memo.cs
 CREATE PROC [dbo].[MemosViewOrSearch]
 AS
 BEGIN
@@ -4432,7 +4432,7 @@ BEGIN
 END
 GO
 
--- InvoiceItemModifier.cs (002 piece)
+-- InvoiceItemModifier.cs
 CREATE PROC [dbo].[Order_Details_ModifiersInactiveByDetailID]
 @OrderDetailsID uniqueidentifier
 AS
