@@ -94,7 +94,7 @@ namespace QuateRio.Common
                     for (int n = word.Length - 1; n > 0; n--)
                     {
                         var head = word.Substring(0, n);
-                        if (stringFits(head))
+                        if (n == 1 || stringFits(head))
                         {
                             lines.AppendLine(head);
                             word = word.Substring(n);
@@ -198,7 +198,7 @@ namespace QuateRio.Common
                     for (var n = nextWord.Length - 1; n > 0; n--)
                     {
                         var head = nextWord.Substring(0, n);
-                        if (stringFits(head))
+                        if (n == 1 || stringFits(head))
                         {
                             lines.AppendLine(head);
                             nextWord = nextWord.Substring(n);
