@@ -421,10 +421,8 @@ namespace QuateRio.Common
                              }
                              else
                              {
-                                 XmlElement newElement = xmlDoc.CreateElement("ArrangeButtons");
-                                 XmlNode oRoot = xmlDoc.SelectSingleNode("ROOT");
-                                 oRoot.AppendChild(newElement);
-                                 xmlDoc.Save(xmlFileName);
+                                 XmlElement newElement;
+                                 XmlNode oRoot;
 
                                  StationSetting.MenuCategoryButton1 = "Dining";
                                  newElement = xmlDoc.CreateElement("MenuCategoryButton1");
@@ -475,10 +473,8 @@ namespace QuateRio.Common
                             }
                             else
                             {
-                                XmlElement newElement = xmlDoc.CreateElement("ArrangeButtons");
-                                XmlNode oRoot = xmlDoc.SelectSingleNode("ROOT");
-                                oRoot.AppendChild(newElement);
-                                xmlDoc.Save(xmlFileName);
+                                XmlElement newElement;
+                                XmlNode oRoot;
 
                                 StationSetting.TableFontSize = "M";
                                 newElement = xmlDoc.CreateElement("TableFontSize");
@@ -521,10 +517,8 @@ namespace QuateRio.Common
                             }
                             else
                             {
-                                XmlElement newElement = xmlDoc.CreateElement("Hardware");
-                                XmlNode oRoot = xmlDoc.SelectSingleNode("ROOT");
-                                oRoot.AppendChild(newElement);
-                                xmlDoc.Save(xmlFileName);
+                                XmlElement newElement;
+                                XmlNode oRoot;
 
                                 StationSetting.Kitchen1 = "";
                                 newElement = xmlDoc.CreateElement("Kitchen1");
@@ -687,11 +681,14 @@ namespace QuateRio.Common
                 }
                 root.AppendChild(sectionDB);
 
-                // StationNo, StationName and OperationType are not written here, so a save through
-                // this path drops them; the next read puts them back with their defaults.
+                // StationNo, StationName and OperationType are written here with the other station
+                // settings.
                 XmlElement sectionPOS = xmlDoc.CreateElement("PosSystem");
                 {
                     sectionPOS.AppendChild(Util.CreateNode(xmlDoc, "ReceiptPrinter", StationSetting.ReceiptPrinter));
+                    sectionPOS.AppendChild(Util.CreateNode(xmlDoc, "StationNo", StationSetting.StationNo));
+                    sectionPOS.AppendChild(Util.CreateNode(xmlDoc, "StationName", StationSetting.StationName));
+                    sectionPOS.AppendChild(Util.CreateNode(xmlDoc, "OperationType", StationSetting.OperationType));
                     sectionPOS.AppendChild(Util.CreateNode(xmlDoc, Util.emCreditCardIntegration, StationSetting.CreditCardIntegration ? "Enable" : "Disable"));
                     sectionPOS.AppendChild(Util.CreateNode(xmlDoc, Util.emCreditCardIntegrationOption, StationSetting.CreditCardIntegrationOption));
                     sectionPOS.AppendChild(Util.CreateNode(xmlDoc, Util.emCreditCardIP, StationSetting.CreditCardIPAddress));
@@ -714,8 +711,22 @@ namespace QuateRio.Common
                 }
                 root.AppendChild(sectionMenu);
 
-                // No Hardware section is written here, so kitchen printer settings are lost on
-                // this path and come back empty on the next read.
+                // The Hardware section carries the kitchen printer settings.
+                XmlElement sectionHardware = xmlDoc.CreateElement("Hardware");
+                {
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen1", StationSetting.Kitchen1));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen2", StationSetting.Kitchen2));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen3", StationSetting.Kitchen3));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen4", StationSetting.Kitchen4));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen5", StationSetting.Kitchen5));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen6", StationSetting.Kitchen6));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen7", StationSetting.Kitchen7));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen8", StationSetting.Kitchen8));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen9", StationSetting.Kitchen9));
+                    sectionHardware.AppendChild(Util.CreateNode(xmlDoc, "Kitchen10", StationSetting.Kitchen10));
+                }
+                root.AppendChild(sectionHardware);
+
                 XmlElement sectionOption = xmlDoc.CreateElement("Options");
                 {
                     sectionOption.AppendChild(Util.CreateNode(xmlDoc, "TableFontSize", StationSetting.TableFontSize));
@@ -844,13 +855,13 @@ namespace QuateRio.Common
         }
 
         /// <summary>
-        /// The value goes into InnerXml, not InnerText, so it is parsed as markup: text containing
-        /// "&lt;" or "&amp;" either throws or becomes child elements instead of plain text.
+        /// The value goes into InnerText, so it is stored as plain text: characters such as
+        /// "&lt;" or "&amp;" are escaped rather than parsed as markup.
         /// </summary>
         public static XmlNode CreateNode(XmlDocument xmlDoc, string name, string innerXml)
         {
             XmlNode node = xmlDoc.CreateElement(string.Empty, name, string.Empty);
-            node.InnerXml = innerXml;
+            node.InnerText = innerXml;
             return node;
         }
 
