@@ -48,7 +48,7 @@ namespace QuateRio.Model
 
         public int saveGiftcardTransactionToDB(int parID)
         {
-            int OK = 1;
+            int OK = 0;
             Database db = new Database();
 
             try
