@@ -43,7 +43,7 @@ namespace QuateRio.Model
                 if (quantity != value)
                 {
                     quantity = value;
-                    OnPropertyChanged(Quantity);
+                    OnPropertyChanged(nameof(Quantity));
                 }
             }
         }
@@ -59,7 +59,8 @@ namespace QuateRio.Model
                 if (price != value)
                 {
                     price = value;
-                    OnPropertyChanged(Price.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    OnPropertyChanged(nameof(Price));
+                    OnPropertyChanged(nameof(strPrice));
                 }
             }
         }
@@ -85,7 +86,7 @@ namespace QuateRio.Model
                 if (name != value)
                 {
                     name = value;
-                    OnPropertyChanged(Name);
+                    OnPropertyChanged(nameof(Name));
                 }
             }
         }
@@ -100,7 +101,7 @@ namespace QuateRio.Model
                 // Unlike the other notifying setters, this one raises the event on every
                 // assignment, even when the text is unchanged.
                 description = value;
-                OnPropertyChanged(Description);
+                OnPropertyChanged(nameof(Description));
             }
         }
         public string Memo { get => memo; set => memo = value; }
@@ -134,7 +135,7 @@ namespace QuateRio.Model
                 if (h != value)
                 {
                     h = value;
-                    OnPropertyChanged(H);
+                    OnPropertyChanged(nameof(H));
                 }
             }
         }
