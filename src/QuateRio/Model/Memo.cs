@@ -160,7 +160,7 @@ namespace QuateRio.Model
 
         public object Clone()
         {
-            return this.Name.Clone();
+            return this.MemberwiseClone();
         }
     }
 }
