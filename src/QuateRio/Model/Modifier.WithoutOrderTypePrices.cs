@@ -166,16 +166,20 @@ namespace QuateRio.Model
                     parameters.Add("@PromptQty",PromptQty );
                     parameters.Add("@NoTax",NoTax );
                     parameters.Add("@CreateDate",CreateDate );
-                    parameters.Add("@CreateEmp ",CreateEmp);
+                    parameters.Add("@CreateEmp",CreateEmp);
                     parameters.Add("@Active", Active);
                     //
                     parameters.Add("@New_ID", dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Output);
                     Dapper.SqlMapper.Execute(db.conn, "ModifierAddorEdit", parameters, commandType: System.Data.CommandType.StoredProcedure);
-                    // @New_ID is read only when parID is 0. For an edit, the result is whatever
-                    // NewID this object already holds, which is 0 unless it was set earlier.
+                    // @New_ID is read only when parID is 0. For an edit, NewID is set to the
+                    // edited ID, so the result is the edited ID.
                     if (parID==0)
                     {
                         newID = parameters.Get<int>("@New_ID");
+                    }
+                    else
+                    {
+                        newID = parID;
                     }
                     //
                     intResult = newID;
@@ -299,7 +303,7 @@ namespace QuateRio.Model
 
         public object Clone()
         {
-            return NameKitchen.Clone();
+            return this.MemberwiseClone();
         }
     }
 }
