@@ -169,7 +169,7 @@ namespace QuateRio.Model
                     para.Add("@MaximumQty", maximumQty);
                     para.Add("@FreeQty", freeQty);
                     para.Add("@CreateDate", createDate);
-                    para.Add("@CreateEmp ", createEmp);
+                    para.Add("@CreateEmp", createEmp);
                     para.Add("@Active", active);
                     para.Add("@New_ID", dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Output);
                     db.conn.Execute("ModifierGroupAddorEdit", para, null, null, System.Data.CommandType.StoredProcedure);
@@ -223,7 +223,7 @@ namespace QuateRio.Model
 
         public object Clone()
         {
-            return Name.Clone();
+            return this.MemberwiseClone();
         }
     }
 }
