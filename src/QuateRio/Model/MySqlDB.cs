@@ -61,14 +61,15 @@ namespace QuateRio.Model
                 string cloudhost = Store.CloudServer;
                 string cloudusername = Store.CloudUsername;
                 string cloudpassword = Store.CloudPassword;
-                // The database name fills the {0} slot through string.Format. Convert Zero
+                // The database name is appended to the connection string. Convert Zero
                 // Datetime turns zero dates into DateTime.MinValue instead of throwing on read.
-                string connstring = "Server=" + cloudhost + "; database={0}; UID=" + cloudusername + "; password =" + cloudpassword + "; Convert Zero Datetime=True;";
-                string connect = string.Format(connstring, databaseName);
-                connection = new MySqlConnection(connect);
-                // Open throws on failure, and the unopened connection stays assigned, so later
-                // calls return true.
-                connection.Open();
+                string connstring = "Server=" + cloudhost + "; database=" + databaseName + "; UID=" + cloudusername + "; password =" + cloudpassword + "; Convert Zero Datetime=True;";
+                string connect = connstring;
+                MySqlConnection conn = new MySqlConnection(connect);
+                // Open throws on failure, and the connection is assigned only once it is
+                // open, so a later call tries again.
+                conn.Open();
+                connection = conn;
             }
 
             return true;
