@@ -23,6 +23,7 @@ namespace QuateRio.View.BackOffice
         /// </summary>
         private float intMaxDispOrder = 0;
         private List<MenuCategory> menuCategoryList = new List<MenuCategory>();
+        private bool insertSaved = false;
         List<CCategory> gcCategoryList = new List<CCategory>();
 
         public frmCategory()
@@ -124,6 +125,7 @@ namespace QuateRio.View.BackOffice
                 if (intCategoryID == -1)
                 {
                     insertCategory();
+                    if (!insertSaved) return;
                     // The reload runs before clearFields so that intMaxDispOrder already includes
                     // the row just inserted. The default display order then moves on by one after
                     // each save.
@@ -188,6 +190,7 @@ namespace QuateRio.View.BackOffice
                 if (!category.saveCategoryToDB(intCategoryID))
                 {
                     MessageBox.Show(category.ErrorMessage);
+                    return;
                 }
                 DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
@@ -205,6 +208,7 @@ namespace QuateRio.View.BackOffice
 
         private void insertCategory()
         {
+            insertSaved = false;
             try
             {
                 if (txtName.Text == "")
@@ -238,7 +242,12 @@ namespace QuateRio.View.BackOffice
                 
                 category.ButtonColor = txtButtonColor.Text;
                 // The ID passed is 0 rather than intCategoryID, which is -1 on this path.
-                category.saveCategoryToDB(0);
+                if (!category.saveCategoryToDB(0))
+                {
+                    MessageBox.Show(category.ErrorMessage);
+                    return;
+                }
+                insertSaved = true;
 
                 DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
