@@ -205,9 +205,11 @@ namespace QuateRio.View.BackOffice
                         {
                             MessageBox.Show(si.ErrorMessage);
                         }
-
-                        // Status returns to 0 whether or not the update succeeded.
-                        si.ItemStatus = 0;
+                        else
+                        {
+                            // Status returns to 0 only when the update succeeded.
+                            si.ItemStatus = 0;
+                        }
                     }
                        
 
