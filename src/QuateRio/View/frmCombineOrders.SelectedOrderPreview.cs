@@ -116,7 +116,7 @@ namespace QuateRio.View
                
                 decimal subtotal;
                 this.PageInvoiceDiscountTotalAmount = 0;
-                foreach (InvoiceItem ii in invoiceItemList)
+                foreach (InvoiceItem ii in invoiceItemList.Where(x => x.IsVoid == false))
                 {
                     invoiceDiscount += ii.Discount * ii.Quantity;
                     invoiceSubtotal += ii.Price * ii.Quantity;
@@ -226,21 +226,21 @@ namespace QuateRio.View
                         if (Store.Tax1Rule == "%")
                             subtotal = (subtotal * taxAmount) / 100;
                         else
-                            subtotal += taxAmount;
+                            subtotal = taxAmount;
                         break;
                     case "2":
                         taxAmount = si.Tax2;
                         if (Store.Tax2Rule == "%")
                             subtotal = (subtotal * taxAmount) / 100;
                         else
-                            subtotal += taxAmount;
+                            subtotal = taxAmount;
                         break;
                     case "3":
                         taxAmount = si.Tax3;
                         if (Store.Tax3Rule == "%")
                             subtotal = (subtotal * taxAmount) / 100;
                         else
-                            subtotal += taxAmount;
+                            subtotal = taxAmount;
                         break;
                 }
             }
