@@ -170,7 +170,6 @@ namespace QuateRio.View
             {
                 pg.CancelTrans();
                 waitform_sample1.Info0.Text = "POSLink is Cancelling, Please wait";
-                btnCharge.Visible = true;
             }
             else
             {
@@ -183,21 +182,26 @@ namespace QuateRio.View
             // An empty amount does nothing, so the refund branch always has text to convert.
             if (txtPay.Text == "") return;
 
-            decimal dePayAmt = System.Convert.ToDecimal(txtPay.Text.ToString());
+            decimal dePayAmt;
+            if (!decimal.TryParse(txtPay.Text, out dePayAmt))
+            {
+                MyMessageBox.ShowMessage("Please enter a valid amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                return;
+            }
 
             decimal deTotalDue = System.Convert.ToDecimal(Total);
 
-            // The entered amount may equal or exceed Total but never be below it. Total is
+            // The entered amount may equal or fall below Total but never exceed it. Total is
             // prefilled into txtPay on Shown, so the default entry passes.
-            if (deTotalDue>dePayAmt)
+            if (dePayAmt>deTotalDue)
             {
-                MyMessageBox.ShowMessage("Payment cannot be less than due amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                MyMessageBox.ShowMessage("Amount cannot be more than the original total!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 return;
             }
 
             btnCharge.Visible = false;
             btnCancel.Visible = true;
-            // Run1 and Run2 set control properties and show messages from background threads. This
+            // Run2 shows messages from a background thread. This
             // switch turns off the cross-thread check that would otherwise throw
             // InvalidOperationException under the debugger.
             Control.CheckForIllegalCrossThreadCalls = false;
@@ -298,6 +302,8 @@ namespace QuateRio.View
                 result = pg.ProcessTrans();
 
                 this.Invoke(my1);
+                this.Invoke((MethodInvoker)delegate
+                {
                 waitform_sample1.Hide();
 
                 if (result.Code == ProcessTransResultCode.OK)
@@ -337,7 +343,14 @@ namespace QuateRio.View
                         // setting it closes the modal form.
                         if (RS_TB_ResultCode == "000000")
                         {
-                            printCCReceipt_New(response);
+                            try
+                            {
+                                printCCReceipt_New(response);
+                            }
+                            catch (Exception exPrint)
+                            {
+                                MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                            }
                             
                             Approval = true;
                             AuthCode = response.AuthCode;
@@ -374,18 +387,23 @@ namespace QuateRio.View
 
                 this.Focus();
                 btnCharge.Enabled = true;
+                btnCharge.Visible = true;
                 // Run2 loops forever and never exits on its own. Aborting it is what stops the
                 // status prompts once the transaction ends.
                 process2.Abort();
+                });
             }
             catch (Exception)
             {
                 // Any exception in the transaction path ends the dialog as Cancel, so the caller
                 // records nothing.
+                this.Invoke((MethodInvoker)delegate
+                {
                 MyMessageBox.ShowMessage("Error - Please Try again.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 process2.Abort();
                 waitform_sample1.Close();
                 DialogResult = DialogResult.Cancel;
+                });
             }
         }
 
