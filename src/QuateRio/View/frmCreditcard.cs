@@ -192,8 +192,8 @@ namespace QuateRio.View
 
             btnCharge.Visible = false;
             btnCancel.Visible = true;
-            // Run1 and Run2 change controls and the wait form from worker threads. This setting
-            // turns off the Windows Forms cross-thread check so that those calls do not throw.
+            // Run2 shows its status messages from a worker thread. This setting turns off the
+            // Windows Forms cross-thread check so that such calls do not throw.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             // The wait form may have been closed by an earlier failed attempt, so it is recreated
             // before use.
@@ -273,15 +273,27 @@ namespace QuateRio.View
 
         private void Run1()
         {
+            // ProcessTrans blocks until the terminal returns, times out or is cancelled, so only
+            // that call runs on the worker thread. Run1 then runs again on the UI thread for the
+            // steps that touch controls and the wait form. A null result falls into the catch.
+            if (InvokeRequired)
+            {
+                try
+                {
+                    result = pg.ProcessTrans();
+                }
+                catch (Exception)
+                {
+                    result = null;
+                }
+                BeginInvoke(new myDelegate1(Run1));
+                return;
+            }
             try
             {
                 myDelegate1 md1 = new myDelegate1(threadTrans);
 
-                // This blocks until the terminal returns, times out or is cancelled.
-                result = pg.ProcessTrans();
-
-                // Invoke blocks the worker until the UI thread has run threadTrans, which is
-                // empty.
+                // Invoke runs threadTrans, which is empty.
                 Invoke(md1);
                 waitform_sample1.Hide();
 
@@ -319,8 +331,8 @@ namespace QuateRio.View
                         if (theResultCode == "000000")
                         {
                             // A partial approval is approved but for less than was requested. This
-                            // branch saves the record and closes the dialog. It prints nothing,
-                            // does not parse EMV data and does not set Approval.
+                            // branch parses the entry data, saves the record and closes the dialog.
+                            // It prints nothing and does not set Approval.
                             if (Convert.ToDecimal(paymentResponse.RequestedAmount) > Convert.ToDecimal(paymentResponse.ApprovedAmount))
                             {
                                 RefNo = paymentResponse.RefNum;
@@ -330,6 +342,7 @@ namespace QuateRio.View
                                 // and saved with kind "22".
                                 PartialApprovedAmount = (Convert.ToDecimal(paymentResponse.ApprovedAmount) * 0.01M).ToString();
                                 txtPay.Text = PartialApprovedAmount;
+                                getEMVData(sExtData);
                                 saveTrToDB_New(paymentResponse, "22");
                                 this.DialogResult = DialogResult.OK;
                             }
@@ -342,7 +355,14 @@ namespace QuateRio.View
                                 if (!cbNoPrint.Checked && TransType !="ADJUST")
 
                                 {
-                                    printCCReceipt_New(paymentResponse);
+                                    try
+                                    {
+                                        printCCReceipt_New(paymentResponse);
+                                    }
+                                    catch (Exception exPrint)
+                                    {
+                                        MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                                    }
                                 }
 
                                 // Each approval and decline is appended to the daily card log.
@@ -409,6 +429,7 @@ namespace QuateRio.View
                 }
                 this.Focus();
                 btnCharge.Enabled = true;
+                btnCharge.Visible = true;
                 // The status poller has no exit of its own, so Run1 stops it here and also in the
                 // catch below.
                 process2.Abort();
@@ -728,13 +749,12 @@ namespace QuateRio.View
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // A visible wait form means a transaction is in progress. Cancel is then sent to the
-            // terminal, and Run1 receives the outcome from ProcessTrans. With no transaction
-            // pending, the dialog simply closes.
+            // terminal, and Run1 receives the outcome from ProcessTrans and shows the charge
+            // button again. With no transaction pending, the dialog simply closes.
             if (waitform_sample1.Visible)
             {
                 pg.CancelTrans();
                 waitform_sample1.Info0.Text = "POSLink is Cancelling, Please wait";
-                btnCharge.Visible = true;
             }
             else
             {
@@ -1013,9 +1033,9 @@ namespace QuateRio.View
             }
             else if (this.txtPay.Text.ToString().Length > 0)
             {
-                // Backspace drops the last character and does not re-format. "0.05" becomes "0.0",
-                // which is zero and so is reset to "0.00" below. "12.34" is left as "12.3".
-                this.txtPay.Text = this.txtPay.Text.ToString().Substring(0, this.txtPay.Text.ToString().Length - 1);
+                // Backspace shifts the amount one digit to the right. "0.05" becomes "0.00" and
+                // "12.34" becomes "1.23".
+                this.txtPay.Text = String.Format("{0:0.00}", Math.Truncate(Convert.ToDecimal(this.txtPay.Text) * 10) / 100);
                 if (this.txtPay.Text == "" || Convert.ToDecimal(this.txtPay.Text) == 0)
                     this.txtPay.Text = "0.00";
             }
