@@ -98,7 +98,7 @@ namespace QuateRio.View
                     // filling for all later presets.
                     discountButtons[discountList[i].ButtonIndex - 1].Text = discountList[i].Description + "\n";
                    
-                    if (discountList[i].Basis == 0)
+                    if (discountList[i].Basis != 0)
                     {
                         discountButtons[discountList[i].ButtonIndex - 1].Text = discountButtons[discountList[i].ButtonIndex - 1].Text +
                            "$" + discountList[i].DiscountValue.ToString();
