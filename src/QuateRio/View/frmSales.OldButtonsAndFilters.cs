@@ -150,9 +150,8 @@ namespace QuateRio.View
                     k = 9;
                     break;
                 case "S":
-                    // Unlike the other codes, "S" returns the current PageCategoryNos value
-                    // instead of a fixed size, so this size changes whenever that count changes.
-                    k = PageCategoryNos;
+                    // "S" sits between "SS" and "M" as a fixed size.
+                    k = 10;
                     break;
                 case "M":
                     k = 11;
