@@ -47,8 +47,9 @@ namespace QuateRio.Common
                 }
                 else
                 {
-                    // A given file name always gets .pdf, and the path is kept in itempdfFilePath.
-                    finalpath = finalpath + "\\" + pFileName + ".pdf";
+                    // A given file name gets .pdf, or .xls when the export format is XLS, and the
+                    // path is kept in itempdfFilePath.
+                    finalpath = finalpath + "\\" + pFileName + (Store.EmailReportExportFormat == "XLS" ? ".xls" : ".pdf");
                     itempdfFilePath = finalpath;
                 }
 
@@ -114,9 +115,11 @@ namespace QuateRio.Common
                     pGiftCardAmount = Convert.ToDecimal(ds2.Tables[0].Rows[0]["PaidGift"]);
                     pGiftCardTip = Convert.ToDecimal(ds2.Tables[0].Rows[0]["PaidGiftTip"]);
                     // The tax total is taken only when the gift amount exceeds it. Otherwise
-                    // pGiftCardTax keeps its earlier value.
+                    // pGiftCardTax is zero.
                     if (pGiftCardAmount > Convert.ToDecimal(ds2.Tables[0].Rows[0]["Tax"]))
                         pGiftCardTax = Convert.ToDecimal(ds2.Tables[0].Rows[0]["Tax"]);
+                    else
+                        pGiftCardTax = 0;
                 }
                 else
                 {
@@ -259,7 +262,7 @@ namespace QuateRio.Common
                 sda0.Fill(ds2);
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
-                    int dOpen = 1;
+                    int dOpen = 0;
 
                     decimal ggg;
                     ggg = 0;
@@ -453,12 +456,12 @@ namespace QuateRio.Common
                 if ( (arr.Count() == 3) && (arr[1] == "PM") )
                 {
                     // PM hours map with 12 + h % 12, so "12 PM" gives 12 and "9 PM" gives 21. AM
-                    // hours are used as written.
+                    // hours map with h % 12, so "12 AM" gives 0.
                     cHour = 12 + Convert.ToInt32(arr[0]) % 12;
                 }
                 else
                 {
-                    cHour = Convert.ToInt32(arr[0]);
+                    cHour = Convert.ToInt32(arr[0]) % 12;
                 }
                 cMin = Convert.ToInt32(arr[2]);
 
@@ -653,6 +656,8 @@ namespace QuateRio.Common
                 
                 foreach (Employee get in Global.pos.employeeList)
                 {
+                    try
+                    {
                     // Phone numbers shorter than ten characters are skipped. The rest are sent
                     // with a "+1" prefix.
                     if (get.PhoneNo.Length >= 10)
@@ -797,6 +802,12 @@ namespace QuateRio.Common
                             }
                         }
 
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        string pLogFile2 = DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt";
+                        writeLogToFile(" : Send Break Message ERROR    : " + get.FirstName + " --> " + ex.ToString() + "\n", pLogFile2);
                     }
                 }
 
