@@ -431,7 +431,7 @@ namespace QuateRio.Common
                                 item2 = item2 + UnicodeSubstring(item1, 27).PadRight(28 - tmpbytecount_Item_jump, ' ');
                                 // This records whether the cut fell on a space. The next wrapped
                                 // line then starts with a "-" only when a word was split.
-                                if (item1.Substring(0, 27 - bytecount_Item_jump).Last() == ' ')
+                                if (tmpItem.Last() == ' ')
                                 {
                                     bSpaceCut = true;
                                 }
@@ -484,10 +484,8 @@ namespace QuateRio.Common
                                     bSpaceCut = false;
                                 }
                             }
-                            // This advances item1 by the characters used on this line. Bytes minus
-                            // 2 × jump gives the character count, for example 6 bytes with jump 2
-                            // gives 2 characters.
-                            item1 = item1.Substring(tmpremainItemBytes - tmpbytecount_Item_jump);
+                            // This advances item1 by the characters used on this line.
+                            item1 = item1.Substring(tmpItem.Length);
                         }
                         else
                         {
@@ -598,7 +596,7 @@ namespace QuateRio.Common
                                         // 27-column cut is a space. If it is not, the first line
                                         // is cut back to the last space within it, so a word is
                                         // not split on the first line.
-                                        var cegtItem = cegt.Substring((remainItemBytes000 - bytecount_Item_jump000), 1);
+                                        var cegtItem = cegt.Substring(tmpStrItem.Length, 1);
                                         if (cegtItem == " ")
                                         {
                                             strtmp001 = UnicodeSubstring(item1, 27);
@@ -610,10 +608,9 @@ namespace QuateRio.Common
                                         else
                                         {
                                             strtmp001 = UnicodeSubstring(item1, 27);
-                                            var tmpsdf = strtmp001.LastIndexOf(' ');
+                                            var tmpsdf = strtmp001.LastIndexOf(' ') < 0 ? 27 : strtmp001.LastIndexOf(' ');
                                             // When the first 27 columns contain no space,
-                                            // LastIndexOf gives -1, and that is the value passed
-                                            // to UnicodeSubstring here.
+                                            // the cut stays at 27 columns and the word is split.
                                             strtmp001 = UnicodeSubstring(item1, tmpsdf);
                                             var tmpbytecount_Item_ = System.Text.Encoding.UTF8.GetByteCount(strtmp001);
                                             bytecount_Item_jump000 = (tmpbytecount_Item_ - strtmp001.Length) / 2;
@@ -656,7 +653,7 @@ namespace QuateRio.Common
 
                                     // Leading spaces are trimmed from the remaining text, so
                                     // continuation lines of a modifier never start with a space.
-                                    item1 = item1.Substring(remainItemBytes000 - bytecount_Item_jump000).TrimStart();
+                                    item1 = item1.Substring(strtmp001.Length).TrimStart();
 
 
                                 }
