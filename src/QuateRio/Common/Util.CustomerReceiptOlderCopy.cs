@@ -344,7 +344,7 @@ namespace QuateRio.Common {
                                 // This records whether the cut falls right after a space. In that
                                 // case the next line is not prefixed with "-"; the "-" marks a
                                 // word split across lines.
-                                if (tempMenuName.Substring(0, 27 - MyByteCount2size).Last<char>() == ' ') {
+                                if (tempstring2.EndsWith(" ", StringComparison.Ordinal)) {
                                     tempBool = true;
                                 }
                                 else {
@@ -372,18 +372,16 @@ namespace QuateRio.Common {
                                     MyByteCount4 = MyByteCount27 - MyByteCount3size;
                                     tempPaidString += UnicodeSubstring(tempMenuName, 27).PadRight(28 - MyByteCount3size, ' ') + "          \n";
                                 }
-                                if (tempMenuName.Substring(0, 27).Last<char>() == ' ') {
+                                if (tempstring2.EndsWith(" ", StringComparison.Ordinal)) {
                                     tempBool = true;
                                 }
                                 else {
                                     tempBool = false;
                                 }
                             }
-                            // This drops the part already printed. MyByteCount4 - MyByteCount3size
-                            // is the piece's UTF-8 byte count minus twice the half-extra
-                            // adjustment, which equals its character count only when every extra
-                            // character adds exactly two bytes.
-                            tempMenuName = tempMenuName.Substring(MyByteCount4 - MyByteCount3size);
+                            // This drops the part already printed, using the piece's character
+                            // count.
+                            tempMenuName = tempMenuName.Substring(tempstring2.Length);
                         }
                         else {
                             if (bFirst == true) {
@@ -468,9 +466,10 @@ namespace QuateRio.Common {
                                         }
                                         else {
                                             tempstring2 = UnicodeSubstring(tempModMemo, 24);
-                                            // If the first 24 characters contain no space, ii is
-                                            // -1, and the substring length passed on is negative.
+                                            // If the first 24 characters contain no space, the
+                                            // cut falls at 24.
                                             int ii = tempstring2.LastIndexOf(' ');
+                                            if (ii < 0) ii = 24;
                                             tempstring2 = UnicodeSubstring(tempModMemo, ii);
                                             int MyByteCount24 = Encoding.UTF8.GetByteCount(tempstring2);
                                             MyByteCount3size = (MyByteCount24 - tempstring2.Length) / 2;
@@ -501,7 +500,7 @@ namespace QuateRio.Common {
                                     }
                                     // TrimStart keeps continuation lines from starting with the
                                     // space where the cut was made.
-                                    tempModMemo = tempModMemo.Substring(MyByteCount4 - MyByteCount3size).TrimStart();
+                                    tempModMemo = tempModMemo.Substring(tempstring2.Length).TrimStart();
                                 }
                                 else {
                                     if (bFirst == true) {
