@@ -371,7 +371,7 @@ namespace QuateRio.Common
                                 // Remembers whether the split fell on a space, so the next line
                                 // does not get a hyphen prefix when the word break already
                                 // happened at a blank.
-                                if ((itemName.Substring(0, 27 - offset)).Last() == ' ')
+                                if (checkStr.Last() == ' ')
                                 {
                                     blankStart = true;
                                 }
@@ -414,15 +414,14 @@ namespace QuateRio.Common
                                     itemLine = itemLine + itemName.UnicodeSubstring(27).PadRight(28 - verify, ' ') + "          \n";
 
                                 }
-                                if ((itemName.Substring(0, 27)).Last() == ' ')
+                                if (checkStr.Last() == ' ')
                                 {
                                     blankStart = true;
                                 }
                                 else blankStart = false;
                             }
-                            // verifyPad - verify is the number of characters in the printed slice
-                            // (width minus wide count), so this drops exactly what was printed.
-                            itemName = itemName.Substring(verifyPad - verify);
+                            // This drops exactly the characters of the printed slice.
+                            itemName = itemName.Substring(checkStr.Length);
                         }
                         else
                         {
@@ -552,7 +551,7 @@ namespace QuateRio.Common
                                             modifierLine = modifierLine + modifierName.UnicodeSubstring(24).PadRight(26 - verify, ' ') + "\n";
                                         }
                                     }
-                                    modifierName = modifierName.Substring(verifyPad - verify);
+                                    modifierName = modifierName.Substring(checkStr.Length);
                                 }
                                 else
                                 {
