@@ -121,9 +121,9 @@ namespace QuateRio.Common
                                                                     // length times the number of pieces.
                                                                     string part = word.Substring(0, i);
 
-                                                                    // If not even one character fits, no piece is cut,
-                                                                    // and the outer loop ends the same way.
-                                                                    if (!stringFits(part))
+                                                                    // If not even one character fits, a single character
+                                                                    // is cut anyway, so the outer loop still ends.
+                                                                    if (!stringFits(part) && i > 1)
                                                                         continue;
 
                                                                     sb.AppendLine(part);
@@ -237,7 +237,7 @@ namespace QuateRio.Common
                             {
                                 string part = longWord.Substring(0, i);
 
-                                if (!stringFits(part))
+                                if (!stringFits(part) && i > 1)
                                     continue;
 
                                 sb.AppendLine(part);
