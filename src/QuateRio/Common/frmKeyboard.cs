@@ -321,6 +321,8 @@ namespace QuateRio.Common
                 DialogResult = DialogResult.OK;
                 return;
             }
+            if (Kind2 == 1)
+                showCustomerHistory();
         }
 
         private void showCustomerHistory()
