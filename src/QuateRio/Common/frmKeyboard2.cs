@@ -202,6 +202,10 @@ namespace QuateRio.Common
             {
                 this.DialogResult = DialogResult.OK;
             }
+            else if (this.Kind2 == 1)
+            {
+                this.showCustomerHistory();
+            }
         }
 
         private void showCustomerHistory() => new frmCustomerHistory()
