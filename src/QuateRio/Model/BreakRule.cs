@@ -187,6 +187,8 @@ namespace QuateRio.Model
                         }
                     }
                 }
+
+                breakable = true;
             }
             catch (Exception)
             {
