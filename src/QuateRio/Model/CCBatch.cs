@@ -84,8 +84,15 @@ namespace QuateRio.Model
                     if (!conn.DbCommand(str))
                     {
                         ErrorMessage = conn.ErrorMessage;
+                        conn.DbClose();
+                        return false;
                     }
                     conn.DbClose();
+                }
+                else
+                {
+                    ErrorMessage = conn.ErrorMessage;
+                    return false;
                 }
             }
             catch (Exception ex)
