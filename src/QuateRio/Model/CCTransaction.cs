@@ -458,7 +458,7 @@ namespace QuateRio.Model
                         {
                             ss = "";
                         }
-                        else if (StrExt1.Contains("TipPrompt"))
+                        else if (StrExt1 != null && StrExt1.Contains("TipPrompt"))
                         {
                             ss = "TipPrompt";
                         }
@@ -1253,6 +1253,7 @@ namespace QuateRio.Model
                     myCommand.Parameters.AddWithValue("@Type", Type);
                       
                     myCommand.ExecuteNonQuery();
+                    bresult = true;
                 }                
             }
             catch (Exception ex)
