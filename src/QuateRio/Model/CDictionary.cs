@@ -145,9 +145,15 @@ namespace QuateRio.Model
                     if (!mySqlServer.DbCommand(sQuery))     //mySqlServer를 사용하여 DB 조회
                     {
                         this.ErrorMessage = mySqlServer.ErrorMessage;
+                        mySqlServer.DbClose();
+                        return false;
                     }
 
                     mySqlServer.DbClose();
+                }
+                else
+                {
+                    return false;
                 }
             }
             catch (Exception ex)
