@@ -91,7 +91,7 @@ namespace QuateRio.Model
         private bool active;
         public int saveMealCardTrToDB(int parID)
         {
-            int result = 1;
+            int result = 0;
             Database dbLoc = new Database();
             try
             {
