@@ -209,9 +209,10 @@ namespace QuateRio.Model
                     // SQL string literal; a null order ID becomes empty text.
                     string orderID = (parOrderID ?? "").Replace("'", "''");
 
-                    // parDate.ToString() uses the current culture's date format, so the text SQL
-                    // Server parses depends on the machine's locale.
-                    SQL = "UPDATE CouponMembers SET Active = 'False', FirstUsedDate = '" + parDate.ToString() + "', LastUsedDate = '" + parDate.ToString() + "' , SOption2= '" + orderID + "' Where ID = " + parID;
+                    // parDate is written in ISO 8601 form with the invariant culture, so the text SQL
+                    // Server parses does not depend on the machine's locale.
+                    string dateText = parDate.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                    SQL = "UPDATE CouponMembers SET Active = 'False', FirstUsedDate = '" + dateText + "', LastUsedDate = '" + dateText + "' , SOption2= '" + orderID + "' Where ID = " + parID;
 
                     if (db.DbCommand(SQL) == false)
                     {
