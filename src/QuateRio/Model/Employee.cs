@@ -945,7 +945,8 @@ namespace QuateRio.Model
                     sqlCmd += ", @city";
                     sqlCmd += ", @state";
                     sqlCmd += ", @zipcode";
-                    sqlCmd += ", @createDate";
+                    if (createDate != Convert.ToDateTime(null))
+                        sqlCmd += ", @createDate";
 
                     sqlCmd += ", @authorizedLevel";
                     sqlCmd += ", @active";
@@ -995,24 +996,38 @@ namespace QuateRio.Model
 
                     if (rateCode != null)
                         cmd.Parameters.AddWithValue("@rateCode", rateCode);
+                    else
+                        cmd.Parameters.AddWithValue("@rateCode", DBNull.Value);
 
                     if (passID != null)
                         cmd.Parameters.AddWithValue("@passID", passID);
+                    else
+                        cmd.Parameters.AddWithValue("@passID", DBNull.Value);
 
                     if (phoneNo != null)
                         cmd.Parameters.AddWithValue("@phoneNo", phoneNo);
+                    else
+                        cmd.Parameters.AddWithValue("@phoneNo", DBNull.Value);
 
                     if (address != null)
                         cmd.Parameters.AddWithValue("@address", address);
+                    else
+                        cmd.Parameters.AddWithValue("@address", DBNull.Value);
 
                     if (city != null)
                         cmd.Parameters.AddWithValue("@city", city);
+                    else
+                        cmd.Parameters.AddWithValue("@city", DBNull.Value);
 
                     if (state != null)
                         cmd.Parameters.AddWithValue("@state", state);
+                    else
+                        cmd.Parameters.AddWithValue("@state", DBNull.Value);
 
                     if (zipcode != null)
                         cmd.Parameters.AddWithValue("@zipcode", zipcode);
+                    else
+                        cmd.Parameters.AddWithValue("@zipcode", DBNull.Value);
 
                     if (createDate != default(DateTime))
                         cmd.Parameters.AddWithValue("@createDate", createDate);
@@ -1049,7 +1064,7 @@ namespace QuateRio.Model
                     cmd.Parameters.AddWithValue("@Time_in", this.time_in);
                     cmd.Parameters.AddWithValue("@Time_out", this.time_out);
 
-                    if (scannedData == "")
+                    if (string.IsNullOrEmpty(scannedData))
                         cmd.Parameters.AddWithValue("@ScannedData", System.Data.SqlTypes.SqlDouble.Null);
                     else
                         cmd.Parameters.AddWithValue("@ScannedData", ScannedData);
