@@ -147,11 +147,10 @@ namespace QuateRio.Model
                     p.Add("@New_ID", dbType: DbType.Int32, direction: ParameterDirection.Output);
                     db.conn.Execute("GiftcardAddorEdit", p, commandType: CommandType.StoredProcedure);
                     // NewID is only assigned for a new gift card; on an edit the method returns
-                    // whatever NewID already held, which is 0 on a fresh object or a previous
-                    // insert's ID on a reused one.
+                    // the ID that was passed in.
                     if (parID == 0) //for new Giftcard
                         NewID = p.Get<int>("@New_ID");
-                    result = NewID;
+                    result = (parID == 0) ? NewID : parID;
                 }
             }
             catch (Exception ex)
