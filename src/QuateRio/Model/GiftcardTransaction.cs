@@ -48,7 +48,7 @@ namespace QuateRio.Model
         private bool active;
         public int saveGiftcardTransactionToDB(int parID)
         {
-            int result = 1;
+            int result = 0;
             Database dbLoc = new Database();
             try
             {
