@@ -681,6 +681,7 @@ namespace QuateRio.Model
         public bool GetCloudInventory(List<Model.Inventory> inventoryCloudList, string parBeginDate, string parEndDate)
         {
             bool returnValue = false;
+            Model.MySqlDB oMySqlDB = null;
 
 
             try
@@ -690,7 +691,7 @@ namespace QuateRio.Model
 
                 Model.MySqlDB.SetInstanceToNull();
 
-                Model.MySqlDB oMySqlDB = Model.MySqlDB.Instance();
+                oMySqlDB = Model.MySqlDB.Instance();
 
                 oMySqlDB.DatabaseName = Common.Global.CloudDBName;
                 if (oMySqlDB.IsConnect())
@@ -734,6 +735,11 @@ namespace QuateRio.Model
             catch (Exception ex)
             {
                 ErrorMessage = ex.Message;
+            }
+            finally
+            {
+                if (oMySqlDB != null)
+                    oMySqlDB.Close();
             }
             return returnValue;
         }
