@@ -2720,7 +2720,7 @@ namespace QuateRio.Model
                     parameters.Add("@OrderHold", this.orderHold);
                     parameters.Add("@OrderHoldDate", this.orderHoldDate);
                     // The parameter name ends in a space, unlike the others.
-                    parameters.Add("@OrderReportDate ", this.orderReportDate);
+                    parameters.Add("@OrderReportDate", this.orderReportDate);
                     parameters.Add("@OrderCancel", this.orderCancel);
                     parameters.Add("@CancelEmpID", this.cancelEmpID);
                     parameters.Add("@OrderCancelDate", this.orderCancelDate);
@@ -3624,12 +3624,13 @@ namespace QuateRio.Model
         public bool GetCloudInvoiceID(List<string> parInvoiceID, string parBeginDate, string parEndDate, string parKind = null)
         {
             bool retValue = false;
+            MySqlDB cloudMySql = null;
             try
             {
 				//여기서 Clear 하지 마라. 인보이스를 여러번 거쳐간다..
 
 				MySqlDB.SetInstanceToNull();
-                MySqlDB cloudMySql = MySqlDB.Instance();
+                cloudMySql = MySqlDB.Instance();
                 cloudMySql.DatabaseName = QuateRio.Common.Global.CloudDBName;
 
                 if (cloudMySql.IsConnect())
@@ -3667,6 +3668,13 @@ namespace QuateRio.Model
             {
                 this.ErrorMessage = ex.Message;
             }
+            finally
+            {
+                if (cloudMySql != null)
+                {
+                    cloudMySql.Close();
+                }
+            }
             return retValue;
         }
 
@@ -3676,9 +3684,9 @@ namespace QuateRio.Model
         /// </summary>
         public Boolean updateOrdersTorrarexUploaded(Guid parOrderID, Boolean parBOption4)
         {
+            Database db = new Database();
             try
             {
-                Database db = new Database();
                 if (db.DbConnect())
                 {
                     db.DbOpen();
@@ -3693,6 +3701,10 @@ namespace QuateRio.Model
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                db.DbClose();
             }
 
             return true;
