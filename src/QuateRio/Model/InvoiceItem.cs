@@ -196,7 +196,7 @@ namespace QuateRio.Model
                 if (id != value)
                 {
                     id = value;
-                    OnPropertyChanged(ID);
+                    OnPropertyChanged(nameof(ID));
                 }
 
             }
@@ -214,7 +214,7 @@ namespace QuateRio.Model
                     // even a null one, is skipped by the comparison above.
                     if (string.IsNullOrEmpty(value)) throw new Exception();
                     name = value;
-                    OnPropertyChanged(Name);
+                    OnPropertyChanged(nameof(Name));
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace QuateRio.Model
                 if (memo1 != null && memo1.Length > 1)
                     result = result + "\n  *" + memo1;
                 description = result;
-                OnPropertyChanged(Description);
+                OnPropertyChanged(nameof(Description));
             }
         }
 
@@ -412,7 +412,7 @@ namespace QuateRio.Model
                 // Only the setter builds this text; the getter returns the stored field.
                 // saveInvoiceItemsToDB therefore saves whatever Description2 was last built from.
                 description2 = result;
-                OnPropertyChanged(Description2);
+                OnPropertyChanged(nameof(Description2));
             }
         }
 
@@ -504,7 +504,7 @@ namespace QuateRio.Model
                     // here is not a change and does not throw.
                     if (string.IsNullOrEmpty(value)) throw new Exception();
                     name2 = value;
-                    OnPropertyChanged(Name2);
+                    OnPropertyChanged(nameof(Name2));
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace QuateRio.Model
                 if (price != value)
                 {
                     price = value;
-                    OnPropertyChanged(Price.ToString("0.00",CultureInfo.InvariantCulture));
+                    OnPropertyChanged(nameof(Price));
                 }
             }
         }
@@ -611,7 +611,7 @@ namespace QuateRio.Model
                 }
                 return s; 
             }
-            set { subtotalS = value; OnPropertyChanged(SubtotalS); }
+            set { subtotalS = value; OnPropertyChanged(nameof(SubtotalS)); }
         }
 
         string h;
@@ -623,7 +623,7 @@ namespace QuateRio.Model
                 if (h != value)
                 {
                     h = value;
-                    OnPropertyChanged(H);
+                    OnPropertyChanged(nameof(H));
                 }
             }
         }
