@@ -293,9 +293,8 @@ namespace QuateRio.Model
                     dParam.Add("@PromptQty", promptQty);
                     dParam.Add("@NoTax", noTax);
                     dParam.Add("@CreateDate", createDate);
-                    // The parameter name carries a trailing space, so it only matches the
-                    // procedure's argument if the provider trims names.
-                    dParam.Add("@CreateEmp ", CreateEmp);
+                    // The parameter name matches the procedure's argument exactly.
+                    dParam.Add("@CreateEmp", CreateEmp);
                     dParam.Add("@PriceTakeout", priceTakeout);
                     dParam.Add("@PriceQuick", priceQuick);
                     dParam.Add("@PriceDelivery", priceDelivery);
@@ -332,10 +331,12 @@ namespace QuateRio.Model
                     lclDB.conn.Execute("ModifierAddorEdit", dParam, commandType: CommandType.StoredProcedure);
 
                     // The procedure's @New_ID output is read only for a new record (parID 0). On
-                    // an edit NewID keeps whatever it held before, so the return value for an edit
-                    // is the previous NewID, not the edited ID.
+                    // an edit NewID is set to the edited ID, so the return value for an edit
+                    // is the edited ID.
                     if (parID == 0)
                         newID = dParam.Get<int>("@New_ID");
+                    else
+                        newID = parID;
 
                     // Returns the new ID for an insert, -1 when the procedure throws, and 0 when
                     // the connection could not be made, so callers must treat 0 and -1 as "not
@@ -460,12 +461,11 @@ namespace QuateRio.Model
         }
 
         /// <summary>
-        /// ICloneable member; it returns a copy of NameKitchen only, not a Modifier. Use
-        /// ShallowCopy for a copy of the whole object.
+        /// ICloneable member; like ShallowCopy it returns a memberwise copy of the Modifier.
         /// </summary>
         public Object Clone()
         {
-            return NameKitchen.Clone();
+            return this.MemberwiseClone();
         }
 
         public int saveModifierToClooudDB(int parID)
