@@ -262,11 +262,11 @@ namespace QuateRio.Model
                     param.Add("@MaximumQty", maximumQty);
                     param.Add("@FreeQty", freeQty);
                     param.Add("@CreateDate", createDate);
-                    param.Add("@CreateEmp ", createEmp);
-                    param.Add("@HideOption ", hideOption);
+                    param.Add("@CreateEmp", createEmp);
+                    param.Add("@HideOption", hideOption);
                     param.Add("@Description", description);
                     param.Add("@StrExt", strExt);
-                    param.Add("@IntExt ", intExt);
+                    param.Add("@IntExt", intExt);
                     param.Add("@Active", active);
                     param.Add("@LabelPrinter1", labelPrinter1);
                     param.Add("@LabelPrinter2", labelPrinter2);
@@ -328,7 +328,7 @@ namespace QuateRio.Model
 
         public object Clone()
         {
-            return Name.Clone();
+            return this.MemberwiseClone();
         }
 
     }
