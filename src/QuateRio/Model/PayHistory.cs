@@ -279,7 +279,7 @@ namespace QuateRio.Model
                             invoice.PaidCheckTip +
                             invoice.PaidGiftTip +
                             invoice.PaidOther1Tip +
-                            invoice.PaidOther1Tip;
+                            invoice.PaidOther2Tip;
 
                         // The whole tip sum is taken out of the first payment whose net amount
                         // exceeds it, and bIncludedTip keeps it from being taken again, so at most
@@ -293,7 +293,7 @@ namespace QuateRio.Model
                                 invoice.PaidCheckTip +
                                 invoice.PaidGiftTip +
                                 invoice.PaidOther1Tip +
-                                invoice.PaidOther1Tip;
+                                invoice.PaidOther2Tip;
 
                             paid -= tip;
 
