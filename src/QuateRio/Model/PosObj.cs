@@ -391,14 +391,14 @@ namespace QuateRio.Model
                 //CA Break Rule
                 BreakRule breakRuleObj = new BreakRule();
 
-                // A true result from GetCaBreakInfo is handled here as a failure.
-                if (breakRuleObj.GetCaBreakInfo(CaRestBreakRuleList, 1))
+                // A false result from GetCaBreakInfo is handled here as a failure.
+                if (!breakRuleObj.GetCaBreakInfo(CaRestBreakRuleList, 1))
                 {
                     ErrorMessage = "Get Ca Break Rule";
                     return false;
                 }
 
-                if (breakRuleObj.GetCaBreakInfo(CaMealBreakRuleList, 2))
+                if (!breakRuleObj.GetCaBreakInfo(CaMealBreakRuleList, 2))
                 {
                     ErrorMessage = "Get Ca Break Rule";
                     return false;
