@@ -74,8 +74,9 @@ namespace QuateRio.Model
                     // are joined in beforehand, so a '{' or '}' in them is parsed by
                     // string.Format. That throws FormatException, and the method returns false.
                     string connStr = string.Format("Server=" + server + "; database={0}; UID=" + userName + "; password =" + password + "; Convert Zero Datetime=True; CHARSET=utf8", databaseName);
-                    connection = new MySqlConnection(connStr);
-                    connection.Open();
+                    MySqlConnection newConnection = new MySqlConnection(connStr);
+                    newConnection.Open();
+                    connection = newConnection;
                 }
 
             }
@@ -108,8 +109,9 @@ namespace QuateRio.Model
                     string password = "<CLOUD_REPORT_PASSWORD>";
 
                     string connStr = string.Format("Server=" + server + "; database={0}; UID=" + userName + "; password =" + password + "; Convert Zero Datetime=True; CHARSET=utf8", databaseName);
-                    connection = new MySqlConnection(connStr);
-                    connection.Open();
+                    MySqlConnection newConnection = new MySqlConnection(connStr);
+                    newConnection.Open();
+                    connection = newConnection;
                 }
 
             }
@@ -198,8 +200,9 @@ namespace QuateRio.Model
                     string password = parPassword;
 
                     string connStr = string.Format("Server=" + server + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=None", databaseName);
-                    connection = new MySqlConnection(connStr);
-                    connection.Open();
+                    MySqlConnection newConnection = new MySqlConnection(connStr);
+                    newConnection.Open();
+                    connection = newConnection;
                 }
 
             }
@@ -231,8 +234,9 @@ namespace QuateRio.Model
                     string password = parPassword;
 
                     string connStr = string.Format("Server=" + server + "; Port= " + parPort + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=None", databaseName);
-                    connection = new MySqlConnection(connStr);
-                    connection.Open();
+                    MySqlConnection newConnection = new MySqlConnection(connStr);
+                    newConnection.Open();
+                    connection = newConnection;
                 }
 
             }
