@@ -157,7 +157,7 @@ namespace QuateRio.Model
                                         "          SUM(Order_Details.Price * Order_Details.Quantity2) as OrderDetailsPrice," +
                                         "          SUM(Order_Details.Tax) as OrderDetailsTax" +
                                         "      from Orders" +
-                                        "      inner join Order_Details on Orders.PaidDate between '" + parBeginDate + "' and '" + parEndDate + "' And Orders.StationID != 9999990 " + parPlatform + " And Order_Details.OrderID = Orders.OrderID And Order_Details.Kind != 20" +
+                                        "      inner join Order_Details on Orders.PaidDate between '" + parBeginDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + parEndDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' And Orders.StationID != 9999990 " + parPlatform + " And Order_Details.OrderID = Orders.OrderID And Order_Details.Kind != 20" +
                                         "                         And(Orders.Status != 99 and Orders.Status != 1 and Orders.Status != 89)" +
                                         "                         And(Order_Details.Active = 'True' AND Order_Details.IsVoid = 'False' AND Order_Details.Refund = 'False' And(Order_Details.Memo3 is NULL Or Order_Details.Memo3 = ''))" +
                                         "                         And(orders.PaidCard + orders.PaidCash + orders.PaidCheck + orders.PaidOther1 + orders.PaidGift >= 0)" +
@@ -491,7 +491,7 @@ namespace QuateRio.Model
                                         "   inner join Order_Details " +
                                         "               on Order_Details.OrderID = Orders.OrderID " +
                                         "               And Order_Details.Kind != 20 " +
-                                        "               And Orders.PaidDate Between '" + parBeginDate + "' And '" + parEndDate + "' " +
+                                        "               And Orders.PaidDate Between '" + parBeginDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + parEndDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' " +
                                         "               And Orders.StationID < 8000000 " +
                                         "               And(Orders.Status != 99 and Orders.Status != 1 and Orders.Status != 89) " + querySalesForCustomPayCondition +
                                         "               And(Order_Details.Active = 'True' AND Order_Details.IsVoid = 'False' AND Order_Details.Refund = 'False' And(Order_Details.Memo3 is NULL Or Order_Details.Memo3 = ''))" +
@@ -570,7 +570,7 @@ namespace QuateRio.Model
                     "                               And (  Orders.Status != 99 and Orders.Status != 1 and Orders.Status != 89 ) " + querySalesForCustomPayCondition +
                     "                               And (  Order_Details.Active = 'True' AND Order_Details.IsVoid = 'False' AND Order_Details.Refund = 'False' And (Order_Details.Memo3 is NULL Or Order_Details.Memo3 = '')   )" +
                     "                               And ( orders.PaidCard + orders.PaidCash + orders.PaidCheck + orders.PaidOther1 > 0  )" +
-                    "							        And Orders.PaidDate between '" + parBeginDate + "' And '" + parEndDate + "' And Orders.CreateEmp = " + parEmployeeID + "\r\n" +
+                    "							        And Orders.PaidDate between '" + parBeginDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + parEndDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' And Orders.CreateEmp = " + parEmployeeID + "\r\n" +
                     "                       Inner Join Order_Details_Modifiers " +
                     "                           On Order_Details_Modifiers.OrderDetailsID = Order_Details.DetailsID " +
                     "                       Inner Join Employees\r\n" +
