@@ -1316,7 +1316,7 @@ namespace QuateRio.Model
         // ICloneable interface
         object ICloneable.Clone()
         {
-            return this.nameKitchen.Clone();
+            return this.MemberwiseClone();
         }
 
         /// <summary>
