@@ -335,7 +335,7 @@ namespace QuateRio.Model
         {
             get
             {
-                return string.Format("{0:00}:{1:00}", SpanWorkTotal.Hours, SpanWorkTotal.Minutes);
+                return string.Format("{0:00}:{1:00}", SpanWorkTotal.Days * 24 + SpanWorkTotal.Hours, SpanWorkTotal.Minutes);
             }
         }
 
@@ -485,7 +485,7 @@ namespace QuateRio.Model
 
         public string saveTimcardTransactionToDB(int parID)
         {
-            string result = "0";
+            string result = "Database connection failed";
 
             Database db = new Database();
 
@@ -647,6 +647,7 @@ namespace QuateRio.Model
 
 
                     cmd.ExecuteNonQuery();
+                    result = true;
                 }
                 else
                 {
