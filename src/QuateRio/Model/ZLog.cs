@@ -149,7 +149,7 @@ namespace QuateRio.Model
                 // Extra2 holds a delete reason after a "!@#" separator. The text between the first
                 // and second separator is parsed as the ID, so "void!@#7" gives 7. Without a
                 // separator the result is -1.
-                if (extra2.Contains("!@#"))
+                if (extra2 != null && extra2.Contains("!@#"))
                 {
                     string[] ar = extra2.Split(new string[] { "!@#" }, StringSplitOptions.None);
                     resutlt = Convert.ToInt32(ar[1]);
@@ -329,6 +329,11 @@ namespace QuateRio.Model
                         this.ErrorMessage = db.ErrorMessage;
                         return false;
                     }
+                }
+                else
+                {
+                    this.ErrorMessage = db.ErrorMessage;
+                    return false;
                 }
             }
             catch (Exception ex)
