@@ -760,10 +760,12 @@ namespace QuateRio.View.BackOffice
 
                             cmdInsertOneTable.Parameters.AddWithValue("@StoreCode", Store.CloudStoreCode);
                             cmdInsertOneTable.Parameters.AddWithValue("@FirstName", data.FirstName);
-                            cmdInsertOneTable.Parameters.AddWithValue("@LastName", data.LastName);
-                            // companyMemberList is the display copy, so LastName and Memo1 both
-                            // carry the " ** " marker for members whose BitExt2 is false.
-                            cmdInsertOneTable.Parameters.AddWithValue("@Memo1", data.LastName);
+                            // companyMemberList is the display copy, so the " ** " marker is
+                            // taken off LastName before it is sent for members whose BitExt2 is false.
+                            string lastName = data.LastName;
+                            if (!data.BitExt2 && lastName != null && lastName.EndsWith(" ** ")) lastName = lastName.Substring(0, lastName.Length - 4);
+                            cmdInsertOneTable.Parameters.AddWithValue("@LastName", lastName);
+                            cmdInsertOneTable.Parameters.AddWithValue("@Memo1", lastName);
                             cmdInsertOneTable.Parameters.AddWithValue("@EmpID", data.EmpID);
                             cmdInsertOneTable.Parameters.AddWithValue("@CSN", data.CSN);
                             cmdInsertOneTable.Parameters.AddWithValue("@Company", data.Company);
