@@ -176,6 +176,7 @@ namespace QuateRio.View.BackOffice
             if (status == 1)
             {
                 insertDiscount();
+                if (btnSave.Enabled) return;
 
                 var args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
@@ -189,6 +190,7 @@ namespace QuateRio.View.BackOffice
             else
             {
                 updateDiscount();
+                if (btnSave.Enabled) return;
 
                 var args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
@@ -215,7 +217,8 @@ namespace QuateRio.View.BackOffice
                 txtDescription.Focus();
                 return;
             }
-            if (txtDiscount.Text == "")
+            double discount;
+            if (!double.TryParse(txtDiscount.Text, out discount))
             {
                 var args2 = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args2.Caption = "Information";
@@ -230,7 +233,6 @@ namespace QuateRio.View.BackOffice
             }
 
             string description = txtDescription.Text.Replace("'", "''");
-            double discount = Convert.ToDouble(txtDiscount.Text);
             string discStr = txtDiscount.Text;
             int basis = rgBasis.SelectedIndex;
             bool disable = false; if (chkDisable.Checked) disable = true; else disable = false;
@@ -324,7 +326,8 @@ namespace QuateRio.View.BackOffice
                 txtDescription.Focus();
                 return;
             }
-            if (txtDiscount.Text == "")
+            double discount;
+            if (!double.TryParse(txtDiscount.Text, out discount))
             {
                 var args2 = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args2.Caption = "Information";
@@ -340,7 +343,6 @@ namespace QuateRio.View.BackOffice
 
             Discount newDiscount = new Discount();
             string description = txtDescription.Text.Replace("'", "''");
-            double discount = Convert.ToDouble(txtDiscount.Text);
             string discStr = txtDiscount.Text;
             int basis = rgBasis.SelectedIndex;
             bool disable = false; if (chkDisable.Checked) disable = true; else disable = false;
