@@ -531,6 +531,10 @@ namespace QuateRio.View.BackOffice
         {
             // Member buttons exist for 34 entries only, and show_GI_Buttons indexes
             // item_GI_Buttons by list position.
+            if (groupItemList.Count >= PageButtonNos)
+            {
+                return;
+            }
             groupItemList.Add(parServiceItem);
             this.show_GI_Buttons();
         }
@@ -625,7 +629,8 @@ namespace QuateRio.View.BackOffice
 
                 if (this.selectedItemLocal != null && this.currentCategoryItemsList[a].ID == this.selectedItemLocal.ID)
                 {
-                    this.itemButtons[ButtonIndex].PerformClick();
+                    this.itemButtons[ButtonIndex].Appearance.BorderColor = System.Drawing.Color.Red;
+                    this.intCurrentButtonIndex = ButtonIndex + 1;
                 }
                 ButtonIndex++;
             }
