@@ -20,6 +20,11 @@ namespace QuateRio.View.BackOffice {
         /// </summary>
         private int status = -1;
 
+        /// <summary>
+        /// Set by insertDiscount and updateDiscount once the database command has succeeded.
+        /// </summary>
+        private bool saveSucceeded = false;
+
         private List<DevExpress.XtraEditors.SimpleButton> discountButtons = new List<DevExpress.XtraEditors.SimpleButton>();
 
         private List<Discount> itemDiscountList = new List<Discount>();
@@ -167,7 +172,11 @@ namespace QuateRio.View.BackOffice {
 
         private void updateDiscount() {
             string description = txtDescription.Text;
-            double discount = txtDiscount.Text == "" ? 0 : Convert.ToDouble(txtDiscount.Text);
+            double discount = 0;
+            if (txtDiscount.Text != "" && !double.TryParse(txtDiscount.Text, out discount)) {
+                showInvalidNumber(txtDiscount);
+                return;
+            }
             string discountRate = txtDiscount.Text;
             int basis = rgBasis.SelectedIndex;
             bool disable = false;
@@ -176,8 +185,9 @@ namespace QuateRio.View.BackOffice {
 
             if (txtHowManyTimes.Text == "") {
                 howManyTimes = 1;
-            } else {
-                howManyTimes = Convert.ToInt32(txtHowManyTimes.Text);
+            } else if (!int.TryParse(txtHowManyTimes.Text, out howManyTimes)) {
+                showInvalidNumber(txtHowManyTimes);
+                return;
             }
 
             try {
@@ -279,6 +289,7 @@ namespace QuateRio.View.BackOffice {
                 if (db.DbConnect()) {
                     db.DbOpen();
                     if (db.DbCommand(sql)) {
+                        saveSucceeded = true;
 
                         // The caption is built from the typed text, not from the parsed number.
                         // "10.50" shows as "10.50" here, but fillButtons would show the same value
@@ -327,7 +338,11 @@ namespace QuateRio.View.BackOffice {
         /// </summary>
         private void insertDiscount() {
             string description = txtDescription.Text;
-            double discount = txtDiscount.Text == "" ? 0 : Convert.ToDouble(txtDiscount.Text);
+            double discount = 0;
+            if (txtDiscount.Text != "" && !double.TryParse(txtDiscount.Text, out discount)) {
+                showInvalidNumber(txtDiscount);
+                return;
+            }
             string discountRate = txtDiscount.Text;
             int basis = rgBasis.SelectedIndex;
             bool disable = false;
@@ -373,8 +388,9 @@ namespace QuateRio.View.BackOffice {
 
                 if (txtHowManyTimes.Text == "") {
                     howManyTimes = 1;
-                } else {
-                    howManyTimes = Convert.ToInt32(txtHowManyTimes.Text);
+                } else if (!int.TryParse(txtHowManyTimes.Text, out howManyTimes)) {
+                    showInvalidNumber(txtHowManyTimes);
+                    return;
                 }
 
                 if (chkDisable.Checked) {
@@ -431,6 +447,7 @@ namespace QuateRio.View.BackOffice {
                 if (db.DbConnect()) {
                     db.DbOpen();
                     if (db.DbCommand(sql)) {
+                        saveSucceeded = true;
 
                         // The button now has non-blank text, so the next click on this slot goes
                         // to update mode.
@@ -470,6 +487,20 @@ namespace QuateRio.View.BackOffice {
 
         
 
+        private void showInvalidNumber(Control box) {
+            DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
+            args.Caption = "Information";
+            args.Text = "*          Please enter a valid number.          *\n\n";
+            args.Buttons = new DialogResult[] {
+                               DialogResult.OK
+                           };
+            args.Showing += Common.Util.Args_Showing_OK;
+            args.Owner = this;
+
+            DevExpress.XtraEditors.XtraMessageBox.Show(args);
+            box.Focus();
+        }
+
         /// <summary>
         /// Chooses insert or update from the mode that Button_Clicked set for the slot.
         /// </summary>
@@ -478,8 +509,13 @@ namespace QuateRio.View.BackOffice {
                 return;
             }
 
+            saveSucceeded = false;
+
             if (status == 1) { // 저장
                 insertDiscount();
+                if (!saveSucceeded) {
+                    return;
+                }
 
                 DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
@@ -495,6 +531,9 @@ namespace QuateRio.View.BackOffice {
 
             } else { // 업데이트
                 updateDiscount();
+                if (!saveSucceeded) {
+                    return;
+                }
 
                 DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
                 args.Caption = "Information";
