@@ -404,6 +404,8 @@ namespace QuateRio.View.BackOffice
         /// </summary>
         private void setPrefix_ItemButtons(int parGroupButtonIndex)
         {
+            resetPrefixButtons();
+            resetItemButtons();
 
             List<MemoSpecialItem> prefixList = new List<MemoSpecialItem>();
 
@@ -776,14 +778,14 @@ namespace QuateRio.View.BackOffice
                         if (txtBox.Text == "")
                             decValue = 0;
                         else
-                            decValue = Convert.ToDecimal(txtBox.Text);
+                            decValue = Convert.ToDecimal(txtBox.Text, CultureInfo.InvariantCulture);
                         memoSP_ItemList.Where(x => x.RootID == memoSP_CategoryList[currentGroupIndex].ID && x.DispOrder == currentItemIndex).ToList().ForEach(a => a.Price = decValue);
                         break;
                     case "txtPrice1":
                         if (txtBox.Text == "")
                             decValue = 0;
                         else
-                            decValue = Convert.ToDecimal(txtBox.Text);
+                            decValue = Convert.ToDecimal(txtBox.Text, CultureInfo.InvariantCulture);
                         memoSP_ItemList.Where(x => x.RootID == memoSP_CategoryList[currentGroupIndex].ID && x.DispOrder == currentItemIndex).ToList().ForEach(a => a.Price2 = decValue);
                         break;
                 }
