@@ -36,10 +36,10 @@ namespace QuateRio.View.BackOffice
 
             memoList = new List<Memo>();
             // Memos are rows with GroupOrMember 1 and groups are rows with 0.
-            memoList = memoListBackup.FindAll(x => x.GroupOrMember == 1 && x.Active == true).ToList<Memo>();
+            memoList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 1 && x.Active == true).ToList<Memo>();
 
             memoGroupList = new List<Memo>();
-            memoGroupList = memoListBackup.FindAll(x => x.GroupOrMember == 0 && x.Active == true).ToList<Memo>();
+            memoGroupList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 0 && x.Active == true).ToList<Memo>();
         }
 
         private void frmMemos_Load(object sender, EventArgs e)
@@ -106,7 +106,14 @@ namespace QuateRio.View.BackOffice
                         // lookup compares ID.ToString() against it.
                         var query = memoGroupList.SingleOrDefault(x => x.ID.ToString() == memoGroupButtons[PageMemoGroupIndex].ToolTip);
                         // Only marks the group deleted. Nothing is written until Save & Return.
-                        if (query != null) { query.Status = 3; }
+                        if (query != null && query.Status == 1)
+                        {
+                            memoGroupList.Remove(query);
+                            memoList.RemoveAll(x => x.RootID == query.ID);
+                        }
+                        else if (query != null) { query.Status = 3; }
+                        GroupAddorEdit = -1;
+                        PageMemoGroupIndex = -1;
                         fillMemoGroupButtons();
                         btnGroupEdit.Enabled = false;
                         btnGroupDelete.Enabled = false;
