@@ -225,14 +225,14 @@ namespace QuateRio.View.BackOffice
                     }
                     else if (si.ItemStatus == 2) // update
                     {
-                        // A failed update is reported but the item is still reset to status 0
-                        // below, and its price changes are still logged.
+                        // A failed update is reported and the item keeps status 2, so it is
+                        // retried on a later save and no price change is logged for it.
                         if (si.saveMenuToDB(si.ID) == -1)
                         {
                             MessageBox.Show(si.ErrorMessage);
+                            continue;
                         }
-                        // The item is cleared here whether or not the save worked, so it is not
-                        // retried on a later confirmation.
+                        // The item is cleared only once the save worked.
                         si.ItemStatus = 0;
 
 
@@ -732,7 +732,8 @@ namespace QuateRio.View.BackOffice
 
             // This conversion runs before the empty check below. An empty string converts to 0
             // here, and the later reassignment to "0" has no effect on decTemp.
-            decimal decTemp = Convert.ToDecimal(strTemp);
+            decimal decTemp;
+            if (!decimal.TryParse(strTemp, out decTemp)) decTemp = 0;
 
             switch (cb.Name)
             {
