@@ -418,7 +418,7 @@ namespace QuateRio.View.BackOffice
                     {
                         if (chkbox.Checked)
                         {
-                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = 0;
+                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = 3;
                         }
                         break;
                     }
@@ -512,7 +512,7 @@ namespace QuateRio.View.BackOffice
                             }                        
 
                             strModName = txtModifierName.Text;
-                            strModPrice = Convert.ToDecimal(strText).ToString("0.00", CultureInfo.InvariantCulture);
+                            strModPrice = Convert.ToDecimal(strText, CultureInfo.InvariantCulture).ToString("0.00", CultureInfo.InvariantCulture);
 
                             if (int.TryParse(bMod1.Width.ToString(), out wrapWidth))
                             {
@@ -541,7 +541,7 @@ namespace QuateRio.View.BackOffice
                         // takeout edits are not overwritten.
                         if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == 1 && bTakeoutPriceChanged == false)
                             {
-                            selectedModifierLocal.PriceTakeout = Convert.ToDecimal(strText);
+                            selectedModifierLocal.PriceTakeout = Convert.ToDecimal(strText, CultureInfo.InvariantCulture);
                             txtPriceTakeout.Text = txtModifierPrice.Text;
                             bTakeoutPriceChanged = true;
                             }
@@ -549,7 +549,7 @@ namespace QuateRio.View.BackOffice
                         // Same one-time copy, applied to the quick price.
                         if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == 1 && bQuickPriceChanged == false)
                         {
-                            selectedModifierLocal.PriceQuick = Convert.ToDecimal(strText);
+                            selectedModifierLocal.PriceQuick = Convert.ToDecimal(strText, CultureInfo.InvariantCulture);
                             txtPriceQuick.Text = txtModifierPrice.Text;
                             bQuickPriceChanged = true;
                         }
