@@ -188,6 +188,7 @@ namespace QuateRio.View.BackOffice
                         modName = modName + "\r\n";
                     }
                 }
+                name = modName;
             }
 
             catch (Exception err)
@@ -265,9 +266,9 @@ namespace QuateRio.View.BackOffice
         }
         private void gotoLastModifierPage()
         {
-            // The page size is 25 buttons. Example: 30 modifiers give 30 / 25 + 1 = page 2.
-            // Exactly 25 also gives page 2.
-            intCurrentModPageNo = (currentModList.Count / 25) + 1;
+            // The page size is PageButtonNos (24) buttons. Example: 30 modifiers give 29 / 24 + 1 =
+            // page 2. Exactly 24 gives page 1, and 25 gives page 2.
+            intCurrentModPageNo = ((currentModList.Count - 1) / PageButtonNos) + 1;
         }
 
         private void btnDeleteModifier_Click(object sender, EventArgs e)
