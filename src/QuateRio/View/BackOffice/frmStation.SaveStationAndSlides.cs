@@ -230,6 +230,7 @@ namespace QuateRio.View.BackOffice
             {
                 Util.popupMessage("*               Duplicated Station No. Please check it.              *\n\n");
                 txtStationNo.Focus();
+                return;
             }
             ((TextBox)sender).BackColor = Color.White;
 
