@@ -509,6 +509,7 @@ namespace QuateRio.View.BackOffice
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
