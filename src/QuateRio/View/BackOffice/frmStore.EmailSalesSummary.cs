@@ -50,6 +50,7 @@ namespace QuateRio.View.BackOffice {
 				pGiftCardSold = default( decimal );
 				pGiftCardAmount = default( decimal );
 				pGiftCardTip = default( decimal );
+				pGiftCardTax = default( decimal );
 				pGiftRefundWithTax = default( decimal );
 				pGiftRefundBeforeTax = default( decimal );
 				pGiftRefundTax = default( decimal );
@@ -99,6 +100,11 @@ namespace QuateRio.View.BackOffice {
 				pOtherPayAmount = default( decimal );
 				pOtherPayTip = default( decimal );
 				pOtherPayRefundWithTax = default( decimal );
+				pOtherPayRefundBeforeTax = default( decimal );
+				pOtherPayRefundTax = default( decimal );
+				pOtherPayRefundTip = default( decimal );
+				pOtherRefundWithTax = default( decimal );
+				pOtherRefundBeforeTax = default( decimal );
 				pOtherPay1Name = "";
 				pOtherPay1Amount = default( decimal );
 				pOtherPay2Name = "";
@@ -230,6 +236,7 @@ namespace QuateRio.View.BackOffice {
 				dataSet = new DataSet();
 				new SqlDataAdapter( sqlCommand ).Fill( dataSet );
 				if ( dataSet.Tables[ 0 ].Rows.Count > 0 ) {
+					pDiningTotal = pTakeoutTotal = pQuickTotal = pDeliveryTotal = pBarTotal = default( decimal );
 					for ( int i = 0; i < dataSet.Tables[ 0 ].Rows.Count; i++ ) {
 						// Order-type totals include tips and the first other payment type. Only
 						// types 1, 2 and 5 are mapped, and rows of any other type are ignored.
@@ -341,16 +348,16 @@ namespace QuateRio.View.BackOffice {
 							case 32:
 							case 33:
 							case 34:
-								pOtherPayRefundWithTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundWithTax" ] );
-								pOtherPayRefundBeforeTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundBeforeTax" ] );
-								pOtherPayRefundTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTax" ] );
-								pOtherPayRefundTip = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTip" ] );
+								pOtherPayRefundWithTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundWithTax" ] );
+								pOtherPayRefundBeforeTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundBeforeTax" ] );
+								pOtherPayRefundTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTax" ] );
+								pOtherPayRefundTip += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTip" ] );
 								break;
 							default:
-								pOtherRefundWithTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundWithTax" ] );
-								pOtherRefundBeforeTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundBeforeTax" ] );
-								pOtherRefundTax = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTax" ] );
-								pOtherRefundTip = Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTip" ] );
+								pOtherRefundWithTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundWithTax" ] );
+								pOtherRefundBeforeTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundBeforeTax" ] );
+								pOtherRefundTax += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTax" ] );
+								pOtherRefundTip += Convert.ToDecimal( dataSet.Tables[ 0 ].Rows[ k ][ "RefundTip" ] );
 								break;
 							}
 						}
@@ -503,9 +510,11 @@ namespace QuateRio.View.BackOffice {
 					from x in this.labelList
 					select x).ToList<CDictionary>().ForEach( delegate( CDictionary x ) {
 					// labelList holds CDictionary objects taken from the global
-					// Global.pos.dictionaryList. Price is cleared here so a label with no sales
-					// today does not keep the previous run's total.
+					// Global.pos.dictionaryList. Price, Tax and Total are cleared here so a label
+					// with no sales today does not keep the previous run's figures.
 					x.Price = 0m;
+					x.Tax = 0m;
+					x.Total = 0m;
 				} );
 				// Label tax adds the three menu tax rates as percentages and rounds each line to
 				// cents before summing. Only taxed, non-gift, paid orders with a positive cash,
