@@ -234,7 +234,14 @@ namespace QuateRio.View.BackOffice
             // Groups must be saved before tables: saving a new group rewrites the GroupID of its
             // tables from the temporary ID to the database ID, and saveTables then stores that
             // real ID.
-            saveTableGroups();
+            try
+            {
+                saveTableGroups();
+            }
+            catch (Exception)
+            {
+                return;
+            }
             saveTables();
 
             Global.pos.tableGroupList = tableGroupList;
@@ -273,6 +280,7 @@ namespace QuateRio.View.BackOffice
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                throw;
             }
         }
 
@@ -644,11 +652,10 @@ namespace QuateRio.View.BackOffice
 
                     if (XtraMessageBox.Show(X) == DialogResult.Yes)
                     {
-                        // PageTableGroupIndex is a button position that follows DispOrder and
-                        // skips Del2 groups, while this indexes tableGroupList in its own order,
-                        // so the two match only when the list is already in display order.
-                        int iGroupID = tableGroupList[PageTableGroupIndex].ID;
-                        tableGroupList.RemoveAt(PageTableGroupIndex);
+                        // The group is found by the ID read from the selected button, since the
+                        // button position does not follow the order of tableGroupList.
+                        int iGroupID = PageTableGroupID;
+                        tableGroupList.RemoveAll(x => x.ID == iGroupID);
                         // All tables of the group are dropped from the list before
                         // deleteTableGroup runs, so they are not saved later.
                         tableList.RemoveAll(x => x.GroupID == iGroupID);
