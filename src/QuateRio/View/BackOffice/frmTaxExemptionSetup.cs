@@ -44,6 +44,11 @@ namespace QuateRio.View.BackOffice
             if (status == 1)
             {
                 this.insertTaxExempt();
+                // clearFields disables Save only after a successful insert.
+                if (this.btnSave.Enabled)
+                {
+                    return;
+                }
 
                 var xmargs = new XtraMessageBoxArgs();
                 xmargs.Caption = "Information";
@@ -57,6 +62,11 @@ namespace QuateRio.View.BackOffice
             }
 
             this.updateTaxExempt();
+            // clearFields disables Save only after a successful update.
+            if (this.btnSave.Enabled)
+            {
+                return;
+            }
 
             var xmargs1 = new XtraMessageBoxArgs();
             xmargs1.Caption = "Information";
