@@ -231,7 +231,8 @@ namespace QuateRio.View.BackOffice
             frmCalendar.TopMost = true;
 
             frmCalendar.Owner = this;
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            DateTime fromDate;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out fromDate) ? fromDate : DateTime.Today;
 
             frmCalendar.ShowDialog();
             txtFrom.Text = frmCalendar.SelectedDateTime.ToShortDateString();
@@ -246,7 +247,8 @@ namespace QuateRio.View.BackOffice
             frmCalendar.TopMost = true;
 
             frmCalendar.Owner = this;
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            DateTime toDate;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtTo.Text, out toDate) ? toDate : DateTime.Today;
 
             frmCalendar.ShowDialog();
             txtTo.Text = frmCalendar.SelectedDateTime.ToShortDateString();
@@ -483,7 +485,7 @@ namespace QuateRio.View.BackOffice
                             DateTime bClockOut = list[0].ClockOut;
                             bClockOut = bClockOut.AddSeconds(-list[0].ClockOut.Second);
                             bClockOut = bClockOut.AddMilliseconds(-list[0].ClockOut.Millisecond);
-                            if (((bClockIn > from && to > bClockIn) ||
+                            if (((bClockIn >= from && to > bClockIn) ||
                                  (bClockIn < from && from < bClockOut) ||
                                  (bClockIn < to && to < bClockOut)))
                             {
@@ -520,6 +522,11 @@ namespace QuateRio.View.BackOffice
                         MessageBox.Show(dbAccessClass.ErrorMessage);
                         return false;
                     }
+                }
+                else
+                {
+                    MessageBox.Show(dbAccessClass.ErrorMessage);
+                    return false;
                 }
                 dbAccessClass.DbClose();
                 // Month and day are not zero-padded: month 3, day 5 gives "35" followed by the
