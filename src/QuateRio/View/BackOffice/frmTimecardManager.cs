@@ -152,7 +152,7 @@ namespace QuateRio.View.BackOffice
 				TimeSpan totalBreakTime = zero - zero;
                 TimeSpan pureWorkingTime = zero - zero;
                 // Cleared before the query, so an empty range leaves an empty grid. The totals
-                // labels keep their previous text.
+                // labels are cleared too when the range is empty.
                 gcTimecardHistory.DataSource = null;
                 dtFrom = Convert.ToDateTime(this.txtFrom.Text);
                 dtTo = Convert.ToDateTime(this.txtTo.Text);
@@ -164,6 +164,8 @@ namespace QuateRio.View.BackOffice
                 if (timecardHistory.Count == 0)
 				{
                     // An empty result returns before the refocus at the end of this method.
+                    timecardHistoryAll = new List<Timecard>();
+                    this.lWorkingTotal.Text = this.lBreakTotal.Text = this.lPureTotal.Text = "";
                     return;
 				}
                 timecardHistory = timecardHistory.OrderBy(x => x.EmployeeName).ThenBy(x => x.ClockIn).ToList();
@@ -679,6 +681,7 @@ namespace QuateRio.View.BackOffice
                 new Timecard().getTimecardInfo(timecardHistory, "-1", dtFrom.ToString(), dtTo.AddDays(1).ToString(), parEmployeeID.ToString(), "-1");
                 if (timecardHistory.Count == 0)
                 {
+                    this.lWorkingTotal.Text = this.lBreakTotal.Text = this.lPureTotal.Text = "";
                     return;
                 }
                 timecardHistory = timecardHistory.OrderBy(x => x.EmployeeName).ThenBy(x => x.ClockIn).ToList();
