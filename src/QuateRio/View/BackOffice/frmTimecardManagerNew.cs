@@ -256,10 +256,14 @@ namespace QuateRio.View.BackOffice
                 // 7th.
                 new Timecard().getTimecardInfo(timecardHistory, "-1", dtFrom.ToString(), dtTo.AddDays(1).ToString(), employeeID, "-1");
 
-                // With no rows, the method returns before the labels update, so they keep the
-                // previous figures.
+                // With no rows, the summary labels and the export snapshot are cleared before the
+                // method returns.
                 if (timecardHistory.Count == 0)
+                {
+                    lWorkingTotal.Text = lBreakTotal.Text = lPureTotal.Text = "";
+                    timecardHistoryAll = new List<Timecard>();
                     return;
+                }
 
                 timecardHistory = timecardHistory.OrderBy(x => x.EmployeeName).ThenBy(x => x.ClockIn).ToList();
 
@@ -308,19 +312,18 @@ namespace QuateRio.View.BackOffice
                         /* 
                          * getting 
                          *  1. current employee 's all breaks 
-                         *  2. Belongs to the same day 
+                         *  2. Starts within this shift 
                          *  3. break has been tagged with any clock ( clock within date range ) */
 
                         var breakClocks = new List<Timecard>();
-                        // Breaks are matched to a shift by employee and calendar day of clock-in,
-                        // not by time overlap. If there are two shifts on one day, each shift
-                        // subtracts the same breaks, and the excess is counted once per shift.
+                        // Breaks are matched to a shift by employee and by a clock-in that falls
+                        // within the shift, so each break is subtracted from one shift only.
                         // Open breaks are skipped because they still carry the placeholder
                         // clock-out.
                         breakClocks = timecardHistory.FindAll(x =>
                                 x.ClockType == 2 && 
                                 x.EmployeeID == empID && 
-                                timecardHistory[i].ClockIn.Date.ToShortDateString() == x.ClockIn.Date.ToShortDateString() && 
+                                x.ClockIn >= startDateTime && x.ClockIn < endDateTime && 
                                 x.ClockOut != Util.dummyDateTime && 
                                 x.Active == true).ToList();  // because we dont want 'x' to be clock-in or no clockout 
 
