@@ -240,8 +240,8 @@ namespace QuateRio.View.BackOffice
                 _menuList.RemoveAll(x => x.DeliveryAppItem == false);
               
 
-                // With no visible categories, the method returns before the file is written. The
-                // upload block then still runs and sends an empty body.
+                // With no visible categories, the method returns before the file is written or
+                // anything is uploaded.
                 if (_categoryList.Count == 0)
                 {
                     return;
@@ -531,10 +531,10 @@ namespace QuateRio.View.BackOffice
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                return;
             }
 
-            // The upload runs even if the build above failed. In that case strJson is still "" and
-            // an empty body is sent.
+            // The upload runs only when the build above succeeded.
             try
             {
                 // TLS 1.2 is forced process-wide, and this affects every later request made
