@@ -647,12 +647,16 @@ namespace QuateRio.View.BackOffice
 
                 if (result == DialogResult.Yes)
                 {
-                    // The existing menu is deactivated before the file is even chosen. Cancelling
-                    // the file dialog therefore still leaves the menu removed, and the inserts
-                    // then run on whatever dt holds.
-                    deleteMenudata();
+                    // The file is read first, and the existing menu is deactivated only when the
+                    // file loaded into dt.
+                    dt = null;
 
                     readExcelFile();
+
+                    if (dt == null)
+                        return;
+
+                    deleteMenudata();
 
                     // The inserts run in parent-to-child order (categories, items, groups,
                     // modifiers), and that order has to be kept.
@@ -775,8 +779,11 @@ namespace QuateRio.View.BackOffice
                                         int i = 0;
                                         foreach (Cell cell in row.Descendants<Cell>())
                                         {
-                                            // Cell values are placed by position within the row. A
-                                            // row with more cells than header columns throws here.
+                                            // Cell values are placed by their column reference, or by
+                                            // position when it is missing. A cell beyond the header
+                                            // columns throws here.
+                                            if (cell.CellReference != null && cell.CellReference.HasValue)
+                                                i = GetColumnIndex(cell.CellReference.Value);
                                             dt.Rows[dt.Rows.Count - 1][i] = GetValue(doc, cell);
                                             i++;
                                         }
@@ -786,8 +793,9 @@ namespace QuateRio.View.BackOffice
                         }
                         catch (Exception ex)
                         {
-                            // Errors while reading are shown but not rethrown, so the import's
-                            // insert steps still run afterwards.
+                            // Errors while reading are shown but not rethrown; dt is cleared so
+                            // the import does not go on.
+                            dt = null;
                             System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
                         }
                     }
@@ -801,6 +809,18 @@ namespace QuateRio.View.BackOffice
             {
                 throw;
             }
+        }
+
+        private static int GetColumnIndex(string cellReference)
+        {
+            int index = 0;
+            foreach (char c in cellReference)
+            {
+                if (!char.IsLetter(c))
+                    break;
+                index = index * 26 + (char.ToUpperInvariant(c) - 'A' + 1);
+            }
+            return index - 1;
         }
     }
 }
