@@ -68,10 +68,9 @@ namespace QuateRio.View.BackOffice
                                 newId.Add("@NameButton", "");
                                 newId.Add("@ButtonColor", Convert.ToString(dt.Rows[i][21]));
                                 // The price cell may carry a dollar sign, for example "$12.50"
-                                // becomes 12.50. Unlike the later branch, a blank cell has no
-                                // fallback here, so it throws and this first row is not inserted.
+                                // becomes 12.50. As in the later branch, a blank cell is sent as 0.
                                 // The parse follows the current culture's decimal separator.
-                                newId.Add("@Price", Convert.ToDecimal(dt.Rows[i][3].ToString().Replace("$", "")));
+                                newId.Add("@Price", dt.Rows[i][3].ToString().Trim() == "" ? 0m : Convert.ToDecimal(dt.Rows[i][3].ToString().Replace("$", "")));
                                 newId.Add("@Tax1", 0m);
                                 newId.Add("@Tax2", 0m);
                                 newId.Add("@Tax3", 0m);
@@ -149,12 +148,12 @@ namespace QuateRio.View.BackOffice
                                 newId.Add("@ReorderQty", 0);
                                 newId.Add("@Barcode1", "");
                                 newId.Add("@Barcode2", "");
-                                newId.Add("@PriceTakeout", Convert.ToDecimal(dt.Rows[i][4].ToString().Replace("$", "")));
-                                newId.Add("@PriceQuick", Convert.ToDecimal(dt.Rows[i][5].ToString().Replace("$", "")));
+                                newId.Add("@PriceTakeout", dt.Rows[i][4].ToString().Trim() == "" ? 0m : Convert.ToDecimal(dt.Rows[i][4].ToString().Replace("$", "")));
+                                newId.Add("@PriceQuick", dt.Rows[i][5].ToString().Trim() == "" ? 0m : Convert.ToDecimal(dt.Rows[i][5].ToString().Replace("$", "")));
                                 newId.Add("@PriceDelivery", 0m);
                                 newId.Add("@PriceBar", 0m);
-                                newId.Add("@Price6", Convert.ToDecimal(dt.Rows[i][6].ToString().Replace("$", "")));
-                                newId.Add("@Price7", Convert.ToDecimal(dt.Rows[i][7].ToString().Replace("$", "")));
+                                newId.Add("@Price6", dt.Rows[i][6].ToString().Trim() == "" ? 0m : Convert.ToDecimal(dt.Rows[i][6].ToString().Replace("$", "")));
+                                newId.Add("@Price7", dt.Rows[i][7].ToString().Trim() == "" ? 0m : Convert.ToDecimal(dt.Rows[i][7].ToString().Replace("$", "")));
                                 newId.Add("@Price8", 0m);
                                 newId.Add("@Price9", 0m);
                                 newId.Add("@Price10", 0m);
@@ -386,9 +385,9 @@ namespace QuateRio.View.BackOffice
                                 newId.Add("@New_ID", dbType: DbType.Int32, direction: ParameterDirection.Output);
                                 db.conn.Execute("MenuAddorEdit", newId, commandType: CommandType.StoredProcedure);
 
-                                // If Execute throws, this line is skipped and the previous run's
-                                // ID is kept. That ID is then written to this row and to the rows
-                                // that follow with the same key.
+                                // If Execute throws, this line is skipped and the handler below
+                                // sets the ID to 0. That 0 is then written to this row and to the
+                                // rows that follow with the same key.
                                 categoryID = newId.Get<int>("@New_ID");
 
                             }
@@ -397,6 +396,7 @@ namespace QuateRio.View.BackOffice
                                 // Includes the row index so the failing row can be found in the
                                 // table. Processing continues with the next row.
                                 System.Windows.Forms.MessageBox.Show("Menu - " + ee.ToString() + " => " + ex.ToString());
+                                categoryID = 0;
                             }
                             // As in the first-row branch, the original key is saved before column
                             // 23 is overwritten with the ID.
