@@ -61,11 +61,11 @@ namespace QuateRio.View.BackOffice
                                 dp.Add("@MaximumQty", Convert.ToInt32(dt.Rows[i][11]));
                                 dp.Add("@FreeQty", Convert.ToInt32(dt.Rows[i][12]));
                                 dp.Add("@CreateDate", DateTime.Now);
-                                dp.Add("@CreateEmp ", -1);
-                                dp.Add("@HideOption ", Convert.ToBoolean(dt.Rows[i][30]));
+                                dp.Add("@CreateEmp", -1);
+                                dp.Add("@HideOption", Convert.ToBoolean(dt.Rows[i][30]));
                                 dp.Add("@Description", Convert.ToString(dt.Rows[i][9]));
                                 dp.Add("@StrExt", "");
-                                dp.Add("@IntExt ", -1);
+                                dp.Add("@IntExt", -1);
                                 dp.Add("@Active", true);
                                 dp.Add("@LabelPrinter1", false);
                                 dp.Add("@LabelPrinter2", false);
@@ -122,11 +122,11 @@ namespace QuateRio.View.BackOffice
                                         dp.Add("@MaximumQty", Convert.ToInt32(dt.Rows[i][11]));
                                         dp.Add("@FreeQty", Convert.ToInt32(dt.Rows[i][12]));
                                         dp.Add("@CreateDate", DateTime.Now);
-                                        dp.Add("@CreateEmp ", -1);
-                                        dp.Add("@HideOption ", Convert.ToBoolean(dt.Rows[i][30]));
+                                        dp.Add("@CreateEmp", -1);
+                                        dp.Add("@HideOption", Convert.ToBoolean(dt.Rows[i][30]));
                                         dp.Add("@Description", Convert.ToString(dt.Rows[i][9]));
                                         dp.Add("@StrExt", "");
-                                        dp.Add("@IntExt ", -1);
+                                        dp.Add("@IntExt", -1);
                                         dp.Add("@Active", true);
                                         dp.Add("@LabelPrinter1", false);
                                         dp.Add("@LabelPrinter2", false);
@@ -144,7 +144,10 @@ namespace QuateRio.View.BackOffice
                                     }
                                     catch (Exception ex)
                                     {
+                                        // 0 matches no group, so the modifiers of this run are
+                                        // not put under the group created before it.
                                         MessageBox.Show(ex.ToString());
+                                        myInsertedID = 0;
                                     }
 
                                     tempMenuID = Convert.ToString(dt.Rows[i][24]);
