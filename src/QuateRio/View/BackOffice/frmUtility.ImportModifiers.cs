@@ -70,7 +70,7 @@ namespace QuateRio.View.BackOffice
                                 p.Add("@PromptQty", false);
                                 p.Add("@NoTax", false);
                                 p.Add("@CreateDate", DateTime.Now);
-                                p.Add("@CreateEmp ", -1);
+                                p.Add("@CreateEmp", -1);
                                 p.Add("@PriceTakeout", Convert.ToDecimal(dt.Rows[i][16].ToString().Replace("$", "")));
                                 p.Add("@PriceQuick", Convert.ToDecimal(dt.Rows[i][17].ToString().Replace("$", "")));
                                 p.Add("@PriceDelivery", 0m);
@@ -103,9 +103,8 @@ namespace QuateRio.View.BackOffice
                                 // affected row count.
                                 p.Add("@New_ID", dbType: System.Data.DbType.Int32, direction: System.Data.ParameterDirection.Output);
                                 database.conn.Execute("ModifierAddorEdit", p, commandType: System.Data.CommandType.StoredProcedure);
-                                // If Execute or Get throws, intN keeps the id from the previous
-                                // insert (or 0 on the first row), and that value is written into
-                                // this row's key cell below.
+                                // If Execute or Get throws, the handler below moves on to the
+                                // next row, so this row's key cell and stt are left as they were.
                                 intN = p.Get<int>("@New_ID");
                             }
                             catch (Exception r)
@@ -113,6 +112,7 @@ namespace QuateRio.View.BackOffice
                                 // A failing row shows the full exception and the loop then carries
                                 // on with the next row.
                                 MessageBox.Show(r.ToString());
+                                continue;
                             }
                             // The original key must be read into stt before the cell is
                             // overwritten with the new id. Reversing these two lines would make
@@ -158,7 +158,7 @@ namespace QuateRio.View.BackOffice
                                         p.Add("@PromptQty", false);
                                         p.Add("@NoTax", false);
                                         p.Add("@CreateDate", DateTime.Now);
-                                        p.Add("@CreateEmp ", -1);
+                                        p.Add("@CreateEmp", -1);
                                         p.Add("@PriceTakeout", Convert.ToDecimal(dt.Rows[i][16].ToString().Replace("$", "")));
                                         p.Add("@PriceQuick", Convert.ToDecimal(dt.Rows[i][17].ToString().Replace("$", "")));
                                         p.Add("@PriceDelivery", 0m);
@@ -193,6 +193,7 @@ namespace QuateRio.View.BackOffice
                                     catch (Exception r)
                                     {
                                         MessageBox.Show(r.ToString());
+                                        continue;
                                     }
                                     stt = Convert.ToString(dt.Rows[i][25]);
                                     dt.Rows[i][25] = intN;
@@ -229,9 +230,8 @@ namespace QuateRio.View.BackOffice
         /// </summary>
         private string GetValue(SpreadsheetDocument doc, Cell cell)
         {
-            // CellValue is dereferenced directly, so an empty cell with no value element throws
-            // here.
-            string value = cell.CellValue.InnerText;
+            // An empty cell with no value element reads as an empty string.
+            string value = cell.CellValue?.InnerText ?? "";
             if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
             {
                 return doc.WorkbookPart.SharedStringTablePart.SharedStringTable.ChildElements.GetItem(int.Parse(value)).InnerText;
