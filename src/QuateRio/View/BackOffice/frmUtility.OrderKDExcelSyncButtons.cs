@@ -21,7 +21,8 @@ namespace QuateRio.View.BackOffice
         {
             if (txtOrdersKDStoreCode.Text == "")
             {
-                new frmMessageOKSmall();
+                new frmMessageOKSmall { Message = " Enter Store Code first. " }.ShowDialog();
+                return;
             }
 
             string jsonString = "";
@@ -142,7 +143,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (!txtOrdersKDImageURL.Text.Contains("http"))
                             {
-                                okdItem.image_url = "https://" + txtOrdersKDImageURL.Text.Trim() + "/" + item.SOption5;
+                                okdItem.image_url = "https://" + txtOrdersKDImageURL.Text.Trim() + "/" + item.SOption4;
                             }
                             else
                             {
