@@ -257,9 +257,9 @@ namespace QuateRio.View.BackOffice
 
 
             QuateRio.View.Report.frmCalendar frmCalendar = new QuateRio.View.Report.frmCalendar(x, y);
-            // Convert.ToDateTime throws when the box does not hold a date, and this handler does
-            // not catch it.
-            frmCalendar.SelectedDateTime = Convert.ToDateTime( txtCloudSyncFrom.Text);
+            // When the box does not hold a date, the calendar opens at the last valid From date.
+            DateTime selectedFrom;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtCloudSyncFrom.Text, out selectedFrom) ? selectedFrom : dtCloudSyncFrom;
             frmCalendar.ShowDialog();
             txtCloudSyncFrom.Text = frmCalendar.SelectedDateTime.ToShortDateString();
 
@@ -273,7 +273,9 @@ namespace QuateRio.View.BackOffice
 
 
             QuateRio.View.Report.frmCalendar frmCalendar = new QuateRio.View.Report.frmCalendar(x, y);
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtCloudSyncTo.Text);
+            // When the box does not hold a date, the calendar opens at today.
+            DateTime selectedTo;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtCloudSyncTo.Text, out selectedTo) ? selectedTo : today;
             frmCalendar.ShowDialog();
             txtCloudSyncTo.Text = frmCalendar.SelectedDateTime.ToShortDateString();
 
