@@ -35,7 +35,9 @@ namespace QuateRio.View.BackOffice
             // command below shares this one connection.
             cnn.DatabaseName = Global.CloudDBName; ;
 
-            // If the cloud connection cannot be opened, nothing is deleted or uploaded.
+            bool bUploaded = false;
+            // If the cloud connection cannot be opened, nothing is deleted or uploaded and an error
+            // message is shown instead.
             if (cnn.IsConnect() == true)
             {
                     try
@@ -47,12 +49,11 @@ namespace QuateRio.View.BackOffice
                         // Between is inclusive at both ends, so rows stamped exactly at the From
                         // or To time are removed too. Deleting first is what lets the same range
                         // be uploaded again without duplicating rows.
-                        delQ = "Delete From Order_Details                 Where StoreCode = @StoreCode  And ( CreateDate Between @SyncFrom And @SyncTo);";
-                        delQ += "Delete From Order_Details_Modifiers       Where StoreCode = @StoreCode  And ( CreateDate Between @SyncFrom And @SyncTo);";
-                        // Orders are cleared by OrderDate while order lines and modifiers are
-                        // cleared by CreateDate. A line created on a different day from its order
-                        // can therefore fall outside the range even though its order falls inside
-                        // it.
+                        delQ = "Delete From Order_Details                 Where StoreCode = @StoreCode  And ( CreateDate Between @SyncFrom And @SyncTo Or Order_ID In (Select Order_ID From Orders Where StoreCode = @StoreCode And OrderDate Between @SyncFrom And @SyncTo));";
+                        delQ += "Delete From Order_Details_Modifiers       Where StoreCode = @StoreCode  And ( CreateDate Between @SyncFrom And @SyncTo Or Order_ID In (Select Order_ID From Orders Where StoreCode = @StoreCode And OrderDate Between @SyncFrom And @SyncTo));";
+                        // Orders are cleared by OrderDate. Order lines and modifiers are cleared
+                        // by CreateDate or when their order falls inside the range, so a line
+                        // created on a different day from its order is cleared with that order.
                         delQ += "Delete From Orders                        Where StoreCode = @StoreCode  And ( OrderDate Between @SyncFrom And @SyncTo);";
                         delQ += "Delete from CreditCardTransactions        where StoreCode = @StoreCode  And ( TransactionDate Between @SyncFrom And @SyncTo) ;";
                         delQ += "Delete from Inventory                     where StoreCode = @StoreCode  And ( TrDate Between @SyncFrom And @SyncTo) ;";
@@ -820,6 +821,7 @@ namespace QuateRio.View.BackOffice
                         #endregion
 
                         // "Done." is shown only when every section finishes without an exception.
+                        bUploaded = true;
                         strmsg = "Done.";
                         if (this.lblSyncProcess.InvokeRequired)
                         {
@@ -844,10 +846,16 @@ namespace QuateRio.View.BackOffice
                         cnn.Close();
                     }
             }
+            else
+            {
+                MessageBox.Show("Cannot connect to the cloud database.");
+            }
+
+            if (!bUploaded) return;
 
             Invoice inv1 = new Invoice();
-            // This local update runs after the cloud block in every case, including when IsConnect
-            // returned false or the upload threw. It marks orders and card transactions in the
+            // This local update runs only after the cloud upload completed. It marks orders and
+            // card transactions in the
             // range as uploaded. The dates are inlined in their default ToString() form, not in
             // the formatted strings built at the top.
             string invQry = "Update Orders Set BOption5 = 'true' Where OrderDate Between '" + dtCloudSyncFrom + "' And '" + dtCloudSyncTo + "';";
@@ -857,8 +865,7 @@ namespace QuateRio.View.BackOffice
 
             inv1.updateInvoiceToDBwithQuery(invQry);
 
-            // This message pops up once the method reaches the end, whatever happened in the cloud
-            // block.
+            // This message pops up once the upload and the local update have finished.
             Util.popupMessage("\n*                              Done.                               *\n\n");
         }
     }
