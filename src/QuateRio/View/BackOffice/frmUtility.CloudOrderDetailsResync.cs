@@ -44,10 +44,10 @@ namespace QuateRio.View.BackOffice
             mysqlDB.DatabaseName    = Global.CloudDBName;
 
             // The double negation means the same as IsConnect() being true. If there is no
-            // connection, nothing is deleted or uploaded, but the "Done." popup at the end is
-            // still shown.
+            // connection, nothing is deleted or uploaded and an error message is shown instead.
             if (!(!mysqlDB.IsConnect()))
             {
+                MySqlTransaction transaction = null;
                 try
                 {
                     Database db = new Database();
@@ -55,17 +55,19 @@ namespace QuateRio.View.BackOffice
                     StringBuilder stringBuilder = new StringBuilder("");
 
                     // Both DELETE statements are sent as one command text and share the same three
-                    // parameters. They filter on StoreCode and CreateDate, so only this store's
-                    // rows in the range are removed. Nothing wraps the delete and the inserts
-                    // together, so a failure later in the method leaves the range deleted but only
-                    // partly re-inserted.
-                    stringBuilder.Append("Delete From Order_Details                 Where StoreCode = @StoreCode  And ( CreateDate Between @DateFrom And @DateTo);");
-                    stringBuilder.Append("Delete From Order_Details_Modifiers       Where StoreCode = @StoreCode  And ( CreateDate Between @DateFrom And @DateTo);");
+                    // parameters. They filter on StoreCode and on CreateDate or the order's
+                    // OrderDate, so only this store's rows in the range are removed, and a line
+                    // created on a different day from its order is cleared with that order. The
+                    // delete and the inserts share one transaction, so a failure later in the
+                    // method rolls the range back as it was.
+                    stringBuilder.Append("Delete From Order_Details                 Where StoreCode = @StoreCode  And ( CreateDate Between @DateFrom And @DateTo Or Order_ID In (Select Order_ID From Orders Where StoreCode = @StoreCode And OrderDate Between @DateFrom And @DateTo));");
+                    stringBuilder.Append("Delete From Order_Details_Modifiers       Where StoreCode = @StoreCode  And ( CreateDate Between @DateFrom And @DateTo Or Order_ID In (Select Order_ID From Orders Where StoreCode = @StoreCode And OrderDate Between @DateFrom And @DateTo));");
 
                     new MySqlDB();
                     new MySqlDB();
 
-                    MySqlCommand mySqlCommandDelete = new MySqlCommand(stringBuilder.ToString(), mysqlDB.Connection);
+                    transaction = mysqlDB.Connection.BeginTransaction();
+                    MySqlCommand mySqlCommandDelete = new MySqlCommand(stringBuilder.ToString(), mysqlDB.Connection, transaction);
                     mySqlCommandDelete.Parameters.AddWithValue("@StoreCode", QuateRio.Common.Store.CloudStoreCode);
                     mySqlCommandDelete.Parameters.AddWithValue("@DateFrom", strDateFrom);
                     mySqlCommandDelete.Parameters.AddWithValue("@DateTo", strDateTo);
@@ -136,8 +138,8 @@ namespace QuateRio.View.BackOffice
                     // Each command is prepared once and reused for every row. Only the parameter
                     // values change inside the loops, and the parameter names must match the
                     // placeholders in the SQL text above.
-                    mySqlCommand                = new MySqlCommand(strInsertSyncStore, mysqlDB.Connection);
-                    mySqlCommandModifier        = new MySqlCommand(strInserSyncStoreModifiers, mysqlDB.Connection);
+                    mySqlCommand                = new MySqlCommand(strInsertSyncStore, mysqlDB.Connection, transaction);
+                    mySqlCommandModifier        = new MySqlCommand(strInserSyncStoreModifiers, mysqlDB.Connection, transaction);
 
                     mySqlCommand.Parameters.Add("@OrderDetails_ID"              ,MySql.Data.MySqlClient.MySqlDbType.VarChar,50);
                     mySqlCommand.Parameters.Add("@StoreCode"                    ,MySql.Data.MySqlClient.MySqlDbType.Int32);
@@ -315,6 +317,8 @@ namespace QuateRio.View.BackOffice
                     }
 
 
+                    transaction.Commit();
+
                     strProgressMessage = "Done.";
 
                     // Label updates have to happen on the UI thread. When this runs on the worker,
@@ -332,8 +336,12 @@ namespace QuateRio.View.BackOffice
                 }
                 catch (Exception ex)
                 {
-                    // Any error stops the remaining inserts. Rows already written stay, and the
-                    // deleted range stays partly empty until the tool is run again.
+                    // Any error stops the remaining inserts, and the delete and the rows already
+                    // written are rolled back.
+                    if (transaction != null)
+                    {
+                        try { transaction.Rollback(); } catch (Exception) { }
+                    }
                     MessageBox.Show(ex.ToString());
                 }
                 finally
@@ -342,8 +350,13 @@ namespace QuateRio.View.BackOffice
                     mysqlDB.Close();
                 }
             }                     
-            // This popup is shown on every path, including after a failed connection or a caught
-            // exception, so it does not confirm that the upload succeeded.
+            else
+            {
+                MessageBox.Show("Cannot connect to the cloud database.");
+                return;
+            }
+            // This popup is shown after the upload and after a caught exception, so it does not
+            // confirm that the upload succeeded.
             Util.popupMessage("\n*                              Done.                               *\n\n");
         }
     }
