@@ -67,7 +67,6 @@ namespace QuateRio.View.BackOffice
                     // The second pass deletes nothing new unless rows were added in between.
                     sQuery = sQuery + "Delete From Orders Where StoreCode = @StoreCode  And ( OrderDate Between @DateFrom And @DateTo);";
                     //delete credit card
-                    sQuery = sQuery + "Delete from CompanyInfo where StoreCode = @StoreCode;";
                     // Card rows are matched on TransactionDate. The insert below takes that value
                     // from cc.TrDate.
                     sQuery = sQuery + "Delete from CreditCardTransactions where StoreCode = @StoreCode  And ( TransactionDate Between @DateFrom And @DateTo) ;";
