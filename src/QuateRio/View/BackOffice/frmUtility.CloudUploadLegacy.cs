@@ -35,8 +35,9 @@ namespace QuateRio.View.BackOffice
             Model.MySqlDB mySqlDB = Model.MySqlDB.Instance();
             mySqlDB.DatabaseName = sCloudDBName;
 
-            // If the connection fails, nothing is deleted or uploaded, but the final Done popup
-            // still appears.
+            bool bSynced = false;
+            // If the connection fails, nothing is deleted or uploaded, and the final Done popup
+            // is not shown.
             if (mySqlDB.IsConnect())
             {
                 try
@@ -52,6 +53,8 @@ namespace QuateRio.View.BackOffice
                     pDB.updateDatawithQuery(sSQL);
 
                     int iCnt = 1;
+
+                    new MySqlCommand("START TRANSACTION;", mySqlDB.Connection).ExecuteNonQuery();
 
                     Model.MySqlDB pMySqlDB = new Model.MySqlDB();
                     string sSQLM = "";
@@ -76,9 +79,8 @@ namespace QuateRio.View.BackOffice
                         string pQuery = "delete from Order_Details_Modifiers where StoreCode = @StoreCode  And Order_ID = @Order_ID ;";
                         new Model.MySqlDB();
                         // Every command in this method runs on the one connection opened above,
-                        // with no transaction. An exception after the deletes leaves the cloud
-                        // rows deleted and the upload partly done. The catch only shows the error,
-                        // and finally closes the connection.
+                        // inside one transaction. An exception rolls back the cloud deletes and
+                        // uploads. The catch shows the error, and finally closes the connection.
                         MySqlCommand cmd0 = new MySqlCommand(pQuery, mySqlDB.Connection) as MySqlCommand;
                         cmd0.Parameters.AddWithValue("@StoreCode", Store.CloudStoreCode);
                         cmd0.Parameters.AddWithValue("@Order_ID", sID);
@@ -525,6 +527,9 @@ namespace QuateRio.View.BackOffice
                         }
                     }
 
+                    new MySqlCommand("COMMIT;", mySqlDB.Connection).ExecuteNonQuery();
+                    bSynced = true;
+
                     // This message is reached only if every step above succeeded.
                     string msg6 = "Done.";
                     if (this.lblSyncProcess.InvokeRequired)
@@ -540,8 +545,13 @@ namespace QuateRio.View.BackOffice
                 }
                 catch (Exception ex)
                 {
-                    // The full exception text is shown. Rows already deleted or inserted stay as
-                    // they are.
+                    // The full exception text is shown. Rows already deleted or inserted in the
+                    // cloud are rolled back.
+                    try
+                    {
+                        new MySqlCommand("ROLLBACK;", mySqlDB.Connection).ExecuteNonQuery();
+                    }
+                    catch { }
                     MessageBox.Show(ex.ToString());
                 }
                 finally
@@ -550,8 +560,9 @@ namespace QuateRio.View.BackOffice
                 }
             }
 
-            // This popup appears whether the sync ran, failed or never connected.
-            Util.popupMessage("\n*                              Done.                               *\n\n");
+            // This popup appears only when the sync completed.
+            if (bSynced)
+                Util.popupMessage("\n*                              Done.                               *\n\n");
 
         }
     }
