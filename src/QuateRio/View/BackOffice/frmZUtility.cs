@@ -216,9 +216,8 @@ namespace QuateRio.View.BackOffice
                         menu.Delete = 1;
                     }
                     // An empty char array makes TrimStart strip leading white space. A null Name
-                    // throws here into the outer catch, leaving the lists part-way through
-                    // filtering.
-                    menu.Name = menu.Name.TrimStart(Array.Empty<char>());
+                    // is left as null.
+                    menu.Name = menu.Name?.TrimStart(Array.Empty<char>());
                 }
 
                 foreach (MenuCategory category in _categoryList)
@@ -272,7 +271,7 @@ namespace QuateRio.View.BackOffice
 
                             // Every modifier visited is trimmed, kept or not, once per self-order
                             // item. With no self-order items, nothing is trimmed.
-                            obj1.Name = obj1.Name.TrimStart(Array.Empty<char>());
+                            obj1.Name = obj1.Name?.TrimStart(Array.Empty<char>());
                         }
                     }
                 }
@@ -905,6 +904,11 @@ namespace QuateRio.View.BackOffice
             }
             catch (WebException webEx)
             {
+                if (webEx.Response == null)
+                {
+                    Console.WriteLine(webEx.Message);
+                    return bRes;
+                }
                 using (WebResponse response = webEx.Response)
                 {
                     HttpWebResponse httpResponse = (HttpWebResponse)response;
@@ -983,6 +987,11 @@ namespace QuateRio.View.BackOffice
             }
             catch (WebException webEx)
             {
+                if (webEx.Response == null)
+                {
+                    Console.WriteLine(webEx.Message);
+                    return bRes;
+                }
                 using (WebResponse response = webEx.Response)
                 {
                     HttpWebResponse httpResponse = (HttpWebResponse)response;
