@@ -369,6 +369,14 @@ namespace QuateRio.View.BackOffice
             }
             catch (Exception ex)
             {
+                try
+                {
+                    if (conn.State == System.Data.ConnectionState.Open)
+                        new SqlCommand("ALTER DATABASE [ElriNor] SET MULTI_USER", conn).ExecuteNonQuery();
+                }
+                catch (Exception)
+                {
+                }
                 MessageBox.Show(ex.ToString());
                 return false;
             }
