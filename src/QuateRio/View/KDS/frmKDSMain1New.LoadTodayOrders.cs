@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Media;
 using System.Windows.Forms;
@@ -293,7 +294,7 @@ namespace QuateRio.View.KDS
             // Setting KitchenDisplayDone to 99 takes an order off the screen, because
             // getTodayOrdersList drops every order with that value. Only orders created in the
             // last two days are marked.
-            string cmdText = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '"+DateTime.Now.AddDays(-2)+"' And '"+DateTime.Now+"'";
+            string cmdText = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '"+DateTime.Now.AddDays(-2).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)+"' And '"+DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)+"'";
 
             try
             {
