@@ -420,7 +420,7 @@ namespace QuateRio.View.KDS
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (openOrdersList.Count() < iCurrentPageNo * 8) return;
+            if (openOrdersList.Count() <= iCurrentPageNo * 16) return;
             iCurrentPageNo++;
 
             orderPanels
