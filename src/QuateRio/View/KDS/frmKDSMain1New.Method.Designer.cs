@@ -50,7 +50,7 @@ namespace QuateRio.View.KDS {
             ((DevExpress.XtraEditors.FormatRuleBase)gridFormatRule1).Rule = formatConditionRuleExpression1;
             gridFormatRule2.ApplyToRow = true;
             ((DevExpress.XtraEditors.FormatRuleBase)gridFormatRule2).Name = "Format1";
-            formatConditionRuleExpression2.Expression = "StartsWith([IsVoid], \'t\')";
+            formatConditionRuleExpression2.Expression = "StartsWith([IsVoid], \'T\')";
             ((DevExpress.XtraEditors.FormatConditionRuleAppearanceBase)formatConditionRuleExpression2).PredefinedName = "Red Text";
             ((DevExpress.XtraEditors.FormatRuleBase)gridFormatRule2).Rule = formatConditionRuleExpression2;
             gridFormatRule3.ApplyToRow = true;
