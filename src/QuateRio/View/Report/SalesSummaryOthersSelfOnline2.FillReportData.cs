@@ -167,6 +167,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal;
             totalTakeout.Value = pTakeoutTotal;
             totalQuick.Value = pQuickTotal;
+            totalDelivery.Value = pDeliveryTotal;
+            totalBar.Value = pBarTotal;
             // When Kinds is 0, xrLabel63 is hidden and the rows below close the gap. xrLabel63
             // itself is not moved, so its Y is the anchor. Each row goes 20 below the row above
             // it, so rows must be moved top-down: xrLabel70 reads xrLabel69's new Y, and xrLabel89
