@@ -212,7 +212,7 @@ namespace QuateRio.View.Report
 
             decimal tip = pOnlineKitchenTipAmount + pOnlinePOSTipSalesAmount
                 - pOnlinePOSCashRefundTip - pOnlinePOSCreditcardRefundTip;
-            onlineTipTotalA.Value = tip.ToString("C");
+            onlineTipTotalA.Value = tip.ToString("C", Common.Util.minusFormat);
             // Example: net 200.00 + tax 16.00 + tip 20.00 = 236.00.
             onlineACTotalA.Value = (netsales + tax + tip).ToString("C");
             onlineNetTotalA.Value = (Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineTipTotalA.Value.ToString().Replace("$", ""))).ToString("C", Common.Util.minusFormat);
@@ -235,7 +235,7 @@ namespace QuateRio.View.Report
             // Counter refunds come from amtPayR, which excludes refund tips. Online refunds are
             // taken straight from the parameters with tax.
             grandTotalRefund.Value = (Convert.ToDecimal(amtPayR.Value.ToString().Replace("$", "")) + pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax
-                + pOnlineKitchenRefundAmount).ToString("C", Common.Util.minusFormat);
+                + pOnlineKitchenRefundAmount + Convert.ToDecimal(selfRefundA.Value.ToString().Replace("$", ""))).ToString("C", Common.Util.minusFormat);
             // Grand total = gross + tips - refunds - payouts, e.g. 2,000.00 + 250.00 - 80.00 -
             // 25.00 = 2,145.00.
             var GT = Convert.ToDecimal(grandTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(grandTotalTip.Value.ToString().Replace("$", "")) - Convert.ToDecimal(grandTotalRefund.Value.ToString().Replace("$", "")) - Convert.ToDecimal(payoutTotal.Value.ToString().Replace("$", ""));
@@ -256,6 +256,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal.ToString("C", Common.Util.minusFormat);
             totalTakeout.Value = pTakeoutTotal.ToString("C", Common.Util.minusFormat);
             totalQuick.Value = pQuickTotal.ToString("C", Common.Util.minusFormat);
+            totalDelivery.Value = pDeliveryTotal.ToString("C", Common.Util.minusFormat);
+            totalBar.Value = pBarTotal.ToString("C", Common.Util.minusFormat);
 
             decimal totalCreditCardCombinedAmt = Convert.ToDecimal(creditcardPayTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(selfGrossSalesTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlinePosCreditTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineKitchenTotal.Value.ToString().Replace("$", ""));
 
