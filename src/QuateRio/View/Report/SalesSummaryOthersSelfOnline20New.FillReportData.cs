@@ -223,7 +223,7 @@ namespace QuateRio.View.Report
             onlineGSTotalA.Value = (pOnlinePOSCashPayTotal + pOnlinePOSCreditcardPayTotal + Convert.ToDecimal(onlineGrossSalesA.Value.ToString().Replace("$", "")) + 
                                    Convert.ToDecimal(uberGrossSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(doorGrossSalesA.Value.ToString().Replace("$", "")) +
                                    Convert.ToDecimal(grubGrossSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(otherOnlineGrossSalesA.Value.ToString().Replace("$", ""))).ToString("C");
-            onlineRefundTotalA.Value = (pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pUbereatsRefundWithTax + pDoordashRefundWithTax + pGrubhubRefundWithTax + pOtherOnlineRefundWithTax).ToString("C");
+            onlineRefundTotalA.Value = (pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pOnlineKitchenRefundAmount + pUbereatsRefundWithTax + pDoordashRefundWithTax + pGrubhubRefundWithTax + pOtherOnlineRefundWithTax).ToString("C");
 
             // Online tax is kitchen tax plus online POS tax net of refunded tax. Line 203 then
             // adds each platform's tax net of its refunded tax.
@@ -236,7 +236,7 @@ namespace QuateRio.View.Report
             // Online tips are net of online POS refunded tips. Platform and kitchen tips are added
             // as given.
             decimal totalOnlineTip = pOnlineKitchenTipAmount + pOnlinePOSTipSalesAmount - pOnlinePOSCashRefundTip - pOnlinePOSCreditcardRefundTip;
-            onlineTipTotalA.Value = (totalOnlineTip + pUbereatsTipAmount + pDoordashTipAmount + pGrubhubTipAmount + pOtherOnlineTipAmount).ToString("C");
+            onlineTipTotalA.Value = (totalOnlineTip + pUbereatsTipAmount + pDoordashTipAmount + pGrubhubTipAmount + pOtherOnlineTipAmount).ToString("C", Util.minusFormat);
             
             onlineNetTotalA.Value = (Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineTipTotalA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
 
@@ -266,7 +266,7 @@ namespace QuateRio.View.Report
             // The online kitchen refund is added here even though the kitchen total already
             // excludes it. grandTotalRefund therefore covers every refund source shown on the
             // report.
-            grandTotalRefund.Value = (Convert.ToDecimal(amtPayR.Value.ToString().Replace("$", "")) + pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pOnlineKitchenRefundAmount +
+            grandTotalRefund.Value = (Convert.ToDecimal(amtPayR.Value.ToString().Replace("$", "")) + Convert.ToDecimal(selfRefundA.Value.ToString().Replace("$", "")) + pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pOnlineKitchenRefundAmount +
                                       Convert.ToDecimal(uberCreditcardRefund.Value.ToString().Replace("$", "")) + Convert.ToDecimal(doorCreditcardRefund.Value.ToString().Replace("$", "")) + Convert.ToDecimal(grubCreditcardRefund.Value.ToString().Replace("$", "")) + Convert.ToDecimal(otherOnlineCreditcardRefund.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
 
             // Grand net = gross + tips - refunds - payouts. Payouts are subtracted once, matching
@@ -295,6 +295,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal.ToString("C", Util.minusFormat);
             totalTakeout.Value = pTakeoutTotal.ToString("C", Util.minusFormat);
             totalQuick.Value = pQuickTotal.ToString("C", Util.minusFormat);
+            totalDelivery.Value = pDeliveryTotal.ToString("C", Util.minusFormat);
+            totalBar.Value = pBarTotal.ToString("C", Util.minusFormat);
 
             // Credit card / Tax combined
             decimal creditCardCombined = Convert.ToDecimal(creditcardPayTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(selfGrossSalesTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlinePosCreditTotal.Value.ToString().Replace("$", "")) +
