@@ -452,7 +452,7 @@ namespace QuateRio.View.Report
                 Convert.ToDecimal(kdFDGrossSalesA.Value.ToString().Replace("$", "")) +
                 Convert.ToDecimal(otherOnlineGrossSalesA.Value.ToString().Replace("$", ""))).ToString("C");
 
-            onlineRefundTotalA.Value = (pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pUbereatsRefundWithTax +
+            onlineRefundTotalA.Value = (pOnlinePOSCashRefundWithTax + pOnlinePOSCreditcardRefundWithTax + pOnlineKitchenRefundAmount + pUbereatsRefundWithTax +
                 pDoordashRefundWithTax + pGrubhubRefundWithTax + pOtherOnlineRefundWithTax +
                 pKdPickupRefundWithTax + pKdDeliveryRefundWithTax + pKdFirstDeliveryRefundWithTax).ToString("C");
 
@@ -476,7 +476,7 @@ namespace QuateRio.View.Report
             decimal onlineTipTotalTemp = pOnlineKitchenTipAmount + pOnlinePOSTipSalesAmount - pOnlinePOSCashRefundTip -
                 pOnlinePOSCreditcardRefundTip;
             onlineTipTotalA.Value = (onlineTipTotalTemp + pUbereatsTipAmount + pDoordashTipAmount + pGrubhubTipAmount +
-                pOtherOnlineTipAmount + pKdPickupTipAmount + pKdDeliveryTipAmount + pKdFirstDeliveryTipAmount).ToString("C");
+                pOtherOnlineTipAmount + pKdPickupTipAmount + pKdDeliveryTipAmount + pKdFirstDeliveryTipAmount).ToString("C", Util.minusFormat);
 
             onlineNetTotalA.Value = (Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineTipTotalA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
 
@@ -560,6 +560,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal.ToString("C", Util.minusFormat);
             totalTakeout.Value = pTakeoutTotal.ToString("C", Util.minusFormat);
             totalQuick.Value = pQuickTotal.ToString("C", Util.minusFormat);
+            totalDelivery.Value = pDeliveryTotal.ToString("C", Util.minusFormat);
+            totalBar.Value = pBarTotal.ToString("C", Util.minusFormat);
 
             // The combined card figure adds the in-store card total, the whole kiosk row total,
             // the online POS card total, the kitchen total and every platform and kiosk-channel
