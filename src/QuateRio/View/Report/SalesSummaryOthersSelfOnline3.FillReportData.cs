@@ -272,6 +272,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal;
             totalTakeout.Value = pTakeoutTotal;
             totalQuick.Value = pQuickTotal;
+            totalDelivery.Value = pDeliveryTotal;
+            totalBar.Value = pBarTotal;
 
             // Hides xrLabel63 and moves the rows up into its slot. Each row is placed from the
             // position of a row already moved, 20 units apart, so these lines must keep their
