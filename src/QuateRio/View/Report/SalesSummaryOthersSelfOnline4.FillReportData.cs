@@ -284,17 +284,14 @@ namespace QuateRio.View.Report
             // The tip line adds both online tip amounts to the in-store tip total. Refunded tips
             // are not deducted on this line.
             grandTotalTip.Value = (pTipTotal + pOnlinePOSTipSalesAmount + pOnlineKitchenTipAmount).ToString("C");
-            // The receipt refunds are read back from amtPayR's display text, with only "$"
-            // stripped. amtPayR must therefore keep its plain "C" format and still parse as a
-            // decimal. Any other symbol or sign text left in the string makes Convert.ToDecimal
-            // throw.
+            // The receipt refunds are summed from the same four refund amounts shown in amtPayR.
             grandTotalRefund.Value = (
-                Convert.ToDecimal(amtPayR.Value.ToString().Replace("$","")
+                (pCashRefundWithTax + pCCardRefundWithTax + pCheckRefundWithTax + pOtherPayRefundWithTax
                 ) + 
                 pOnlinePOSCashRefundWithTax +
                 pOnlinePOSCreditcardRefundWithTax +
                 pOnlineKitchenRefundAmount
-                ).ToString("C");
+                ).ToString("C", Util.minusFormat);
             // This total is rebuilt from the three displayed strings, so it inherits their
             // rounding to cents. For example, a $950.00 grand total plus $120.00 in tips minus
             // $30.00 in refunds gives $1,040.00. Each string must reduce to a plain number once
@@ -312,6 +309,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal.ToString("C", Util.minusFormat);
             totalTakeout.Value = pTakeoutTotal.ToString("C", Util.minusFormat);
             totalQuick.Value = pQuickTotal.ToString("C", Util.minusFormat);
+            totalDelivery.Value = pDeliveryTotal.ToString("C", Util.minusFormat);
+            totalBar.Value = pBarTotal.ToString("C", Util.minusFormat);
         
             // When Kinds is 0, xrLabel63 is hidden and the rows below move up into its space in
             // 20-unit steps. Each move reads the Y of a label already moved above it, so this
