@@ -163,9 +163,9 @@ namespace QuateRio.View.Report
             // refunds 50 and tax 80 give 870. Each operand is read back from its displayed string.
             netSalesA.Value = (Convert.ToDecimal(grossSalesA.Value.ToString().Replace("$", "")) - Convert.ToDecimal(refundA.Value.ToString().Replace("$", "")) - Convert.ToDecimal(taxA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
             netsalesC.Value = "";
-            // payoutTotal holds the payout negated, so subtracting it here adds pPayoutTotal back.
-            // For example, net 500, service fee 20 and payout 30 give 500 - 20 - (-30) = 510.
-            netTotalA.Value = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) - pServiceFee - Convert.ToDecimal(payoutTotal.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
+            // payoutTotal holds the payout negated, so adding it here takes pPayoutTotal off.
+            // For example, net 500, service fee 20 and payout 30 give 500 - 20 + (-30) = 450.
+            netTotalA.Value = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) - pServiceFee + Convert.ToDecimal(payoutTotal.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
             // The self-POS tip shares are removed, matching the cash and card amount rows.
             cashPayT.Value = (pCashPayTip - pSelfPOSCashPayTip).ToString("C", Util.minusFormat);
             creditcardT.Value = (pCCardPayTip - pSelfPOSCreditcardPayTip).ToString("C", Util.minusFormat);
@@ -173,11 +173,11 @@ namespace QuateRio.View.Report
             otherT.Value = pOthersPayTip.ToString("C", Util.minusFormat);
             amtPayT.Value = pTipTotal.ToString("C", Util.minusFormat);
 
-            // These per-method totals use the full payment amounts, self-POS included, unlike the
-            // rows above. Payouts are taken only from cash. For example, cash 400, tip 20, refund
-            // 15 and payout 30 give 375.
-            decimal cCashPayTotal = pCashPayAmount + pCashPayTip - pCashRefundWithTax - pPayoutTotal;
-            decimal cCCardPayTotal = pCCardPayAmount + pCCardPayTip - pCCardRefundWithTax;
+            // Cash and card leave out the self-POS amounts and tips, like the rows above. Payouts
+            // are taken only from cash. For example, cash 400, tip 20, refund 15 and payout 30
+            // give 375.
+            decimal cCashPayTotal = pCashPayAmount - pSelfPOSCashPayTotal + pCashPayTip - pSelfPOSCashPayTip - pCashRefundWithTax - pPayoutTotal;
+            decimal cCCardPayTotal = pCCardPayAmount - pSelfPOSCreditcardPayTotal + pCCardPayTip - pSelfPOSCreditcardPayTip - pCCardRefundWithTax;
             decimal cCheckPayTotal = pCheckPayAmount + pCheckPayTip - pCheckRefundWithTax;
             decimal cOtherPayTotal = pOthersPayAmount + pOthersPayTip - pOtherPayRefundWithTax;
             decimal cPayGrandTotal = cCashPayTotal + cCCardPayTotal + cCheckPayTotal + cOtherPayTotal;
@@ -293,6 +293,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal.ToString("C", Util.minusFormat);
             totalTakeout.Value = pTakeoutTotal.ToString("C", Util.minusFormat);
             totalQuick.Value = pQuickTotal.ToString("C", Util.minusFormat);
+            totalDelivery.Value = pDeliveryTotal.ToString("C", Util.minusFormat);
+            totalBar.Value = pBarTotal.ToString("C", Util.minusFormat);
 
 
             // When Kinds is 0, xrLabel63 is hidden and both columns are stacked upward from its Y
