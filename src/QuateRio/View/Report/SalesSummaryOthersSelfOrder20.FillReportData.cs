@@ -211,6 +211,8 @@ namespace QuateRio.View.Report
             totalDining.Value = pDiningTotal;
             totalTakeout.Value = pTakeoutTotal;
             totalQuick.Value = pQuickTotal;
+            totalDelivery.Value = pDeliveryTotal;
+            totalBar.Value = pBarTotal;
             decimal combinedTtlCC = Convert.ToDecimal(creditcardPayTotal.Value.ToString().Replace("$", "")) + Convert.ToDecimal(selfGrossSalesTotal.Value.ToString().Replace("$", ""));
             // Combines the POS credit-card total with the whole self-order gross total.
             totalCreditCardCombined.Value = "Credit card amount including POS, Kiosk  : " + combinedTtlCC.ToString("C", Util.minusFormat);
@@ -246,8 +248,8 @@ namespace QuateRio.View.Report
                 xrTotalDelivery.LocationF = new PointF(xrTotalDelivery.LocationF.X, xrLabel83.LocationF.Y + 20);
 
                 //Bar
-                xrLabel85.LocationF = new PointF(xrLabel85.LocationF.X, xrLabel85.LocationF.Y + 20);
-                xrTotalBar.LocationF = new PointF(xrTotalBar.LocationF.X, xrLabel85.LocationF.Y + 20);
+                xrLabel85.LocationF = new PointF(xrLabel85.LocationF.X, xrLabel84.LocationF.Y + 20);
+                xrTotalBar.LocationF = new PointF(xrTotalBar.LocationF.X, xrLabel84.LocationF.Y + 20);
             }
             // label controler
             XRLabel[] lbLabel = new XRLabel[labelList.Count];
