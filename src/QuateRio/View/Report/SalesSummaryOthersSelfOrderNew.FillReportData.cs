@@ -97,7 +97,7 @@ namespace QuateRio.View.Report
             // Example: 1,180 − 40 − 80 = 1,060.
             this.netSalesA.Value = (Convert.ToDecimal(this.grossSalesA.Value.ToString().Replace("$","")) - Convert.ToDecimal(this.refundA.Value.ToString().Replace("$", ""))- Convert.ToDecimal(this.taxA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
             this.netsalesC.Value = "";
-            this.netTotalA.Value = (Convert.ToDecimal(this.netSalesA.Value.ToString().Replace("$", "")) - Convert.ToDecimal(pServiceFee.Replace("$", "")) - Convert.ToDecimal(this.payoutTotal.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
+            this.netTotalA.Value = (Convert.ToDecimal(this.netSalesA.Value.ToString().Replace("$", "")) - Convert.ToDecimal(pServiceFee.Replace("$", "")) + Convert.ToDecimal(this.payoutTotal.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
             // The same self-checkout split applies to tips. Example: 60 − 10 = 50.
             this.cashPayT.Value = (Convert.ToDecimal(pCashPayTip.Replace("$", "")) - pSelfPOSCashPayTip).ToString("C", Util.minusFormat);
             this.creditcardT.Value = (Convert.ToDecimal(pCCardPayTip.Replace("$", "")) - pSelfPOSCreditcardPayTip).ToString("C", Util.minusFormat);
@@ -108,9 +108,9 @@ namespace QuateRio.View.Report
             this.amtPayT.Value = pTipTotal;
 
             // Each payment type's total is amount plus tip less refund. Example: 800 + 60 − 20 =
-            // 840. These use the full arguments, with no self-checkout split.
-            decimal pCashPayTotalCalc = Convert.ToDecimal(pCashPayAmount.Replace("$", "")) + Convert.ToDecimal(pCashPayTip.Replace("$", "")) - Convert.ToDecimal(pCashRefund.Replace("$", ""));
-            decimal pCreditcardPayTotalCalc = Convert.ToDecimal(pCCardPayAmount.Replace("$", "")) + Convert.ToDecimal(pCCardPayTip.Replace("$", "")) - Convert.ToDecimal(pCCardRefund.Replace("$", ""));
+            // 840. Cash and card leave out the self-checkout amounts and tips, like their columns.
+            decimal pCashPayTotalCalc = Convert.ToDecimal(pCashPayAmount.Replace("$", "")) - pSelfPOSCashPayTotal + Convert.ToDecimal(pCashPayTip.Replace("$", "")) - pSelfPOSCashPayTip - Convert.ToDecimal(pCashRefund.Replace("$", ""));
+            decimal pCreditcardPayTotalCalc = Convert.ToDecimal(pCCardPayAmount.Replace("$", "")) - pSelfPOSCreditcardPayTotal + Convert.ToDecimal(pCCardPayTip.Replace("$", "")) - pSelfPOSCreditcardPayTip - Convert.ToDecimal(pCCardRefund.Replace("$", ""));
             decimal pCheckPayTotalCalc = Convert.ToDecimal(pCheckPayAmount.Replace("$", "")) + Convert.ToDecimal(pCheckPayTip.Replace("$", "")) - Convert.ToDecimal(pCheckRefund.Replace("$", ""));
             decimal pOtherPayTotalCalc = Convert.ToDecimal(pOthersPayAmount.Replace("$", "")) + Convert.ToDecimal(pOthersPayTip.Replace("$", "")) - Convert.ToDecimal(pOthersPayRefund.Replace("$", ""));
             // The payment grand total is the four type totals less payouts.
@@ -179,7 +179,7 @@ namespace QuateRio.View.Report
             this.grandTotalA.Value = (pGrandTotal - pPayoutTotal).ToString("C", Util.minusFormat);
             this.grandTotalTip.Value = (Convert.ToDecimal(pTipTotal.Replace("$", "")) + pSelfPOSCashPayTip + pSelfPOSCreditcardPayTip + pSelforderTipAmount).ToString("C"); 
             this.grandTotalRefund.Value = this.amtPayR.Value;
-            decimal pGrandTotalCalc = Convert.ToDecimal(this.grandTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(this.grandTotalTip.Value.ToString().Replace("$", "")) - Convert.ToDecimal(this.grandTotalRefund.Value.ToString().Replace("$", "")) - Convert.ToDecimal(this.payoutTotal.Value.ToString().Replace("$", ""));
+            decimal pGrandTotalCalc = Convert.ToDecimal(this.grandTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(this.grandTotalTip.Value.ToString().Replace("$", "")) - Convert.ToDecimal(this.grandTotalRefund.Value.ToString().Replace("$", ""));
             this.grandTotalTotal.Value = pGrandTotalCalc.ToString("C",Util.minusFormat);
 
             this.noOfCustomers.Value = pNoOfCustomers;
@@ -189,6 +189,8 @@ namespace QuateRio.View.Report
             this.totalDining.Value = pDiningTotal;
             this.totalTakeout.Value = pTakeoutTotal;
             this.totalQuick.Value = pQuickTotal;
+            this.totalDelivery.Value = pDeliveryTotal;
+            this.totalBar.Value = pBarTotal;
 
             // When Kinds is 0, xrLabel63 is hidden and the rows below move up into its place, 20
             // apart. Each move reads the Y already set for the row above (69 for 187, 81 for 196,
