@@ -31,7 +31,7 @@ namespace QuateRio.View.Report
         List<DiscountDetails> itemDiscountDetailsList = new List<DiscountDetails>();
 
         /// <summary>
-        /// reportList is shared by the grid, the receipt print and the Excel export.
+        /// reportList is shared by the grid and the Excel export.
         /// </summary>
         List<Model.Report1> reportList = new List<Model.Report1>();
         List<Model.Report1> reportListSummary = new List<Model.Report1>();
@@ -70,9 +70,9 @@ namespace QuateRio.View.Report
         {
             Point pt = btnFrom.FindForm().PointToClient(btnFrom.Parent.PointToScreen(btnFrom.Location));
             frmCalendar calendar = new frmCalendar(pt.X - 100, pt.Y + btnFrom.Height);
-            // The box must hold a date that the current culture parses, or this call throws with
-            // no handler here.
-            calendar.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            // The box should hold a date that the current culture parses. Other text opens the
+            // calendar on today's date.
+            calendar.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out DateTime fromDate) ? fromDate : DateTime.Today;
             calendar.ShowDialog();
             txtFrom.Text = calendar.SelectedDateTime.ToShortDateString();
         }
@@ -81,7 +81,7 @@ namespace QuateRio.View.Report
         {
             Point pt = btnTo.FindForm().PointToClient(btnTo.Parent.PointToScreen(btnTo.Location));
             frmCalendar calendar = new frmCalendar(pt.X - 250, pt.Y + btnTo.Height);
-            calendar.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            calendar.SelectedDateTime = DateTime.TryParse(txtTo.Text, out DateTime toDate) ? toDate : DateTime.Today;
             calendar.ShowDialog();
             txtTo.Text = calendar.SelectedDateTime.ToShortDateString();
         }
@@ -511,10 +511,15 @@ namespace QuateRio.View.Report
 
                         decimal secActualMenuPrice = 0;
                         decimal secSalePrice = 0;
-                        // The discount is measured from the dine-in Price in serviceItemList,
-                        // while Value10 below uses the price for the order type. An ID missing
-                        // from its list leaves that price at 0.
+                        // The discount is measured from the dine-in Price in serviceItemList, or
+                        // inventoryItemList when the item is not a service item, while Value10
+                        // below uses the price for the order type. An ID missing from both lists
+                        // leaves that price at 0.
                         ServiceItem si = Global.pos.serviceItemList.FirstOrDefault(x => x.ID == iMenuID);
+                        if (si == null)
+                        {
+                            si = Global.pos.inventoryItemList.FirstOrDefault(x => x.ID == iMenuID);
+                        }
                         if (si != null)
                         {
                             secActualMenuPrice = si.Price;
@@ -587,7 +592,7 @@ namespace QuateRio.View.Report
                     report1.addReport1ToDB_Local(0);
                 }
 
-                // Print and export read reportList, so they follow the grid's sorted order.
+                // Export reads reportList, so it follows the grid's sorted order.
                 reportList = orderedReportList;
 
                 gcDiscount.DataSource = orderedReportList;
@@ -731,7 +736,7 @@ namespace QuateRio.View.Report
                 strPrint = strPrint + "Period : " + txtFrom.Text + " - " + txtTo.Text + "\n\n";
 
                 strPrint = strPrint + ESCph.escClear + ESCph.escLeft;
-                foreach (Model.Report1 rp in reportList)
+                foreach (Model.Report1 rp in reportListSummary)
                 {
                     strPrint = strPrint + " Name   : " + rp.Value1 + "\n";
                     strPrint = strPrint + " Count  : " + rp.Value5 + "\n";
