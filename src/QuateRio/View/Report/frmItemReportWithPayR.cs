@@ -60,9 +60,10 @@ namespace QuateRio.View.Report
             int yPoint = startPoint.Y + btnFrom.Height;
 
             frmCalendar frm = new frmCalendar(xPoint, yPoint);
-            // The box must hold a date that parses in the current culture. This Convert.ToDateTime
-            // has no try around it, so other text throws here.
-            frm.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            // The box should hold a date that parses in the current culture. Other text opens the
+            // calendar on today's date.
+            DateTime fromDate;
+            frm.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out fromDate) ? fromDate : DateTime.Today;
             frm.ShowDialog();
 
             txtFrom.Text = frm.SelectedDateTime.ToShortDateString(); 
@@ -76,7 +77,8 @@ namespace QuateRio.View.Report
             int yPoint = startPoint.Y + btnTo.Height;
 
             frmCalendar frm = new frmCalendar(xPoint, yPoint);
-            frm.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            DateTime toDate;
+            frm.SelectedDateTime = DateTime.TryParse(txtTo.Text, out toDate) ? toDate : DateTime.Today;
             frm.ShowDialog();
 
             txtTo.Text = frm.SelectedDateTime.ToShortDateString();
@@ -409,7 +411,7 @@ namespace QuateRio.View.Report
                                                 Value6 = Convert.ToString(r["MenuID"]),
                                                 Value7 = (Convert.ToDecimal(r["PriceXQty"])).ToString("C", QuateRio.Common.Util.minusFormat),
                                                 Value8 = (Convert.ToDecimal(r["OrderTax"])).ToString("C", QuateRio.Common.Util.minusFormat),
-                                                Value9 = tempMenuAmount.ToString("C")
+                                                Value11 = tempMenuAmount.ToString("C")
                                             };
 
                                             reportList.Add(r_temp);
@@ -455,7 +457,7 @@ namespace QuateRio.View.Report
                                                 Value6 = Convert.ToString(r["MenuID"]),
                                                 Value7 = (Convert.ToDecimal(r["PriceXQty"])).ToString("C", QuateRio.Common.Util.minusFormat),
                                                 Value8 = (Convert.ToDecimal(r["OrderTax"])).ToString("C", QuateRio.Common.Util.minusFormat),
-                                                Value10 = tempMenuAmount.ToString("C")
+                                                Value9 = tempMenuAmount.ToString("C")
                                             };
 
                                             reportList.Add(r_temp);
