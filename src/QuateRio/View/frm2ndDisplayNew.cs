@@ -41,13 +41,12 @@ namespace QuateRio.View
         public frm2ndDisplayNew()
         {
             InitializeComponent();
-            // When the folder has to be created, no slides are loaded and the timer is not started
-            // here.
+            // The folder is created when missing; slides are then loaded and the timer is started
+            // either way.
             if (!Directory.Exists(Application.StartupPath + "\\Picture\\SecondDisplay"))
             {
                 Directory.CreateDirectory(Application.StartupPath + "\\Picture\\SecondDisplay");
             }
-            else
             {
                 try
                 {
@@ -135,7 +134,7 @@ namespace QuateRio.View
                     // their new values.
                     finalTotal = Convert.ToDecimal(lTotal.Text.Replace("$", ""))
                           - Convert.ToDecimal(lDiscount.Text.Replace("$", ""))
-                          + Convert.ToDecimal(lTax.Text.Replace("$", ""));
+                          + Convert.ToDecimal(lTax.Text.Replace("$", ""), CultureInfo.InvariantCulture);
                     lFinalPriceCash.Text = finalTotal.ToString("0.00", CultureInfo.InvariantCulture);
                     lFinalPrice.Text = (Convert.ToDecimal(FinalCreditcard.Replace("$",""))
                           + Tip).ToString("0.00", CultureInfo.InvariantCulture);
@@ -146,8 +145,8 @@ namespace QuateRio.View
                     // Example: 20.00 - 2.00 + 3.00 + 1.80 = 22.80.
                     finalTotal = Convert.ToDecimal(lTotal.Text.Replace("$", ""))
                           - Convert.ToDecimal(lDiscount.Text.Replace("$", ""))
-                          + Convert.ToDecimal(lTip.Text.Replace("$", ""))
-                          + Convert.ToDecimal(lTax.Text.Replace("$", ""));
+                          + Convert.ToDecimal(lTip.Text.Replace("$", ""), CultureInfo.InvariantCulture)
+                          + Convert.ToDecimal(lTax.Text.Replace("$", ""), CultureInfo.InvariantCulture);
                     lFinalPriceCash.Text = lFinalPrice.Text = finalTotal.ToString("0.00", CultureInfo.InvariantCulture);
                 }
 
@@ -155,7 +154,9 @@ namespace QuateRio.View
             }
             catch (Exception ex)
             {
+                schedulerTimer.Stop();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                schedulerTimer.Start();
             }
 
         }
