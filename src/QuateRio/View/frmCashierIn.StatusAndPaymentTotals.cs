@@ -541,7 +541,7 @@ namespace QuateRio.View
                 // PayHistory rows with Ext1 of 87, 88 or 81 and PayType 1 are summed per Ext1
                 // code. All three codes count toward pRefundCashTotal.
                 commandPayHistory = "Select SUM(Paid) as RefundTotal, Ext1 from PayHistory Where  Active = 'true' AND  " +
-                    "CreateDate Between  '" + dtFrom + "' and '" + dtTo.AddDays(1) +
+                    "CreateDate Between  '" + dtFrom.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "' and '" + dtTo.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) +
                     "'  and StationID = " + StationSetting.StationNo + " AND  (Ext1 = '87' " +
                     "OR Ext1 = '88' OR Ext1 = '81')  AND  PayType = 1  Group By Ext1 ";
                 DataSet dsPayment = sql.GetDataSet(commandPayHistory);
