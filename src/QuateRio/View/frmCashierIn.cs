@@ -222,7 +222,7 @@ namespace QuateRio.View
                 // hundredths place, whatever the value was before.
                 string t = string.Format("{0:0.00}", d);
                 t = t.Remove(t.Length - 1, 1);
-                t = t.Insert(t.Length - 1, num);
+                t = t.Insert(t.Length, num);
 
                 this._recentTextBox.Text = t;
             }
