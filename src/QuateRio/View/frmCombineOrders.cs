@@ -489,6 +489,7 @@ namespace QuateRio.View
             this.btnDownOH.Name = "btnDownOH";
             this.btnDownOH.Size = new System.Drawing.Size(124, 49);
             this.btnDownOH.TabIndex = 3;
+            this.btnDownOH.Click += new System.EventHandler(this.btnDownOH_Click);
             // 
             // btnUpOH
             // 
@@ -503,6 +504,7 @@ namespace QuateRio.View
             this.btnUpOH.Name = "btnUpOH";
             this.btnUpOH.Size = new System.Drawing.Size(124, 49);
             this.btnUpOH.TabIndex = 2;
+            this.btnUpOH.Click += new System.EventHandler(this.btnUpOH_Click);
             // 
             // gcOrderHistory
             // 
