@@ -151,6 +151,7 @@ namespace QuateRio.View
             if (gvOrderHistory.SelectedRowsCount == 2)
                 return;
 
+            View.FocusedRowHandle = RowHandle;
             View.SelectRow(RowHandle);
         }
         #endregion
