@@ -224,13 +224,14 @@ namespace QuateRio.View
                 txtMemberNo.BackColor = Color.PaleGreen;
             }
 
-            if (Kind != 0)
+            if (Kind != 0 && MemberInformation != null)
             {
                 txtFirstName.Text = MemberInformation.FirstName;
                 txtLastName.Text = MemberInformation.LastName;
                 txtPhoneNo1.Text = MemberInformation.PhoneNo1;
                 txtEmail.Text = MemberInformation.Email;
                 txtAddr1_Street1.Text = MemberInformation.StreetA1;
+                txtAddr1_Street2.Text = MemberInformation.StreetA2;
                 txtAddr1_City.Text = MemberInformation.CityA;
                 txtAddr1_State.Text = MemberInformation.StateA;
                 txtAddr1_Zip.Text = MemberInformation.ZipcodeA;
@@ -407,10 +408,15 @@ namespace QuateRio.View
                 else if (Kind == 1)
                 {
                     // A Since text that cannot be parsed throws here. The catch shows the error,
-                    // and the dialog still closes below.
+                    // and the dialog stays open.
                     newMember.CreateDate = Convert.ToDateTime(txtSinceDate.Text);
                     newMember.ID = MemberID;
-                    newMember.saveCompanyMemberToDB(MemberID);
+                    int i = newMember.saveCompanyMemberToDB(MemberID);
+                    if (i == -1)
+                    {
+                        MessageBox.Show(newMember.ErrorMessage);
+                        return;
+                    }
 
                     if (QuateRio.Common.Store.CloudStoreCode != "" && QuateRio.Common.Store.CloudStoreCode != "-1")
                     {
@@ -431,9 +437,10 @@ namespace QuateRio.View
             {
                 MessageBox.Show(ex.ToString());
                 Util.popupMessage("*\n                    Not saved.                    *\n\n");
+                return;
             }
-            // Once the required-field and duplicate checks pass, the dialog closes with OK,
-            // including after a caught exception.
+            // Once the required-field and duplicate checks pass and the save succeeds, the dialog
+            // closes with OK.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
@@ -470,9 +477,10 @@ namespace QuateRio.View
 
             inv.GetCustomerInvoicesInfo(invoice_info, "", 1, txtFrom.Text, txtTo.Text, -99, txtMemberNo.Text);
 
-            // An empty result returns early and leaves the grid's current data source in place.
+            // An empty result is bound as is, so the grid is cleared.
             if (invoice_info.Count == 0)
             {
+                gcOrderHistory.DataSource = invoice_info;
                 return;
             }
 
