@@ -236,9 +236,10 @@ namespace QuateRio.View
             List<Invoice> historyList = new List<Invoice>();
             Invoice invoice = new Invoice();
             invoice.GetCustomerInvoicesInfo(historyList, "", 1, txtFrom.Text, txtTo.Text, -99, txtMemberNo.Text);
-            // An empty result leaves the grid's previous contents unchanged.
+            // An empty result is bound as is, so the grid is cleared.
             if (historyList.Count == 0)
             {
+                gcOrderHistory.DataSource = historyList;
                 return;
             }
 
@@ -266,7 +267,7 @@ namespace QuateRio.View
             // orders that belong to registered members.
             historyList = historyList.FindAll(x => x.CustomerName == txtLastName.Text && x.SOption2 == txtPhoneNo1.Text && x.CustomerID == -1);
 
-            // Unlike fillHistory, an empty list is bound here, so the grid is cleared.
+            // As in fillHistory, an empty list is bound here, so the grid is cleared.
             gcOrderHistory.DataSource = historyList;
             gvOrderHistory.ClearSelection();
         }
