@@ -25,7 +25,7 @@ namespace QuateRio.View
 
         public string ReaderName
         {
-            get { return readerName = ""; }
+            get { return readerName; }
             set { readerName = value; }
         }
 
@@ -242,6 +242,7 @@ namespace QuateRio.View
                     txtPhoneNo1.Text        = MemberInformation.PhoneNo1;
                     txtEmail.Text           = MemberInformation.Email;
                     txtAddr1_Street1.Text   = MemberInformation.StreetA1;
+                    txtAddr1_Street2.Text   = MemberInformation.StreetA2;
                     txtAddr1_City.Text      = MemberInformation.CityA;
                     txtAddr1_State.Text     = MemberInformation.StateA;
                     txtAddr1_Zip.Text       = MemberInformation.ZipcodeA;
@@ -509,9 +510,13 @@ namespace QuateRio.View
                     // catch.
                     memberInfo.CreateDate = Convert.ToDateTime(txtSinceDate.Text);
                     memberInfo.ID = MemberID;
-                    // On update, the return value is not checked, unlike the insert path, which
+                    // On update, the return value is checked like the insert path, which
                     // stops on -1.
-                    memberInfo.saveCompanyMemberToDB(MemberID);
+                    if (memberInfo.saveCompanyMemberToDB(MemberID) == -1)
+                    {
+                        MessageBox.Show(memberInfo.ErrorMessage);
+                        return;
+                    }
 
                     if (Store.CloudStoreCode != "" && Store.CloudStoreCode != "-1")
                         memberInfo.updateMemberToCloudDB();
@@ -534,11 +539,10 @@ namespace QuateRio.View
                 Util.popupMessage("*\n" +
                                 "                    Not saved.                    *" + "\n" +
                                 "\n\n");
+                return;
             }
 
-            // This runs after the catch too, so the dialog closes with OK even when saving threw
-            // and "Not saved." was shown. Callers cannot tell success from failure by DialogResult
-            // alone.
+            // This runs only when saving succeeded, so the dialog closes with OK only then.
             DialogResult = DialogResult.OK;
             Close();
         }
