@@ -125,13 +125,18 @@ namespace QuateRio.View
             {
                 return;
             }
-            decimal dPayment = Convert.ToDecimal((txtPay.Text).ToString());
-            // The amount on screen may be raised but not lowered below Total; with Total "25.00",
-            // "20.00" is rejected and "30.00" goes through. Convert.ToDecimal returns 0 for a null
-            // Total, so any amount passes then.
-            if (Convert.ToDecimal(Total) > dPayment)
+            decimal dPayment;
+            if (!decimal.TryParse(txtPay.Text, out dPayment))
             {
-                MyMessageBox.ShowMessage("Payment cannot be less than due amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                MyMessageBox.ShowMessage("Please enter a valid amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                return;
+            }
+            // The amount on screen may be lowered but not raised above Total; with Total "25.00",
+            // "30.00" is rejected and "20.00" goes through. Convert.ToDecimal returns 0 for a null
+            // Total, so any amount above zero is rejected then.
+            if (dPayment > Convert.ToDecimal(Total))
+            {
+                MyMessageBox.ShowMessage("Amount cannot be more than the original total!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 return;
             }
 
@@ -231,7 +236,8 @@ namespace QuateRio.View
                 // expires.
                 result = pg.ProcessTrans();
                 this.Invoke(mydelegate);
-
+                this.Invoke((MethodInvoker)delegate
+                {
                 waitform_sample1.Hide();
 
                 if (result.Code == POSLink.ProcessTransResultCode.OK)
@@ -270,7 +276,14 @@ namespace QuateRio.View
                             // saved.
                             if (AutoPerform != "Auto")
                             {
-                                printCCReceipt_New(paymentResponse);
+                                try
+                                {
+                                    printCCReceipt_New(paymentResponse);
+                                }
+                                catch (Exception exPrint)
+                                {
+                                    MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                                }
                             }
                             Approval = true;
                             this.AuthCode = paymentResponse.AuthCode;
@@ -318,13 +331,17 @@ namespace QuateRio.View
                 btnCharge.Enabled = true;
                 // Run2 never ends by itself, so it is stopped here once the terminal has answered.
                 process2.Abort();
+                });
             }
             catch (Exception)
             {
+                this.Invoke((MethodInvoker)delegate
+                {
                 MyMessageBox.ShowMessage("Error - Please Try again.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 process2.Abort();
                 waitform_sample1.Close();
                 this.DialogResult = DialogResult.Cancel;
+                });
             }
         }
         private void writeMessageToFile(string parMessage)
@@ -395,17 +412,14 @@ namespace QuateRio.View
 
                 cct.AID = emvAID;
 
-                if (seletedCCTransaction != null)
+                // Amount and tip are copied from the original record only when the approved
+                // dollars equal its amount plus tip; "1500" matches Amount 12.00 with Tip
+                // 3.00.
+                if (seletedCCTransaction != null && (0.01M * Convert.ToDecimal(paymentResponse.ApprovedAmount)) == (seletedCCTransaction.Amount + seletedCCTransaction.Tip))
                 {
-                    // Amount and tip are copied from the original record only when the approved
-                    // dollars equal its amount plus tip; "1500" matches Amount 12.00 with Tip
-                    // 3.00.
-                    if ((0.01M * Convert.ToDecimal(paymentResponse.ApprovedAmount)) == (seletedCCTransaction.Amount + seletedCCTransaction.Tip))
-                    {
-                        cct.Amount = seletedCCTransaction.Amount;
-                        cct.Tip = seletedCCTransaction.Tip;
+                    cct.Amount = seletedCCTransaction.Amount;
+                    cct.Tip = seletedCCTransaction.Tip;
 
-                    }
                 }
                 else
                 {
