@@ -113,13 +113,18 @@ namespace QuateRio.View
                 return;
             }
 
-            // A non-numeric entry throws here, because this conversion has no guard. Total must
-            // also parse as a decimal. The entered amount must be at least Total, so the operator
-            // can raise the amount but never lower it below the due figure.
-            decimal a = Convert.ToDecimal(txtPay.Text.ToString());
-            if (Convert.ToDecimal(Total) > a)
+            // A non-numeric entry is refused with a warning. Total must parse as a decimal. The
+            // entered amount may be at most Total, so the operator can lower the amount but never
+            // raise it above the original figure.
+            decimal a;
+            if (!decimal.TryParse(txtPay.Text, out a))
             {
-                MyMessageBox.ShowMessage("Payment cannot be less than due amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                MyMessageBox.ShowMessage("Please enter a valid amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                return;
+            }
+            if (a > Convert.ToDecimal(Total))
+            {
+                MyMessageBox.ShowMessage("Amount cannot be more than the original total!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 return;
             }
 
@@ -238,7 +243,7 @@ namespace QuateRio.View
         /// <summary>
         /// Handles a response that reached the terminal. "000000" counts as approved and everything
         /// else as declined. The receipt prints before Approval, AuthCode and the database row are
-        /// set. Any exception from printing, parsing or saving sets DialogResult to Cancel through
+        /// set. Any exception from parsing or saving sets DialogResult to Cancel through
         /// the catch below.
         /// </summary>
         private void processSuccess(POSLink.ProcessTransResult result, POSLink.PaymentResponse paymentResponse)
@@ -289,16 +294,23 @@ namespace QuateRio.View
 
                             // When Store.AskCCVoidReceipt is "1" the operator is asked first. Any
                             // other value prints both copies without asking.
-                            if (Store.AskCCVoidReceipt == "1")
+                            try
                             {
-                                if (MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                                if (Store.AskCCVoidReceipt == "1")
+                                {
+                                    if (MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                                    {
+                                        printCCReceipt_New(paymentResponse);
+                                    }
+                                }
+                                else
                                 {
                                     printCCReceipt_New(paymentResponse);
                                 }
                             }
-                            else
+                            catch (Exception exPrint)
                             {
-                                printCCReceipt_New(paymentResponse);
+                                MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                             }
 
 
@@ -1122,8 +1134,8 @@ namespace QuateRio.View
             WindowState = FormWindowState.Normal;
 
 
-            // The amount box starts at Total, so the minimum-amount check passes unless the
-            // operator lowers the figure.
+            // The amount box starts at Total, so the maximum-amount check passes unless the
+            // operator raises the figure.
             txtPay.Text = Total;
 
             if (Type == 1)   // Void
