@@ -165,6 +165,17 @@ namespace QuateRio.View
             }
             catch (Exception ex)
             {
+                process2?.Abort();
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    if (messageBoxTimeOut != null)
+                    {
+                        messageBoxTimeOut.Close();
+                    }
+                    this.waitform_sample1.Hide();
+                    btnCharge.Visible = true;
+                    btnCancel.Visible = true;
+                }));
                 System.Windows.Forms.MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK);
 
             }
@@ -209,16 +220,23 @@ namespace QuateRio.View
                         // which the saved record's EntryMode and AID are taken from.
                         getEMVData(emvData_Results);
 
-                        if (Store.AskCCVoidReceipt =="1")
+                        try
                         {
-                            if (Common.MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                            if (Store.AskCCVoidReceipt =="1")
+                            {
+                                if (Common.MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                                {
+                                    printCCReceipt_New(paymentResponse);
+                                }
+                            }
+                            else
                             {
                                 printCCReceipt_New(paymentResponse);
                             }
                         }
-                        else
+                        catch (Exception exPrint)
                         {
-                            printCCReceipt_New(paymentResponse);
+                            Common.MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                         }
 
                         Approval = true;
@@ -331,9 +349,10 @@ namespace QuateRio.View
                     }
                     if (i >= GlobalData.ReportStatus.Length / 2)
                     {
+                        int code = returnCode;
                         MethodInvoker mi = () =>
                         {
-                            messageBoxTimeOut.Show(returnCode.ToString(), returnCode.ToString(), 30000);
+                            messageBoxTimeOut.Show(code.ToString(), code.ToString(), 30000);
                         };
 
                         this.BeginInvoke(mi);
@@ -349,12 +368,17 @@ namespace QuateRio.View
             // With txtPay empty the handler does nothing and the terminal is never contacted.
             if (txtPay.Text != "")
             {
-                decimal amt = Convert.ToDecimal(txtPay.Text.ToString());
-                // Rejects an amount below Total; for example, with Total "25.00", typing 20 is
-                // refused. An amount above Total is let through.
-                if (Convert.ToDecimal(Total) > amt)
+                decimal amt;
+                if (!decimal.TryParse(txtPay.Text, out amt))
                 {
-                    Common.MyMessageBox.ShowMessage("Payment cannot be less than due amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                    Common.MyMessageBox.ShowMessage("Please enter a valid amount!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
+                    return;
+                }
+                // Rejects an amount above Total; for example, with Total "25.00", typing 30 is
+                // refused. An amount up to Total is let through.
+                if (amt > Convert.ToDecimal(Total))
+                {
+                    Common.MyMessageBox.ShowMessage("Amount cannot be more than the original total!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                     return;
                 }
 
@@ -492,16 +516,23 @@ namespace QuateRio.View
 
                     if (rs_TB_ResultCode == "000000")
                     {
-                        if (Store.AskCCVoidReceipt == "1")
+                        try
                         {
-                            if (Common.MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                            if (Store.AskCCVoidReceipt == "1")
+                            {
+                                if (Common.MyMessageBox.ShowMessage("Do you want to print a void  receipt?", "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, "Qeustion") == DialogResult.Yes)
+                                {
+                                    printCCReceipt_New(paymentResponse);
+                                }
+                            }
+                            else
                             {
                                 printCCReceipt_New(paymentResponse);
                             }
                         }
-                        else
+                        catch (Exception exPrint)
                         {
-                            printCCReceipt_New(paymentResponse);
+                            Common.MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                         }
 
                         Approval = true;
@@ -1059,7 +1090,7 @@ namespace QuateRio.View
         }
         /// <summary>
         /// txtPay starts at Total, so the amount check in btnCharge_Click passes unless the user
-        /// lowers it. The terminal connection is configured here, before the auto-click timer can
+        /// raises it. The terminal connection is configured here, before the auto-click timer can
         /// start a transaction.
         /// </summary>
         private void frmCreditVoid_Shown(object sender, EventArgs e)
