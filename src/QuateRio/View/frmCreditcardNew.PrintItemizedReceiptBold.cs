@@ -501,17 +501,17 @@ namespace QuateRio.View
                 cardMessage += "\n";
                 cardMessage += ESCph.escLeft + space + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
 
-                // AMOUNT is the card portion only: invoice total minus cash paid. For example,
-                // total 50.00 with 20.00 cash prints $30.00. It uses the current culture's
-                // currency format, not minusFormat.
-                cardMessage += ESCph.escEmpOn + ESCph.escRight + space + "AMOUNT    " + (invoice.Total - cashPaid).ToString("C").PadLeft(10) + "\n\n";
+                // AMOUNT is the card portion only: invoice total minus cash, gift card and ID card
+                // paid. For example, total 50.00 with 20.00 cash prints $30.00. It uses the current
+                // culture's currency format, not minusFormat.
+                cardMessage += ESCph.escEmpOn + ESCph.escRight + space + "AMOUNT    " + (invoice.Total - cashPaid - invoice.PaidGift - invoice.CompanyPaid).ToString("C").PadLeft(10) + "\n\n";
                 // A positive card tip is printed as a figure. A zero tip prints blank TIP and
                 // TOTAL lines for writing in. The later branches are reached only when PaidCardTip
                 // is negative.
                 if (invoice.PaidCardTip > 0)
                 {
                     cardMessage += ESCph.escRight + space + "Tip       " + invoice.PaidCardTip.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                    cardMessage += ESCph.escRight + space + "Total     " + (invoice.Total - cashPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+                    cardMessage += ESCph.escRight + space + "Total     " + (invoice.Total - cashPaid - invoice.PaidGift - invoice.CompanyPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
                 }
                 else
                 if (invoice.PaidCardTip == 0)
@@ -591,11 +591,9 @@ namespace QuateRio.View
                             pd.Print();
                             pd.Dispose();
 
-                            // Returns here, so on this path the merchant copy below is not
-                            // printed.
-                            return;
                         }
-
+                        else
+                        {
                         cardMessage += ESCph.escCenter + "APPROVED\n\n";
                         cardMessage += ESCph.escCenter + "CUSTOMER COPY\n\n";
 
@@ -637,6 +635,7 @@ namespace QuateRio.View
                             ESCph.PrintString(StationSetting.ReceiptPrinter, cardMessage);
                             ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                         }
+                        }
                     }
                 }
 
@@ -677,11 +676,11 @@ namespace QuateRio.View
             cardMessage += "\n";
             cardMessage += ESCph.escLeft + space + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
 
-            cardMessage += ESCph.escEmpOn + ESCph.escRight + space + "AMOUNT    " + (invoice.Total - cashPaid).ToString("C").PadLeft(10) + "\n\n";
+            cardMessage += ESCph.escEmpOn + ESCph.escRight + space + "AMOUNT    " + (invoice.Total - cashPaid - invoice.PaidGift - invoice.CompanyPaid).ToString("C").PadLeft(10) + "\n\n";
             if (invoice.PaidCardTip > 0)
             {
                 cardMessage += ESCph.escRight + space + "Tip       " + invoice.PaidCardTip.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                cardMessage += ESCph.escRight + space + "Total     " + (invoice.Total - cashPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+                cardMessage += ESCph.escRight + space + "Total     " + (invoice.Total - cashPaid - invoice.PaidGift - invoice.CompanyPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
             }
             else
             if (invoice.PaidCardTip == 0)
