@@ -14,6 +14,8 @@ namespace QuateRio.View
     {
         private void processSuccess_0223_2023(ProcessTransResult result, PaymentResponse paymentResponse)
         {
+            bool trSaved = false;
+            bool approvedNotSaved = false;
             try
             {
                 // Card type and name are cleared first so values from an earlier attempt never
@@ -73,8 +75,9 @@ namespace QuateRio.View
 
                                 // The partial approval is saved before the dialog closes. If
                                 // logging or printing throws afterwards, the record already exists
-                                // even though the catch sets DialogResult to Cancel.
+                                // and the catch still closes the dialog with OK.
                                 saveTrToDB_New(paymentResponse, "22");
+                                trSaved = true;
 
                                 string contentPartial = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " +
                                    paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " +
@@ -101,6 +104,7 @@ namespace QuateRio.View
                                 txtPay.Text = PartialApprovedAmount;
 
                                 saveTrToDB_New(paymentResponse, "22");
+                                trSaved = true;
 
                                 string contentPartial = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " +
                                    paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " +
@@ -125,6 +129,7 @@ namespace QuateRio.View
                             // and the signature file name are set before any tip split or
                             // printing, so a later exception still leaves them set.
                             bWentThru = true;
+                            approvedNotSaved = true;
                             this.signFileNameTerminal = paymentResponse.SigFileName;
                             getEMVData(extData);
 
@@ -251,8 +256,8 @@ namespace QuateRio.View
                                 if (cbNoPrint.Checked == false)
                                 {
                                     // The outer split is on the configured number of card
-                                    // receipts. The "0" branch below still asks the customer, but
-                                    // it checks the count again before printing.
+                                    // receipts. The "0" branch below prints only through the
+                                    // second display's tip prompt and receipt question.
                                     if (Store.NoOfCreditReceipt != "0")
                                     {
                                         // The customer-facing question is only used when the
@@ -531,10 +536,10 @@ namespace QuateRio.View
                                                         frmPrint.WindowState = FormWindowState.Maximized;
                                                         frmPrint.invoice = invoice;
                                                         // The customer's answer is taken before the receipt
-                                                        // count is checked, so the question is shown even if
-                                                        // nothing can print.
+                                                        // count is checked. In this branch that check always
+                                                        // passes, so the answer decides what prints.
                                                         DialogResult result1 = frmPrint.ShowDialog();
-                                                        if (Store.NoOfCreditReceipt != "0")
+                                                        if (Store.NoOfCreditReceipt == "0")
                                                         {
                                                             if (result1 == DialogResult.OK)
                                                             {
@@ -691,6 +696,7 @@ namespace QuateRio.View
                             Approval = true;
                             AuthCode = paymentResponse.AuthCode;
                             RefNum = paymentResponse.RefNum;
+                            approvedNotSaved = false;
 
                             // A tip adjustment updates the existing record instead of saving a new
                             // transaction.
@@ -753,6 +759,24 @@ namespace QuateRio.View
             }
             catch (Exception error)
             {
+                // A full approval that was not saved yet is saved here, so the charged card is
+                // recorded and reported as approved.
+                if (approvedNotSaved)
+                {
+                    Approval = true;
+                    AuthCode = paymentResponse.AuthCode;
+                    RefNum = paymentResponse.RefNum;
+                    if (this.TransType == "ADJUST")
+                        updateTip();
+                    else
+                        CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind);
+                    trSaved = true;
+                }
+                if (trSaved)
+                {
+                    this.DialogResult = DialogResult.OK;
+                    return;
+                }
                 MyMessageBox.ShowMessage("Error - Please Try again.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 this.DialogResult = DialogResult.Cancel;
             }
