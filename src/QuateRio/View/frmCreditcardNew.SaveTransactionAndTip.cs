@@ -260,9 +260,9 @@ namespace QuateRio.View
                 ccTransaction.ExpDate = "";
                 ccTransaction.ID = 0;
                 ccTransaction.InvoiceNos = invoice.OrderNoH;
-                // An empty kind is stored as -1. Any other non-numeric text makes Convert.ToInt16
-                // throw, so nothing is saved and an empty string is returned.
-                if (parKinds == "")
+                // An empty or non-numeric kind is stored as -1.
+                short parsedKinds;
+                if (parKinds == "" || !Int16.TryParse(parKinds, out parsedKinds))
                 {
                     parKinds = "-1";
                 }
@@ -487,8 +487,8 @@ namespace QuateRio.View
         }
         /// <summary>
         /// Prints the card receipt (and the order receipt in the non-itemized case), then saves the
-        /// approved reply held in paymentResponseBackup. Printing comes first, so the save is
-        /// skipped if printing throws.
+        /// approved reply held in paymentResponseBackup. Printing comes first, and a printing
+        /// error is shown without skipping the save.
         /// </summary>
         private void processPrint_SaveDB()
         {
@@ -496,6 +496,8 @@ namespace QuateRio.View
             try
             {
                 #region //Credit Card Print  
+                try
+                {
                 if (Store.PrintingCreditcardWItems == "1")
                 {
                     if (Store.AllowMergeModifierPrice == "1")
@@ -538,6 +540,11 @@ namespace QuateRio.View
                         // Receipt Print
                         Util.receiptPrint_MultiLang(false, invoiceItemList.ToList<InvoiceItem>(), invoice, 0, false);
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
                 }
                 #endregion Credit Card Print
 
