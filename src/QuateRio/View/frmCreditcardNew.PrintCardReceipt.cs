@@ -108,14 +108,13 @@ namespace QuateRio.View
             sReceipt = sReceipt + ESCph.escLeft + spaceString + ESCph.escDoubleHeight + "Receipt No:" + ESCph.escBigCharOn + ("#" + invoice.OrderNoH).PadLeft(5) + "\n\n";
             // Total is expected to convert to a decimal. A non-numeric value throws here, after
             // the printer check has already passed.
-            Decimal amt = Convert.ToDecimal(Total);
+            Decimal amt = Convert.ToDecimal(Total) - invoice.PaidCardTip;
 
             sReceipt = sReceipt + ESCph.escClear + ESCph.escEmpOn + ESCph.escRight + spaceString + "AMOUNT    " + amt.ToString("C").PadLeft(10) + "\n\n";
 
-            // Suggested tips are percentages of the amount after discount, but the totals printed
-            // next to them add the tip to the undiscounted invoice.Amount. For example, with
-            // Amount 50, DiscAmount 10 and Tip1 15, the tip is 6.00 and the printed total is
-            // 56.00.
+            // Suggested tips are percentages of the amount after discount, and the totals printed
+            // next to them add the tip to the approved card amount. For example, with Amount 50,
+            // DiscAmount 10 and Tip1 15, the tip is 6.00, and an approved 43.20 prints 49.20.
             Decimal tip1C = (invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01m;
             Decimal tip2C = (invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01m;
             Decimal tip3C = (invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01m;
@@ -143,9 +142,9 @@ namespace QuateRio.View
 
                         sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n";
                         sReceipt = sReceipt + ESCph.escLeft + "              Suggested Tips:\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (invoice.Amount + tip1C).ToString("C") + ")\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (invoice.Amount + tip2C).ToString("C") + ")\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (invoice.Amount + tip3C).ToString("C") + ")\n\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (ApprovedAmount + tip1C).ToString("C") + ")\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (ApprovedAmount + tip2C).ToString("C") + ")\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (ApprovedAmount + tip3C).ToString("C") + ")\n\n";
                         sReceipt += "     ( )  ____________  _____________\n";
                         sReceipt += "           Custom Tips     Total \n";
                         sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n";
@@ -169,9 +168,9 @@ namespace QuateRio.View
                         {
                             sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n";
                             sReceipt = sReceipt + ESCph.escLeft + "              Suggested Tips:\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (invoice.Amount + tip1C).ToString("C") + ")\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (invoice.Amount + tip2C).ToString("C") + ")\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (invoice.Amount + tip3C).ToString("C") + ")\n\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (ApprovedAmount + tip1C).ToString("C") + ")\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (ApprovedAmount + tip2C).ToString("C") + ")\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (ApprovedAmount + tip3C).ToString("C") + ")\n\n";
                             sReceipt += "     ( )  ____________  _____________\n";
                             sReceipt += "           Custom Tips     Total \n";
                             sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n\n\n";
@@ -218,8 +217,7 @@ namespace QuateRio.View
                 else
                 {
                     // When terminal signatures are on, the customer copy ends with the signature
-                    // image and the method returns, so the second copy is never printed on this
-                    // path.
+                    // image, and the second copy follows below.
                     if (StationSetting.CreditCardSign)
                     {
 
@@ -236,9 +234,9 @@ namespace QuateRio.View
                         // Send the document to the printer. 
                         pd.Print();
                         pd.Dispose();
-                        return;
                     }
-
+                    else
+                    {
                     sReceipt = sReceipt + ESCph.escCenter + "APPROVED\n\n";
                     sReceipt = sReceipt + ESCph.escCenter + "CUSTOMER COPY\n\n";
                     // The short suggested-tip line prints only when PaidTip is zero,
@@ -268,6 +266,7 @@ namespace QuateRio.View
                     {
                         ESCph.PrintString(StationSetting.ReceiptPrinter, sReceipt);
                         ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
+                    }
                     }
                 }
             }
@@ -303,8 +302,8 @@ namespace QuateRio.View
 
             sReceipt += "\n";
             sReceipt = sReceipt + ESCph.escLeft + spaceString + ESCph.escDoubleHeight + "Receipt No:" + ESCph.escBigCharOn + ("#" + invoice.OrderNoH).PadLeft(5) + "\n\n";
-            // Here the card tip is subtracted from Total before printing AMOUNT, which the first
-            // copy does not do. Because the Total line adds the tip back, it shows the original
+            // Here the card tip is subtracted from Total before printing AMOUNT, as in the first
+            // copy. Because the Total line adds the tip back, it shows the original
             // Total.
             amt = Convert.ToDecimal(Total) - invoice.PaidCardTip;
 
@@ -326,9 +325,9 @@ namespace QuateRio.View
                     {
                         sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n";
                         sReceipt = sReceipt + ESCph.escLeft + "              Suggested Tips:\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (invoice.Amount + tip1C).ToString("C") + ")\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (invoice.Amount + tip2C).ToString("C") + ")\n";
-                        sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (invoice.Amount + tip3C).ToString("C") + ")\n\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (ApprovedAmount + tip1C).ToString("C") + ")\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (ApprovedAmount + tip2C).ToString("C") + ")\n";
+                        sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (ApprovedAmount + tip3C).ToString("C") + ")\n\n";
                         sReceipt += "     ( )  ____________  _____________\n";
                         sReceipt += "           Custom Tips     Total \n";
                         sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n\n\n";
@@ -347,9 +346,9 @@ namespace QuateRio.View
                         {
                             sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n";
                             sReceipt = sReceipt + ESCph.escLeft + "              Suggested Tips:\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (invoice.Amount + tip1C).ToString("C") + ")\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (invoice.Amount + tip2C).ToString("C") + ")\n";
-                            sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (invoice.Amount + tip3C).ToString("C") + ")\n\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip1.ToString() + "% (Tips" + tip1C.ToString("C") + " Total" + (ApprovedAmount + tip1C).ToString("C") + ")\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip2.ToString() + "% (Tips" + tip2C.ToString("C") + " Total" + (ApprovedAmount + tip2C).ToString("C") + ")\n";
+                            sReceipt = sReceipt + "     ( ) " + Store.Tip3.ToString() + "% (Tips" + tip3C.ToString("C") + " Total" + (ApprovedAmount + tip3C).ToString("C") + ")\n\n";
                             sReceipt += "     ( )  ____________  _____________\n";
                             sReceipt += "           Custom Tips     Total \n";
                             sReceipt = sReceipt + ESCph.escLeft + " ======================================== \n\n\n";
