@@ -266,7 +266,7 @@ namespace QuateRio.View
 
                                 // The program records whether the cut fell on a space, so the next
                                 // line knows whether a word was broken.
-                                if (itemName.Substring(0, (itemNameLenthLimit + 6) - buf).Last() == ' ')
+                                if (itemName2.EndsWith(" "))
                                     isPreviousSpace = true;
                                 else
                                     isPreviousSpace = false;
@@ -306,10 +306,8 @@ namespace QuateRio.View
                                 else
                                     isPreviousSpace = false;
                             }
-                            // limitLen - buf2 equals the number of chars just printed. For
-                            // example, 20 ASCII plus 3 wide chars give 29 bytes and buf2 = 3, so
-                            // limitLen = 26 and 26 - 3 = 23 chars are removed.
-                            itemName = itemName.Substring(limitLen - buf2);
+                            // This removes exactly the chars just printed.
+                            itemName = itemName.Substring(itemName2.Length);
                         }
                         else
                         {
@@ -437,7 +435,7 @@ namespace QuateRio.View
                                     }
                                     // This removes exactly the chars printed on this line, using
                                     // the same arithmetic as for item names.
-                                    modifierName = modifierName.Substring(limitLen - buf2);
+                                    modifierName = modifierName.Substring(modifierName2.Length);
                                 }
                                 else
                                 {
@@ -622,7 +620,7 @@ namespace QuateRio.View
 
                 // Suggested tips are percentages of the amount minus the fixed discount. For
                 // example, Amount 50, DiscAmount 10 and Tip1 18 give 7.20. The "Total" on the same
-                // line adds that tip to the full Amount, giving 57.20.
+                // line adds that tip to ApprovedAmount.
                 decimal Tip1 = (invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01M;
                 decimal Tip2 = (invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01M;
                 decimal Tip3 = (invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01M;
@@ -643,9 +641,9 @@ namespace QuateRio.View
                                 printData += ESCph.escLeft + " ======================================== \n";
                                 printData += ESCph.escLeft + "              Suggested Tips:\n";
 
-                                printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                                printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                                printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                                printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                                printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                                printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                                 printData += "     ( )  ____________  _____________\n";
                                 printData += "           Custom Tips     Total \n";
@@ -670,9 +668,9 @@ namespace QuateRio.View
                             printData += ESCph.escLeft + " ======================================== \n";
                             printData += ESCph.escLeft + "              Suggested Tips:\n";
 
-                            printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                            printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                            printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                            printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                            printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                            printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                             printData += "     ( )  ____________  _____________\n";
                             printData += "           Custom Tips     Total \n";
@@ -695,9 +693,9 @@ namespace QuateRio.View
                             printData += ESCph.escLeft + " ======================================== \n";
                             printData += ESCph.escLeft + "              Suggested Tips:\n";
 
-                            printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                            printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                            printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                            printData += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                            printData += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                            printData += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                             printData += "     ( )  ____________  _____________\n";
                             printData += "           Custom Tips     Total \n";
@@ -844,9 +842,9 @@ namespace QuateRio.View
                                 printData2 += ESCph.escLeft + " ======================================== \n";
                                 printData2 += ESCph.escLeft + "              Suggested Tips:\n";
 
-                                printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                                printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                                printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                                printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                                printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                                printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                                 printData2 += "     ( )  ____________  _____________\n";
                                 printData2 += "           Custom Tips     Total \n";
@@ -868,9 +866,9 @@ namespace QuateRio.View
                         {
                             printData2 += ESCph.escLeft + " ======================================== \n";
 
-                            printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                            printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                            printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                            printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                            printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                            printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                             printData2 += "     ( )  ____________  _____________\n";
                             printData2 += "           Custom Tips     Total \n";
@@ -892,9 +890,9 @@ namespace QuateRio.View
                         {
                             printData2 += ESCph.escLeft + " ======================================== \n";
 
-                            printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (invoice.Amount + Tip1).ToString("C") + ")\n";
-                            printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (invoice.Amount + Tip2).ToString("C") + ")\n";
-                            printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (invoice.Amount + Tip3).ToString("C") + ")\n\n";
+                            printData2 += "     ( ) " + Store.Tip1.ToString() + "% (Tips" + Tip1.ToString("C") + " Total" + (ApprovedAmount + Tip1).ToString("C") + ")\n";
+                            printData2 += "     ( ) " + Store.Tip2.ToString() + "% (Tips" + Tip2.ToString("C") + " Total" + (ApprovedAmount + Tip2).ToString("C") + ")\n";
+                            printData2 += "     ( ) " + Store.Tip3.ToString() + "% (Tips" + Tip3.ToString("C") + " Total" + (ApprovedAmount + Tip3).ToString("C") + ")\n\n";
 
                             printData2 += "     ( )  ____________  _____________\n";
                             printData2 += "           Custom Tips     Total \n";
