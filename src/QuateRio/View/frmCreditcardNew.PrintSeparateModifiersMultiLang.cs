@@ -274,7 +274,7 @@ namespace QuateRio.View
                                 // VLT records whether the cut fell right after a space. If it did,
                                 // the next row starts a new word and gets no leading "-" to mark a
                                 // split word.
-                                if (ItemDescription.Substring(0, 27 - (two_byte_W)).Last() == ' ')
+                                if (tempItemDescription.Last() == ' ')
                                 {
                                     VLT = true;
                                 }
@@ -317,7 +317,7 @@ namespace QuateRio.View
                                     strTmpMemo = strTmpMemo + Util.UnicodeSubstring(ItemDescription, 27).PadRight(28 - TempLength, ' ') + "          \n";
                                 }
 
-                                if (ItemDescription.Substring(0, 27).Last() == ' ')
+                                if (tempItemDescription.Last() == ' ')
                                 {
                                     VLT = true;
                                 }
@@ -326,12 +326,10 @@ namespace QuateRio.View
                                     VLT = false;
                                 }
                             }
-                            // Advances past exactly the characters just printed. unicodecount -
-                            // TempLength equals bytes minus twice the wide count. That is 27 for
-                            // plain ASCII, and n for n three-byte characters (3n - n - n). The
-                            // loop has no increment; it ends only because ItemDescription shrinks
-                            // here or is cleared in the short branch.
-                            ItemDescription = ItemDescription.Substring(unicodecount - TempLength);
+                            // Advances past exactly the characters just printed. The loop has
+                            // no increment; it ends only because ItemDescription shrinks here or
+                            // is cleared in the short branch.
+                            ItemDescription = ItemDescription.Substring(tempItemDescription.Length);
                         }
                         else
                         {
@@ -469,7 +467,7 @@ namespace QuateRio.View
 
                                     // Same advance rule as for item names: it skips exactly the
                                     // characters printed on this row.
-                                    ModDes = ModDes.Substring(unicodecount - TempLength);
+                                    ModDes = ModDes.Substring(tempModDes.Length);
                                 }
                                 else
                                 {
@@ -673,9 +671,9 @@ namespace QuateRio.View
                 }
                 strTemp = strTemp + "\n";
                 strTemp = strTemp + ESCph.escLeft + totalLeft + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
-                // Suggested tips are percentages of Amount less DiscAmount, but each shown total
-                // adds the tip to the full Amount. Example: Amount 50.00, DiscAmount 10.00, Tip1
-                // 15 gives a 6.00 tip and a total of 56.00.
+                // Suggested tips are percentages of Amount less DiscAmount, and each shown total
+                // adds the tip to ApprovedAmount. Example: Amount 50.00, DiscAmount 10.00, Tip1
+                // 15 gives a 6.00 tip.
                 var TipOption1 = (invoice.Amount - invoice.DiscAmount) * Common.Store.Tip1 * 0.01m;
                 var TipOption2 = (invoice.Amount - invoice.DiscAmount) * Common.Store.Tip2 * 0.01m;
                 var TipOption3 = (invoice.Amount - invoice.DiscAmount) * Common.Store.Tip3 * 0.01m;
@@ -696,9 +694,9 @@ namespace QuateRio.View
                             if (Common.Store.TipGuideOption == 2)
                             {
                                 strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                                 strTemp = strTemp + "     ( )  ____________  _____________\n";
                                 strTemp = strTemp + "           Custom Tips     Total \n";
                                 strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
@@ -719,9 +717,9 @@ namespace QuateRio.View
                         {
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
                             strTemp = strTemp + ESCph.escLeft + "              Suggested Tips:\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                             strTemp = strTemp + "     ( )  ____________  _____________\n";
                             strTemp = strTemp + "           Custom Tips     Total \n";
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
@@ -741,9 +739,9 @@ namespace QuateRio.View
                         {
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
                             strTemp = strTemp + ESCph.escLeft + "              Suggested Tips:\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                             strTemp = strTemp + "     ( )  ____________  _____________\n";
                             strTemp = strTemp + "           Custom Tips     Total \n";
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
@@ -880,9 +878,9 @@ namespace QuateRio.View
                             {
                                 strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
                                 strTemp = strTemp + ESCph.escLeft + "              Suggested Tips:\n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                                strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                                strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                                 strTemp = strTemp + "     ( )  ____________  _____________\n";
                                 strTemp = strTemp + "           Custom Tips     Total \n";
                                 strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
@@ -903,9 +901,9 @@ namespace QuateRio.View
                         {
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
                             strTemp = strTemp + ESCph.escLeft + "              Suggested Tips:\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                             strTemp = strTemp + "     ( )  ____________  _____________\n";
                             strTemp = strTemp + "           Custom Tips     Total \n";
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
@@ -925,9 +923,9 @@ namespace QuateRio.View
                         {
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n";
                             strTemp = strTemp + ESCph.escLeft + "              Suggested Tips:\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (invoice.Amount + TipOption1).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (invoice.Amount + TipOption2).ToString("C") + ")\n";
-                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (invoice.Amount + TipOption3).ToString("C") + ")\n\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip1.ToString() + "% (Tips" + TipOption1.ToString("C") + " Total" + (ApprovedAmount + TipOption1).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip2.ToString() + "% (Tips" + TipOption2.ToString("C") + " Total" + (ApprovedAmount + TipOption2).ToString("C") + ")\n";
+                            strTemp = strTemp + "     ( ) " + Common.Store.Tip3.ToString() + "% (Tips" + TipOption3.ToString("C") + " Total" + (ApprovedAmount + TipOption3).ToString("C") + ")\n\n";
                             strTemp = strTemp + "     ( )  ____________  _____________\n";
                             strTemp = strTemp + "           Custom Tips     Total \n";
                             strTemp = strTemp + ESCph.escLeft + " ======================================== \n\n\n";
