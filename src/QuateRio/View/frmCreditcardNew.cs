@@ -20,12 +20,16 @@ namespace QuateRio.View
     {
         /// <summary>
         /// Handles the terminal's reply for one card payment: a partial approval, a full approval
-        /// (tip split, receipts, log, save) or a decline. Any exception ends in a generic warning
-        /// and sets DialogResult to Cancel, so the caller sees a cancelled payment even if an
-        /// earlier step, such as a save or a print, already ran.
+        /// (tip split, receipts, log, save) or a decline. If a full approval throws before its save
+        /// starts, the charge is still recorded and DialogResult is OK, as it is when a partial
+        /// approval throws after its save. Any other exception ends in a generic warning and sets
+        /// DialogResult to Cancel.
         /// </summary>
         private void processSuccess(ProcessTransResult result, PaymentResponse paymentResponse)
         {
+            bool bCardApproved = false;
+            bool bSaveStarted = false;
+            bool bPartialSaved = false;
             try
             {
                 // Card type and name are cleared first, so a decline or a missing response never
@@ -103,6 +107,7 @@ namespace QuateRio.View
                                     // "22" is the entry kind passed for partial approvals; the
                                     // full approval passes EntryKind instead.
                                     saveTrToDB_New(paymentResponse, "22");
+                                    bPartialSaved = true;
                                     
                                     string str = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     // The log file name joins month, day and year without padding,
@@ -125,6 +130,7 @@ namespace QuateRio.View
                                     this.txtPay.Text = this.PartialApprovedAmount;
 
                                     saveTrToDB_New(paymentResponse, "22");
+                                    bPartialSaved = true;
 
                                     string str = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     QuateRio.Common.Util.writeLogToFile(str, DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt");
@@ -144,6 +150,7 @@ namespace QuateRio.View
                                 // Set before anything else on a full approval, so later code can
                                 // tell the card went through even if printing or saving fails.
                                 bWentThru = true;
+                                bCardApproved = true;
                                 signFileNameTerminal = paymentResponse.SigFileName;
 
                                 getEMVData(xmdData);
@@ -515,10 +522,9 @@ namespace QuateRio.View
                                                             DialogResult ret = frmPrintQuestion.ShowDialog();
 
                                                             // NoOfCreditReceipt was already "0" to reach this
-                                                            // branch, so this test is always false. The
-                                                            // customer's answer is read but nothing prints and
-                                                            // b2ndNoPrint is never set.
-                                                            if (Store.NoOfCreditReceipt != "0")
+                                                            // branch, so this test always passes and the
+                                                            // customer's answer decides what prints.
+                                                            if (Store.NoOfCreditReceipt == "0")
                                                             {
                                                                 if (ret == DialogResult.OK)
                                                                 {
@@ -650,6 +656,7 @@ namespace QuateRio.View
                                 this.Approval = true;
                                 this.AuthCode = paymentResponse.AuthCode;
                                 this.RefNum = paymentResponse.RefNum;
+                                bSaveStarted = true;
                                 if (TransType == "ADJUST")
                                 {
                                     // An ADJUST only changes the tip on an existing charge, so no
@@ -725,6 +732,31 @@ namespace QuateRio.View
             }
             catch (Exception)
             {
+                // A partial approval already saved closes with OK.
+                if (bPartialSaved)
+                {
+                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return;
+                }
+                // A charge already approved on the card is still recorded and reported as approved.
+                if (bCardApproved && !bSaveStarted)
+                {
+                    try
+                    {
+                        this.Approval = true;
+                        this.AuthCode = paymentResponse.AuthCode;
+                        this.RefNum = paymentResponse.RefNum;
+                        if (TransType == "ADJUST")
+                            updateTip();
+                        else
+                            CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind);
+                        DialogResult = System.Windows.Forms.DialogResult.OK;
+                        return;
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 MyMessageBox.ShowMessage("Error - Please Try again.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Warning");
                 DialogResult = System.Windows.Forms.DialogResult.Cancel;
             }
