@@ -251,7 +251,7 @@ namespace QuateRio.View
                     // Newlines inside a name would break the column layout, so they are turned
                     // into spaces before wrapping.
                     tmpContent = tmpContent.Replace('\n', ' ');
-                    for (int i = 0; i < tmpContent.Trim().Length; i++)
+                    for (int i = 0; tmpContent.Trim().Length > 0; i++)
                     {
                         if (firstLine)
                             strItems += invoiceItem.Quantity.ToString().PadLeft(3, ' ') + " ";
@@ -378,7 +378,7 @@ namespace QuateRio.View
                             tmpContent = modifier.Name;
                             firstLine = true;
 
-                            for (int i = 0; i < tmpContent.Length; i++)
+                            for (int i = 0; tmpContent.Length > 0; i++)
                             {
                                 if (firstLine)
                                     modifContent += modifier.Quantity.ToString().PadLeft(5, ' ') + " ";
@@ -757,8 +757,7 @@ namespace QuateRio.View
                     else
                     {
                         // When the terminal captures signatures, the text is sent and then a
-                        // signature-image page follows. The method then returns at once, so no
-                        // merchant copy is printed on this path.
+                        // signature-image page follows. The merchant copy comes after it.
                         if (StationSetting.CreditCardSign == true)
                         {
                             QuateRio.Common.ESCph.PrintString(StationSetting.ReceiptPrinter, outsideTbl);
@@ -777,9 +776,9 @@ namespace QuateRio.View
                             pd.Print();
 
                             pd.Dispose();
-                            return;
                         }
-
+                        else
+                        {
                         outsideTbl = outsideTbl + ESCph.escCenter + "APPROVED" + '\n' + '\n';
                         outsideTbl = outsideTbl + ESCph.escCenter + "CUSTOMER COPY" + '\n' + '\n';
 
@@ -825,6 +824,7 @@ namespace QuateRio.View
                         {
                             ESCph.PrintString(StationSetting.ReceiptPrinter, outsideTbl);
                             ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
+                        }
                         }
                     }
                 }
