@@ -53,8 +53,8 @@ namespace QuateRio.View
                 currentDir = currentDir + "\\Sign\\" + invoice.OrderID.ToString() + ".bmp" ;
                 if (File.Exists(currentDir))
                 {
-                    System.Drawing.Image _img = System.Drawing.Image.FromFile(currentDir);
-                    e.Graphics.DrawImage(_img, xMargin, yMargin, 270, 80);
+                    using (System.Drawing.Image _img = System.Drawing.Image.FromFile(currentDir))
+                        e.Graphics.DrawImage(_img, xMargin, yMargin, 270, 80);
                 }
 
                 // The band is added even when no image was drawn, so the merchant label position
@@ -137,8 +137,8 @@ namespace QuateRio.View
                 currentDir = currentDir + "\\Sign\\" + invoice.OrderID.ToString() + ".bmp";
                 if (File.Exists(currentDir))
                 {
-                    System.Drawing.Image _img = System.Drawing.Image.FromFile(currentDir);
-                    e.Graphics.DrawImage(_img, xMargin, yMargin, 270, 80);
+                    using (System.Drawing.Image _img = System.Drawing.Image.FromFile(currentDir))
+                        e.Graphics.DrawImage(_img, xMargin, yMargin, 270, 80);
 
                     // Same 88-unit band as the merchant copy, e.g. the label starts at -10 + 88 =
                     // 78.
