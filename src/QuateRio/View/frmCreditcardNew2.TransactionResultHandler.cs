@@ -266,8 +266,10 @@ namespace QuateRio.View
                                 }
 
                                 // With cbNoPrint checked, no card receipt and no event-message
-                                // copy is printed. The log line and the database save still
-                                // happen.
+                                // copy is printed. A printing error is shown, and the log line and
+                                // the database save still happen.
+                                try
+                                {
                                 if (!this.cbNoPrint.Checked)
                                 { 
                                     // When NoOfCreditReceipt is "0", receipts are only printed
@@ -594,11 +596,11 @@ namespace QuateRio.View
                                                         frm.invoice = this.invoice;
 
                                                         // The answer is read before NoOfCreditReceipt is
-                                                        // checked. The customer is asked even when the next
-                                                        // test lets nothing print.
+                                                        // checked. In this branch the next test always
+                                                        // passes, so the answer decides what prints.
                                                         DialogResult dr = frm.ShowDialog();
 
-                                                        if (Store.NoOfCreditReceipt != "0")
+                                                        if (Store.NoOfCreditReceipt == "0")
                                                         {
                                                             if (dr == DialogResult.OK)
                                                             {
@@ -749,6 +751,12 @@ namespace QuateRio.View
 
                                         }
                                     }
+                                }
+                                }
+                                catch (Exception exPrint)
+                                {
+                                    QuateRio.Common.MyMessageBox.ShowMessage("Receipt printing error : " + exPrint.Message, "Warning", MessageBoxButtons.OK,
+                                           MessageBoxIcon.Asterisk, "Warning");
                                 }
                             }
 
