@@ -39,9 +39,10 @@ namespace QuateRio.View
 					// instead.
 					if (i >= GlobalData.ReportStatus.Length / 2)
 					{
+						int code = num;
 						MethodInvoker method_ = delegate()
 						{
-							this.messageBoxTimeOut.Show(num.ToString(), num.ToString(), 30000);
+							this.messageBoxTimeOut.Show(code.ToString(), code.ToString(), 30000);
 						};
 						base.BeginInvoke(method_);
 					}
