@@ -13,10 +13,14 @@ namespace QuateRio.View
         /// Handles a finished card transaction on the terminal. It sorts the response into a full
         /// approval, a partial approval or a decline, then updates the invoice, prints, logs and
         /// saves. Any exception in the steps below shows a retry message and closes the form with
-        /// Cancel, so a failure after the host has approved still closes as Cancel.
+        /// Cancel, unless the host already gave a full approval that was not yet saved; that
+        /// approval is then saved and the form closes with OK. A partial approval that was
+        /// already saved also closes with OK.
         /// </summary>
         private void processSuccess(POSLink.ProcessTransResult result, POSLink.PaymentResponse paymentResponse)
         {
+            bool approvedNotSaved = false;
+            bool partialSaved = false;
             try
             {
                 CardType = "";
@@ -76,6 +80,7 @@ namespace QuateRio.View
                                     // instead of EntryKind, and the returned id is not kept in
                                     // CCTransactionsID.
                                     saveTrToDB_New(paymentResponse, "22");
+                                    partialSaved = true;
                                     string msg = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     // The log file name is month, day and year joined without
                                     // padding or separators, so "1112024" can mean January 11 or
@@ -94,6 +99,7 @@ namespace QuateRio.View
                                     PartialApprovedAmount = (Convert.ToDecimal(paymentResponse.ApprovedAmount) * 0.01m).ToString();
                                     txtPay.Text = PartialApprovedAmount;
                                     saveTrToDB_New(paymentResponse, "22");
+                                    partialSaved = true;
                                     string msg = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     string FilePath = System.DateTime.Now.Month.ToString() + System.DateTime.Now.Day.ToString() + System.DateTime.Now.Year + "-CardLog.txt";
                                     Util.writeLogToFile(msg, FilePath);
@@ -111,6 +117,7 @@ namespace QuateRio.View
                                 // step throws.
                                 bWentThru = true;
                                 signFileNameTerminal = paymentResponse.SigFileName;
+                                approvedNotSaved = true;
 
                                 getEMVData(extData);
 
@@ -518,11 +525,9 @@ namespace QuateRio.View
                                                             _Form1.WindowState = FormWindowState.Maximized;
                                                             _Form1.invoice = invoice;
                                                             DialogResult reDr = _Form1.ShowDialog();
-                                                            // The dialog is still shown, and its answer still
-                                                            // sets b2ndNoPrint, but receipts are only printed
-                                                            // from here when NoOfCreditReceipt is not "0". In
-                                                            // this branch that test is always false.
-                                                            if (Store.NoOfCreditReceipt != "0")
+                                                            // NoOfCreditReceipt is always "0" in this branch,
+                                                            // so the customer's answer decides what prints.
+                                                            if (Store.NoOfCreditReceipt == "0")
                                                             {
                                                                 if (reDr == System.Windows.Forms.DialogResult.OK)
                                                                 {
@@ -686,12 +691,13 @@ namespace QuateRio.View
                                 // new row and does not set CCTransactionsID.
                                 if (TransType == "ADJUST")
                                 {
+                                    approvedNotSaved = false;
                                     updateTip();
                                 }
                                 else if (ProcessedTotal > Convert.ToDecimal(Total))
-                                { CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind); }
+                                { approvedNotSaved = false; CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind); }
                                 else
-                                { CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind); }
+                                { approvedNotSaved = false; CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind); }
 
                                 DialogResult = System.Windows.Forms.DialogResult.OK;
                             }
@@ -715,6 +721,7 @@ namespace QuateRio.View
                                     PartialApprovedAmount = (Convert.ToDecimal(paymentResponse.ApprovedAmount) * 0.01m).ToString();
                                     txtPay.Text = PartialApprovedAmount;
                                     saveTrToDB_New(paymentResponse, "22");
+                                    partialSaved = true;
                                     string msg = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     string FilePath = System.DateTime.Now.Month.ToString() + System.DateTime.Now.Day.ToString() + System.DateTime.Now.Year + "-CardLog.txt";
                                     Util.writeLogToFile(msg, FilePath);
@@ -729,6 +736,7 @@ namespace QuateRio.View
                                     PartialApprovedAmount = (Convert.ToDecimal(paymentResponse.ApprovedAmount) * 0.01m).ToString();
                                     txtPay.Text = PartialApprovedAmount;
                                     saveTrToDB_New(paymentResponse, "22");
+                                    partialSaved = true;
                                     string msg = " : Partial Approved : " + paymentResponse.BogusAccountNum + " : " + paymentResponse.RequestedAmount + "-" + paymentResponse.ApprovedAmount + " " + paymentResponse.AuthCode + " " + paymentResponse.ResultCode + " " + paymentResponse.ResultTxt + " " + paymentResponse.RefNum + " " + paymentResponse.ExtData;
                                     string FilePath = System.DateTime.Now.Month.ToString() + System.DateTime.Now.Day.ToString() + System.DateTime.Now.Year + "-CardLog.txt";
                                     Util.writeLogToFile(msg, FilePath);
@@ -778,6 +786,24 @@ namespace QuateRio.View
             }
             catch (System.Exception)
             {
+                if (partialSaved)
+                {
+                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return;
+                }
+                if (approvedNotSaved)
+                {
+                    approvedNotSaved = false;
+                    Approval = true;
+                    AuthCode = paymentResponse.AuthCode;
+                    RefNum = paymentResponse.RefNum;
+                    if (TransType == "ADJUST")
+                    { updateTip(); }
+                    else
+                    { CCTransactionsID = saveTrToDB_New(paymentResponse, EntryKind); }
+                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return;
+                }
                 MyMessageBox.ShowMessage("Error - Please Try again.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information, "Warning");
                 DialogResult = System.Windows.Forms.DialogResult.Cancel;
             }
