@@ -267,11 +267,15 @@ namespace QuateRio.View
                 cc.ExpDate = "";
                 cc.ID = 0;
                 cc.InvoiceNos = invoice.OrderNoH;
-                // An empty kind is treated as -1. A non-numeric or out-of-range kind throws, and
-                // the record is not saved.
+                // An empty kind is treated as -1. A non-numeric kind is stored as 99, like the
+                // entry mode. An out-of-range kind throws, and the record is not saved.
                 if (parKinds == "")
                 {
                     parKinds = "-1";
+                }
+                else if (!Util.checkDouble(parKinds))
+                {
+                    parKinds = "99";
                 }
                 cc.Kinds = Convert.ToInt16(parKinds);
                 cc.Message = paymentResponse.ResultTxt;
@@ -483,12 +487,14 @@ namespace QuateRio.View
         /// Prints the card receipt according to the store settings, logs the approval, and then
         /// records it. When TransType is "ADJUST", only the tip is updated, so no new transaction
         /// row is created. Receipts are skipped for the PAX WIRELESS integration when
-        /// NoCCReceiptToInvPrinter is set.
+        /// NoCCReceiptToInvPrinter is set. A printing error is shown without skipping the save.
         /// </summary>
         private void processPrint_SaveDB()
         {
             try
             {
+                try
+                {
                 if (QuateRio.Common.Store.PrintingCreditcardWItems == "1")
                 {
                     if (QuateRio.Common.Store.AllowMergeModifierPrice == "1")
@@ -530,6 +536,11 @@ namespace QuateRio.View
                         QuateRio.Common.Util.receiptPrint_MultiLang(false, invoiceItemList.ToList(), invoice, Decimal.Zero, false);
                     }
 
+                }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
                 }
                 // Log........per Bogus + 금액(total + tip)
                 string cardLogFileName = DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt";
