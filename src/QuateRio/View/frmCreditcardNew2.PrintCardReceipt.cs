@@ -255,8 +255,8 @@ public partial class frmCreditcardNew2 : Form
 			}
 			else
 			{
-				// With CreditCardSign, this prints the text and then the terminal signature image,
-				// and returns. The merchant copy further down is then never printed on this call.
+				// With CreditCardSign, this prints the text and then the terminal signature image.
+				// The merchant copy further down follows.
 				if (StationSetting.CreditCardSign)
 				{
 					ESCph.PrintString(StationSetting.ReceiptPrinter, receipt);
@@ -271,8 +271,9 @@ public partial class frmCreditcardNew2 : Form
 					printDocument.PrinterSettings = printerSettings;
 					printDocument.Print();
 					printDocument.Dispose();
-					return;
 				}
+				else
+				{
 				receipt = receipt + ESCph.escCenter + "APPROVED\n\n";
 				receipt = receipt + ESCph.escCenter + "CUSTOMER COPY\n\n";
 				if (invoice.PaidTip == 0m && Common.Store.ShowSugTipCCReceipt == "1")
@@ -299,6 +300,7 @@ public partial class frmCreditcardNew2 : Form
 				{
 					ESCph.PrintString(StationSetting.ReceiptPrinter, receipt);
 					ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
+				}
 				}
 			}
 		}
@@ -341,8 +343,8 @@ public partial class frmCreditcardNew2 : Form
 			if (invoice.PaidCardTip > 0m)
 			{
 				receipt = receipt + ESCph.escRight + indent + "Tip       " + invoice.PaidCardTip.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-				// On this copy, Total is the amount plus the card tip, without ZeropayAmount.
-				receipt = receipt + ESCph.escRight + indent + "Total     " + (amount + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+				// On this copy, Total is the amount plus the card tip and ZeropayAmount.
+				receipt = receipt + ESCph.escRight + indent + "Total     " + (amount + invoice.PaidCardTip + ZeropayAmount).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
 			}
 			else if (StationSetting.SecondDisplay != "1" || StationSetting.ScreenTipPrompt != "1" || invoice.PaidCardTip != 0m)
 			{
