@@ -277,7 +277,7 @@ namespace QuateRio.View
                                 strSubItem += Common.Util.UnicodeSubstring(str1stRowName, 27).PadRight(28 - lastCharMinus, ' ');
                                 // just_skip records whether the first chunk ended on a space. The
                                 // next chunk then gets no "-" continuation mark.
-                                if (str1stRowName.Substring(0, 27 - btsMinus).Last() == ' ')
+                                if (Common.Util.UnicodeSubstring(str1stRowName, 27).Last() == ' ')
                                 {
                                     just_skip = true;
                                 }
@@ -323,10 +323,8 @@ namespace QuateRio.View
                                 else
                                     just_skip = false;
                             }
-                            // Cuts off the part that was just printed. casesNumExtra -
-                            // lastCharMinus is the printed chunk's column width minus its
-                            // wide-character allowance.
-                            str1stRowName = str1stRowName.Substring(casesNumExtra - lastCharMinus);
+                            // Cuts off the part that was just printed.
+                            str1stRowName = str1stRowName.Substring(lastChar.Length);
                         }
                         else
                         {
@@ -433,7 +431,7 @@ namespace QuateRio.View
                                         casesNumExtra = btsStrLastChar2 - lastCharMinus;
                                         // Checks the character just after the 27-column cut. If it
                                         // is a space, the cut falls between words.
-                                        lastChar2 = modifier_Name.Substring(casesNumExtra - lastCharMinus, 1);
+                                        lastChar2 = modifier_Name.Substring(lastChar2.Length, 1);
                                         if (lastChar2 == " ")
                                         {
                                             lastChar = Common.Util.UnicodeSubstring(modifier_Name, 27);
@@ -449,6 +447,7 @@ namespace QuateRio.View
                                             // space so that a word is not split. If the first 27
                                             // characters contain no space, LastIndexOf returns -1.
                                             int lastSpace = lastChar.LastIndexOf(' ');
+                                            if (lastSpace < 0) lastSpace = 27;
                                             lastChar = Common.Util.UnicodeSubstring(modifier_Name, lastSpace);
                                             int btsStrLastChar = System.Text.Encoding.UTF8.GetByteCount(lastChar);
                                             lastCharMinus = (btsStrLastChar - lastChar.Length) / 2;
@@ -490,7 +489,7 @@ namespace QuateRio.View
                                             item_modifier_Name += Common.Util.UnicodeSubstring(modifier_Name, 27).PadRight(26 - lastCharMinus, ' ') + "\n";
                                         }
                                     }
-                                    modifier_Name = modifier_Name.Substring(casesNumExtra - lastCharMinus);
+                                    modifier_Name = modifier_Name.Substring(lastChar.Length);
                                 }
                                 else
                                 {
