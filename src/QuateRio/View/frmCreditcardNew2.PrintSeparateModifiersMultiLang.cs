@@ -309,7 +309,7 @@ namespace QuateRio.View
                                         itemLines += Common.Util.UnicodeSubstring(itemName, 27).PadRight(28 - partWideCount, ' ');
                                         // Notes whether the cut fell right after a space. If not,
                                         // the next row starts with "-" to show a broken word.
-                                        if (itemName.Substring(0, 27 - wideCount).Last<char>() == ' ')
+                                        if (linePart.Last<char>() == ' ')
                                         {
                                             endsWithSpace = true;
                                         }
@@ -360,11 +360,9 @@ namespace QuateRio.View
                                             endsWithSpace = false;
                                         }
                                     }
-                                    // Moves past what was just printed. partWidth - partWideCount
-                                    // gives back the piece's character count when it has one wide
-                                    // character or fewer, and the loop ends only when the rest of
-                                    // the name, trimmed, is empty.
-                                    itemName = itemName.Substring(partWidth - partWideCount);
+                                    // Moves past what was just printed, and the loop ends only
+                                    // when the rest of the name, trimmed, is empty.
+                                    itemName = itemName.Substring(linePart.Length);
                                 }
                                 else
                                 {
@@ -472,7 +470,7 @@ namespace QuateRio.View
                                                 int firstPartBytes = Encoding.UTF8.GetByteCount(firstPart);
                                                 segmentWideCount = (firstPartBytes - firstPart.Length) / 2;
                                                 segmentWidth = firstPartBytes - segmentWideCount;
-                                                firstPart = modifierName.Substring(segmentWidth - segmentWideCount, 1);
+                                                firstPart = modifierName.Substring(firstPart.Length, 1);
                                                 if (firstPart == " ")
                                                 {
                                                     segment = Common.Util.UnicodeSubstring(modifierName, 27);
@@ -485,9 +483,9 @@ namespace QuateRio.View
                                                 {
                                                     segment = Common.Util.UnicodeSubstring(modifierName, 27);
                                                     int lastSpace = segment.LastIndexOf(' ');
-                                                    // The cut back assumes the first 27 characters hold
-                                                    // a space. LastIndexOf returns -1 when there is
-                                                    // none.
+                                                    // With no space in the first 27 characters, the cut
+                                                    // stays at 27 columns and the word is split.
+                                                    if (lastSpace < 0) lastSpace = 27;
                                                     segment = Common.Util.UnicodeSubstring(modifierName, lastSpace);
                                                     int segmentBytes = Encoding.UTF8.GetByteCount(segment);
                                                     segmentWideCount = (segmentBytes - segment.Length) / 2;
@@ -521,7 +519,7 @@ namespace QuateRio.View
                                             }
                                             // Moves past what this row printed, measured the same
                                             // way as for the item name.
-                                            modifierName = modifierName.Substring(segmentWidth - segmentWideCount);
+                                            modifierName = modifierName.Substring(segment.Length);
                                         }
                                         else
                                         {
