@@ -757,8 +757,8 @@ namespace QuateRio.View
                     else
                     {
                         // When terminal signature capture is on, the customer copy is printed with
-                        // the terminal signature image. Returning here ends the method, so no
-                        // merchant copy is printed on this path.
+                        // the terminal signature image, and printing continues with the merchant
+                        // copy.
                         if (StationSetting.CreditCardSign)
                         {
                             ESCph.PrintString(StationSetting.ReceiptPrinter, titleStr);
@@ -773,9 +773,9 @@ namespace QuateRio.View
                             pd.PrinterSettings = ps;
                             pd.Print();
                             pd.Dispose();
-                            return;
                         }
-
+                        else
+                        {
                         titleStr += ESCph.escCenter + "APPROVED" + '\n' + '\n';
                         titleStr += ESCph.escCenter + "CUSTOMER COPY" + '\n' + '\n';
 
@@ -813,6 +813,7 @@ namespace QuateRio.View
                         {
                             ESCph.PrintString(StationSetting.ReceiptPrinter, titleStr);
                             ESCph.PartialCut(StationSetting.ReceiptPrinter, (byte)50);
+                        }
                         }
                     }
                 }
