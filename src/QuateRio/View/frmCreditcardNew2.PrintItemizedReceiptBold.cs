@@ -464,11 +464,11 @@ namespace QuateRio.View
                 receiptCCinfo = receiptCCinfo + "\n";
                 receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
                 receiptCCinfo = receiptCCinfo + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside + "AMOUNT    " +
-                                                ((invoice.Total - parCash)).ToString("C").PadLeft(10) + "\n\n";
+                                                ((invoice.Total - parCash - invoice.PaidGift - invoice.CompanyPaid)).ToString("C").PadLeft(10) + "\n\n";
                 if (invoice.PaidCardTip > 0)
                 {
                     receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Tip       " + (invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash - invoice.PaidGift - invoice.CompanyPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
                 }
                 else if (invoice.PaidCardTip == 0)
                 {
@@ -525,8 +525,9 @@ namespace QuateRio.View
                             doc.PrinterSettings = ps;
                             doc.Print();
                             doc.Dispose();
-                            return;
                         }
+                        else
+                        {
                         receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "APPROVED\n\n";
                         receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "CUSTOMER COPY\n\n";
                         decimal tip1 = ((invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01M);
@@ -559,6 +560,7 @@ namespace QuateRio.View
                         {
                             Common.ESCph.PrintString(StationSetting.ReceiptPrinter, receiptCCinfo);
                             Common.ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
+                        }
                         }
                     }
                 }
@@ -593,11 +595,11 @@ namespace QuateRio.View
                 receiptCCinfo = receiptCCinfo + "\n";
                 receiptCCinfo = receiptCCinfo + Common.ESCph.escLeft + leftside + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
                 receiptCCinfo = receiptCCinfo + Common.ESCph.escEmpOn + Common.ESCph.escRight + leftside + "AMOUNT    " +
-                                                ((invoice.Total - parCash)).ToString("C").PadLeft(10) + "\n\n";
+                                                ((invoice.Total - parCash - invoice.PaidGift - invoice.CompanyPaid)).ToString("C").PadLeft(10) + "\n\n";
                 if (invoice.PaidCardTip > 0)
                 {
                     receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Tip       " + (invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+                    receiptCCinfo = receiptCCinfo + Common.ESCph.escRight + leftside + "Total     " + (invoice.Total - parCash - invoice.PaidGift - invoice.CompanyPaid + invoice.PaidCardTip).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
                 }
                 else if (invoice.PaidCardTip == 0)
                 {
