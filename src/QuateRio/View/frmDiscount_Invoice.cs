@@ -231,9 +231,9 @@ namespace QuateRio.View
                 // button without one does nothing.
                 if (button.ToolTip.Length > 0)
                 {
-                    // Single requires exactly one discount with this ButtonIndex. Otherwise it
-                    // throws, and the catch shows the message.
-                    var result = discountList.Single(x => x.ButtonIndex == btn);
+                    // Single requires exactly one enabled, unexpired discount with this ButtonIndex.
+                    // Otherwise it throws, and the catch shows the message.
+                    var result = discountList.Single(x => x.ButtonIndex == btn && x.Disable == false && x.ExpireDate.Date >= DateTime.Today);
                     if (result != null)
                     {
                         // Basis is used directly as the radio index: 0 is percent and 1 is amount,
