@@ -342,6 +342,8 @@ namespace QuateRio.View
             lHowMuch.Text = "0.00";
             this.DiscountName = "";
             this.DiscountType = "0";
+            ItemDiscountID = -1;
+            BoReservedItemDiscount = false;
             // Closes through OK so the zero value is returned the same way as any other.
             btnOK.PerformClick();
         }
