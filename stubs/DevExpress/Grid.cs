@@ -280,6 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => list.Count;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < list.Count;
+        public int GetRowHandle(int listSourceRowIndex) => IsValidRowHandle(listSourceRowIndex) ? listSourceRowIndex : GridControl.InvalidRowHandle;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;

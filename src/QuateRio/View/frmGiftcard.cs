@@ -20,6 +20,7 @@ namespace QuateRio.View
         string oldStatus = "";
         string originalStatus;
         decimal oldBalance;
+        bool bSaveFailed;
         public frmGiftcard()
         {
             InitializeComponent();
@@ -149,14 +150,23 @@ namespace QuateRio.View
                 return;
             // Nothing is saved when both status and balance are unchanged. The "$" is stripped
             // because giftcardClicked shows the balance with "C", e.g. 25.5 becomes "$25.50" and
-            // then "25.50". Text that still isn't a number throws here, and this handler has no
-            // catch.
-            if (oldStatus == cboStatus.Text && oldBalance == Convert.ToDecimal(txtAmount.Text.Replace("$","")))
+            // then "25.50". Text that still isn't a number is reported and nothing is saved.
+            decimal newBalance = 0;
+            if (txtAmount.Text != "" && !decimal.TryParse(txtAmount.Text.Replace("$",""), out newBalance))
+            {
+                MessageBox.Show("Invalid amount.");
                 return;
-            // ViewAll rebinds the grid, so the focused row handle is saved and restored
-            // afterwards. giftcardClicked then reloads the fields from whatever row now sits at
-            // that position.
+            }
+            if (oldStatus == cboStatus.Text && oldBalance == newBalance)
+                return;
+            // ViewAll rebinds the grid, so the saved card is focused again by its ID afterwards,
+            // falling back to the saved row handle. giftcardClicked then reloads the fields from
+            // that row.
             int iFocusedRow = gvGiftcard.FocusedRowHandle;
+            bSaveFailed = false;
+            // ViewAll clears the selected row, so it is looked up again by the selected ID.
+            if (selectedGiftcardTrHistory == null)
+                selectedGiftcardTrHistory = giftcardMostRecentTrList.Find(x => x.ID == iSelectedGiftcardID);
             // Only these two status transitions change the card row. Every other combination,
             // including a balance-only edit, goes to AdjustAmount.
             if (originalStatus == "Available" && cboStatus.Text == "Inactive")
@@ -178,8 +188,10 @@ namespace QuateRio.View
             {
                 AdjustAmount();
             }
-            Util.popupMessage("**                         Updated                         **\n\n");
-            gvGiftcard.FocusedRowHandle = iFocusedRow;
+            if (!bSaveFailed)
+                Util.popupMessage("**                         Updated                         **\n\n");
+            List<QuateRio.Model.GiftcardTransactionHistory> shownList = gcGiftcard.DataSource as List<QuateRio.Model.GiftcardTransactionHistory>;
+            gvGiftcard.FocusedRowHandle = shownList != null ? gvGiftcard.GetRowHandle(shownList.FindIndex(x => x.ID == iSelectedGiftcardID)) : iFocusedRow;
             giftcardClicked();
         }
         private void updateInactive()
@@ -188,6 +200,7 @@ namespace QuateRio.View
             // Active is written as the text 'False', and InactiveDate as DateTime.Now in the
             // current culture's format.
             string sql = "Update Giftcard Set Active = " + "'" + "False" + "', InactiveDate = " + "'" + DateTime.Now + "' Where ID = " + iSelectedGiftcardID;
+            bSaveFailed = true;
             try
             {
                 if (db.DbConnect())
@@ -195,6 +208,7 @@ namespace QuateRio.View
                     db.DbOpen();
                     if (db.DbCommand(sql))
                     {
+                        bSaveFailed = false;
                         ViewAll();
                     }
                     else
@@ -219,6 +233,7 @@ namespace QuateRio.View
             SqlServerDB db = new SqlServerDB();
             // Reactivating sets InactiveDate back to 1 Jan 2000 rather than clearing it.
             string sql = "Update Giftcard Set Active = " + "'" + "True" + "', InactiveDate = " + "'" + new DateTime(2000,1,1) + "' Where ID = " + iSelectedGiftcardID;
+            bSaveFailed = true;
             try
             {
                 if (db.DbConnect())
@@ -226,6 +241,7 @@ namespace QuateRio.View
                     db.DbOpen();
                     if (db.DbCommand(sql))
                     {
+                        bSaveFailed = false;
                         ViewAll();
                     }
                     else
@@ -271,12 +287,14 @@ namespace QuateRio.View
                 // A return of 0 counts as failure. The list is reloaded either way.
                 if (tr.saveGiftcardTransactionToDB(0) == 0)
                 {
+                    bSaveFailed = true;
                     MessageBox.Show(tr.ErrorMessage);
                 }
                 ViewAll();
             }
             catch (Exception ex)
             {
+                bSaveFailed = true;
                 MessageBox.Show(ex.ToString());
             }
         }
@@ -303,12 +321,14 @@ namespace QuateRio.View
                 tr.RemainAmount = Convert.ToDecimal(txtAmount.Text.Replace("$", ""));
                 if (tr.saveGiftcardTransactionToDB(0) == 0)
                 {
+                    bSaveFailed = true;
                     MessageBox.Show(tr.ErrorMessage);
                 }
                 ViewAll();
             }
             catch (Exception ex)
             {
+                bSaveFailed = true;
                 MessageBox.Show(ex.ToString());
             }
         }
