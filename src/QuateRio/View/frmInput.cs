@@ -105,12 +105,11 @@ namespace QuateRio.View
             else if (this.Kinds == "2")
             {
                 this.refundInput();
-                this.tlMain.SetRow(this.txtinput, 2);
-                this.txtinput.Visible = false;
+                this.txtinput.Visible = true;
                 this.comboBox1.Visible = false;
                 this.lblTitle.Text = "Tax Exempt ID Number";
-                // The tax ID comes only from the keyboard. Confirming it closes the dialog with
-                // OK, with no Enter press.
+                // The tax ID comes from the keyboard; clicking the text box reopens it. Confirming
+                // it closes the dialog with OK, with no Enter press.
                 this.inputProcess();
             }
             else
