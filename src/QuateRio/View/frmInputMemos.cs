@@ -180,7 +180,7 @@ namespace QuateRio.View
                         // Any other entry is removed with its leading ", ", first match only, so
                         // "A, B, C" with "B" gives "A, C". Escape makes names with regex
                         // characters match literally.
-                        Regex regex = new Regex(Regex.Escape(", " + ((SimpleButton)sender).Text));
+                        Regex regex = new Regex(Regex.Escape(", " + ((SimpleButton)sender).Text) + "(?=, |$)");
                         txtInput.Text = regex.Replace(txtInput.Text, "", 1);
                     }
                 }
@@ -286,6 +286,7 @@ namespace QuateRio.View
                 memoButtons[i].Visible = true;
                 memoButtons[i].Text = "";
                 memoButtons[i].ToolTip = "";
+                memoButtons[i].Appearance.BackColor = Color.DarkGray;
             }
         }
 
@@ -327,7 +328,7 @@ namespace QuateRio.View
 
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                txtInput.Text += frm.InputString;
+                txtInput.Text = frm.InputString;
             }
         }
 
