@@ -33,9 +33,9 @@ namespace QuateRio.View
             }
             else
             {
-                // Multi-select is on, so the selection only gates Accept; the target is always the
+                // Multi-select is on, so the target is taken from the selected rows rather than the
                 // focused row.
-                TargetInvoice = (Invoice)gvOrderHistory.GetRow(gvOrderHistory.FocusedRowHandle);
+                TargetInvoice = (Invoice)gvOrderHistory.GetRow(gvOrderHistory.GetSelectedRows()[0]);
                 this.DialogResult = DialogResult.OK;
             }
         }
