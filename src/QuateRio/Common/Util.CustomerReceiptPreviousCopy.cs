@@ -342,7 +342,7 @@ namespace QuateRio.Common
 
                                 // This records whether the cut falls on a space. If it does, the
                                 // next line starts a new word and gets no "-" continuation mark.
-                                if (sReal.Substring(0, 27 - iFirstBlank).Last() == ' ') bIsLast_INCIDENTAL_Modifier = true;
+                                if (str1.Last() == ' ') bIsLast_INCIDENTAL_Modifier = true;
                                 else bIsLast_INCIDENTAL_Modifier = false;
 
                                 if (Store.OrderByGuest == "1")
@@ -390,10 +390,9 @@ namespace QuateRio.Common
                                 else bIsLast_INCIDENTAL_Modifier = false;
 
                             }
-                            // This drops exactly the characters printed on this line
-                            // (iSecondPosition2 - iFirstBlank1 equals str1.Length). The loop ends
-                            // only once sReal is emptied in the short-line branch.
-                            sReal = sReal.Substring(iSecondPosition2 - iFirstBlank1);
+                            // This drops exactly the characters printed on this line. The loop
+                            // ends only once sReal is emptied in the short-line branch.
+                            sReal = sReal.Substring(str1.Length);
                         }
                         else
                         {
@@ -504,7 +503,7 @@ namespace QuateRio.Common
                                         // This is the character just after the first 27-column
                                         // chunk. If it is a space, the chunk ends on a word
                                         // boundary and is used as is.
-                                        str = sCenter.Substring(iSecondPosition2 - iFirstBlank1, 1);
+                                        str = sCenter.Substring(str.Length, 1);
 
                                         if (str == " ")
                                         {
@@ -521,8 +520,8 @@ namespace QuateRio.Common
                                             sTemp = UnicodeSubstring(sCenter, 27);
                                             // Otherwise the first line is cut back to the last
                                             // space inside the chunk, so a word is not split. If
-                                            // the chunk has no space, LastIndexOf returns -1.
-                                            int LastIndex = sTemp.LastIndexOf(' ');
+                                            // the chunk has no space, the cut stays at 27 columns.
+                                            int LastIndex = sTemp.LastIndexOf(' ') < 0 ? 27 : sTemp.LastIndexOf(' ');
 
                                             sTemp = UnicodeSubstring(sCenter, LastIndex);
 
@@ -564,7 +563,7 @@ namespace QuateRio.Common
 
                                     // The consumed part is removed and leading spaces are trimmed,
                                     // so the next line starts at a word.
-                                    sCenter = sCenter.Substring(iSecondPosition2 - iFirstBlank1);
+                                    sCenter = sCenter.Substring(sTemp.Length);
 
                                     sCenter = sCenter.TrimStart();
                                 }
