@@ -227,7 +227,6 @@ namespace QuateRio.View
                         int byteCount = Encoding.UTF8.GetByteCount(strDetail);
                         int L1Pad = (byteCount - strDetail.Length) / 2;
                         int L1Half = byteCount - L1Pad;
-                        int currPad = 27 - L1Pad;
                         string subStr = "";
                         int L2Pad = 0;
                         int L2half = 0;
@@ -241,7 +240,7 @@ namespace QuateRio.View
                                 L2half = subStrCount - L2Pad;
                                 strBIG = strBIG + Util.UnicodeSubstring(strDetail, 27).PadRight(28 - L2Pad);
 
-                                if (strDetail.Substring(0, 27 - L1Pad).Last() == ' ')
+                                if (subStr.Last() == ' ')
                                 {
                                     isNegOver = true;
                                 }
@@ -278,7 +277,7 @@ namespace QuateRio.View
                                     strBIG = strBIG + Util.UnicodeSubstring(strDetail, 27).PadRight(28 - L2Pad) + "          \n";
                                 }
 
-                                if (strDetail.Substring(0, currPad).Last() == ' ')
+                                if (subStr.Last() == ' ')
                                 {
                                     isNegOver = true;
                                 }
@@ -287,7 +286,7 @@ namespace QuateRio.View
                                     isNegOver = false;
                                 }
                             }
-                            strDetail = strDetail.Substring(L2half - L2Pad);
+                            strDetail = strDetail.Substring(subStr.Length);
                         }
                         else
                         {
@@ -408,7 +407,7 @@ namespace QuateRio.View
                                         L2half = subStrCount - L2Pad;
                                         sModiMap = sModiMap + Util.UnicodeSubstring(sModi, 24).PadRight(26 - L2Pad) + "\n";
                                     }
-                                    sModi = sModi.Substring(L2half - L2Pad);
+                                    sModi = sModi.Substring(subStr.Length);
                                 }
                                 else
                                 {
