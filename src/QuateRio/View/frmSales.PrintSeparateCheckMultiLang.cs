@@ -237,7 +237,7 @@ namespace QuateRio.View
 								// This remembers whether the chunk broke at a space. If it did,
 								// the next continuation line starts without a "-" joiner.
 								// Otherwise a hyphen marks a word split across lines.
-								if (text3.Substring(0, 27 - num2).Last() == ' ')
+								if (s.Last() == ' ')
 								{
 									flag = true;
 								}
@@ -279,10 +279,9 @@ namespace QuateRio.View
 									flag = false;
 								}
 							}
-							// value2 - num4 equals byteCount - 2 × wide count, which is the
-							// chunk's character count. Dropping that many characters leaves only
-							// the text not yet printed.
-							text3 = text3.Substring(value2 - num4);
+							// Dropping the chunk's characters leaves only the text not yet
+							// printed.
+							text3 = text3.Substring(s.Length);
 						}
 						else
 						{
@@ -394,7 +393,7 @@ namespace QuateRio.View
 										value3 = byteCount8 - num7;
 										text5 = text5 + Util.UnicodeSubstring(text7, 24).PadRight(26 - num7) + "\n";
 									}
-									text7 = text7.Substring(value3 - num7);
+									text7 = text7.Substring(s2.Length);
 								}
 								else
 								{
