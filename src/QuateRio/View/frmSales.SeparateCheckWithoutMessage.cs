@@ -268,9 +268,6 @@ namespace QuateRio.View
                             // as two. For "Pho 牛肉" it is 10 - 2 = 8 columns.
                             Int32 num_narrow = len - num_wide; //narrow_count
 
-                            // The name column holds 27 columns. Each wide character uses two of
-                            // them, so fewer characters fit.
-                            Int32 max_narrow = 27 - num_wide;
                             String s_str = "";
 
                             Int32 start_num4 = 0;
@@ -297,7 +294,7 @@ namespace QuateRio.View
                                     // This records whether the cut falls on a space. If it does,
                                     // the next line is a new word and gets no "-" continuation
                                     // mark.
-                                    if (s.Substring(0, 27 - num_wide).Last() == ' ')
+                                    if (s_str.Last() == ' ')
                                     {
                                         b = true;
                                     }
@@ -344,7 +341,7 @@ namespace QuateRio.View
 
                                         print3 = print3 + Util.UnicodeSubstring(s, 27).PadRight(28 - start_num4, ' ') + "          \n";
                                     }
-                                    if (s.Substring(0, max_narrow).Last() == ' ')
+                                    if (s_str.Last() == ' ')
                                     {
                                         b = true;
                                     }
@@ -354,10 +351,8 @@ namespace QuateRio.View
                                     }
                                 }
 
-                                // This drops the chars just printed. Columns minus wide count
-                                // equals the char count of the slice. For example, a slice of 27
-                                // columns with 3 wide characters holds 24 chars.
-                                s = s.Substring(start_num5 - start_num4);
+                                // This drops the chars just printed.
+                                s = s.Substring(s_str.Length);
                             }
                             else
                             {
@@ -495,9 +490,8 @@ namespace QuateRio.View
                                             start_num5 = temp_narrow;
                                             s3 = s3 + Util.UnicodeSubstring(s2, 24).PadRight(26 - wide2, ' ') + "\n";
                                         }
-                                        // Columns minus wide count gives the number of chars in
-                                        // the printed slice, so only the unprinted tail is kept.
-                                        s2 = s2.Substring(start_num5 - start_num6);
+                                        // Only the unprinted tail is kept.
+                                        s2 = s2.Substring(s2_str.Length);
                                     }
                                     else
                                     {
