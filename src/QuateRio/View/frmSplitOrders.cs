@@ -958,7 +958,7 @@ namespace QuateRio.View
                                 tab_sublength = (Encoding.UTF8.GetByteCount(subStr) - subStr.Length) / 2;
                                 strItems += Util.UnicodeSubstring(strInvItemName, 27).PadRight(28 - tab_sublength);
 
-                                if (strInvItemName.Substring(0, 27 - tab_length).Last() == ' ')
+                                if (subStr.Last() == ' ')
                                     blnSpaceEnd = true;
                                 else
                                     blnSpaceEnd = false;
@@ -1119,10 +1119,8 @@ namespace QuateRio.View
                                         strMods += Util.UnicodeSubstring(strInvItemMod, 24).PadRight(26 - mod_tab_sublength) + "\n";
                                     }
 
-                                    // The name advances by bytes minus twice the wide count. 24
-                                    // ASCII characters advance 24. Eight 3-byte characters give 24
-                                    // - 16 = 8, the number of characters just printed.
-                                    strInvItemMod = strInvItemMod.Substring(subStr_len - mod_tab_sublength);
+                                    // The name advances by the characters just printed.
+                                    strInvItemMod = strInvItemMod.Substring(modSubStr.Length);
                                 }
                                 else
                                 {
