@@ -144,6 +144,7 @@ namespace QuateRio.Common
                 pTaxTip = 0;
                 pGiftCardAmount = 0;
                 pGiftCardTip = 0;
+                pGiftCardTax = 0;
                 pGiftRefundWithTax = 0;
                 pGiftRefundBeforeTax = 0;
                 pGiftRefundTax = 0;
