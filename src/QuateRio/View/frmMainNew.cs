@@ -97,6 +97,7 @@ namespace QuateRio.View
                     this.pGiftCardSold = 0;
                     this.pGiftCardAmount = 0;
                     this.pGiftCardTip = 0;
+                    this.pGiftCardTax = 0;
                     this.pGiftRefundWithTax = 0;
                     this.pGiftRefundBeforeTax = 0;
                     this.pGiftRefundTax = 0;
