@@ -277,6 +277,15 @@ namespace QuateRio.Tests
             // The lowest lines: the total, then the cut.
             Assert.Contains("Total :     $29.70", printed);
             Assert.EndsWith("\x1DVB2", printed);
+            // Names too long for one line wrap onto the next lines, whole, in any script.
+            before = all.Length;
+            var items = new List<InvoiceItem> { new InvoiceItem { Name = "점심 특선 한우 불고기 전골과 전주식 돌솥비빔밥 정식 세트 메뉴 이인분", Quantity = 1, Price = 30m },
+                new InvoiceItem { Name = "Crème brûlée with fresh raspberries and mint", Quantity = 1, Price = 9m } };
+            Assert.Empty(ClosingModals(() => Util.receiptPrint_SeperatePrice_MultiLang(false, items, invoice, 0)));
+            all = File.ReadAllBytes(file);
+            printed = System.Text.Encoding.UTF8.GetString(all, (int)before, all.Length - (int)before);
+            Assert.Contains("  1 점심 특선 한우 불고기 전골", printed);
+            Assert.Contains("raspberries and mint", printed);
         }
 
         [Fact]
