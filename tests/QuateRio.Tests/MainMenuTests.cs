@@ -636,6 +636,13 @@ namespace QuateRio.Tests
                 RunTick(menu, "schedulerTimer_Tick");
             Assert.Equal(clockIn.Date.AddHours(12.5), Convert.ToDateTime(Scalar("Select ClockOut From Timecard Where EmployeeID = @p0", emp.ID)));
             Assert.Equal(98, Convert.ToInt32(Scalar("Select Memo4 From Timecard Where EmployeeID = @p0", emp.ID)));
+            // "12 AM" is midnight: yesterday's shift closes at the midnight that follows it.
+            Employee late = SeedEmployee();
+            AddTimecard(late, clockIn, Util.dummyDateTime);
+            using (new Schedule("EnableAutoClockout", "1", "AutoClockHour", "12 AM 00"))
+            using (var menu = new frmMainNew())
+                RunTick(menu, "schedulerTimer_Tick");
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("Select ClockOut From Timecard Where EmployeeID = @p0", late.ID)));
         }
     }
 }
