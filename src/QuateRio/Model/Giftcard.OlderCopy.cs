@@ -232,9 +232,8 @@ namespace QuateRio.Model
 
         /// <summary>
         /// Adds a card when parID is 0 and otherwise edits the card with that ID, through
-        /// GiftcardAddorEdit. On an add, it returns the new ID. On an edit, it returns the current
-        /// NewID, which this method does not change. It returns 0 on an exception, so an edit on a
-        /// fresh object also returns 0 when it succeeds.
+        /// GiftcardAddorEdit. On an add, it returns the new ID. On an edit, it returns parID and
+        /// leaves NewID as it was. It returns 0 on an exception.
         /// </summary>
         public int saveGiftcardToDB(int parID)
         {            
@@ -281,7 +280,7 @@ namespace QuateRio.Model
                         this.NewID = parameters.Get<int>("@New_ID");
                     }
 
-                    retVal = this.NewID;
+                    retVal = (parID == 0) ? this.NewID : parID;
                 }
             }
             catch (Exception ex)
