@@ -115,11 +115,12 @@ namespace QuateRio.Model {
         public bool GetCloudPayHistory(List<PayHistoryCloud> payPayHistoryCloudList, string parBeginDate, string parEndDate) {
 
             Boolean result = false;
+            MySqlDB db = null;
             try {
                 // Dropping the shared instance before fetching it forces a fresh connection
                 // object, so the database name set next applies to this call only.
                 MySqlDB.SetInstanceToNull();
-                MySqlDB db = MySqlDB.Instance();
+                db = MySqlDB.Instance();
                 db.DatabaseName = Common.Global.CloudDBName;
                 // When the connection fails, nothing is added and the method still returns true.
                 if (db.IsConnect()) {
@@ -154,6 +155,11 @@ namespace QuateRio.Model {
             }
             catch (Exception e) {
                 this.ErrorMessage = e.Message;
+            }
+            finally {
+                if (db != null) {
+                    db.Close();
+                }
             }
             return result;
         }
