@@ -251,6 +251,19 @@ namespace QuateRio.Tests
                 Assert.Equal(name, Convert.ToString(Scalar("Select Ext3 From PayHistory Where OrderID = @p0 And PayType = @p1", inv.OrderID, 30 + int.Parse(button.Substring(8)))));
                 Assert.Equal(10m, Convert.ToDecimal(Scalar("Select PaidOther1 From Orders Where OrderID = @p0", inv.OrderID)));
                 Assert.Equal(name, Convert.ToString(Scalar("Select PaidMethod From Orders Where OrderID = @p0", inv.OrderID)));
+
+                // A tip paid with the same pay type is kept once on its PayHistory line.
+                frm = NewPaymentScreen(out inv);
+                Driving(() => Field<SimpleButton>(frm, "btnAddTip").PerformClick(), f =>
+                {
+                    if (!(f is frmSalesMoreTip)) return false;
+                    foreach (string key in new[] { "2", "5", "0" }) ((Button)f.Controls.Find("b" + key, true)[0]).PerformClick();
+                    ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+                    return true;
+                });
+                boxes = Tender(frm, button, "12.50");
+                Assert.True(frm.DialogResult == DialogResult.OK, string.Join("\n", boxes));
+                Assert.Equal(2.50m, Convert.ToDecimal(Scalar("Select Tip From PayHistory Where OrderID = @p0", inv.OrderID)));
             }
             finally
             {
