@@ -333,9 +333,15 @@ namespace QuateRio.View.BackOffice
                 Timecard myTime = new Timecard();
 	            myTime.getTimecardInfo(timecardHistory, "-1", dtFrom.ToString(), dtTo.AddDays(1).ToString(), parEmployeeID.ToString(), "-1");
 
-	            // With no records, the labels and total strings keep whatever values they had
-	            // before.
-	            if (timecardHistory.Count == 0) { return; }
+	            // With no records, the labels and total strings are cleared, so no figures from an
+	            // earlier search stay on screen or on the receipt.
+	            if (timecardHistory.Count == 0)
+	            {
+	                lWorkingTotal.Text = lBreakTotal.Text = lMealTotal.Text = lPureTotal.Text = "";
+	                lPaidBreakTotal.Text = lPaidMealTotal.Text = lblDetails.Text = lblDetails2.Text = lblDetails3.Text = "";
+	                sBreakAllowedhourTotal = sBreakPaidhourTotal = sBreakOverhourTotal = sMealAllowedhourTotal = sMealPaidhourTotal = sMealOverhourTotal = "";
+	                return;
+	            }
 
 	            // Records are sorted by employee and then by clock-in time. The receipt and the
 	            // grid depend on this order.
