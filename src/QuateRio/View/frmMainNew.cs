@@ -162,6 +162,11 @@ namespace QuateRio.View
                     this.pOtherPayAmount = 0;
                     this.pOtherPayTip = 0;
                     this.pOtherPayRefundWithTax = 0;
+                    this.pOtherPayRefundBeforeTax = 0;
+                    this.pOtherPayRefundTax = 0;
+                    this.pOtherPayRefundTip = 0;
+                    this.pOtherRefundWithTax = 0;
+                    this.pOtherRefundBeforeTax = 0;
                     this.pOtherPay1Name = "";
                     this.pOtherPay1Amount = 0;
                     this.pOtherPay2Name = "";
@@ -452,6 +457,7 @@ namespace QuateRio.View
 
                     if (d1.Tables[0].Rows.Count > 0)
                     {
+                        pDiningTotal = pTakeoutTotal = pQuickTotal = pDeliveryTotal = pBarTotal = 0;
                         for (int i = 0; i < d1.Tables[0].Rows.Count; i++)
                         {
                             var paidAmount = Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidCash"]) + Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidCard"])
@@ -459,9 +465,8 @@ namespace QuateRio.View
                                 + Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidCardTip"]) + Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidCheckTip"])
                                 + Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidOther1"]) + Convert.ToDecimal(d1.Tables[0].Rows[i]["PaidOther1Tip"]);
 
-                            // Only dining, takeout and quick types are filled. Delivery and bar
-                            // totals are reset only when no rows come back, so otherwise they keep
-                            // their earlier values.
+                            // Only dining, takeout and quick types are filled. All five totals are
+                            // reset before the loop, so a type with no rows shows 0.
                             switch (Convert.ToInt32(d1.Tables[0].Rows[i]["OrderType"]))
                             {
                                 case (int)GlobalDictionary.OrderType.DINING:
@@ -624,24 +629,22 @@ namespace QuateRio.View
                                         pCheckRefundTip = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTip"]);
                                         break;
                                     // Payment types 31 to 34 share one set of other-pay refund
-                                    // fields, so with several such groups the last one read
-                                    // replaces the others.
+                                    // fields, and each group read is added to them.
                                     case 31:
                                     case 32:
                                     case 33:
                                     case 34:
-                                        pOtherPayRefundWithTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundWithTax"]);
-                                        pOtherPayRefundBeforeTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundBeforeTax"]);
-                                        pOtherPayRefundTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTax"]);
-                                        pOtherPayRefundTip = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTip"]);
+                                        pOtherPayRefundWithTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundWithTax"]);
+                                        pOtherPayRefundBeforeTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundBeforeTax"]);
+                                        pOtherPayRefundTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTax"]);
+                                        pOtherPayRefundTip += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTip"]);
                                         break;
-                                    // Any other type lands in a separate other bucket, again with
-                                    // the last group read winning.
+                                    // Any other type is added to a separate other bucket.
                                     default:
-                                        pOtherRefundWithTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundWithTax"]);
-                                        pOtherRefundBeforeTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundBeforeTax"]);
-                                        pOtherRefundTax = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTax"]);
-                                        pOtherRefundTip = Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTip"]);
+                                        pOtherRefundWithTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundWithTax"]);
+                                        pOtherRefundBeforeTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundBeforeTax"]);
+                                        pOtherRefundTax += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTax"]);
+                                        pOtherRefundTip += Convert.ToDecimal(dsGiveHold.Tables[0].Rows[i]["RefundTip"]);
 
                                         break;
 
@@ -855,10 +858,9 @@ namespace QuateRio.View
 
                     labelList = Global.pos.dictionaryList.Where(x => x.GroupName == "SetLabel" && x.Active == true).OrderBy(x => x.DisplayOrder).ToList();
 
-                    // The label entries are shared dictionary objects, so their Price is cleared
-                    // before each run. Tax and Total are not cleared, and a label with no rows
-                    // keeps those from an earlier run.
-                    labelList.ToList().ForEach(x => x.Price = 0m);
+                    // The label entries are shared dictionary objects, so their Price, Tax and
+                    // Total are cleared before each run.
+                    labelList.ToList().ForEach(x => { x.Price = 0m; x.Tax = 0m; x.Total = 0m; });
 
                     SqlDataAdapter ta6 = new SqlDataAdapter(new SqlCommand
                    (" Select Order_Details.Subtotal as LabelSubtotal, Menu.LabelID as LabelID, " +
