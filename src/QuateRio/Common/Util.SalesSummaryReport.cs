@@ -202,6 +202,11 @@ namespace QuateRio.Common
                 pOtherPayAmount = 0;
                 pOtherPayTip = 0;
                 pOtherPayRefundWithTax = 0;
+                pOtherPayRefundBeforeTax = 0;
+                pOtherPayRefundTax = 0;
+                pOtherPayRefundTip = 0;
+                pOtherRefundWithTax = 0;
+                pOtherRefundBeforeTax = 0;
                 pOtherPay1Name = "";
                 pOtherPay1Amount = 0;
                 pOtherPay2Name = "";
@@ -752,6 +757,7 @@ namespace QuateRio.Common
 
                 if (SQLDS.Tables[0].Rows.Count > 0)
                 {
+                    pDiningTotal = pTakeoutTotal = pQuickTotal = pDeliveryTotal = pBarTotal = 0;
                     for (int m = 0; m < SQLDS.Tables[0].Rows.Count; m++)
                     {
 
@@ -760,7 +766,7 @@ namespace QuateRio.Common
                         decimal pTotal = Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCash"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCard"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCheck"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCashTip"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCardTip"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidCheckTip"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidOther1"]) + Convert.ToDecimal(SQLDS.Tables[0].Rows[m]["PaidOther1Tip"]);
 
                         // OrderType 1, 2 and 5 fill dining, takeout and quick. Any other type is
-                        // dropped, and pDeliveryTotal and pBarTotal are never set from this query.
+                        // dropped, and pDeliveryTotal and pBarTotal stay at the 0 set above.
                         switch (Convert.ToInt32(SQLDS.Tables[0].Rows[m]["OrderType"]))
                         {
                             case 1:
@@ -781,8 +787,7 @@ namespace QuateRio.Common
                 }
                 else
                 {
-                    // Only an empty result clears these totals. A type missing from a non-empty
-                    // result keeps its reset value.
+                    // An empty result clears these totals too.
                     pDiningTotal = 0;
                     pTakeoutTotal = 0;
                     pQuickTotal = 0;
@@ -1474,9 +1479,9 @@ namespace QuateRio.Common
 
  
                 labelList = Global.pos.dictionaryList.Where(x => x.GroupName == "SetLabel" && x.Active).OrderBy(x => x.DisplayOrder).ToList();
-                // Label amounts are cleared on the shared dictionary objects first. Without this,
-                // a label with no sales would keep the previous run's value.
-                labelList.ToList().ForEach(x => x.Price = 0);
+                // Label amounts, tax and totals are cleared on the shared dictionary objects first.
+                // Without this, a label with no sales would keep the previous run's values.
+                labelList.ToList().ForEach(x => { x.Price = 0; x.Tax = 0; x.Total = 0; });
 
 
                 // Label tax is worked out from the menu rates at 2 decimals per line. Example:
