@@ -177,7 +177,7 @@ namespace QuateRio.Tests
             try
             {
                 frm = BackOfficeHub.Screen<frmTimecardManagerNew>("btnTimecard");
-                BackOfficeHub.Answering(() => BackOfficeHub.Working<frmTimecardChange>(() => BackOfficeHub.Press(frm, "btnAdd"), add =>
+                Action<frmTimecardChange> addShift = add =>
                 {
                     var employees = TestProgram.Field<ComboBox>(add, "cboEmployeeList");
                     employees.SelectedIndex = employees.Items.Cast<TimecardEmployee>().ToList().FindIndex(x => x.EmployeeID == clerk.ToString());
@@ -189,9 +189,13 @@ namespace QuateRio.Tests
                     TestProgram.Field<TextBox>(add, "txtToMin").Text = "30";
                     TestProgram.Field<RadioButton>(add, "rbToPM").Checked = true;
                     BackOfficeHub.Press(add, "btnSave");
-                }));
+                };
+                BackOfficeHub.Answering(() => BackOfficeHub.Working(() => BackOfficeHub.Press(frm, "btnAdd"), addShift));
                 int id = Convert.ToInt32(TestProgram.Scalar("Select ID From Timecard Where EmployeeID = @p0 And ClockType = 1 And Active = 'True'", clerk));
                 Assert.Equal(DateTime.Today.AddHours(17.5), Convert.ToDateTime(TestProgram.Scalar("Select ClockOut From Timecard Where ID = @p0", id)));
+                // The same shift again overlaps the one just added and is refused.
+                BackOfficeHub.Answering(() => BackOfficeHub.Working(() => BackOfficeHub.Press(frm, "btnAdd"), addShift));
+                Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From Timecard Where EmployeeID = @p0 And ClockType = 1 And Active = 'True'", clerk)));
 
                 BackOfficeHub.Answering(() => BackOfficeHub.Press(frm, "btnExcel"), xlsx);
                 Assert.Equal("PK", File.ReadAllText(xlsx).Substring(0, 2));
