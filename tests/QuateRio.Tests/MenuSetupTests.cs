@@ -320,6 +320,15 @@ namespace QuateRio.Tests
             int groupID = Convert.ToInt32(TestProgram.Scalar("Select ID From Memos Where Name = @p0 And GroupOrMember = 0 And Active = 'True'", group));
             Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From Memos Where Name = @p0 And RootID = @p1 And GroupOrMember = 1", memo, groupID)));
             Assert.Contains(Global.pos.memoList, x => x.RootID == groupID && x.Name == memo);
+
+            // A memo renamed and then cancelled keeps its old name for the order screen.
+            BackOfficeHub.Dialog<frmMemos>("btnMemos", frm =>
+            {
+                Enumerable.Range(1, 9).Select(i => Field<SimpleButton>(frm, "btnGroup" + i)).First(b => b.Text == group).PerformClick();
+                BackOfficeHub.Answering(() => BackOfficeHub.Press(frm, "btnMemo1"), Unique("Extra onions"));
+                BackOfficeHub.Press(frm, "btnCancel");
+            });
+            Assert.Contains(Global.pos.memoList, x => x.RootID == groupID && x.Name == memo);
         }
     }
 }
