@@ -153,7 +153,7 @@ namespace QuateRio.View.BackOffice
                                 {
                                     if (!txtOrdersKDImageURL.Text.Contains("http"))
                                     {
-                                        orderKDItem.image_url = "https://" + txtOrdersKDImageURL.Text.Trim() + "/" + item.SOption5;
+                                        orderKDItem.image_url = "https://" + txtOrdersKDImageURL.Text.Trim() + "/" + item.SOption4;
                                     }
                                     else
                                     {
