@@ -618,15 +618,15 @@ namespace QuateRio.View.BackOffice
 
         /// <summary>
         /// Sets KitchenDisplayDone to 99 on orders created in the last 48 hours, counted back from
-        /// now. Rows already at 9 are left alone. The dates are written in the current culture's
-        /// format and must be readable by the database.
+        /// now. Rows already at 9 are left alone. The dates are written as yyyyMMdd HH:mm:ss, which
+        /// the database reads the same whatever its language.
         /// </summary>
         private void ClearKDSOrders()
         {
             SqlServerDB db = new SqlServerDB();
 
             string query = "Update Orders Set KitchenDisplayDone = 99 " +
-                "Where CreateDate Between '" + DateTime.Now.AddDays(-2) + "' And '" + DateTime.Now + "' And KitchenDisplayDone != 9";
+                "Where CreateDate Between '" + DateTime.Now.AddDays(-2).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And KitchenDisplayDone != 9";
             try
             {
                 if (db.DbConnect())
@@ -659,7 +659,7 @@ namespace QuateRio.View.BackOffice
         private void ClearKDSHistory()
         {
             SqlServerDB db = new SqlServerDB();
-            string query = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + DateTime.Now.AddDays(-2) + "' And '" + DateTime.Now + "'";
+            string query = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + DateTime.Now.AddDays(-2).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 
             try
             {
