@@ -678,9 +678,9 @@ namespace QuateRio.View.BackOffice
         private void ClearKDSOrders()
         {
             SqlServerDB sysSvrdb = new SqlServerDB();
-            // The two date bounds are put into the SQL text with the current culture's DateTime
-            // format, not as parameters.
-            string strSql = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + System.DateTime.Now.AddDays(-2) + "' And '" + System.DateTime.Now + "' And KitchenDisplayDone != 9";
+            // The two date bounds are put into the SQL text as yyyyMMdd HH:mm:ss, which the
+            // database reads the same whatever its language, not as parameters.
+            string strSql = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + System.DateTime.Now.AddDays(-2).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And KitchenDisplayDone != 9";
             try
             {
                 if (sysSvrdb.DbConnect())
@@ -708,7 +708,7 @@ namespace QuateRio.View.BackOffice
         private void ClearKDSHistory()
         {
             SqlServerDB sysSvrdb = new SqlServerDB();
-            string strSql = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + System.DateTime.Now.AddDays(-2) + "' And '" + System.DateTime.Now + "'";
+            string strSql = "Update Orders Set KitchenDisplayDone = 99 Where CreateDate Between '" + System.DateTime.Now.AddDays(-2).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' And '" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
             try
             {
                 if (sysSvrdb.DbConnect())
