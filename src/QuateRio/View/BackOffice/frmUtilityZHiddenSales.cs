@@ -119,7 +119,9 @@ namespace QuateRio.View.BackOffice
             // This opens the calendar just below the button, using the form's client coordinates
             // and shifted left.
             frmCalendar frmCalendar = new frmCalendar((btnFrom.FindForm().PointToClient(btnFrom.Parent.PointToScreen(btnFrom.Location))).X - 100, (btnFrom.FindForm().PointToClient(btnFrom.Parent.PointToScreen(btnFrom.Location))).Y + btnFrom.Height);
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            // When the box does not hold a date, the calendar opens at today.
+            DateTime selectedFrom;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out selectedFrom) ? selectedFrom : DateTime.Today;
             frmCalendar.ShowDialog();
             // Assigning the text reloads the report through TextChanged, but only when the date
             // actually differs.
@@ -129,7 +131,8 @@ namespace QuateRio.View.BackOffice
         private void btnTo_Click(object sender, EventArgs e)
         {
             frmCalendar frmCalendar = new frmCalendar((btnTo.FindForm().PointToClient(btnTo.Parent.PointToScreen(btnTo.Location))).X - 250, (btnTo.FindForm().PointToClient(btnTo.Parent.PointToScreen(btnTo.Location))).Y + btnTo.Height);
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            DateTime selectedTo;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtTo.Text, out selectedTo) ? selectedTo : DateTime.Today;
             frmCalendar.ShowDialog();
             txtTo.Text = frmCalendar.SelectedDateTime.ToShortDateString();
         }
