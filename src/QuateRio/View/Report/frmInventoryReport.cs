@@ -120,9 +120,9 @@ namespace QuateRio.View.Report
             int nLocationX = location.X - 100;
             int nLocationY = location.Y + btnFrom.Height;
             frmCalendar frmCalendar = new frmCalendar(nLocationX, nLocationY);
-            // The text box must hold a date parseable in the current culture, or
-            // Convert.ToDateTime throws here.
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            // When the box does not hold a date, the calendar opens at today.
+            DateTime selectedFrom;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out selectedFrom) ? selectedFrom : DateTime.Today;
             frmCalendar.ShowDialog();
 
             // Assigning the text raises TextChanged, which reloads the sales figures.
@@ -137,7 +137,8 @@ namespace QuateRio.View.Report
             int nLocationX = location.X - 250;
             int nLocationY = location.Y + btnTo.Height;
             frmCalendar frmCalendar = new frmCalendar(nLocationX, nLocationY);
-            frmCalendar.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            DateTime selectedTo;
+            frmCalendar.SelectedDateTime = DateTime.TryParse(txtTo.Text, out selectedTo) ? selectedTo : DateTime.Today;
             frmCalendar.ShowDialog();
 
             txtTo.Text = frmCalendar.SelectedDateTime.ToShortDateString();
