@@ -171,5 +171,26 @@ namespace QuateRio.Tests
                 Store.readStoreInfo();
             }
         }
+
+        // Import, Yes to "All Menu data will be deleted", then a file that is not a spreadsheet:
+        // nothing is imported and the menu stays as it was.
+        [Fact]
+        public void UtilityImportOfANonSpreadsheetKeepsTheMenu()
+        {
+            var item = new ServiceItem { Name = "Kept " + Guid.NewGuid().ToString("N").Substring(0, 6), CreateDate = DateTime.Now };
+            item.ID = item.saveMenuToDB(0);
+            Assert.NotEqual(-1, item.ID);
+            frmUtility frm = null;
+            try
+            {
+                frm = BackOfficeHub.Screen<frmUtility>("btnUtility");
+                BackOfficeHub.Answering(() => TestProgram.Call(frm, "btnImport_Click", null, EventArgs.Empty), Path.Combine(Path.GetTempPath(), "menu.txt"));
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(frm);
+            }
+            Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From Menu Where ID = @p0 And Active = 'True'", item.ID)));
+        }
     }
 }
