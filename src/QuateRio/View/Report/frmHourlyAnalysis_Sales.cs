@@ -67,9 +67,9 @@ namespace QuateRio.View.Report
             int left = point.X - 100;
             int top = point.Y + btnFrom.Height;
             frmCalendar frm = new frmCalendar(left, top);
-            // The box text must parse as a date in the current culture, the same culture
-            // ToShortDateString wrote it in.
-            frm.SelectedDateTime = Convert.ToDateTime(txtFrom.Text);
+            // The box text should parse as a date in the current culture, the same culture
+            // ToShortDateString wrote it in. Other text opens the calendar on today's date.
+            frm.SelectedDateTime = DateTime.TryParse(txtFrom.Text, out DateTime fromDate) ? fromDate : DateTime.Today;
             frm.ShowDialog();
             // Writing a new date back raises TextChanged, which reruns the report.
             txtFrom.Text = frm.SelectedDateTime.ToShortDateString();
@@ -82,7 +82,7 @@ namespace QuateRio.View.Report
             int left = point.X - 250;
             int top = point.Y + btnTo.Height;
             frmCalendar frm = new frmCalendar(left, top);
-            frm.SelectedDateTime = Convert.ToDateTime(txtTo.Text);
+            frm.SelectedDateTime = DateTime.TryParse(txtTo.Text, out DateTime toDate) ? toDate : DateTime.Today;
             frm.ShowDialog();
             txtTo.Text = frm.SelectedDateTime.ToShortDateString();
         }
