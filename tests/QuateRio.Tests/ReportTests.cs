@@ -500,6 +500,13 @@ namespace QuateRio.Tests
                 Assert.Equal("10.00", total.Value9);    // cash
                 Assert.Equal("14.00", total.Value10);   // card
                 Assert.Equal("$24.00", total.Value5);
+
+                // An order paid by cash and ID card, whose lines no ID card may pay, goes to the cash column.
+                PaidOrder(o => o.PaidOther1 = 4.00m, day.AddDays(2).AddHours(12), 10.00m, 0, 0, Line(menu, "Bento", 1, 10.00m), Line(side, "Salad", 1, 4.00m));
+                ClosingModals(() => PickRange(report, day.AddDays(2), day.AddDays(2)), f => f is frmCalendar);
+                total = Field<List<Report1>>(report, "reportList").Last();
+                Assert.Equal("14.00", total.Value9);
+                Assert.Equal("0.00", total.Value10);
             }
             finally { Close(report); }
         }
