@@ -640,6 +640,7 @@ namespace QuateRio.Tests
                 Assert.Contains("Discount Report", printed);
                 Assert.Contains("Period : " + day.ToShortDateString() + " - " + day.ToShortDateString(), printed);
                 Assert.Contains("Total  : $7.50", printed);
+                Assert.Contains(" Name   : # Staff 0413\n Count  : 2\n Amount : $7.50", printed);   // the summary rows, not the orders
 
                 string xlsx = Path.Combine(Path.GetTempPath(), "discounts-" + Guid.NewGuid().ToString("N") + ".xlsx");
                 SaveAs(xlsx, () => ((Button)report.Controls.Find("btnExport", true)[0]).PerformClick());
