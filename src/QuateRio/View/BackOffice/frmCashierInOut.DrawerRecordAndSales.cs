@@ -398,7 +398,7 @@ namespace QuateRio.View.BackOffice
                 // are excluded by their Memos text.
                 SqlDataAdapter adapter = new SqlDataAdapter(new SqlCommand(
                     " select * from Orders " +
-                    " where PaidDate Between '" + dtFrom + "' and '" + dtTo.AddDays(1) + "' " +
+                    " where PaidDate Between '" + dtFrom.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dtTo.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' " +
                     " and Status = 2 and PaidStationID = @stationNo"
                     + " and Memos Not like '%OnlinePaid%' and Memos Not like '%SelfOrderPaid%' "
                     + " order by  PaidDate "
@@ -447,7 +447,7 @@ namespace QuateRio.View.BackOffice
                 // codes.
                 string strSql = "Select SUM(Paid) as RefundTotal, Ext1 from PayHistory " +
                                 "Where  Active = 'true' AND  CreateDate Between  '" +
-                                dtFrom + "' and '" + dtTo.AddDays(1) + "'  and StationID = " + stationNo + "" +
+                                dtFrom.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dtTo.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'  and StationID = " + stationNo + "" +
                                 " AND  (Ext1 = '87' OR Ext1 = '88' OR Ext1 = '81')  AND  PayType = 1  Group By Ext1";
                 var dsRefund = localDB.GetDataSet(strSql);
                 pPayoutTotal = 0;
