@@ -164,9 +164,8 @@ namespace QuateRio.Tests
 
         /// <summary>
         /// A station with the customer display, the order screen opened by the main menu's ORDER
-        /// button, and a menu item of 12.50 taxed 10%. The display refreshes only when its folder
-        /// Picture\SecondDisplay is there when it opens (the first open ever makes the folder and starts
-        /// no refresh), so the station is one where it has been opened before.
+        /// button, and a menu item of 12.50 taxed 10%, on a station where the display's folder
+        /// Picture\SecondDisplay is there.
         /// </summary>
         private static void OnOrderScreen(Action<frmSales, ServiceItem> steps)
         {
