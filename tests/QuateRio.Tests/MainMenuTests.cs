@@ -357,9 +357,14 @@ namespace QuateRio.Tests
             Assert.Equal(emp.ID, count.EmployeeID);
             count.Controls.Find("t100", true)[0].Text = "5";   // five $1 bills
             count.Controls.Find("t500", true)[0].Text = "2";   // two $5 bills
+            // $2.50 of loose cash keyed on the keypad (2, 5, 0) into Manual, the box left last.
+            Control manual = count.Controls.Find("tTotal", true)[0];
+            Call(count, "TextBox_Leave", manual, EventArgs.Empty);
+            foreach (string key in new[] { "b2", "b5", "simpleButton11" }) Call(count, "Number_Clicked", count.Controls.Find(key, true)[0], EventArgs.Empty);
+            Assert.Equal("2.50", manual.Text);
             ClosingModals(() => Call(count, "btnOK_Click", count, EventArgs.Empty),
                 f => { if (f is frmMessageYesNoSmall) f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Yes)); return f is frmMessageYesNoSmall; });
-            Assert.Equal(15m, Convert.ToDecimal(Scalar("Select Top 1 InAmount From Cashier Where InEmployeeID = @p0 Order By InDate Desc", emp.ID)));
+            Assert.Equal(17.50m, Convert.ToDecimal(Scalar("Select Top 1 InAmount From Cashier Where InEmployeeID = @p0 Order By InDate Desc", emp.ID)));
             Assert.Equal(1, Util.alreadyCashierIn());
             frmMainNew back = Opened<frmMainNew>(before);
             Assert.NotNull(back);
