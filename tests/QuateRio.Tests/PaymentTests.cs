@@ -604,6 +604,28 @@ namespace QuateRio.Tests
             Assert.NotEqual(DialogResult.OK, result);
             Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From CCTransactions Where OrderID = @p0 And Upper(Comment) Like '%VOID%'", inv.OrderID)));
         }
+
+        // A refund of part of a card sale goes to the terminal and is recorded for that amount.
+        [Fact]
+        public void PartialRefundOfACardSaleIsRecorded()
+        {
+            Invoice inv = PaidByCard();
+            CCTransaction cc = CardOf(inv);
+            var refund = new frmCreditVoidNew2 { Total = "10.00", CustomerName = "", InvoiceNos = cc.OrderNoS, RefNum = cc.RefNum, StationNo = StationSetting.StationNo, Type = 2, invoice = inv };
+            DialogResult result = DialogResult.None;
+            List<string> boxes = ClosingModals(() =>
+            {
+                refund.Show();
+                WaitUntil(() => Field<Control>(refund, "txtPay").Text == "10.00", 5000);
+                Field<Control>(refund, "txtPay").Text = "4.00";
+                Call(refund, "btnCharge_Click", refund, EventArgs.Empty);
+                // The terminal answers on a worker thread; the approval sets OK after the receipt.
+                WaitUntil(() => (result = refund.DialogResult) != DialogResult.None, 15000);
+            });
+            refund.Close();
+            Assert.True(result == DialogResult.OK, string.Join("\n", boxes));
+            Assert.Equal(4m, Convert.ToDecimal(Scalar("Select Amount From CCTransactions Where OrderID = @p0 And ProcessStatus = 6", inv.OrderID)));
+        }
     
         // Batch Close settles the terminal's open batch and records it.
         [Fact]
