@@ -489,6 +489,9 @@ namespace QuateRio.Tests
             Assert.NotEqual(0, cardID);
             var issue = new GiftcardTransaction { StoreID = 1, GiftcardID = cardID, OrderID = Guid.Empty, TrDate = DateTime.Now.AddMinutes(-5), UsedAmount = 0, RemainAmount = 25m, Action = 1, Comment = "", Note = "", Ext1 = "", Active = true };
             Assert.NotEqual(0, issue.saveGiftcardTransactionToDB(0));
+            // Another card used a minute later, so its row sits just above this card's issue.
+            int otherID = new Giftcard { StoreID = 1, GiftcardNo = cardNo + "B", IssueDate = DateTime.Now.AddMinutes(-4), Amount = 10m, Balance = 10m, InactiveDate = new DateTime(2000, 1, 1), Ext1 = "", Active = true }.saveGiftcardToDB(0);
+            Assert.NotEqual(0, new GiftcardTransaction { StoreID = 1, GiftcardID = otherID, OrderID = Guid.Empty, TrDate = DateTime.Now.AddMinutes(-4), UsedAmount = 0, RemainAmount = 10m, Action = 1, Comment = "", Note = "", Ext1 = "", Active = true }.saveGiftcardTransactionToDB(0));
 
             // A back-office employee allowed to change gift amounts.
             int logged = Global.EmployeeBackOfficeLogged;
@@ -524,6 +527,13 @@ namespace QuateRio.Tests
                     Field<SimpleButton>(frm, "btnSave").PerformClick();
                     Field<SimpleButton>(frm, "btnHistory").PerformClick();
                     Field<SimpleButton>(frm, "btnPrint").PerformClick();
+                    // Saving from the card's older row (its issue) keeps that card shown, though the
+                    // reloaded list puts the new row on top.
+                    gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).Last(r => ((GiftcardTransactionHistory)gv.GetRow(r)).ID == cardID);
+                    Call(frm, "gvGiftcard_Click", gv, EventArgs.Empty);
+                    Field<TextBox>(frm, "txtAmount").Text = "40.00";
+                    Field<SimpleButton>(frm, "btnSave").PerformClick();
+                    Assert.Equal(cardNo, Field<TextBox>(frm, "txtCardNo").Text);
                 }
             }
             finally
