@@ -49,7 +49,7 @@ namespace QuateRio.View
                         if (Store.Tax1Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "2":
 
@@ -57,7 +57,7 @@ namespace QuateRio.View
                         if (Store.Tax2Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "3":
 
@@ -65,7 +65,7 @@ namespace QuateRio.View
                         if (Store.Tax3Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
 
                 }
@@ -105,7 +105,7 @@ namespace QuateRio.View
                         if (Store.Tax1Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "2":
 
@@ -113,7 +113,7 @@ namespace QuateRio.View
                         if (Store.Tax2Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "3":
 
@@ -121,7 +121,7 @@ namespace QuateRio.View
                         if (Store.Tax3Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
 
                 }
@@ -179,12 +179,12 @@ namespace QuateRio.View
                         _taxPercent = _item.Tax1;
 
                         // With a "%" rule the result is the tax amount itself, for example 19.80 x
-                        // 8 x 0.01 = 1.584. With any other rule the tax value is added to the
-                        // base, so the result is base plus tax rather than the tax alone.
+                        // 8 x 0.01 = 1.584. With any other rule the tax value is a flat amount per
+                        // line.
                         if (Store.Tax1Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "2":
 
@@ -192,7 +192,7 @@ namespace QuateRio.View
                         if (Store.Tax2Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
                     case "3":
 
@@ -200,7 +200,7 @@ namespace QuateRio.View
                         if (Store.Tax3Rule == "%")
                             _total = _total * _taxPercent * 0.01M;
                         else
-                            _total = _total + _taxPercent;
+                            _total = _taxPercent;
                         break;
 
                 }
