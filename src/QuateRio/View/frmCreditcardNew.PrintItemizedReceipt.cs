@@ -566,10 +566,9 @@ namespace QuateRio.View
                             PrintDocument1.PrinterSettings = printerSettings;
                             PrintDocument1.Print();
                             PrintDocument1.Dispose();
-                            // With terminal signature capture on, this return ends the method
-                            // after the customer copy, so no merchant copy is printed.
-                            return;
                         }
+                        else
+                        {
                         cardReceipt = cardReceipt + ESCph.escCenter + "APPROVED\n\n";
                         cardReceipt = cardReceipt + ESCph.escCenter + "CUSTOMER COPY\n\n";
 
@@ -624,6 +623,7 @@ namespace QuateRio.View
                         {
                             ESCph.PrintString(Common.StationSetting.ReceiptPrinter, cardReceipt);
                             ESCph.PartialCut(Common.StationSetting.ReceiptPrinter, 50);
+                        }
                         }
 
                     }
