@@ -613,8 +613,8 @@ namespace QuateRio.View
                     }
                     else
                     {
-                        // When the terminal signature is used, the method returns after the
-                        // customer copy, so no merchant copy is printed in this case.
+                        // When the terminal signature is used, the customer copy ends with the
+                        // signature image, and the merchant copy follows.
                         if (StationSetting.CreditCardSign)
                         {
                             ESCph.PrintString(StationSetting.ReceiptPrinter, tmp);
@@ -627,7 +627,6 @@ namespace QuateRio.View
                             pd.PrinterSettings = ps;
                             pd.Print();
                             pd.Dispose();
-                            return;
                         }
                         else
                         {
