@@ -781,10 +781,14 @@ namespace QuateRio.View
                 cc.ID = 0;
                 cc.InvoiceNos = invoice.OrderNoH;       // 'Inoices
                 // Convert.ToInt16 throws on an empty string, so an empty kind is stored as -1. A
-                // non-numeric kind still throws and lands in the catch below.
+                // non-numeric kind is stored as 99, like the entry mode.
                 if (parKinds == "")
                 {
                     parKinds = "-1";
+                }
+                else if (!Common.Util.checkDouble(parKinds))
+                {
+                    parKinds = "99";
                 }
                 cc.Kinds = Convert.ToInt16(parKinds);     //'kinds
                 cc.Message = paymentResponse.ResultTxt;
