@@ -507,9 +507,10 @@ namespace QuateRio.View
                     // then shown instead of a message.
                     if (i >= GlobalData.ReportStatus.Length / 2)
                     {
+                        int code = status;
                         MethodInvoker method = () =>
                         {
-                            messageBoxTimeOut.Show(status.ToString(), status.ToString(), 30000);
+                            messageBoxTimeOut.Show(code.ToString(), code.ToString(), 30000);
                         };
                         this.BeginInvoke(method);
                     }
