@@ -43,9 +43,9 @@ namespace QuateRio.View
                 if (File.Exists(curOPL))
                 {
                     //get image from bmp file
-                    Image img = Image.FromFile(curOPL);
                     // The image is scaled to 270 by 80 and is not kept to its own aspect ratio.
-                    e.Graphics.DrawImage(img, x, y, 270, 80);
+                    using (Image img = Image.FromFile(curOPL))
+                        e.Graphics.DrawImage(img, x, y, 270, 80);
                 }
                 // This moves by 88 whether or not an image was drawn, so the label sits at the
                 // same height either way (78 from the top).
@@ -97,8 +97,8 @@ namespace QuateRio.View
                 if (File.Exists(curOPL))
                 {
                     //get image from bmp file
-                    Image img = Image.FromFile(curOPL);
-                    e.Graphics.DrawImage(img, x, y, 270, 80);
+                    using (Image img = Image.FromFile(curOPL))
+                        e.Graphics.DrawImage(img, x, y, 270, 80);
                     y += 88F + 0;
 
                     string str = "CUSTOMER COPY";
