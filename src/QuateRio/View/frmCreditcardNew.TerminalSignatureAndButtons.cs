@@ -41,8 +41,8 @@ namespace QuateRio.View
                 // current directory, so it must already be saved there as a .png.
                 path = path + @"\Sign\" + signFileNameTerminal + ".png";
 
-                Image img = Image.FromFile(path);
-                e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
+                using (Image img = Image.FromFile(path))
+                    e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
 
                 // Records the signature file name on the invoice each time this page is drawn.
                 invoice.SOption4 = signFileNameTerminal;
@@ -95,8 +95,8 @@ namespace QuateRio.View
 
                 path = path + @"\Sign\" + signFileNameTerminal + ".png";
 
-                Image img = Image.FromFile(path);
-                e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
+                using (Image img = Image.FromFile(path))
+                    e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
 
                 invoice.SOption4 = signFileNameTerminal;
 
