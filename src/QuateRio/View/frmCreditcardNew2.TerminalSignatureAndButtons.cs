@@ -31,8 +31,8 @@ namespace QuateRio.View
                 StrPath = StrPath + "\\Sign\\" + signFileNameTerminal + ".png";
                 // Throws when the signature file is missing. The catch below then reports it, and
                 // nothing after this point is drawn on the page.
-                Image img = Image.FromFile(StrPath);
-                e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
+                using (Image img = Image.FromFile(StrPath))
+                    e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
                 // The signature file name is recorded on the invoice during printing, so it is set
                 // only once the image has loaded.
                 invoice.SOption4 = signFileNameTerminal;
@@ -99,8 +99,8 @@ namespace QuateRio.View
                 SolidBrush myBrush = new SolidBrush(Color.Black);
                 Font fBold = new Font("Arial", 10, FontStyle.Bold);
                 StrPath = StrPath + "\\Sign\\" + signFileNameTerminal + ".png";
-                Image img = Image.FromFile(StrPath);
-                e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
+                using (Image img = Image.FromFile(StrPath))
+                    e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
                 invoice.SOption4 = signFileNameTerminal;
                 topMargin = (float)topMargin + (float)InnerCustomerLineHeight;
                 string Text = "APPROVED";
