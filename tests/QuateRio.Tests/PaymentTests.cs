@@ -537,6 +537,24 @@ namespace QuateRio.Tests
             Assert.Equal("1111", Convert.ToString(Scalar("Select BogusNum From CCTransactions Where OrderID = @p0", inv.OrderID)));
             Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 2", inv.OrderID)));
             Assert.Equal(2, Convert.ToInt32(Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
+
+            // With the terminal's signature capture and both card copies, the merchant copy follows the signed customer copy.
+            bool sign = StationSetting.CreditCardSign;
+            string copies = Store.NoOfCreditReceipt;
+            long printed = ReceiptLength;
+            try
+            {
+                StationSetting.CreditCardSign = true;
+                Store.NoOfCreditReceipt = "3";
+                PaidByCard();
+            }
+            finally
+            {
+                StationSetting.CreditCardSign = sign;
+                Store.NoOfCreditReceipt = copies;
+            }
+            string slip = ReceiptSince(printed), agree = "ACCORDING TO CARD ISSUER AGREEMENT";
+            Assert.True((slip.Length - slip.Replace(agree, "").Length) / agree.Length == 2, slip);
         }
 
         // TIP ADJUST in the card history sends the tip to the terminal and saves it.
