@@ -303,8 +303,8 @@ namespace QuateRio.View.BackOffice
 
             if (selectedModifierLocal != null)
             {
-                // Only selectedModifierLocal is updated. The copies in modifierList and
-                // currentModList are left unchanged.
+                // selectedModifierLocal is the object that modifierList and currentModList hold,
+                // so both lists see these prices and the edited status.
                 selectedModifierLocal.PriceTakeout = Convert.ToDecimal(txtModifierPrice.Text);
                 selectedModifierLocal.PriceQuick = Convert.ToDecimal(txtModifierPrice.Text);
                 selectedModifierLocal.PriceDelivery = Convert.ToDecimal(txtModifierPrice.Text);
