@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -128,23 +129,23 @@ namespace QuateRio.View.BackOffice
                         // An empty numeric box is stored as 0. Any other non-numeric text makes
                         // Convert throw, and the catch reports it.
                         if (value == "") value = "0";
-                        selectedModifierLocal.Price = listMod.Price = currentMod.Price = Convert.ToDecimal(value);
+                        selectedModifierLocal.Price = listMod.Price = currentMod.Price = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
                         break;
                     case "txtPriceTakeout":
                         if (value == "") value = "0";
-                        selectedModifierLocal.PriceTakeout = listMod.PriceTakeout = currentMod.PriceTakeout = Convert.ToDecimal(value);
+                        selectedModifierLocal.PriceTakeout = listMod.PriceTakeout = currentMod.PriceTakeout = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
                         break;
                     case "txtPriceQuick":
                         if (value == "") value = "0";
-                        selectedModifierLocal.PriceQuick = listMod.PriceQuick = currentMod.PriceQuick = Convert.ToDecimal(value);
+                        selectedModifierLocal.PriceQuick = listMod.PriceQuick = currentMod.PriceQuick = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
                         break;
                     case "txtPriceDelivery":
                         if (value == "") value = "0";
-                        selectedModifierLocal.PriceDelivery = listMod.PriceDelivery = currentMod.PriceDelivery = Convert.ToDecimal(value);
+                        selectedModifierLocal.PriceDelivery = listMod.PriceDelivery = currentMod.PriceDelivery = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
                         break;
                     case "txtPriceBar":
                         if (value == "") value = "0";
-                        selectedModifierLocal.PriceBar = listMod.PriceBar = currentMod.PriceBar = Convert.ToDecimal(value);
+                        selectedModifierLocal.PriceBar = listMod.PriceBar = currentMod.PriceBar = Convert.ToDecimal(value, CultureInfo.InvariantCulture);
                         break;
                     case "txtModifierColorOnButton":
                         selectedModifierLocal.ButtonColor = listMod.ButtonColor = currentMod.ButtonColor = value;
@@ -305,10 +306,10 @@ namespace QuateRio.View.BackOffice
             {
                 // selectedModifierLocal is the object that modifierList and currentModList hold,
                 // so both lists see these prices and the edited status.
-                selectedModifierLocal.PriceTakeout = Convert.ToDecimal(txtModifierPrice.Text);
-                selectedModifierLocal.PriceQuick = Convert.ToDecimal(txtModifierPrice.Text);
-                selectedModifierLocal.PriceDelivery = Convert.ToDecimal(txtModifierPrice.Text);
-                selectedModifierLocal.PriceBar = Convert.ToDecimal(txtModifierPrice.Text);
+                selectedModifierLocal.PriceTakeout = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
+                selectedModifierLocal.PriceQuick = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
+                selectedModifierLocal.PriceDelivery = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
+                selectedModifierLocal.PriceBar = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
                 if (selectedModifierLocal.Status == 0)
                 {
                     selectedModifierLocal.Status = 2;
