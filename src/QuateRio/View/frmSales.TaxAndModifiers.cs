@@ -13,8 +13,7 @@ namespace QuateRio.View
     {
         #region Functions
         /// <summary>
-        /// Unlike getTax, the flat rule here adds the rate to the taxable amount instead of
-        /// replacing it. Only the tax 1 branch allows for a missing menu item.
+        /// Only the tax 1 branch allows for a missing menu item.
         /// </summary>
         decimal getTax_OLD(InvoiceItem parIvoiceItem, string parSort)
         {
@@ -37,21 +36,21 @@ namespace QuateRio.View
                         if (Common.Store.Tax1Rule == "%")
                             DecTax = DecTax * dec * (decimal)0.01;
                         else
-                            DecTax += dec;
+                            DecTax = dec;
                         break;
                     case "2":
                         dec = currentCategoryItemsList.FindLast(delegate (ServiceItem x) { return x.ID == parIvoiceItem.MenuID; }).Tax2;
                         if (Common.Store.Tax2Rule == "%")
                             DecTax = DecTax * dec * (decimal)0.01;
                         else
-                            DecTax += dec;
+                            DecTax = dec;
                         break;
                     case "3":
                         dec = currentCategoryItemsList.FindLast(delegate (ServiceItem x) { return x.ID == parIvoiceItem.MenuID; }).Tax3;
                         if (Common.Store.Tax3Rule == "%")
                             DecTax = DecTax * dec * (decimal)0.01;
                         else
-                            DecTax += dec;
+                            DecTax = dec;
                         break;
                 }
 
