@@ -63,7 +63,7 @@ namespace QuateRio.View
                 // The file name depends only on the date, so once a file exists for today it is
                 // reused, and later runs that day never rebuild it with newer data. emailReady is
                 // set on both branches, before the report is built. If the build later throws, the
-                // flag stays true and points at a file that may not exist.
+                // flag is cleared in the catch below.
                 if (System.IO.File.Exists(sPath))
                 {
                     emailSummaryName = sPath;
@@ -80,9 +80,11 @@ namespace QuateRio.View
                 {
                     // These are form fields shared with other code, so they are reset on every
                     // run. Without the reset, totals left over from an earlier report would carry
-                    // into this one. pAmount, pGiftCardTax, the other-pay and other refund
-                    // before-tax and tax fields, and the dining and takeout totals are not reset
+                    // into this one. pGiftCardTax and the dining and takeout totals are not reset
                     // here.
+                    pAmount = 0;
+                    pNoOfCustomers = "0";
+                    pNoOfInvoices = "0";
                     pGrossSalesAmount = 0;
                     pGrossSalesTip = 0;
                     pGrossSalesTotal = 0;
@@ -131,6 +133,10 @@ namespace QuateRio.View
                     pCCardRefundTax = 0;
                     pCheckRefundTax = 0;
                     pOtherRefundTax = 0;
+                    pOtherRefundWithTax = 0;
+                    pOtherRefundBeforeTax = 0;
+                    pOtherPayRefundBeforeTax = 0;
+                    pOtherPayRefundTax = 0;
 
                     pTipTotal = 0;
                     pTakeoutCharge = 0;
@@ -177,11 +183,9 @@ namespace QuateRio.View
                         $" and Status != 1 And Status != 99 And Status != 87 ", conn)
                     { CommandType = CommandType.Text };
                     cmdOrder.Parameters.AddWithValue("@dtFrom", dtFrom);
-                    // The upper bound is dtTo plus one day, and dtTo is already dtFrom plus 24
-                    // hours, so the window spans two calendar days. Example: with dtFrom at
-                    // midnight on the 5th, orders paid up to midnight on the 7th are included. The
-                    // same widened bound is used by every query below.
-                    cmdOrder.Parameters.AddWithValue("@dtTo", dtTo.AddDays(1));
+                    // The upper bound is dtTo, which is dtFrom plus 24 hours, so the window covers
+                    // one calendar day. The same bound is used by every query below.
+                    cmdOrder.Parameters.AddWithValue("@dtTo", dtTo);
                     SqlDataAdapter adap = new SqlDataAdapter(cmdOrder);
                     DataSet dsOrder = new DataSet();
                     adap.Fill(dsOrder);
@@ -256,7 +260,7 @@ namespace QuateRio.View
                         $" and Status != 1 And Status != 99 And Status != 87 ", conn)
                     { CommandType = CommandType.Text };
                     cmdGift.Parameters.AddWithValue("@dtFrom", dtFrom);
-                    cmdGift.Parameters.AddWithValue("@dtTo", dtTo.AddDays(1));
+                    cmdGift.Parameters.AddWithValue("@dtTo", dtTo);
                     SqlDataAdapter adapGift = new SqlDataAdapter(cmdGift);
                     dsOrder = new DataSet();
                     adapGift.Fill(dsOrder);
@@ -271,9 +275,7 @@ namespace QuateRio.View
                         pGiftCardTip = Convert.ToDecimal(dsOrder.Tables[0].Rows[0]["PaidGiftTip"]);
                         pGiftCardTax = Convert.ToDecimal(dsOrder.Tables[0].Rows[0]["Tax"]);
                         // The gift card query is a subset of the main query, since it only adds
-                        // PaidGift > 0, so these tickets are counted a second time. Example: 20
-                        // tickets with 3 paid by gift card gives 23.
-                        pNoOfInvoices = (Convert.ToInt32(pNoOfInvoices) + Convert.ToInt32(dsOrder.Tables[0].Rows[0]["NoOfInvoices"])).ToString();
+                        // PaidGift > 0, so these tickets are already counted in pNoOfInvoices.
                     }
                     else
                     {
@@ -289,14 +291,14 @@ namespace QuateRio.View
                         $"And OrderType = 1 ", conn)
                     { CommandType = CommandType.Text };
                     cmdNoOfCustomers.Parameters.AddWithValue("@dtFrom", dtFrom);
-                    cmdNoOfCustomers.Parameters.AddWithValue("@dtTo", dtTo.AddDays(1));
+                    cmdNoOfCustomers.Parameters.AddWithValue("@dtTo", dtTo);
                     SqlDataAdapter adapNoOfCustomers = new SqlDataAdapter(cmdNoOfCustomers);
                     dsOrder = new DataSet();
                     adapNoOfCustomers.Fill(dsOrder);
                     // Customer count is the sum of Seats plus one per ticket, minus one per ticket
                     // whose OrderType is 1. Example: 40 seats, 25 tickets, 10 of type 1 gives 40 +
-                    // 25 - 10 = 55. pNoOfInvoices must already include the gift card tickets added
-                    // above, so this step has to stay after that one.
+                    // 25 - 10 = 55. pNoOfInvoices already includes the gift card tickets from the
+                    // main query.
                     pNoOfCustomers = (Convert.ToInt32(pNoOfCustomers) + Convert.ToInt32(pNoOfInvoices) - Convert.ToInt32(dsOrder.Tables[0].Rows[0]["NoOfInvoices"])).ToString();
 
                     conn.Close();
@@ -304,7 +306,7 @@ namespace QuateRio.View
 
                     // Refund
                     string sql = "Select PayType, SUM(Paid) as RefundWithTax, SUM(Other4) as RefundBeforeTax, Sum(Other5) as RefundTax from PayHistory " +
-                    "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo.AddDays(1) + "' " +
+                    "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo + "' " +
                         " AND  (Ext1 = '87' OR Ext1 = '88' OR Ext1 = '89')  Group By PayType";
                     // Refunds are rows in PayHistory with Ext1 87, 88 or 89, grouped by PayType.
                     // Any PayType outside 1, 2, 3 and 31 to 34 falls into the catch-all "other"
@@ -345,20 +347,17 @@ namespace QuateRio.View
                                     default:
                                         if (Convert.ToInt16(ds.Tables[0].Rows[i]["PayType"]) >= 31 && Convert.ToInt16(ds.Tables[0].Rows[i]["PayType"]) <= 34)
                                         {
-                                            // Each group assigns its value rather than adding to
-                                            // it, so when several PayTypes fall in the same
-                                            // bucket, only the last row read is kept. Example:
-                                            // refunds under PayType 31 and 32 keep only one of the
-                                            // two amounts.
-                                            pOtherPayRefundWithTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundWithTax"]);
-                                            pOtherPayRefundBeforeTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundBeforeTax"]);
-                                            pOtherPayRefundTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundTax"]);
+                                            // Each group adds its value, so when several PayTypes
+                                            // fall in the same bucket, their amounts are summed.
+                                            pOtherPayRefundWithTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundWithTax"]);
+                                            pOtherPayRefundBeforeTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundBeforeTax"]);
+                                            pOtherPayRefundTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundTax"]);
                                         }
                                         else
                                         {
-                                            pOtherRefundWithTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundWithTax"]);
-                                            pOtherRefundBeforeTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundBeforeTax"]);
-                                            pOtherRefundTax = Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundTax"]);
+                                            pOtherRefundWithTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundWithTax"]);
+                                            pOtherRefundBeforeTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundBeforeTax"]);
+                                            pOtherRefundTax += Convert.ToDecimal(ds.Tables[0].Rows[i]["RefundTax"]);
                                         }
                                         break;
                                 }
@@ -382,7 +381,7 @@ namespace QuateRio.View
 
                     // Other Pay
                     sql = "Select PayType, SUM(Paid) as OtherPayTotal from PayHistory " +
-                        "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo.AddDays(1) + "' " +
+                        "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo + "' " +
                         " AND  ( PayType >= 31 AND PayType <= 34)  Group By PayType";
                     ds = mDB2.GetDataSet(sql);
                     // PaymentType entries whose DisplayOrder is 6, 7, 8 or 9 supply the labels for
@@ -432,7 +431,7 @@ namespace QuateRio.View
 
                     // Void
                     sql = "Select SUM(Paid) as VoidTotal from PayHistory " +
-                        "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo.AddDays(1) + "' " +
+                        "Where  Active = 'true' AND  CreateDate Between  '" + dtFrom + "' and '" + dtTo + "' " +
                         " AND  Ext1 = '99' ";
                     ds = mDB2.GetDataSet(sql);
 
@@ -649,6 +648,7 @@ namespace QuateRio.View
                 {
                     // Any failure shows a message box and stops the report. Because the message
                     // box blocks, the report flow waits until someone closes it.
+                    emailReady = false;
                     MessageBox.Show(" createEmailSalesSummary : " + ex.Message.ToString());
                 }
             }
