@@ -266,7 +266,7 @@ namespace QuateRio.View
                     // totalSales adds both menu and modifier amounts.
                     if (report1Item.Value5 != null && report1Item.Value5 != "" && report1Item.Value5 != "0.00")
                     {
-                        totalSales += Convert.ToDecimal(report1Item.Value5);
+                        totalSales += Convert.ToDecimal(report1Item.Value5, System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 
