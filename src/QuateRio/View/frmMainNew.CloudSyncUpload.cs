@@ -528,11 +528,11 @@ namespace QuateRio.View
                                 en.ExecuteNonQuery();
 
                                 // The local mark is done through a separate SQL Server connection,
-                                // keyed by OrderID. Every card transaction for that order is
-                                // flagged at once. Errors from this step are swallowed, so the
+                                // keyed by CCID, so only this card transaction is flagged.
+                                // Errors from this step are swallowed, so the
                                 // cloud insert stays even when marking fails, and the row can be
                                 // uploaded again next run.
-                                string dt = "Update CCTransactions Set BOption3 = 'true' Where OrderID ='" + ii2.OrderID + "'";
+                                string dt = "Update CCTransactions Set BOption3 = 'true' Where CCID ='" + ii2.CCID + "'";
                                 SqlServerDB sqlDB = new SqlServerDB();
                                 try
                                 {
