@@ -360,12 +360,12 @@ namespace QuateRio.View
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    Util.writeLogToFile(" : Timecard upload ERROR ---> " + ex.ToString(), DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year.ToString() + "- TimecardUpload.txt");
                 }
                 finally {
-                    // Runs on every path, including when the empty catch above swallows an error.
+                    // Runs on every path, including when the catch above logs an error.
                     DataBase.Close();
                 }
             }
@@ -574,9 +574,9 @@ namespace QuateRio.View
                 storedBytes = (byte[])row["bck"];
                 int upperBound = 0;
                 upperBound = storedBytes.GetUpperBound(0) + 1;
-                // OpenOrCreate does not truncate. If the existing file is longer than the new
-                // backup, its trailing bytes remain.
-                FileStream fs = new FileStream(String.Format("{0}\\{1}", AlocalPath, strFileName), FileMode.OpenOrCreate, FileAccess.Write);
+                // Create truncates any existing file, so no trailing bytes from an older backup
+                // remain.
+                FileStream fs = new FileStream(String.Format("{0}\\{1}", AlocalPath, strFileName), FileMode.Create, FileAccess.Write);
                 fs.Write(storedBytes, 0, upperBound);
                 fs.Close();
 
