@@ -301,7 +301,7 @@ namespace QuateRio.View
 				{
 					for (int j = 0; j < width; j++)
 					{
-						Color pixel = bitmap.GetPixel(j, i);
+						Color pixel = bitmap.GetPixel((int)(j / num1), (int)(i / num1));
 						// Luminance uses 0.3/0.59/0.11 weights. For example, (200,100,50) gives
 						// 60+59+5.5, which truncates to 124. That is below 127, so the pixel
 						// prints as a dot.
@@ -313,8 +313,8 @@ namespace QuateRio.View
 				return new BitmapData()
 				{
 					Dots = bitArray,
-					Height = bitmap.Height,
-					Width = bitmap.Width
+					Height = height,
+					Width = width
 				};
 			}
 		}
@@ -570,6 +570,7 @@ namespace QuateRio.View
 			{
 				// A WebException with no response, such as a DNS failure, gives a null Response
 				// here.
+				if (response1.Response != null)
 				using (WebResponse webResponse = response1.Response)
 				{
 					HttpWebResponse response = (HttpWebResponse)webResponse;
