@@ -740,9 +740,9 @@ namespace QuateRio.View
 
 			if (inputStr.ShowDialog() == DialogResult.OK)
 			{
-				// Appends the keyboard result to the box, then turns the combined text into a memo
+				// Puts the keyboard result in the box, then turns that text into a memo
 				// row.
-				txtInput.Text += inputStr.InputString;
+				txtInput.Text = inputStr.InputString;
 				addManualMemo();
 			}
 		}
