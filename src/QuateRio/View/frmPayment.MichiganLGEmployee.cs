@@ -210,8 +210,8 @@ namespace QuateRio.View
                 Coupon selectedCoupon = new Coupon();
 
                 // The coupon picker opens only when the member has a coupon valid today and the
-                // order has at least one item with IOption5 == 1. Otherwise the daily benefit path
-                // is used.
+                // order has at least one item with IOption5 == 1. Otherwise, or when no coupon is
+                // chosen, the daily benefit path is used.
                 if (memberCouponList.Count > 0 && bAvailableCouponItem == true)
                 {
 
@@ -238,10 +238,9 @@ namespace QuateRio.View
                                 // Only one unit's price is covered. For example, price 8 and
                                 // quantity 3 on the first covered item gives dBenefitCovered 8 and
                                 // dBenefitCoveredRest 16. On a second covered item, the
-                                // subtraction uses the running total dBenefitCovered, not just
-                                // this item's price.
+                                // subtraction uses only this item's price.
                                 dBenefitCovered += ii.Price;
-                                dBenefitCoveredRest += ((ii.Price * ii.Quantity) - dBenefitCovered);
+                                dBenefitCoveredRest += ((ii.Price * ii.Quantity) - ii.Price);
                                 if (ii.Tax > 0)
                                 {
                                     // With quantity 1, the whole item tax is treated as covered.
@@ -291,7 +290,7 @@ namespace QuateRio.View
                         }
                     }
                 }
-                else
+                if (!dCouponSelected)
                 {
                     if (invoiceItemList.Any(x => x.BenefitAmount > 0 ))
                     {
