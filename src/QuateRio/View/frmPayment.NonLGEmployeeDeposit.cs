@@ -302,6 +302,7 @@ namespace QuateRio.View
             else
             {
                 MessageBox.Show(invoice.ErrorMessage);
+                return false;
             }
             PayHistory ph = new PayHistory();
             // Earlier pay history rows for this order are deactivated before the single deposit
