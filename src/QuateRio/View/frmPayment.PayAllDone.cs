@@ -4,6 +4,7 @@ using global::QuateRio.Common;
 using QuateRio.Model;
 using PrinterUtility;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,6 +15,20 @@ namespace QuateRio.View
 {
     public partial class frmPayment : Form
     {
+        private readonly Queue<Inventory> pendingSalesInventory = new Queue<Inventory>();
+        private bool salesInventoryQueueHooked;
+
+        private void startNextSalesInventoryUpload()
+        {
+            if (!salesInventoryQueueHooked)
+            {
+                cloudBGWorker_SalesInventory.RunWorkerCompleted += (s, e) => startNextSalesInventoryUpload();
+                salesInventoryQueueHooked = true;
+            }
+            if (!cloudBGWorker_SalesInventory.IsBusy && pendingSalesInventory.Count > 0)
+                cloudBGWorker_SalesInventory.RunWorkerAsync(pendingSalesInventory.Dequeue());
+        }
+
         private void payAllDone()
         {
             try
@@ -329,8 +344,8 @@ namespace QuateRio.View
                             }
                             else
                             {
-                                if (!cloudBGWorker_SalesInventory.IsBusy)
-                                    cloudBGWorker_SalesInventory.RunWorkerAsync(inv);
+                                pendingSalesInventory.Enqueue(inv);
+                                startNextSalesInventoryUpload();
                             }
                         }
                     }
@@ -357,8 +372,8 @@ namespace QuateRio.View
                             }
                             else
                             {
-                                if (!cloudBGWorker_SalesInventory.IsBusy)
-                                    cloudBGWorker_SalesInventory.RunWorkerAsync(inv);
+                                pendingSalesInventory.Enqueue(inv);
+                                startNextSalesInventoryUpload();
                             }
                         }
                     }
