@@ -451,8 +451,8 @@ namespace QuateRio.View
             {
                 // Employees with void rights skip the password. Otherwise level 3 is checked. If
                 // neither store setting is on, no prompt is shown and the void goes ahead with the
-                // current employee. PageCurrentEmployee must not be null here.
-                if (!PageCurrentEmployee.Level_AbleToVoidInvoice)
+                // current employee. A missing employee is treated as one without void rights.
+                if (PageCurrentEmployee == null || !PageCurrentEmployee.Level_AbleToVoidInvoice)
                 {
                     if (Store.RequirePasswordOrdering == "1")
                     {
@@ -614,8 +614,9 @@ namespace QuateRio.View
                             }
                         }
 
-                        // Both branches send the kitchen void ticket only when
-                        // AskSendingVoidKitchenTicket is "1" and the user answers Yes.
+                        // When void tickets are on, the ticket is sent directly unless
+                        // AskSendingVoidKitchenTicket is "1", which asks first. Otherwise it is sent
+                        // only when AskSendingVoidKitchenTicket is "1" and the user answers Yes.
                         if (Store.NoVoidKitchenTicket == "0")
                         {
                             if (Store.AskSendingVoidKitchenTicket == "1")
@@ -624,6 +625,10 @@ namespace QuateRio.View
                                 {
                                     printItemsToKitchenPrinters();
                                 }
+                            }
+                            else
+                            {
+                                printItemsToKitchenPrinters();
                             }
                         }
                         else
