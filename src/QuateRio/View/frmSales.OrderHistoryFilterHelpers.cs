@@ -109,7 +109,7 @@ namespace QuateRio.View
                             // ORDER" is shortened so it matches any type containing "QUICK".
                             if (orderType.ToUpper() == "QUICK ORDER")
                                 orderType = "QUICK";
-                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderTypeH.ToUpper().Contains(orderType))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderTypeH.ToUpper().Contains(orderType.ToUpper()))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
                         }
                     }
                     // The employee combo's SelectedValue is compared as text against OrderEmp, so
