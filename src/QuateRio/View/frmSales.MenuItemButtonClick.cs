@@ -438,7 +438,7 @@ namespace QuateRio.View
                     it.GuestNo = PageGuestNo;
 
                     // Gift card items are added untaxed at the amount typed in, after the regular
-                    // tax was calculated. Subtotal still holds the menu price.
+                    // tax was calculated. Subtotal is set from the amount typed in.
                     if (currentItem.Giftcard)
                     {
                         var gForm = new frmGiftcardSales();
@@ -447,6 +447,7 @@ namespace QuateRio.View
                         {
                             it.Memo1 = gForm.CardNo; //giftcard number
                             it.Price = gForm.Amount;
+                            it.Subtotal = it.Price * intQuantity;
                             it.Kind = (int)InvoiceItemKimdType.GIFT_CARD; //giftcard kind=9
                             it.Description = it.Description;
                             it.Description2 = it.Description2;
@@ -599,10 +600,9 @@ namespace QuateRio.View
                     var BeginDate = Convert.ToDateTime(discountSpecialList[i].BeginDate);
                     var EndDate = Convert.ToDateTime(discountSpecialList[i].EndDate);
                     // The end date is pushed one day later, so a special is still valid on its
-                    // whole last day and also on the day after it. The comparison with
-                    // DateTime.Today is inclusive.
-                    var EndDatePartPerfect = EndDate.AddDays(1);
-                    if (BeginDate <= DateTime.Today && DateTime.Today <= EndDatePartPerfect)
+                    // whole last day. The comparison with DateTime.Today is exclusive.
+                    var EndDatePartPerfect = EndDate.Date.AddDays(1);
+                    if (BeginDate <= DateTime.Today && DateTime.Today < EndDatePartPerfect)
                     {
                         var BeginTime = Convert.ToDateTime(discountSpecialList[i].StartTime);
                         var EndTime = Convert.ToDateTime(discountSpecialList[i].EndTime);
