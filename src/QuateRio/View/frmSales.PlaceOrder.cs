@@ -185,11 +185,10 @@ namespace QuateRio.View
                             break;
                         case "Quick":
                             setDataForQuick_Edit();
-                            // A cancelled payment on an edited quick order deletes the invoice the
-                            // same way a new one does.
+                            // A cancelled payment on an edited quick order leaves the saved
+                            // invoice in place.
                             if (!processNewQuickPayment())
                             {
-                                invoice.deleteInvoiceToDB();
                                 return;
                             }
                             PageSelectedOrderID = invoice.OrderID;
@@ -843,9 +842,9 @@ namespace QuateRio.View
                     invoice.Memos += " SelfOrder";
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                MessageBox.Show(e.ToString());
+                throw;
             }
         }
 
