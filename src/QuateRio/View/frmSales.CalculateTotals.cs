@@ -517,9 +517,9 @@ namespace QuateRio.View
             {
                 foreach (InvoiceItem x in invoiceItemList)
                 {
-                    // Here Discount is subtracted once per line and not per unit. This is not the
-                    // same as the formula in calculateTotal.
-                    x.Subtotal = x.Price * Convert.ToDecimal(x.Quantity) + x.Upcharge - x.Discount;
+                    // Here Discount is subtracted per unit. This is the same as the formula in
+                    // calculateTotal.
+                    x.Subtotal = Convert.ToDecimal(x.Quantity) * (x.Price - x.Discount) + x.Upcharge;
                     if (x.Refund)
                     {
                         if (x.RefundThisTime)
