@@ -326,9 +326,9 @@ namespace QuateRio.View
                     dclInvoiceSubtotal += ii.Subtotal;
                     dclOrderBalance += ii.Balance;
                 }
-                // Line discounts are taken off the sum of the line subtotals and tax is added.
+                // Line subtotals already include their discounts, so only tax is added to their sum.
                 // Balance is summed but does not affect the result.
-                dclReturnAmount = dclInvoiceSubtotal - dclDiscAmt + dclTax;
+                dclReturnAmount = dclInvoiceSubtotal + dclTax;
             }
             catch (Exception x)
             {
@@ -552,8 +552,9 @@ namespace QuateRio.View
                 }
                 else
                 {
-                    // A failed invoice update is shown, but the method still returns true.
+                    // A failed invoice update is shown and the method returns false.
                     MessageBox.Show(strResultMessage);
+                    return false;
                 }
             }
             catch (Exception x)
@@ -608,9 +609,9 @@ namespace QuateRio.View
             catch (Exception x)
             {
                 MessageBox.Show("Payment - " + x.ToString());
+                return;
             }
-            // Payment_Click also runs after an exception caught above, because only the explicit
-            // returns prevent it.
+            // Payment_Click runs only when the checks above completed without returning.
             Payment_Click();
         }
 
