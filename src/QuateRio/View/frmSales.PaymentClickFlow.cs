@@ -40,7 +40,8 @@ namespace QuateRio.View
                     {
                         // When a password is required for every order, a level-4 check runs each
                         // time. In keep-till-logout mode, the check runs only if no employee is
-                        // signed in or the signed-in employee cannot refund.
+                        // signed in or the signed-in employee cannot refund. Otherwise the store
+                        // owner stands in when no employee is signed in.
                         if (Store.RequirePasswordOrdering == "1")
                         {
                             frmPassword password7 = new frmPassword();
@@ -86,6 +87,10 @@ namespace QuateRio.View
                                 }
                                 PageCurrentEmployee = password8.CurrentEmployee;
                             }
+                        }
+                        else if (PageCurrentEmployee == null)
+                        {
+                            getOwnerEmployeeInfo();
                         }
                         // Cleared first so a reason chosen on an earlier refund cannot set the
                         // station below.
@@ -145,7 +150,7 @@ namespace QuateRio.View
                                 // If the table that was selected before the refund is still
                                 // LightPink, meaning a split bill, it is selected again and
                                 // payment is restarted by a nested click.
-                                if (this.tableButtonClickedBackup.Appearance.BackColor == Color.LightPink)
+                                if ((this.tableButtonClickedBackup != null) && (this.tableButtonClickedBackup.Appearance.BackColor == Color.LightPink))
                                 {
                                     tableButtonClicked = tableButtonClickedBackup;
                                     tableButtonClickedBackup = null;
@@ -158,7 +163,7 @@ namespace QuateRio.View
                                 PageCurrentOrderOptions = "Takeout";
                                 this.plTakeout.Visible = true;
                                 this.showTakeOutPanel();
-                                if (this.takeoutButtonClickedBackup.Appearance.BackColor == Color.LightPink)
+                                if ((this.takeoutButtonClickedBackup != null) && (this.takeoutButtonClickedBackup.Appearance.BackColor == Color.LightPink))
                                 {
                                     takeoutButtonClicked = takeoutButtonClickedBackup;
                                     takeoutButtonClickedBackup = null;
@@ -224,9 +229,10 @@ namespace QuateRio.View
                 {
                     Invoice invoiceTemp = todayOrdersList.FindLast(x => x.OrderID == PageSelectedOrderID);
                     // In keep-till-logout mode the dialog appears only if the current employee is
-                    // missing or lacks the payment-screen level. Then the same owner check runs,
-                    // and PaidEmp is set only after a new sign-in.
-                    if ((PageCurrentEmployee == null) || !PageCurrentEmployee.Level_AbleToOpenPaymentScreen)
+                    // missing or lacks the payment-screen level. The same owner check then runs in
+                    // either case, and PaidEmp is set only after a new sign-in.
+                    bool bNewSignIn = (PageCurrentEmployee == null) || !PageCurrentEmployee.Level_AbleToOpenPaymentScreen;
+                    if (bNewSignIn)
                     {
                         frmPassword password10 = new frmPassword();
                         password10.WhatLevelCheck = 2;
@@ -236,27 +242,27 @@ namespace QuateRio.View
                             return;
                         }
                         PageCurrentEmployee = password10.CurrentEmployee;
-                        if (Store.TableLockByServer == "1")
+                    }
+                    if (Store.TableLockByServer == "1")
+                    {
+                        if ((invoiceTemp.OrderType == 1) || (invoiceTemp.OrderType == 2))
                         {
-                            if ((invoiceTemp.OrderType == 1) || (invoiceTemp.OrderType == 2))
+                            Invoice invoice3 = todayOrdersList.FindLast(x => x.OrderID == invoiceTemp.OrderID);
+                            if (invoice3.OrderEmp != PageCurrentEmployee.ID)
                             {
-                                Invoice invoice3 = todayOrdersList.FindLast(x => x.OrderID == invoiceTemp.OrderID);
-                                if (invoice3.OrderEmp != PageCurrentEmployee.ID)
-                                {
-                                    XtraMessageBoxArgs args10 = new XtraMessageBoxArgs();
-                                    args10.Caption = "Information";
-                                    args10.Text = "*               Please enter correct employee password.               *\n\n";
-                                    args10.Buttons = new DialogResult[] { DialogResult.OK };
-                                    args10.Showing += new EventHandler<XtraMessageShowingArgs>(Util.Args_Showing_OK);
-                                    XtraMessageBox.Show(args10).ToString();
-                                    return;
-                                }
+                                XtraMessageBoxArgs args10 = new XtraMessageBoxArgs();
+                                args10.Caption = "Information";
+                                args10.Text = "*               Please enter correct employee password.               *\n\n";
+                                args10.Buttons = new DialogResult[] { DialogResult.OK };
+                                args10.Showing += new EventHandler<XtraMessageShowingArgs>(Util.Args_Showing_OK);
+                                XtraMessageBox.Show(args10).ToString();
+                                return;
                             }
                         }
-                        if (PageCurrentEmployee != null)
-                        {
-                            invoiceTemp.PaidEmp = PageCurrentEmployee.ID;
-                        }
+                    }
+                    if (bNewSignIn && (PageCurrentEmployee != null))
+                    {
+                        invoiceTemp.PaidEmp = PageCurrentEmployee.ID;
                     }
                 }
                 // The selected table and takeout buttons are kept because resetForNewOrders clears
@@ -336,9 +342,9 @@ namespace QuateRio.View
             }
             catch (Exception exception)
             {
-                // An error in the checks or the split handling is shown, and then processing still
-                // goes on to the save and pay block below.
+                // An error in the checks or the split handling is shown, and the payment stops.
                 MessageBox.Show("bPayment_Click: " + exception.ToString());
+                return;
             }
             try
             {
