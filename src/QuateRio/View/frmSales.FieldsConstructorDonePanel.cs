@@ -376,21 +376,24 @@ namespace QuateRio.View
 
                 // The response body is read into a string but never examined, so any status the
                 // site returns without an HTTP error counts as success.
-                var response = (HttpWebResponse)httpWebRequest.GetResponse();
-                var ss = response.ToString();
-                var sr = new StreamReader(response.GetResponseStream());
-                var responseString = "";
-                string line = null;
-                while ((line = sr.ReadLine()) != null)
+                using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    responseString += line;
+                    var ss = response.ToString();
+                    using (var sr = new StreamReader(response.GetResponseStream()))
+                    {
+                        var responseString = "";
+                        string line = null;
+                        while ((line = sr.ReadLine()) != null)
+                        {
+                            responseString += line;
+                        }
+                    }
                 }
             }
             catch (Exception)
             {
-                // Errors are rethrown, so the Undone handler shows them in its message box, while
-                // the Done handler has no try block and lets them escape after the invoice is
-                // already saved.
+                // Errors are rethrown, so the Undone and Done handlers show them in a message box,
+                // the Done handler after the invoice is already saved.
                 throw;
             }
 
@@ -474,7 +477,14 @@ namespace QuateRio.View
                 // reported, here with the completed status.
                 if (myInvoice.StationID >= 9999991 && myInvoice.StationID <= 9999993)
                 {
-                    updateStatusAtOrdersDalmeRia(myInvoice, true);
+                    try
+                    {
+                        updateStatusAtOrdersDalmeRia(myInvoice, true);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.ToString());
+                    }
                 }
             }
 
