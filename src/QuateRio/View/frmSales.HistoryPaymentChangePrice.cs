@@ -667,7 +667,14 @@ namespace QuateRio.View
                     int intRowIndex = ((DevExpress.XtraGrid.Views.Grid.GridView)this.gcSales.MainView).FocusedRowHandle;
                     invoiceItem = invoiceItemList[intRowIndex];
 
-                    currentItem = serviceItemList.FindLast(x => x.ID == invoiceItem.MenuID);
+                    if (invoiceItem.Kind == 11) // Inventory = InventoryItemcount
+                    {
+                        currentItem = inventoryItemList.FindLast(x => x.ID == invoiceItem.MenuID);
+                    }
+                    else
+                    {
+                        currentItem = serviceItemList.FindLast(x => x.ID == invoiceItem.MenuID);
+                    }
 
                     currentInvoiceItemModifierList = invoiceItem.Modifiers;
                     
