@@ -246,10 +246,12 @@ namespace QuateRio.View
                     // Single quotes are doubled so an order ID containing a quote stays inside the
                     // SQL string literal.
                     string strQuery = "Update Orders Set Active = 'false' where OrderID = '" + (parTargetOrderID ?? "").Replace("'", "''") + "'";
-                    // If deactivating the target order fails, its items have already been added to
-                    // this invoice's list but the screen is not refreshed or saved.
+                    // If deactivating the target order fails, its items are taken back out of this
+                    // invoice's list and the screen is not refreshed or saved.
                     if (!auInvoice.updateInvoiceToDBwithQuery(strQuery))
                     {
+                        foreach (InvoiceItem item in combineOrders)
+                            invoiceItemList.Remove(item);
                         MessageBox.Show(auInvoice.ErrorMessage);
                         return;
                     }
@@ -368,7 +370,7 @@ namespace QuateRio.View
                         // its quantity because merged modifiers hold accumulated prices, while the
                         // new item's price is still per unit.
                         if (parNewItemModifierList[i].ModifiersID == parExistingItemModiferList[i].ModifiersID && parNewItemModifierList[i].Name == parExistingItemModiferList[i].Name &&
-                            parNewItemModifierList[i].Price == parExistingItemModiferList[i].Price / Convert.ToInt16(parExistingItemModiferList[i].Quantity))
+                            parNewItemModifierList[i].Price == (Convert.ToInt16(parExistingItemModiferList[i].Quantity) == 0 ? parExistingItemModiferList[i].Price : parExistingItemModiferList[i].Price / Convert.ToInt16(parExistingItemModiferList[i].Quantity)))
                             boSame = true;
                         else
                         {
