@@ -241,7 +241,7 @@ namespace QuateRio.View
                     }
                 }
                 offset += 24;
-                blist.Add(Convert.ToByte(PageCategoryNos));
+                blist.Add((byte)0x0A);
             }
 
             // Restore the line spacing to 30 dots.
