@@ -71,9 +71,9 @@ namespace QuateRio.View
 
 
             drawStr = Store.PhoneNo;
-            // When the phone string's length equals PageCategoryNos, it is split 3/3/rest, e.g.
+            // When the phone string's length equals 10, it is split 3/3/rest, e.g.
             // "5551234567" becomes "(555)-123-4567". Any other length prints as stored.
-            if (drawStr.Length == PageCategoryNos)
+            if (drawStr.Length == 10)
             {
                 drawStr = "(" + drawStr.Substring(0, 3) + ")-" + drawStr.Substring(3, 3) + "-" + drawStr.Substring(6);
             }
@@ -553,7 +553,7 @@ namespace QuateRio.View
                     }
                     else if (invoice.PaidMethod.Length > 11)
                     {
-                        drawStr = invoice.PaidMethod.Substring(0, PageCategoryNos).PadRight(11) + ": ";
+                        drawStr = invoice.PaidMethod.Substring(0, 10).PadRight(11) + ": ";
                     }
                     else
                     {
