@@ -396,7 +396,7 @@ namespace QuateRio.View
                     strText = "Discount :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = (invoice.DiscAmount + invoice.DiscAmount).ToString("0.00", CultureInfo.InvariantCulture);
+                    strPrtQty = invoice.DiscAmount.ToString("0.00", CultureInfo.InvariantCulture);
                     fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
                     e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                     calAmt = calAmt - Convert.ToDecimal(strPrtQty.Replace("$", ""));
