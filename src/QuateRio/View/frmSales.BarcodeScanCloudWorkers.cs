@@ -35,7 +35,8 @@ namespace QuateRio.View
             decimal decTax = 0;
 
             string strOrderNo = parScannedText.Substring(3);
-            string strOrderNoNumber = Convert.ToInt32(strOrderNo).ToString();
+            int intOrderNo;
+            string strOrderNoNumber = int.TryParse(strOrderNo, out intOrderNo) ? intOrderNo.ToString() : "";
 
             if (todayOrdersItemsList.Any(x => x.Ext1 == strOrderNo))
             {
@@ -44,7 +45,7 @@ namespace QuateRio.View
             }
 
             WebRequest request = null;
-            if (strOrderNo == "")
+            if (strOrderNoNumber == "")
             {
                 XtraMessageBoxArgs args = new XtraMessageBoxArgs
                 {
@@ -181,7 +182,7 @@ namespace QuateRio.View
 
             if (parItemID == -1)
             {
-                tempItem = inventoryItemList.SingleOrDefault(x => x.UPC == finalString || x.Barcode1 == finalString || x.Barcode2 == finalString);
+                tempItem = inventoryItemList.FirstOrDefault(x => x.UPC == finalString || x.Barcode1 == finalString || x.Barcode2 == finalString);
             }
             else
             {
