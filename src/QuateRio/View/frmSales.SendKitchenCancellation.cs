@@ -59,6 +59,8 @@ namespace QuateRio.View
                     serviceItem = this.serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
 
+                if (serviceItem == null) continue;
+
                 // Once a station flag is true it stays true, so the result is the OR of all items'
                 // routing. For example, item A routed to 1 and item B routed to 1 and 3 gives
                 // stations 1 and 3 set.
@@ -101,6 +103,8 @@ namespace QuateRio.View
                 {
                     serviceItem = this.serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
+
+                if (serviceItem == null) continue;
 
                 if (!isPrintPrinterNo1) isPrintPrinterNo1 = serviceItem.PrinterNo1;
                 if (!isPrintPrinterNo2) isPrintPrinterNo2 = serviceItem.PrinterNo2;
