@@ -422,10 +422,9 @@ namespace QuateRio.View
 
                         if (Store.PrintKitchenNameOption == "2" && drawStringKitchenName.Length > 0)
                         {
-                            // Measures drawString, which is the memo or last modifier line, not
-                            // the parenthesized kitchen-name text. The clipping height may not
-                            // match what is drawn.
-                            len = e.Graphics.MeasureString(drawString, printFont, (int)width);
+                            // Measures the parenthesized kitchen-name text in the font it is
+                            // drawn with, so the clipping height matches what is drawn.
+                            len = e.Graphics.MeasureString($"({drawStringKitchenName})", Printing.drawFontArial14Bold, (int)width);
                             height = len.Height + 3;
                             e.Graphics.DrawString($"({drawStringKitchenName})", Printing.drawFontArial14Bold, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
                             prevY = y;
@@ -496,7 +495,7 @@ namespace QuateRio.View
 
                         if (Store.PrintKitchenNameOption == "2" && drawStringKitchenName.Length > 0)
                         {
-                            len = e.Graphics.MeasureString(drawString, printFont, (int)width);
+                            len = e.Graphics.MeasureString($"({drawStringKitchenName})", printFont, (int)width);
                             height = len.Height + 3;
                             e.Graphics.DrawString($"({drawStringKitchenName})", printFont, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
                             prevY = y;
