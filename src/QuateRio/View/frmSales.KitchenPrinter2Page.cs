@@ -478,10 +478,9 @@ namespace QuateRio.View
 
                         if (Common.Store.PrintKitchenNameOption == "2" && nameItemKitchen.Length > 0)
                         {
-                            // The rectangle height comes from the last item, modifier or note
-                            // line, but the advance uses the bracketed kitchen-name text, so the
-                            // drawing may be clipped while spacing stays correct.
-                            sizeMest = e.Graphics.MeasureString(line, fontForItem, (int)lineWidthMax);
+                            // The rectangle height and the advance both come from the bracketed
+                            // kitchen-name text, so every line of the block fits.
+                            sizeMest = e.Graphics.MeasureString("(" + nameItemKitchen + ")", fontForItem, (int)lineWidthMax);
                             lineHeight = sizeMest.Height + 3;
 
                             e.Graphics.DrawString("(" + nameItemKitchen + ")", fontForItem, drawBrush, new RectangleF(marginX, marginY, lineWidthMax, lineHeight), drawFormatLeft);
@@ -561,7 +560,7 @@ namespace QuateRio.View
 
                         if (Common.Store.PrintKitchenNameOption == "2" && nameItemKitchen.Length > 0)
                         {
-                            sizeMest = e.Graphics.MeasureString(line, fontForItem, (int)lineWidthMax);
+                            sizeMest = e.Graphics.MeasureString("(" + nameItemKitchen + ")", fontForItem, (int)lineWidthMax);
                             lineHeight = sizeMest.Height + 3;
 
                             e.Graphics.DrawString("(" + nameItemKitchen + ")", fontForItem, drawBrush, new RectangleF(marginX, marginY, lineWidthMax, lineHeight), drawFormatLeft);
