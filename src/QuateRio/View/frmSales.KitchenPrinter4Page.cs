@@ -432,7 +432,7 @@ namespace QuateRio.View
 
                         if (Common.Store.PrintKitchenNameOption == "2" && sVarriationKitchen.Length > 0)
                         {
-                            sizeF = e.Graphics.MeasureString(line, fontCaption, (int)(printWidth));
+                            sizeF = e.Graphics.MeasureString("(" + sVarriationKitchen + ")", Printing.drawFontArial14Bold, (int)(printWidth));
                             height = sizeF.Height + 3;
                             e.Graphics.DrawString("(" + sVarriationKitchen + ")", Printing.drawFontArial14Bold,
                                 drawBrush,
@@ -487,6 +487,7 @@ namespace QuateRio.View
                         yPos = yPosX + sizeF.Height;
 
                         // modifiers
+                        if (ii.Modifiers != null)
                         foreach (InvoiceItemModifier iim in ii.Modifiers)
                         {
                             Modifier menuModifier = modifierList.Find(b => b.ID == iim.MenuModifierID);
@@ -508,7 +509,7 @@ namespace QuateRio.View
 
                         if (Common.Store.PrintKitchenNameOption == "2" && sVarriationKitchen.Length > 0)
                         {
-                            sizeF = e.Graphics.MeasureString(line, fontCaption, (int)(printWidth));
+                            sizeF = e.Graphics.MeasureString("(" + sVarriationKitchen + ")", fontCaption, (int)(printWidth));
                             height = sizeF.Height + 3;
                             e.Graphics.DrawString("(" + sVarriationKitchen + ")", fontCaption, drawBrush,
                                 new RectangleF(leftMargin, yPos, printWidth, height), drawFormatLeft);
