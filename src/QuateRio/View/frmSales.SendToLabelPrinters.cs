@@ -42,6 +42,8 @@ namespace QuateRio.View
                 {
                     item = serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
+                if (item == null)
+                    continue;
 
 
                 // These flags only move from false to true. One item assigned to a printer is
@@ -158,11 +160,11 @@ namespace QuateRio.View
 
         /// <summary>
         /// The caller passes in the invoice and items to print. The negative-total guard below
-        /// still reads the form's own invoice field.
+        /// reads the passed-in invoice.
         /// </summary>
         private bool printItemsToLabelPrinters_OnlineOrder(Invoice parInvoice_OnlineOrder, BindingList<InvoiceItem> parInvoiceItemList_OnlineOrder)
         {
-            if (invoice.Total < 0)
+            if (parInvoice_OnlineOrder.Total < 0)
                 return true;
 
             bool boResult = true;
