@@ -1050,7 +1050,7 @@ namespace QuateRio.View
                         // A modified item lists its modifiers by their stored Name, not through
                         // the kitchen-name lookup, and every modifier is printed without
                         // reversing.
-                        foreach (InvoiceItemModifier iim in ii.Modifiers)
+                        foreach (InvoiceItemModifier iim in ii.Modifiers ?? Enumerable.Empty<InvoiceItemModifier>())
                         {
                             Modifier modifier1 = modifierList.Find(b => b.ID == iim.MenuModifierID);
                             drawItem = "   " + iim.Quantity + " " + iim.Name;
