@@ -32,6 +32,7 @@ namespace QuateRio.View
         {
             try
             {
+                bool bConfigured = false;
                 if (Store.SyncTime != "NONE" && Store.SyncedDate != "" && StationSetting.ServerFlag)
                 {
                     if (Store.SyncedDate != DateTime.Today.ToShortDateString())
@@ -43,9 +44,9 @@ namespace QuateRio.View
                             runAutoSync(1);
                         }
                     }
-                    return true;
+                    bConfigured = true;
                 }
-                else if (Store.SyncTime2 != "NONE" && Store.SyncedDate2 != "" && StationSetting.ServerFlag)
+                if (Store.SyncTime2 != "NONE" && Store.SyncedDate2 != "" && StationSetting.ServerFlag)
                 {
                     if (Store.SyncedDate2 != DateTime.Today.ToShortDateString())
                     {
@@ -59,7 +60,7 @@ namespace QuateRio.View
                     return true;
                 }
                
-                return false;
+                return bConfigured;
             }
             catch (Exception ex)
             {
