@@ -359,11 +359,11 @@ namespace QuateRio.View
                 else if (Store.TipGuideOption == 2)
 				{
 					escCMD = escCMD + ESCph.escCenter + "Suggested Tip:\n";
-					// These totals add the tip to Amount, not to invoice.Total. Amount 50.00 with
-					// a 6.00 tip shows 56.00.
-					escCMD = escCMD + Store.Tip1.ToString() + "% :" + decTip1.ToString("C") + "    Total:" + (invoice.Amount + decTip1).ToString("C") + "\n";
-					escCMD = escCMD + Store.Tip2.ToString() + "% :" + decTip2.ToString("C") + "    Total:" + (invoice.Amount + decTip2).ToString("C") + "\n";
-					escCMD = escCMD + Store.Tip3.ToString() + "% :" + decTip3.ToString("C") + "    Total:" + (invoice.Amount + decTip3).ToString("C") + "\n\n\n";
+					// These totals add the tip to invoice.Total. A Total of 50.00 with a 6.00
+					// tip shows 56.00.
+					escCMD = escCMD + Store.Tip1.ToString() + "% :" + decTip1.ToString("C") + "    Total:" + (invoice.Total + decTip1).ToString("C") + "\n";
+					escCMD = escCMD + Store.Tip2.ToString() + "% :" + decTip2.ToString("C") + "    Total:" + (invoice.Total + decTip2).ToString("C") + "\n";
+					escCMD = escCMD + Store.Tip3.ToString() + "% :" + decTip3.ToString("C") + "    Total:" + (invoice.Total + decTip3).ToString("C") + "\n\n\n";
 				}
 				// The whole check is sent in one call, and only after every line has been built.
 				// If anything above throws, nothing reaches the printer.
