@@ -48,11 +48,11 @@ namespace QuateRio.View
                                 MessageBoxIcon.Information, "Warning!");
                     return;
                 }
-                // With guest ordering on, the form's own item list is replaced by its non-void
-                // items sorted by guest number, so every later use of invoiceItemList sees that
-                // filtered order, not just this printout.
+                // With guest ordering on, this printout uses the non-void items sorted by guest
+                // number; the form's own item list is left as it is.
+                System.Collections.Generic.IEnumerable<InvoiceItem> printItemList = this.invoiceItemList;
                 if (Store.OrderByGuest == "1") //ordering Page order by guests #
-                    this.invoiceItemList = new BindingList<InvoiceItem>(this.invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList());
+                    printItemList = this.invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList();
 
                 string strDashLine = "";
 
@@ -90,7 +90,7 @@ namespace QuateRio.View
                 string tDis = "";
                 string tMo = "";
 
-                foreach (InvoiceItem item in invoiceItemList)
+                foreach (InvoiceItem item in printItemList)
                 {
                     if (item.K_Prepaid == true)
                     {
@@ -123,7 +123,8 @@ namespace QuateRio.View
                         if (result.Length > 34)
                         {
                             string[] charToTst = System.Text.RegularExpressions.Regex.Split(result, @"\(\$");
-                            tMo = "($" + charToTst[1];
+                            if (charToTst.Length > 1)
+                                tMo = "($" + charToTst[1];
                             i_Item = charToTst[0];
                             tMo = tMo.TrimEnd().TrimEnd('\n');
                         }
