@@ -385,11 +385,11 @@ namespace QuateRio.View
                                 }
                                 else
                                 {
-                                    // A declined card void does not stop the loop or the rest of
-                                    // the method. boResult is set to true at the end anyway.
+                                    // A declined card void stops the loop and the rest of the
+                                    // method, and false is returned.
                                     if (frm.Approval == false)
                                     {
-                                        boResult = false;
+                                        return false;
                                     }
                                 }
                             }
@@ -735,7 +735,7 @@ namespace QuateRio.View
                     if (gth.GTAction == 1)
                     {
                         GiftcardTransaction gt = new GiftcardTransaction();
-                        gt.GiftcardID = gtList[0].GiftcardID;
+                        gt.GiftcardID = gth.GiftcardID;
 
                         gt.Action = 99;
                         gt.Active = true;
