@@ -25,7 +25,7 @@ namespace QuateRio.View
             if (PageResendAllorItem == 1)
             {
                 InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
-                if (invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo1 == true).Count() == 0)
+                if (selectedItem == null || invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo1 == true).Count() == 0)
                 {
                     return;
                 }
