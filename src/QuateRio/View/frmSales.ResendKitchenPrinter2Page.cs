@@ -29,11 +29,11 @@ namespace QuateRio.View
             int NumberOfItem = 0;
             if (PageResendAllorItem == 1) // Resend One Item
             {
-                // GetRow returns null when no row is focused, and SelectedItem.ID is then read
-                // inside the Where lambda. That lambda only runs when invoiceItemList has at least
+                // GetRow returns null when no row is focused, and the Where lambda then matches
+                // nothing. That lambda only runs when invoiceItemList has at least
                 // one element.
                 InvoiceItem SelectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
-                NumberOfItem = invoiceItemList.Where(a => a.ID == SelectedItem.ID && a.PrinterNo2 == true).Count();
+                NumberOfItem = invoiceItemList.Where(a => SelectedItem != null && a.ID == SelectedItem.ID && a.PrinterNo2 == true).Count();
             }
             else // Resend All Item
             {
