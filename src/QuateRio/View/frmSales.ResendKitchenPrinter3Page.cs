@@ -32,7 +32,7 @@ namespace QuateRio.View
 				InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
 				// In single-item mode the count is 0 or 1, depending only on whether the focused
 				// row's item goes to kitchen printer 3.
-				num = this.invoiceItemList.Where((InvoiceItem a) => a.ID == selectedItem.ID && a.PrinterNo3).Count<InvoiceItem>();
+				num = this.invoiceItemList.Where((InvoiceItem a) => selectedItem != null && a.ID == selectedItem.ID && a.PrinterNo3).Count<InvoiceItem>();
 			}
 			else
 			{
@@ -317,7 +317,7 @@ namespace QuateRio.View
 					}
 					if (Store.PrintKitchenNameOption == "2" && strC.Length > 0)					
 					{
-						y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+						y = e.Graphics.MeasureString("(" + strC + ")", DrawFontLeft, (int)pageWidth).Height + 3f;
 						e.Graphics.DrawString("(" + strC + ")", DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
 						topMargin += e.Graphics.MeasureString("(" + strC + ")", DrawFontLeft, (int)pageWidth).Height + 3f;
 					}
