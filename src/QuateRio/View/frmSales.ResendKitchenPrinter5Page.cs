@@ -49,12 +49,12 @@ namespace QuateRio.View
             // stays blank.
             if (this.PageResendAllorItem == 1)
             {
-                // This cast reads the focused row before any handle check, so it has to find a row
-                // here; the itemId < 0 guard further down runs only after this lookup.
+                // This cast reads the focused row before any handle check and may be null when no
+                // row is focused; then nothing is printed.
                 var selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
                 // Match by ID on the in-memory list rather than trusting the grid row's flag, so
                 // the ticket follows invoiceItemList.
-                if (this.invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo5== true).Count() == 0)
+                if (selectedItem == null || this.invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo5== true).Count() == 0)
                 {
                     return;
                 }
@@ -450,10 +450,9 @@ namespace QuateRio.View
 
                     if (Store.PrintKitchenNameOption == "2" && strCombine.Length > 0)
                     {
-                        // This height is measured on strPrint, the last item, modifier or memo
-                        // line, not on the bracketed kitchen names being drawn. The advance below
-                        // uses the real text.
-                        lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                        // This height is measured on the bracketed kitchen names being drawn, the
+                        // same text the advance below uses.
+                        lineHeight = e.Graphics.MeasureString("(" + strCombine + ")", drawFontR, (int)xPosRightMargin).Height + 3;
                         e.Graphics.DrawString("(" + strCombine + ")",
                                               drawFontR,
                                               drawBrush,
