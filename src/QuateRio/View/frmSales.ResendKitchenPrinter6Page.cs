@@ -34,7 +34,7 @@ namespace QuateRio.View
                 InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
                 // In single-item mode the count is 0 or more only when the focused item's ID is
                 // flagged for printer 6, so an item routed elsewhere produces no ticket.
-                myCount = invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo6 == true).Count();
+                myCount = selectedItem == null ? 0 : invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo6 == true).Count();
             }
             else
             {
