@@ -21,6 +21,7 @@ namespace QuateRio.View
             if (PageResendAllorItem == 1)
             {
                 InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
+                if (selectedItem == null) return;
                 // Counts only the focused line, and only if it is routed to printer 8. A zero
                 // count ends the handler before anything is drawn.
                 lo = invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo8 == true).Count();
@@ -203,7 +204,7 @@ namespace QuateRio.View
                         // z collects the kitchen-name versions of the item and its modifiers. They
                         // print together in parentheses after the memo, only when
                         // PrintKitchenNameOption is "2".
-                        if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (itemf.NameKitchen.Trim().Length > 0))
+                        if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (itemf != null) && (itemf.NameKitchen.Trim().Length > 0))
                             z += ii.Quantity + " " + itemf.NameKitchen;
                         // Passing the width makes MeasureString wrap, so long names return a
                         // multi-line height and y moves past every wrapped line.
@@ -223,7 +224,7 @@ namespace QuateRio.View
                                 text = "   " + iim.Quantity + " " + getModifierNameToKitchen(dm);
                                 // Modifier kitchen names are trimmed and each starts on a new
                                 // indented line inside z.
-                                if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (dm.NameKitchen.Trim().Length > 0))
+                                if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (dm != null) && (dm.NameKitchen.Trim().Length > 0))
                                     z += "\n   " + iim.Quantity + " " + dm.NameKitchen.Trim();
 
                                 size = e.Graphics.MeasureString(text, drawFontArial, (int)width);
@@ -296,7 +297,7 @@ namespace QuateRio.View
                     {
                         text = jCMatch + ii.Quantity + " " + getItemNameToKitchen(item);
                     }
-                    if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (item.NameKitchen.Trim().Length > 0)) 
+                    if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (item != null) && (item.NameKitchen.Trim().Length > 0)) 
                         z += jCMatch + ii.Quantity + " " + item.NameKitchen;
                     size = e.Graphics.MeasureString(text, drawFontArial, (int)width);
                     height = size.Height + 3;
@@ -310,7 +311,7 @@ namespace QuateRio.View
                             var dm = modifierList.Find(delegate (Modifier b) { return b.ID == iim.MenuModifierID; });
 
                             text = "   " + iim.Quantity + " " + getModifierNameToKitchen(dm);
-                            if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (dm.NameKitchen.Trim().Length > 0))
+                            if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (dm != null) && (dm.NameKitchen.Trim().Length > 0))
                                 z += "\n   " + iim.Quantity + " " + dm.NameKitchen.Trim();
                             size = e.Graphics.MeasureString(text, drawFontArial, (int)width);
                             height = size.Height + 3;
