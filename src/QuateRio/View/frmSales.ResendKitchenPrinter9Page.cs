@@ -38,7 +38,7 @@ namespace QuateRio.View
             if (PageResendAllorItem == 1)
             {
                 InvoiceItem iItemResend = (InvoiceItem)this.gridView1.GetRow(this.gridView1.FocusedRowHandle);
-                counterPrint = invoiceItemList.Where(a => a.ID == iItemResend.ID && a.PrinterNo9).Count();
+                counterPrint = iItemResend == null ? 0 : invoiceItemList.Where(a => a.ID == iItemResend.ID && a.PrinterNo9).Count();
             }
             else
             {
@@ -366,7 +366,7 @@ namespace QuateRio.View
                     {
                         if (z.Length > 0)
                         {
-                            stringSizeA = e.Graphics.MeasureString(s, myFont, (int)width);
+                            stringSizeA = e.Graphics.MeasureString("(" + z + ")", myFont, (int)width);
                             height = stringSizeA.Height + 3;
                             e.Graphics.DrawString("(" + z + ")", myFont, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
                             stringSizeA = e.Graphics.MeasureString("(" + z + ")", myFont, (int)width);
