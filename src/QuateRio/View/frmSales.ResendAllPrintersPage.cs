@@ -51,6 +51,7 @@ namespace QuateRio.View
             if (PageResendAllorItem == 1)//item
             {
                 Model.InvoiceItem selectedItem = (Model.InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
+                if (selectedItem == null) { return; }
 
                 // A PagePrinterNo outside 1 to 10 matches no case, so RowCount stays 0 and the
                 // handler returns without printing.
@@ -382,9 +383,9 @@ namespace QuateRio.View
                             // When KitchenReversed is 0, the modifier is drawn black on white,
                             // with the quantity and the name in separate columns. Otherwise a
                             // black bar 260 units wide is filled and the text is drawn in white on
-                            // top of it. The lookup throws if no modifier matches the ID,
-                            // including for special memos.
-                            if (modifierList.Find(a => a.ID == iim.MenuModifierID).KitchenReversed == 0)
+                            // top of it. If no modifier matches the ID, including for special
+                            // memos, the entry is drawn black on white.
+                            if ((modifierList.Find(a => a.ID == iim.MenuModifierID)?.KitchenReversed ?? 0) == 0)
                             {
                                 lineHeight = e.Graphics.MeasureString(prnText22, drawFontKitchenFontOption, Width).Height + 3;
                                 e.Graphics.DrawString(prnText22, drawFontKitchenFontOption, StringColor, new RectangleF(leftMargin, topMargin, Width, lineHeight), StringLeft);
