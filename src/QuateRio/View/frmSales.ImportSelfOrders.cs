@@ -67,6 +67,7 @@ namespace QuateRio.View
                     {
                         for (int i = 0; i < dtrUp.Rows.Count; i++)
                         {
+                            try
                             {
                                 // The duplicate check looks for a local sale with this online id
                                 // in IOption5 and an order date from 5 days back to 1 day ahead.
@@ -167,8 +168,8 @@ namespace QuateRio.View
                                             List<InvoiceItemModifier> invoiceItemModifiers = new List<InvoiceItemModifier>();
 
                                             // optionset must be present on every item. If it is
-                                            // missing, so is null, and the call throws; the outer
-                                            // catch then ends the whole import run.
+                                            // missing, so is null, and the call throws; that
+                                            // order is then skipped for this run.
                                             foreach (JToken js in so.Children())
                                             {
                                                 int iModifierInvoiceItemSeq = 0;
@@ -190,7 +191,7 @@ namespace QuateRio.View
                                                     // The unit price is derived from the option's total
                                                     // divided by its own quantity. An option with
                                                     // quantity 0 throws a DivideByZeroException here,
-                                                    // which aborts the run.
+                                                    // which skips that order for this run.
                                                     invoiceItemModifier.Price = (decimal)js2["tprice"] / (decimal)js2["quantity"];
                                                     invoiceItemModifier.Description = invoiceItemModifier.Name;
                                                     invoiceItemModifier.Description2 = invoiceItemModifier.Name2;
@@ -222,7 +223,7 @@ namespace QuateRio.View
                                         invoice.StoreID = Convert.ToInt32(Store.StoreID);
 
                                         // orderNumber must be numeric; a non-numeric value throws
-                                        // and stops the import of this and all later orders.
+                                        // and skips this order; later orders are still imported.
                                         invoice.OrderNo = Convert.ToInt32(dtrUp.Rows[i]["orderNumber"]);
                                         invoice.Active = true;
                                         invoice.BOption2 = false;
@@ -441,6 +442,10 @@ namespace QuateRio.View
                                     }
                                 }
                             }
+                            catch (System.Exception ex)
+                            {
+                                MessageBox.Show(ex.ToString());
+                            }
                         }
                     }
 
@@ -508,7 +513,7 @@ namespace QuateRio.View
             }
             catch (System.Exception ex)
             {
-                // Any error, including bad JSON in a single order, stops the run at that order and
+                // Any error outside a single order, such as a failed query, stops the run and
                 // is shown to the user. Orders already saved stay saved.
                 MessageBox.Show(ex.ToString());
 
