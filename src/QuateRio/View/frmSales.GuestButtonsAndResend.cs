@@ -72,9 +72,10 @@ namespace QuateRio.View
                                     // A value of 2 tells the kitchen resend worker to resend the
                                     // whole order.
                                     PageResendAllorItem = 2;
-                                    // RunWorkerAsync throws if the worker is still busy from an
+                                    // No new resend starts while the worker is still busy from an
                                     // earlier resend.
-                                    _bgWorkerResendKitchenPtr.RunWorkerAsync();
+                                    if (!_bgWorkerResendKitchenPtr.IsBusy)
+                                        _bgWorkerResendKitchenPtr.RunWorkerAsync();
                                    
                                 }
                             break;
@@ -147,7 +148,8 @@ namespace QuateRio.View
                                     }
                                 }
                                 PageResendAllorItem = 2;
-                                _bgWorkerResendKitchenPtr.RunWorkerAsync();
+                                if (!_bgWorkerResendKitchenPtr.IsBusy)
+                                    _bgWorkerResendKitchenPtr.RunWorkerAsync();
                             }
                             break;
                     }
