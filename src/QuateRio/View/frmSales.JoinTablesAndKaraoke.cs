@@ -383,17 +383,22 @@ namespace QuateRio.View
                         if (!_database2.updateDatawithQuery(query2))
                         {
                             MessageBox.Show(_database2.ErrorMessage);
-                            // A failed update returns at once. Earlier sources are already
-                            // deactivated in the database, while nothing merged has been saved to
-                            // the target.
-                            return;
+                            // A failed update leaves this source out of the merge and stops the
+                            // loop. Sources already deactivated are still saved to the target.
+                            foreach (Model.InvoiceItem _invoiceItem2 in InvoiceItemModelList2)
+                            {
+                                _invoiceItemList.Remove(_invoiceItem2);
+                            }
+                            invoice.Seats = invoice.Seats - _invoice.Seats;
+                            PageNoOfCustomersDining = invoice.Seats.ToString();
+                            break;
                         }
 
                         query2 = "Update Order_Details_Modifiers Set OrderID = '" + parTargetOrderID + "' where OrderID = '" + _invoice.OrderID.ToString() + "'";
                         if (!_database2.updateDatawithQuery(query2))
                         {
                             MessageBox.Show(_database2.ErrorMessage);
-                            return;
+                            break;
                         }
 
                     }
