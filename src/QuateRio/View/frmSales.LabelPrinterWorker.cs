@@ -352,10 +352,10 @@ namespace QuateRio.View
                         objDoc.GetObject("objItemName").Text = itemName + "\n" + itemModifiersName + "\n" + DateTime.Now.ToString("hh:mm tt") + "\n";
                     }
 
-                    // This check reads the form's invoice field, not the _invoice parameter. For
+                    // This check reads the _invoice parameter. For
                     // OrderType 5 with AskHereOrToGo set to "1", the platform/order type text is
                     // shown in place of the here-or-to-go mark.
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         objDoc.GetObject("objItemName").Text += ">" + orderType + "<";
                     } else {
                         objDoc.GetObject("objItemName").Text += ">" + hereOrToGo + "<";
@@ -454,9 +454,9 @@ namespace QuateRio.View
                         data += ESCph.escClear + ESCph.escDoubleHeight + itemName + "\n" + itemModifiersName + "\n" + DateTime.Now.ToString("hh:mm tt") + " ";
                     }
 
-                    // Same rule as the Brother label: it reads the form's invoice field and shows
+                    // Same rule as the Brother label: it reads the _invoice parameter and shows
                     // the order type text for OrderType 5 when AskHereOrToGo is "1".
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         data += ">" + orderType + "<";
                     } else {
                         data += ">" + hereOrToGo + "<";
@@ -517,7 +517,7 @@ namespace QuateRio.View
                         objDoc.GetObject("objItemName").Text = itemName + "\n" + itemModifiersName + "\n" + DateTime.Now.ToString("hh:mm tt") + "\n";
                     }
 
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         objDoc.GetObject("objItemName").Text += ">" + orderType + "<";
                     } else {
                         objDoc.GetObject("objItemName").Text += ">" + hereOrToGo + "<";
@@ -603,7 +603,7 @@ namespace QuateRio.View
                         data += ESCph.escClear + ESCph.escDoubleHeight + itemName + "\n" + itemModifiersName + "\n" + DateTime.Now.ToString("hh:mm tt") + " ";
                     }
 
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         data += ">" + orderType + "<";
                     } else {
                         data += ">" + hereOrToGo + "<";
@@ -665,7 +665,7 @@ namespace QuateRio.View
                     }
 
 
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         objDoc.GetObject("objItemName").Text += ">" + orderType + "<";
                     } else {
                         objDoc.GetObject("objItemName").Text += ">" + hereOrToGo + "<";
@@ -750,7 +750,7 @@ namespace QuateRio.View
                         data += ESCph.escClear + ESCph.escDoubleHeight + itemName + "\n" + itemModifiersName + "\n" + DateTime.Now.ToString("hh:mm tt") + " ";
                     }
 
-                    if (invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
+                    if (_invoice.OrderType == 5 && Store.AskHereOrToGo == "1") {
                         data += ">" + orderType + "<";
                     } else {
                         data += ">" + hereOrToGo + "<";
