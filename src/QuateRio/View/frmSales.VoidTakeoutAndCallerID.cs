@@ -529,14 +529,18 @@ namespace QuateRio.View
                         }
                     }
                 }
+                else if (PageCurrentEmployee == null)
+                {
+                    getOwnerEmployeeInfo();
+                }
 
 
                 // Status 99 and the cancel fields are set on the in-memory invoice before the void
                 // reason is asked. If the reason dialog is dismissed, the method returns with
                 // these fields already changed, but nothing is written to the database.
                 invoice.Status = 99;
-                // PageCurrentEmployee can still be null here when neither password setting is "1"
-                // and no one has signed in, and then this line throws.
+                // When neither password setting is "1" and no one has signed in, the owner
+                // employee is used.
                 invoice.CancelEmpID = PageCurrentEmployee.ID;
                 invoice.OrderCancelDate = DateTime.Now;
 
