@@ -208,6 +208,11 @@ namespace QuateRio.View
                             // line as a gift card sale, where other lines get 0.
                             invoiceItem.Price = frm.Amount;
                             invoiceItem.Kind = 9;
+                            invoiceItem.Subtotal = invoiceItem.Price * quantity;
+                            invoiceItem.Tax1 = getTax_Calculate(invoiceItem, "1", "", 0);
+                            invoiceItem.Tax2 = getTax_Calculate(invoiceItem, "2", "", 0);
+                            invoiceItem.Tax3 = getTax_Calculate(invoiceItem, "3", "", 0);
+                            invoiceItem.Tax = invoiceItem.Tax1 + invoiceItem.Tax2 + invoiceItem.Tax3;
                             invoiceItem.Description = invoiceItem.Description;
                             invoiceItem.Description2 = invoiceItem.Description2;
 
