@@ -451,8 +451,9 @@ namespace QuateRio.View
         private void btnTitle_Click(object sender, EventArgs e)
         {
             // && binds tighter than ||, so this reads as (gratuity enabled and invoice is dining)
-            // or page is Dining. When gratuity is enabled, invoice must be non-null here, since
-            // nothing in this handler catches an exception.
+            // or page is Dining. Nothing happens while no invoice is selected, since nothing in
+            // this handler catches an exception.
+            if (invoice == null) return;
             if (Store.EnableGratuity == "1" && invoice.OrderTypeH == "Dining" || PageCurrentOrderOptions == "Dining")
             {
                 dlgChangeQty qty = new dlgChangeQty() { Quantity = 0, Title = "No. of Guest" };
