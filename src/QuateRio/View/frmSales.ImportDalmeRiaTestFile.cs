@@ -90,11 +90,11 @@ namespace QuateRio.View
                     }
                     catch (Exception ex) { isNew = false; }
 
-                    // With no details the list is not cleared, so the previous order's items stay
-                    // in it and are saved again under this order's OrderID.
+                    // The list is cleared before every order, so an order with no details saves no
+                    // items.
+                    invoiceItemList_OnlineOrder.Clear();
                     if (order.details != null)
                     {
-                        invoiceItemList_OnlineOrder.Clear();
                         foreach (var item in order.details)
                         {
                             string name = item.name;
@@ -377,8 +377,8 @@ namespace QuateRio.View
                     else
                     {
                         // Orders that are not new are sent by type: DELIVERY, in any case, goes to
-                        // 9999993 and everything else to 9999992. Here firstDelivery is
-                        // dereferenced again for Memos, so a missing firstDelivery throws.
+                        // 9999993 and everything else to 9999992. A missing firstDelivery gives
+                        // no delivery instruction in Memos.
                         if ((string)order.heretogo != null
                         && ((string)order.heretogo).ToUpper() == "DELIVERY")
                         {
@@ -392,7 +392,7 @@ namespace QuateRio.View
                                                         (string)order.city + ", " +
                                                         (string)order.state + " " +
                                                         (string)order.zipcode;
-                        invoice_OnlineOrder.Memos = (string)order.firstDelivery.delivery_instruction + ";;;" + (string)order.instructions;
+                        invoice_OnlineOrder.Memos = (string)order.firstDelivery?.delivery_instruction + ";;;" + (string)order.instructions;
                         invoice_OnlineOrder.Memo1 = "";
                         invoice_OnlineOrder.CustomerName = (string)order.BuyerFirstName + " " + (string)order.BuyerLastName;
                         invoice_OnlineOrder.SOption2 = (string)order.BuyerPhone;
@@ -454,9 +454,9 @@ namespace QuateRio.View
                                 item.Tax = item.Tax1 = item.Tax2 = item.Tax3 = 0.00m;
                                 item.Tax = item.Tax1 = item.Tax2 = item.Tax3 = 0.00m;
                             }
-                            // Only the last item's result is kept, so a failure on an earlier item
-                            // is not seen by the check below.
-                            ret2 = item.saveInvoiceItemsToDB(0);
+                            // The first failing item's result is kept, so the check below sees it.
+                            string itemRet = item.saveInvoiceItemsToDB(0);
+                            if (ret2 == "0") { ret2 = itemRet; }
                             // Set after saving, so later print and flag steps see the items as
                             // existing rows.
                             item.NewOrEdit = 1;
