@@ -196,9 +196,9 @@ namespace QuateRio.View
                         {
                             orderType = "QUICK";
                         }
-                        // orderType itself is not uppercased, so this only matches when the combo
-                        // text is already in upper case, as "QUICK" is.
-                        oh = oh.FindAll(x => x.OrderTypeH.ToUpper().Contains(orderType)).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                        // orderType is uppercased as well, so the match does not depend on the
+                        // case of the combo text.
+                        oh = oh.FindAll(x => x.OrderTypeH.ToUpper().Contains(orderType.ToUpper())).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                     }
                     
                 }
