@@ -487,6 +487,8 @@ namespace QuateRio.View
             ////最初のセットに戻す。
             PageCurrentCategoryID = Convert.ToInt32(categoryButtons[0].ToolTip);
 
+            PageCurrentMenuPageNo = 1;
+
             fillMenuButtons();
 
             resetCategoryButtonColor();
@@ -587,6 +589,17 @@ namespace QuateRio.View
                 this.itemButtons[j].Appearance.BackColor2 = Util.ColorConverter(currentCategoryItemsList[i].ButtonColor);
                 this.itemButtons[j].ToolTip = currentCategoryItemsList[i].ID.ToString();
                 this.itemButtons[j].Text = buttonText + buttonSecondLine;
+                this.itemButtons[j].Visible = true;
+                if (currentCategoryItemsList[i].OutOfStock)
+                {
+                    this.itemButtons[j].Appearance.Font = new Font(this.itemButtons[0].Appearance.Font, FontStyle.Strikeout);
+                    this.itemButtons[j].Enabled = false;
+                }
+                else
+                {
+                    this.itemButtons[j].Appearance.Font = new Font(this.itemButtons[0].Appearance.Font, FontStyle.Bold);
+                    this.itemButtons[j].Enabled = true;
+                }
                 j++;
             }
 
@@ -596,6 +609,8 @@ namespace QuateRio.View
                 for (int i = j; i < QuateRio.View.frmSales.PageButtonNos; i++)
                 {
                     this.itemButtons[i].Text = "";
+                    this.itemButtons[i].ToolTip = "";
+                    this.itemButtons[i].Visible = false;
                 }
             }
             PageCurrentMenuPageNo = PageCurrentMenuPageNo + 1;
