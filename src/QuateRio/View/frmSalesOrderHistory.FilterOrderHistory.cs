@@ -103,10 +103,9 @@ namespace QuateRio.View
                 // 8900000, Status equal to 2, and SOption2 containing the marker. Everything after
                 // this only narrows the list further.
                 list3 = list3.FindAll((Invoice x) => x.StationID < 8900000 && x.Status == 2 && x.SOption2.Contains("!@#"));
-                // This fast path skips the filter chain when those five combos are all "ALL".
-                // cboDone is not part of this check, so a DONE or UNDONE choice is ignored while
-                // the other five stay on "ALL".
-                if (payStatus == "ALL" && text == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL")
+                // This fast path skips the filter chain when those five combos are all "ALL" and
+                // cboDone picks neither DONE nor UNDONE (it has no selection while disabled).
+                if (payStatus == "ALL" && text == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL" && text2 != "DONE" && text2 != "UNDONE")
                 {
                     list3 = list3.OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                     list3 = list3.FindAll((Invoice x) => x.SplitCount == 0).ToList();
@@ -252,14 +251,13 @@ namespace QuateRio.View
                     else
                     {
                         // "Quick Order" is shortened to "QUICK" before matching. Other type names
-                        // are matched exactly as typed against the upper-cased OrderTypeH, so a
-                        // name with lowercase letters cannot match.
+                        // are upper-cased and matched against the upper-cased OrderTypeH.
                         if (orderType.ToUpper() == "QUICK ORDER")
                         {
                             orderType = "QUICK";
                         }
 
-                        list3 = list3.FindAll((Invoice x) => x.OrderTypeH.ToUpper().Contains(orderType)).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
+                        list3 = list3.FindAll((Invoice x) => x.OrderTypeH.ToUpper().Contains(orderType.ToUpper())).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                     }
                 }
 
