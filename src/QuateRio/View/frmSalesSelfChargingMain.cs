@@ -354,7 +354,9 @@ namespace QuateRio.View
                         companyMemberMealCardTr.OrderID = Guid.Empty;
                         companyMemberMealCardTr.IOption1 = -1;
                         companyMemberMealCardTr.StoreID = Convert.ToInt32(Store.StoreID);
-                        companyMemberMealCardTr.TrDate = DateTime.Now;
+                        DateTime now = DateTime.Now;
+                        DateTime trDate = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
+                        companyMemberMealCardTr.TrDate = trDate;
                         companyMemberMealCardTr.UsedAmount = 0m;
                         // The top-up amount is also kept as text in SOption3.
                         companyMemberMealCardTr.SOption3 = frmSalesSelfCharging.Amount.ToString();
