@@ -456,9 +456,8 @@ namespace QuateRio.View
                             // The coupon covers one unit's price. The other units of that line are
                             // added to dBenefitCoveredRest.
                             dBenefitCovered += item.Price;
-                            // dBenefitCoveredRest subtracts the running dBenefitCovered, so when a
-                            // second line is covered, the first line's price is subtracted again.
-                            dBenefitCoveredRest += (item.Price * item.Quantity) - dBenefitCovered;
+                            // dBenefitCoveredRest subtracts only this line's covered unit price.
+                            dBenefitCoveredRest += (item.Price * item.Quantity) - item.Price;
 
                             if (item.Tax > 0) {
                                 // For a single unit the whole item tax is counted as covered. For
