@@ -59,10 +59,10 @@ namespace QuateRio.View
                     }
                     iCardTryCount = i + 1;
                 }
-                // iCardTryCount is set to i + 1 and i never goes past 2, so the value never
-                // reaches 4 and this return never runs. After three failed reads the method goes
-                // on with the CSN_Number it already held.
-                if (iCardTryCount == 4)
+                // iCardTryCount is set to i + 1, so it reaches 3 only after three failed reads,
+                // and the method stops here instead of going on with the CSN_Number it already
+                // held.
+                if (iCardTryCount == 3)
                 {
                     return;
                 }
@@ -268,20 +268,19 @@ namespace QuateRio.View
                                         }
                                         else
                                         {
-                                            // Only Price is added here and in the uncovered totals
-                                            // below, not Price × Quantity. This differs from the
-                                            // covered line above.
-                                            dBenefitCoveredRest += invItem.Price;
+                                            // Price × Quantity is added here and in the uncovered
+                                            // totals below, as in the covered line above.
+                                            dBenefitCoveredRest += invItem.Price * invItem.Quantity;
                                         }
                                     }
                                     else // after benefit has been used;
                                     {
-                                        dNotBenefitCovered += invItem.Price;
+                                        dNotBenefitCovered += invItem.Price * invItem.Quantity;
                                     }
                                 }
                                 else
                                 {
-                                    dNotBenefitCovered += invItem.Price;
+                                    dNotBenefitCovered += invItem.Price * invItem.Quantity;
                                 }
                             }
                         
