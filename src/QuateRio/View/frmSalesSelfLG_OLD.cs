@@ -629,6 +629,9 @@ namespace QuateRio.View
                     }
                 }
 
+                if (iCount >= 3)
+                    return;
+
                 // Fresh objects for each attempt, so an earlier or cancelled payment leaves no
                 // payment rows or member data behind.
                 payDetailsList = new List<PaymentDetails>();
@@ -654,15 +657,15 @@ namespace QuateRio.View
                 {
                     if (currentCompanyMember.BenefitBalance == 0)
                     {
-                        // Either branch counts the whole displayed total, tax included, as not
-                        // covered by the benefit.
+                        // Either branch counts the whole displayed total, less the invoice tax
+                        // that is added below, as not covered by the benefit.
                         if (currentCompanyMember.MealCardBalance >= totalAmountDue())
                         {
-                            dNotBenefitCovered = totalAmountDue();
+                            dNotBenefitCovered = totalAmountDue() - invoice.Tax;
                         }
                         else
                         {
-                            dNotBenefitCovered = totalAmountDue();
+                            dNotBenefitCovered = totalAmountDue() - invoice.Tax;
                         }
                     }
                     else
@@ -673,22 +676,22 @@ namespace QuateRio.View
                             {
                                 if (currentCompanyMember.BenefitBalance >= invItem.BenefitAmount)
                                 {
-                                    dBenefitCovered = invItem.BenefitAmount;
+                                    dBenefitCovered += invItem.BenefitAmount;
                                     // Example: price 7.50 with benefit 5.00 gives 5.00 covered by
                                     // the company and 2.50 left for the meal card or credit card.
                                     // The balance is compared per line and is not reduced in this
                                     // loop.
-                                    dBenefitCoveredRest = invItem.Price - invItem.BenefitAmount;
+                                    dBenefitCoveredRest += invItem.Price - invItem.BenefitAmount;
                                     invItem.PaidOther1 = invItem.BenefitAmount;
                                     invItem.C_Other1 = 1;
                                 }
                                 else
                                 {
-                                    dBenefitCoveredRest = invItem.Price;
+                                    dBenefitCoveredRest += invItem.Price;
                                 }
                             }
                             else
-                                dNotBenefitCovered = invItem.Price;
+                                dNotBenefitCovered += invItem.Price;
                         }
                     }
                 }
@@ -696,11 +699,11 @@ namespace QuateRio.View
                 {
                     if (currentCompanyMember.MealCardBalance >= totalAmountDue())
                     {
-                        dNotBenefitCovered = totalAmountDue();
+                        dNotBenefitCovered = totalAmountDue() - invoice.Tax;
                     }
                     else
                     {
-                        dNotBenefitCovered = totalAmountDue();
+                        dNotBenefitCovered = totalAmountDue() - invoice.Tax;
                     }
                 }
 
@@ -834,7 +837,7 @@ namespace QuateRio.View
                 // The label is the source of the amount due; calculateTotal writes it with
                 // invariant "0.00" formatting. An empty label is read as zero and written back as
                 // "0.00".
-                dTotal = Convert.ToDecimal(lFinalPrice.Text.ToString().Replace("$", ""));
+                dTotal = Convert.ToDecimal(lFinalPrice.Text.ToString().Replace("$", ""), CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -1039,7 +1042,7 @@ namespace QuateRio.View
                 invoice.OrderID = Guid.NewGuid();
                 // Amounts and taxes come from the labels, so calculateTotal must have run for the
                 // current lines.
-                invoice.Amount = Convert.ToDecimal(lTotal.Text);
+                invoice.Amount = Convert.ToDecimal(lTotal.Text, CultureInfo.InvariantCulture);
                 invoice.Comment = "";
                 invoice.CreateDate = System.DateTime.Now;
                 invoice.OrderReportDate = invoice.CreateDate;
@@ -1105,15 +1108,15 @@ namespace QuateRio.View
                 invoice.TakeoutCharge = 0;
                 invoice.TakeoutRate = 0;
 
-                invoice.Tax = Convert.ToDecimal(lTax.Text);
+                invoice.Tax = Convert.ToDecimal(lTax.Text, CultureInfo.InvariantCulture);
                 invoice.Tax1 = Convert.ToDecimal(lTax1.Text);
                 invoice.Tax2 = Convert.ToDecimal(lTax2.Text);
                 invoice.Tax3 = Convert.ToDecimal(lTax3.Text);
 
                 invoice.TaxExemptNo = "";
-                invoice.TaxExempt = Convert.ToDecimal(lTaxExempt.Text);
+                invoice.TaxExempt = Convert.ToDecimal(lTaxExempt.Text, CultureInfo.InvariantCulture);
 
-                invoice.Total = Convert.ToDecimal(lFinalPrice.Text);
+                invoice.Total = Convert.ToDecimal(lFinalPrice.Text, CultureInfo.InvariantCulture);
 
                 invoice.VIPCardNo = "";
 
