@@ -163,6 +163,7 @@ namespace QuateRio.View
                 // code treated as approved.
                 if (RS_TB_ResultCode == "000000")
                 {
+                    getEMVData(pr.ExtData);
                     // The terminal reports amounts as whole cents in strings, so "1250" becomes
                     // 12.50m.
                     ReqeustAmount = (Convert.ToDecimal(pr.RequestedAmount) * (decimal)0.01);
@@ -189,7 +190,7 @@ namespace QuateRio.View
                     }
 
                 }
-                else
+                else if (pr != null && pr.ResultCode != null)
                 {
                     Approval = false;
 
@@ -458,6 +459,17 @@ namespace QuateRio.View
             catch (Exception e)
             {
                 MessageBox.Show((e.Message), "Exception", MessageBoxButtons.OK);
+                MethodInvoker closeForm = () =>
+                {
+                    process2.Abort();
+                    waitform_sample1.Hide();
+                    if (messageBoxTimeOut != null)
+                    {
+                        messageBoxTimeOut.Close();
+                    }
+                    this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                };
+                this.BeginInvoke(closeForm);
             }
         }
 
