@@ -86,6 +86,12 @@ namespace QuateRio.View
 
                     scard.Transmit(apdu_CSNcmd, apdu_CSNcmd.Length, responseApdu, ref outlen);
 
+                    if (outlen < 6 || responseApdu[outlen - 2] != 0x90 || responseApdu[outlen - 1] != 0x00)
+                    {
+                        e.Result = "";
+                        return;
+                    }
+
                     int byte1 = Convert.ToInt32(responseApdu[0]);
                     int byte2 = Convert.ToInt32(responseApdu[1]);
                     int byte3 = Convert.ToInt32(responseApdu[2]);
