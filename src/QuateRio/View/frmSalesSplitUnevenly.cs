@@ -157,10 +157,9 @@ namespace QuateRio.View
                     // and key 4 give 12.30, then "12.3", then "12.34".
                     sCurrentAmt = sCurrentAmt.Remove((sCurrentAmt.Length - 1), 1).Insert((sCurrentAmt.Length - 1), sInputNo);
 
-                    // The new amount may not exceed the balance shown. That balance already has
-                    // this check's current amount subtracted, so it is what is left after every
-                    // check as it stood before this key.
-                    if (Convert.ToDecimal(sCurrentAmt) > Convert.ToDecimal(this.lblBalance.Text.Replace("$", "")))
+                    // The new amount may not exceed the balance shown plus this check's current
+                    // amount, because that balance already has this check's amount subtracted.
+                    if (Convert.ToDecimal(sCurrentAmt) > Convert.ToDecimal(this.lblBalance.Text.Replace("$", "")) + Convert.ToDecimal(checkLabelList[iCurrentInput - 1].Text))
                     {
                         return;
                     }
@@ -175,7 +174,7 @@ namespace QuateRio.View
                     // The "00" key shifts by two places the same way. Example: "0.05" gives 5.00,
                     // then "5.", then "5.00".
                     sCurrentAmt = sCurrentAmt.Remove((sCurrentAmt.Length - 2), 2).Insert((sCurrentAmt.Length - 2), sInputNo);
-                    if (Convert.ToDecimal(sCurrentAmt) > Convert.ToDecimal(this.lblBalance.Text.Replace("$", "")))
+                    if (Convert.ToDecimal(sCurrentAmt) > Convert.ToDecimal(this.lblBalance.Text.Replace("$", "")) + Convert.ToDecimal(checkLabelList[iCurrentInput - 1].Text))
                     {
                         return;
                     }
@@ -328,6 +327,9 @@ namespace QuateRio.View
             decimal dTotal = 0;
             decimal tempTipTotal = TipTotal;
             decimal tempTaxTotal = invoice.Tax;
+            decimal tempTax1Total = invoice.Tax1;
+            decimal tempTax2Total = invoice.Tax2;
+            decimal tempTax3Total = invoice.Tax3;
             decimal tempDiscAmount = 0;
             decimal remainDiscAmount = 0;
 
@@ -434,9 +436,9 @@ namespace QuateRio.View
                     if (i == Convert.ToInt16(this.btnHowMany.Text) - 1)
                     {
                         localInvoice.Tax = tempTaxTotal;
-                        localInvoice.Tax1 = System.Math.Round(localInvoice.Tax1, 2);
-                        localInvoice.Tax2 = System.Math.Round(localInvoice.Tax2, 2);
-                        localInvoice.Tax3 = System.Math.Round(localInvoice.Tax3, 2);
+                        localInvoice.Tax1 = tempTax1Total;
+                        localInvoice.Tax2 = tempTax2Total;
+                        localInvoice.Tax3 = tempTax3Total;
                     }
                     else
                     {
@@ -450,6 +452,9 @@ namespace QuateRio.View
                         localInvoice.Tax2 = System.Math.Round(localInvoice.Tax2, 2);
                         localInvoice.Tax3 = System.Math.Round(localInvoice.Tax3, 2);
                         tempTaxTotal = tempTaxTotal - localInvoice.Tax;
+                        tempTax1Total = tempTax1Total - localInvoice.Tax1;
+                        tempTax2Total = tempTax2Total - localInvoice.Tax2;
+                        tempTax3Total = tempTax3Total - localInvoice.Tax3;
                     }
                     // With only one tax rate in use, Tax1 is set to the split Tax so the two agree
                     // on each check.
@@ -534,8 +539,9 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                return;
             }
-            // Also reached after an exception caught above. Only the early returns skip this
+            // Not reached after an exception caught above. The early returns also skip this
             // message and the OK result.
             DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
             args.Caption = "Information";
