@@ -461,12 +461,11 @@ namespace QuateRio.View
                             sizeText = e.Graphics.MeasureString(s, Printing.drawFontArial13Bold, (int)width);
                             y = bufY + sizeText.Height;
                         }
-                        // This height comes from the last drawn line s, not from printStr, so it
-                        // can be short. The advance below re-measures the bracketed text, which
-                        // keeps y correct.
+                        // This height comes from the bracketed text. The advance below re-measures
+                        // the bracketed text, which keeps y correct.
                         if (Common.Store.PrintKitchenNameOption == "2" && printStr.Length > 0)
                         {
-                            sizeText = e.Graphics.MeasureString(s, drawFont, (int)width);
+                            sizeText = e.Graphics.MeasureString("(" + printStr + ")", Printing.drawFontArial14Bold, (int)width);
                             height = sizeText.Height + 3F;
                             e.Graphics.DrawString("(" + printStr + ")", Printing.drawFontArial14Bold, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
                             bufY = y;
@@ -545,7 +544,7 @@ namespace QuateRio.View
 
                         if (Common.Store.PrintKitchenNameOption == "2" && printStr.Length > 0)
                         {
-                            sizeText = e.Graphics.MeasureString(s, drawFont, (int)width);
+                            sizeText = e.Graphics.MeasureString("(" + printStr + ")", drawFont, (int)width);
                             height = sizeText.Height + 3F;
                             e.Graphics.DrawString("(" + printStr + ")", drawFont, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
                             bufY = y;
