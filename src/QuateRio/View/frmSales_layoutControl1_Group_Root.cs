@@ -568,6 +568,7 @@ namespace QuateRio.View
             catch (Exception ex)
             {
                 MessageBox.Show("Payment - " + ex.ToString());
+                return;
             }
             frmMessageYesNoSmall smallMessage = new frmMessageYesNoSmall
             {
