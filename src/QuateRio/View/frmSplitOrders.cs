@@ -84,12 +84,12 @@ namespace QuateRio.View
             createSplitOrders();
             MergeAgain = false;
          
-            // With Command "Print Check", the form hides itself, runs the print handler, and
-            // closes with OK inside Load.
+            // With Command "Print Check", the form hides itself, prints the checks of all open
+            // splits, and closes with OK inside Load.
             if (this.Command == "Print Check")
             {
                 this.Visible = false;
-                btnPrint.PerformClick();
+                btnPrintAllChecks_Click(btnPrintAllChecks, EventArgs.Empty);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
                 return;
@@ -1804,13 +1804,12 @@ namespace QuateRio.View
                         {
                             if (Store.DeletePermanently == "0")
                             {
-                                // In void mode the Orders row is matched on OldOrderID equal to
-                                // the split's OrderID, while details and modifiers are matched on
-                                // the split's own OrderID.
+                                // In void mode the Orders row, details and modifiers are all
+                                // matched on the split's own OrderID.
                                 strQuery = "Update Orders Set Status = " + (int)Constants.OrderStatus.VOID_STATUS + ", OrderCancel = 'True', " +
                                   "CancelEmpID = " + VoidEmployee.ID + ", OrderCancelDate = '" + DateTime.Now + "', " +
                                   "CancelOrderReason = " + VoidReason + " " +
-                                     " Where OldOrderID = '" + splitInvoiceList[i].OrderID + "';";
+                                     " Where OrderID = '" + splitInvoiceList[i].OrderID + "';";
 
                                 strQuery += "Update Order_Details Set IsVoid = 'True' " +
                                                " Where OrderID = '" + splitInvoiceList[i].OrderID + "';";
