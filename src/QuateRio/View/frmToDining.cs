@@ -251,6 +251,7 @@ namespace QuateRio.View
             // This also resets every table border, so no table highlight carries over to the new
             // group.
             returnGroupButtonBorder();
+            tableButtonClicked = new DevExpress.XtraEditors.SimpleButton();
 
             try
             {
@@ -440,6 +441,7 @@ namespace QuateRio.View
                 for (int i = 0; i < 70; i++)
                 {
                     tableButtons[i].Visible = false;
+                    tableButtons[i].Enabled = true;
                     tableButtons[i].Text = "";
                     tableButtons[i].ToolTip = "";
                 }
