@@ -514,10 +514,10 @@ namespace QuateRio
                             kintCntItemDiscount++;
 
                             // The expiry date is DateTime.Now plus 20 years, turned into text with
-                            // the current culture's format. The server has to be able to parse
-                            // that string. The three inserts go out as one batch on a separate
-                            // connection.
-                            cmd1 = new SqlCommand("Insert Into DiscountTable  (DiscountName, Discount, ButtonIndex, Disable, Basis, Active, ExpireDate) Values ('Employee Discount', 15, " + kintCntDiscount++ + ", 'False',0, 'True', '" + DateTime.Now.AddYears(20) + "'  );" +
+                            // the culture-independent sortable format ("s"), which the server
+                            // parses the same way whatever the client culture. The three inserts
+                            // go out as one batch on a separate connection.
+                            cmd1 = new SqlCommand("Insert Into DiscountTable  (DiscountName, Discount, ButtonIndex, Disable, Basis, Active, ExpireDate) Values ('Employee Discount', 15, " + kintCntDiscount++ + ", 'False',0, 'True', '" + DateTime.Now.AddYears(20).ToString("s") + "'  );" +
                                                                   "Insert Into ItemDiscount  (DiscountName, Discount, ButtonIndex, Disable, Basis, Active, Ext1, Ext2, HowManyTimes) Values ('(1)Free DalmeRia', 100, " + kintCntItemDiscount++ + ", 'False',0, 'True', -1,-1,1 );" +
                                                                   "Insert Into ItemDiscount  (DiscountName, Discount, ButtonIndex, Disable, Basis, Active, Ext1, Ext2, HowManyTimes) Values ('(1)Free Lemonade', 100, " + kintCntItemDiscount++ + ", 'False',0, 'True', -1,-1,1 );", new SqlConnection(Global.DB_REMOTE_CONNECT_INFO));
                             cmd1.CommandTimeout = 0;
