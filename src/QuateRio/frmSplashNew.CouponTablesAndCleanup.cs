@@ -482,10 +482,10 @@ namespace QuateRio
             foreach (string file in ourjson_files)
             {
                 var LOGFile = new FileInfo(file);
-                // This test is "greater than", so it deletes TorraRex.json files written within the
-                // last five days. Older ones survive this loop, though the *.json loop above
+                // This test is "less than", so it deletes TorraRex.json files written more than
+                // five days ago. Newer ones survive this loop, and the *.json loop above
                 // already removed any older than forty days.
-                if (LOGFile.LastWriteTime > DateTime.Now.AddDays(-5))
+                if (LOGFile.LastWriteTime < DateTime.Now.AddDays(-5))
                 {
                     LOGFile.Delete();
                 }
