@@ -1445,7 +1445,7 @@ BEGIN
             #endregion
 
             #region PayHistoryAddOrEdit
-            // @ID = 0 inserts. Otherwise every row sharing @OrderID is overwritten.
+            // @ID = 0 inserts. Otherwise the row is matched by ID.
             string sql8 = @"ALTER PROC [dbo].[PayHistoryAddOrEdit]
 @ID int,
 @OrderID [uniqueidentifier] ,
@@ -1571,7 +1571,7 @@ ELSE
 			Other4  = @Other4,
 			Other5  = @Other5,
 			Active  = @Active
-	       WHERE OrderID = @OrderID
+	       WHERE ID = @ID
     END
 END";
             #endregion
