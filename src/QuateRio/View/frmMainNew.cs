@@ -85,9 +85,7 @@ namespace QuateRio.View
                 {
 
                     // These totals are instance fields and keep values from any earlier run, so
-                    // every one is cleared before the queries add to it. Some fields assigned
-                    // later are not cleared here, such as the per-type totals and the other-pay
-                    // tax and tip slots.
+                    // every one is cleared before the queries add to it.
                     this.pGrossSalesAmount = 0;
                     this.pGrossSalesTip = 0;
                     this.pGrossSalesTotal = 0;
@@ -177,6 +175,11 @@ namespace QuateRio.View
                     this.pOtherPay4Amount = 0;
 
                     this.pPayoutTotal = 0;
+                    this.pZeropayFees = 0;
+                    this.pNoOfCustomers = "0";
+                    this.pNoOfInvoices = "0";
+                    this.pOtherPay1Tip = this.pOtherPay2Tip = this.pOtherPay3Tip = this.pOtherPay4Tip = 0;
+                    this.pOtherPay1Tax = this.pOtherPay2Tax = this.pOtherPay3Tax = this.pOtherPay4Tax = 0;
 
                     // The queries share this connection. SqlDataAdapter.Fill opens a closed
                     // connection and closes it again afterwards, which is why ta6 still works
@@ -403,8 +406,7 @@ namespace QuateRio.View
                             pTaxAmount = pTaxAmount + Convert.ToDecimal(d1.Tables[0].Rows[0]["Tax"]);
                         }
 
-                        // The invoice count is only correct if the main pass has already set the
-                        // string.
+                        // The invoice count adds to the main pass count, which starts at zero.
                         pNoOfInvoices = (Convert.ToInt32(pNoOfInvoices) + Convert.ToInt32(d1.Tables[0].Rows[0]["NoOfInvoices"])).ToString();
                         pNoOfCustomers = (Convert.ToInt32(pNoOfCustomers) + Convert.ToInt32(d1.Tables[0].Rows[0]["NoOfCustomers"])).ToString();
 
