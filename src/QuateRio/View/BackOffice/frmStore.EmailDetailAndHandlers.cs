@@ -283,7 +283,7 @@ namespace QuateRio.View.BackOffice
                     // cheese 2.00 and Fries 8.00 give 25.00.
                     if (report1.Value5 != null && report1.Value5 != "" && report1.Value5 != "0.00")
                     {
-                        totalSalesAmt = totalSalesAmt + Convert.ToDecimal(report1.Value5);
+                        totalSalesAmt = totalSalesAmt + Convert.ToDecimal(report1.Value5, CultureInfo.InvariantCulture);
                     }
                 }
 
