@@ -338,7 +338,7 @@ namespace QuateRio.Common
                     }
                     if ((gg.Value5 != null) && (gg.Value5 != "") && (gg.Value5 != "0.00"))
                     {
-                        dItemSaleTotal = dItemSaleTotal + Convert.ToDecimal(gg.Value5);
+                        dItemSaleTotal = dItemSaleTotal + Convert.ToDecimal(gg.Value5, CultureInfo.InvariantCulture);
                     }
                 }
 
