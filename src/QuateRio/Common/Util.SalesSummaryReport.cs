@@ -167,6 +167,8 @@ namespace QuateRio.Common
                 pTotalPayTotal = 0;
                 pAmount = 0;
                 pZeropayFees = 0;
+                pNoOfCustomers = "0";
+                pNoOfInvoices = "0";
                 pCCardRefillAmount = 0;
                 pDiscountTotal = 0;
 
@@ -215,6 +217,8 @@ namespace QuateRio.Common
                 pOtherPay3Amount = 0;
                 pOtherPay4Name = "";
                 pOtherPay4Amount = 0;
+                pOtherPay1Tip = pOtherPay2Tip = pOtherPay3Tip = pOtherPay4Tip = 0;
+                pOtherPay1Tax = pOtherPay2Tax = pOtherPay3Tax = pOtherPay4Tax = 0;
 
                 pOnlineKitchenAmtCollect = 0;
                 pOnlineKitchenGrossSalesAmount = 0;
