@@ -114,6 +114,10 @@ namespace QuateRio.View.BackOffice {
 				pOtherPay4Name = "";
 				pOtherPay4Amount = default( decimal );
 				pPayoutTotal = default( decimal );
+				pOtherPay1Tip = pOtherPay2Tip = pOtherPay3Tip = pOtherPay4Tip = default( decimal );
+				pOtherPay1Tax = pOtherPay2Tax = pOtherPay3Tax = pOtherPay4Tax = default( decimal );
+				pNoOfCustomers = "0";
+				pNoOfInvoices = "0";
 				SqlConnection sqlConnection = new SqlConnection( Global.DB_REMOTE_CONNECT_INFO );
 				// Orders with PaidWay 40 count only rows with a nonzero SplitNo, and all other
 				// orders count only when SplitCount is 0. Orders paid partly by gift card
