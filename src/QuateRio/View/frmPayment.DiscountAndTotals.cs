@@ -687,9 +687,9 @@ namespace QuateRio.View
                 }
                 else
                 {
-                    // The transaction's local rows are flagged as sent. Quotes are doubled for the
+                    // The transaction's local row is flagged as sent. Quotes are doubled for the
                     // SQL literal.
-                    string updateQuery = "Update CCTransactions Set BOption3 = 'true' Where OrderID ='" + Convert.ToString(tr.OrderID).Replace("'", "''") + "'";
+                    string updateQuery = "Update CCTransactions Set BOption3 = 'true' Where CCID ='" + Convert.ToString(tr.CCID).Replace("'", "''") + "'";
                   
                     SqlServerDB db = new SqlServerDB();
                     try
