@@ -172,7 +172,7 @@ namespace QuateRio.View
                     if (db.DbConnect())
                     {
                         db.DbOpen();
-                        db.DbCommand("Update CCTransactions Set BOption3 = 'true' Where OrderID ='" + Convert.ToString(tr.OrderID).Replace("'", "''") + "'");
+                        db.DbCommand("Update CCTransactions Set BOption3 = 'true' Where CCID ='" + Convert.ToString(tr.CCID).Replace("'", "''") + "'");
                     }
                 }
                 finally
