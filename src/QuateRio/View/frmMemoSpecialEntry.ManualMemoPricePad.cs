@@ -25,7 +25,7 @@ namespace QuateRio.View
             if(frmKeyboardDlg.ShowDialog() == DialogResult.OK)
             {
                 // After OK the note is added straight away and the input box is cleared.
-                txtInput.Text = txtInput.Text + frmKeyboardDlg.InputString;
+                txtInput.Text = frmKeyboardDlg.InputString;
                 addManualMemo();
             }
         }
