@@ -444,15 +444,38 @@ namespace QuateRio.Tests
             if (nfcCardType == 2) Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
         }
 
+        // The member has a coupon for the meal but answers the coupon picker "Not now": the meal card pays the meal.
+        [Fact]
+        public void IdCardMealWithTheCouponDeclinedIsPaidByTheMealCard()
+        {
+            string csn = "0257103087";
+            Scalar("Delete From CompanyMembers Where CSN = @p0", csn);
+            var m = new CompanyMember { FirstName = "Min", LastName = "Cho", EmpID = "E" + csn, CSN = csn, Department = "LG", Company = "LG", Active = true };
+            Assert.NotEqual(-1, m.saveCompanyMemberToDB(0));
+            var tr = new CompanyMemberMealCardTr { MemberID = m.NewID, TrKind = 1, Action = 0, Active = true, Comment = "", SOption1 = csn, SOption3 = "50",
+                OrderID = Guid.Empty, IOption1 = -1, EmpID = -1, StoreID = 1, TrDate = DateTime.Now.AddMinutes(-1), UsedAmount = 0, RemainAmount = 50m };
+            Assert.NotEqual(0, tr.saveMealCardTrToDB(0));
+            var coupon = new Coupon { CouponName = "Lunch " + csn, IssueDate = DateTime.Today, ExpireDate = DateTime.Today.AddDays(30), InactiveDate = new DateTime(2000, 1, 1), CouponType = 2, Active = true };
+            coupon.ID = coupon.saveCouponToDB(0);
+            Assert.True(coupon.ID > 0, coupon.ErrorMessage);
+            DateTime none = new DateTime(2000, 1, 1);
+            var given = new CouponMember { CouponID = coupon.ID, MemberID = m.NewID, CouponType = 2, AssignedDate = DateTime.Now, FirstUsedDate = none, LastUsedDate = none, InactiveDate = none, Active = true };
+            Assert.True(given.saveCouponMemberToDB(0) > 0, given.ErrorMessage);
+            Invoice inv = PayByIdCard(2, csn, true);
+            Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Paid From PayHistory Where OrderID = @p0 And PayType = 31", inv.OrderID)));
+            Assert.Equal(40m, Convert.ToDecimal(Scalar("Select RemainAmount From CompanyMemberTrans Where OrderID = @p0", inv.OrderID)));
+        }
+
         /// <summary>The card reader's UID for a CSN: the payment screen reads a UID of 0A 0B 0C 0D as "02571" + "03085".</summary>
         private static string CardUid(string csn) => int.Parse(csn.Substring(0, 5)).ToString("X4") + int.Parse(csn.Substring(5)).ToString("X4");
 
         /// <summary>
         /// The order of one 10.00 item paid on the payment screen with the ID-card tender (PaymentType
         /// kind 9) by the saved member whose card is on the reader; with ID cards of type 1 the item is
-        /// a company item. The screen must close with no box but the change.
+        /// a company item. With couponItem the item is one a coupon covers, and the coupon picker is
+        /// answered "Not now". The screen must close with no box but the change.
         /// </summary>
-        internal static Invoice PayByIdCard(int nfcCardType, string csn)
+        internal static Invoice PayByIdCard(int nfcCardType, string csn, bool couponItem = false)
         {
             string name = "ID Card " + Guid.NewGuid().ToString("N").Substring(0, 6);
             int nfc = Store.NFCCardType;
@@ -470,13 +493,19 @@ namespace QuateRio.Tests
                 Invoice inv;
                 frm = NewPaymentScreen(out inv);
                 frm.invoiceItemList[0].CompanyItem = nfcCardType == 1;
+                if (couponItem) frm.invoiceItemList[0].IOption5 = 1;
                 string button = new[] { "btnOther1", "btnOther2", "btnOther3", "btnOther4" }.First(b => Field<Control>(frm, b).Text == name);
                 var boxes = Driving(() =>
                 {
                     if (nfcCardType == 1) WaitUntil(() => Field<string>(frm, "CSN_Number") == csn, 10000);
                     Call(frm, "PayKind_Click", Field<Control>(frm, button), EventArgs.Empty);
                     WaitUntil(() => frm.DialogResult != DialogResult.None, 10000);
-                }, f => false);
+                }, f =>
+                {
+                    if (!(f is frmCouponLG)) return false;
+                    ((Button)f.Controls.Find("btnCancel", true)[0]).PerformClick();
+                    return true;
+                });
                 Assert.True(frm.DialogResult == DialogResult.OK && boxes.All(b => b.StartsWith("frmMessageOKSmall")), string.Join("\n", boxes));
                 Assert.True(frm.IsDisposed);
                 return inv;
