@@ -192,6 +192,38 @@ namespace QuateRio.Tests
             }
         }
 
+        // A kiosk order with a zero-quantity option doesn't keep the orders fetched after it from being imported.
+        [Fact]
+        public void SelfOrderAfterOneWithAZeroQuantityOptionIsStillImported()
+        {
+            using (new StoreSettings("SelfOrderUrl", "127.0.0.1", "SelfOrderUsername", "pos", "SelfOrderPassword", "pos"))
+            {
+            int tx = new Random().Next(100000, 999999);
+            string details = @"[{""id"":" + MenuItem.Value + @",""name"":""Kimbap"",""oprice"":8.00,""price"":8.00,""quantity"":1,""taxtotal"":0,""optionset"":[{""options"":[{""name"":""No egg"",""quantity"":{0},""tprice"":0}]}]}]";
+            const string insert = "Insert Into orders (orderNumber, phoneNumber, DetailsObj, taxes, createdAt, subtotal, discount, taxtotal, tip, grandtotal, transactionId) " +
+                                  "Values (@p0, '555-010-0199', @p1, '[]', @p2, 8, 0, 0, 0, 8, @p3)";
+            SelfOrderDb(insert, 16, details.Replace("{0}", "0"), Util.DateTimeToUnixTimestamp(DateTime.Now), tx);
+            SelfOrderDb(insert, 17, details.Replace("{0}", "1"), Util.DateTimeToUnixTimestamp(DateTime.Now), tx + 1);
+            int id = Convert.ToInt32(SelfOrderDb("Select id From orders Where transactionId = @p0", tx + 1));
+
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
+            using (frm)
+            {
+                try
+                {
+                    ClosingModals(() => RunToEnd((Task)Call(frm, "readAndSubmit_SelfOrder")));
+                }
+                finally
+                {
+                    // Later runs of the import (other tests) would stop at the order again.
+                    SelfOrderDb("Delete From orders Where transactionId = @p0", tx);
+                }
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where StationID = 8888888 And IOption5 = @p0", id)));
+            }
+        }
+
         // The online kitchen's sales of the report's dates are read from its server (and kept in the sSummary file).
         [Fact]
         public void OnlineKitchenSalesAreReadForTheReportDates()
