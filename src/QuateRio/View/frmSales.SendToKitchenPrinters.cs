@@ -80,9 +80,8 @@ namespace QuateRio.View
             {
                 ServiceItem serviceItem;
                 // Kind 11 items are looked up in the inventory list and all other kinds in the
-                // service list. SingleOrDefault throws if the ID matches more than one entry. It
-                // returns null if nothing matches, and the next member access then fails before
-                // the try block.
+                // service list. SingleOrDefault throws if the ID matches more than one entry. An
+                // item with no match is skipped.
                 if (ii.Kind == 11)
                 {
                      serviceItem = inventoryItemList.SingleOrDefault(x => x.ID == ii.MenuID);
@@ -91,6 +90,7 @@ namespace QuateRio.View
                 {
                     serviceItem = serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                 }
+                if (serviceItem == null) continue;
                 
                 // Only items not yet printed decide which printers fire. Items that were already
                 // sent do not wake up a printer on their own.
@@ -136,6 +136,7 @@ namespace QuateRio.View
                     {
                         serviceItem = serviceItemList.SingleOrDefault(x => x.ID == ii.MenuID);
                     }
+                    if (serviceItem == null) continue;
                     // Voided items add to the same flags, so a void alone is enough to make a
                     // printer fire.
                     if (!p1) p1 = serviceItem.PrinterNo1;
