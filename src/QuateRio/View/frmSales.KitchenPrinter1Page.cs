@@ -473,8 +473,7 @@ namespace QuateRio.View
                         len = e.Graphics.MeasureString(drawString, printFont, (int)width);
                         y = prevY + len.Height;
 
-                        // Unlike the other branches, this one does not check for null Modifiers,
-                        // so a modified item with a null list throws.
+                        if (ii.Modifiers != null)
                         foreach (InvoiceItemModifier iim in ii.Modifiers)
                         {
                             Modifier m = modifierList.Find(b => b.ID == iim.MenuModifierID);
