@@ -536,8 +536,7 @@ namespace QuateRio.View
 
                         marginY = fWidthH + sizeMest.Height;
 
-                        // Unlike the other sections, there is no null check on Modifiers here. A
-                        // modified item with a null list throws.
+                        if (ii.Modifiers != null)
                         foreach (InvoiceItemModifier iim in ii.Modifiers)
                         {
                             Modifier mf = modifierList.Find(delegate (Modifier b) { return b.ID == iim.MenuModifierID; });
