@@ -954,8 +954,7 @@ namespace QuateRio.View
                         }
                     }
                     // This is reached for items already printed that have changed modifiers, or
-                    // for any item routed here that skipped the path above. ii.Modifiers must be
-                    // non-null here, or the foreach throws.
+                    // for any item routed here that skipped the path above.
                     if (ii.BOption1 && ii.ModifierModified)
                     {
                         ServiceItem si = serviceItemList.Find(a => a.ID == ii.MenuID);
@@ -984,6 +983,7 @@ namespace QuateRio.View
                         tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
                         topOffset = yPos + tt.Height;
 
+                        if (ii.Modifiers != null)
                         foreach (InvoiceItemModifier iim in ii.Modifiers)
                         {
                             if (!iim.SpecialMemo)
