@@ -27,11 +27,11 @@ namespace QuateRio.View
             var finalString = parScannedText.Replace("\x10", string.Empty);
             ServiceItem curProduct;
 
-            // An item ID of -1 means "look up by barcode". SingleOrDefault throws if more than one
-            // item matches, and this call runs outside the try block below.
+            // An item ID of -1 means "look up by barcode"; when items share a code, the first
+            // one is taken.
             if (parItemID == -1)
                 curProduct =
-                    inventoryItemList.SingleOrDefault(
+                    inventoryItemList.FirstOrDefault(
                         x => x.UPC == finalString || x.Barcode1 == finalString || x.Barcode2 == finalString);
             else
                 curProduct = inventoryItemList.SingleOrDefault(x => x.ID == parItemID);
