@@ -320,6 +320,37 @@ namespace QuateRio.Tests
         }
 
         [Fact]
+        public void KitchenTicket_IsPrintedWhenALineIsNoLongerOnTheMenu()
+        {
+            var item = SeedItem("Galbi", i => i.PrinterNo1 = true);
+            // A line whose menu item was hidden after it was ordered: the order screen no longer loads it.
+            var hidden = SeedItem("Naengmyeon", i => { i.PrinterNo1 = true; i.HideOption = 1; });
+            Global.pos.refreshMenu();
+            DateTime since = DateTime.Now.AddSeconds(-1);
+
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
+            using (frm)
+            {
+                var invoice = Field<Invoice>(frm, "invoice");
+                invoice.OrderID = Guid.NewGuid(); invoice.OrderNo = 9322; invoice.OrderType = 2; invoice.CustomerName = "Kim";
+                invoice.Status = 1; invoice.Memos = "";
+                invoice.CreateDate = invoice.OrderDate = DateTime.Now;
+                var lines = Field<System.ComponentModel.BindingList<InvoiceItem>>(frm, "invoiceItemList");
+                lines.Add(new InvoiceItem { MenuID = hidden.ID, Name = hidden.Name, Quantity = 1, Price = 9.5m, Printed = 0, BOption1 = true, BOption2 = true });
+                lines.Add(new InvoiceItem { MenuID = item.ID, Name = item.Name, Quantity = 2, Price = 9.5m, Printed = 0, BOption1 = true, BOption2 = true });
+                object sent = null, cancelled = null;
+                Assert.Empty(ClosingModals(() => sent = Call(frm, "printItemsToKitchenPrinters")));
+                Assert.Equal(true, sent);
+                // The payment is cancelled after the kitchen had the order: the cancel ticket goes out.
+                Assert.Empty(ClosingModals(() => cancelled = Call(frm, "printItemsToKitchenPrinters_Cancel")));
+                Assert.Equal(true, cancelled);
+                StopTimers(frm);
+            }
+            Assert.Contains("2 " + item.Name, Printed(StationSetting.Kitchen1, since, "Order # 9322"));
+        }
+
+        [Fact]
         public void OrderSheet_IsPrintedWhenTheOrderIsSent()
         {
             var item = SeedItem("Galbi", i => { });
