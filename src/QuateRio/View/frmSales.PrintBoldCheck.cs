@@ -363,9 +363,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         strDashLine = strDashLine + ESCph.escCenter + "Suggested Tip:\n";
-                        strDashLine = strDashLine + Store.Tip1.ToString() + "% :" + TIP1Amt.ToString("C") + "    Total:" + (invoice.Amount + TIP1Amt).ToString("C") + "\n";
-                        strDashLine = strDashLine + Store.Tip2.ToString() + "% :" + TIP2Amt.ToString("C") + "    Total:" + (invoice.Amount + TIP2Amt).ToString("C") + "\n";
-                        strDashLine = strDashLine + Store.Tip3.ToString() + "% :" + TIP3Amt.ToString("C") + "    Total:" + (invoice.Amount + TIP3Amt).ToString("C") + "\n\n\n";
+                        strDashLine = strDashLine + Store.Tip1.ToString() + "% :" + TIP1Amt.ToString("C") + "    Total:" + (invoice.Total + TIP1Amt).ToString("C") + "\n";
+                        strDashLine = strDashLine + Store.Tip2.ToString() + "% :" + TIP2Amt.ToString("C") + "    Total:" + (invoice.Total + TIP2Amt).ToString("C") + "\n";
+                        strDashLine = strDashLine + Store.Tip3.ToString() + "% :" + TIP3Amt.ToString("C") + "    Total:" + (invoice.Total + TIP3Amt).ToString("C") + "\n\n\n";
                     }
                 }
                 
