@@ -568,11 +568,11 @@ namespace QuateRio.View
 					else if (Store.TipGuideOption == 2)
 					{
 						text = text + ESCph.escCenter + "Suggested Tip:\n";
-						// The suggested total adds the tip to Amount, not to the invoice Total, so
-						// tax and discount are not included.
-						text = text + Store.Tip1 + "% :" + d.ToString("C") + "    Total:" + (invoice.Amount + d).ToString("C") + "\n";
-						text = text + Store.Tip2 + "% :" + d2.ToString("C") + "    Total:" + (invoice.Amount + d2).ToString("C") + "\n";
-						text = text + Store.Tip3 + "% :" + d3.ToString("C") + "    Total:" + (invoice.Amount + d3).ToString("C") + "\n\n\n";
+						// The suggested total adds the tip to the invoice Total, so tax and discount
+						// are included.
+						text = text + Store.Tip1 + "% :" + d.ToString("C") + "    Total:" + (invoice.Total + d).ToString("C") + "\n";
+						text = text + Store.Tip2 + "% :" + d2.ToString("C") + "    Total:" + (invoice.Total + d2).ToString("C") + "\n";
+						text = text + Store.Tip3 + "% :" + d3.ToString("C") + "    Total:" + (invoice.Total + d3).ToString("C") + "\n\n\n";
 					}
 				}
 				// With forced cut, the cut command is embedded in the same print job, followed by
