@@ -590,9 +590,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         strBIG = strBIG + ESCph.escCenter + "Suggested Tip:\n";
-                        strBIG = strBIG + (Store.Tip1).ToString() + "% :" + (iTip1).ToString("C") + "    Total:" + (invoice.Amount + iTip1).ToString("C") + "\n";
-                        strBIG = strBIG + (Store.Tip2).ToString() + "% :" + (iTip2).ToString("C") + "    Total:" + (invoice.Amount + iTip2).ToString("C") + "\n";
-                        strBIG = strBIG + (Store.Tip3).ToString() + "% :" + (iTip3).ToString("C") + "    Total:" + (invoice.Amount + iTip3).ToString("C") + "\n\n\n";
+                        strBIG = strBIG + (Store.Tip1).ToString() + "% :" + (iTip1).ToString("C") + "    Total:" + (invoice.Total + iTip1).ToString("C") + "\n";
+                        strBIG = strBIG + (Store.Tip2).ToString() + "% :" + (iTip2).ToString("C") + "    Total:" + (invoice.Total + iTip2).ToString("C") + "\n";
+                        strBIG = strBIG + (Store.Tip3).ToString() + "% :" + (iTip3).ToString("C") + "    Total:" + (invoice.Total + iTip3).ToString("C") + "\n\n\n";
                     }
                 }
                 if (StationSetting.ForceCutPrinter)
