@@ -597,9 +597,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         printString += ESCph.escCenter + "Suggested Tip:\n";
-                        printString += Store.Tip1.ToString() + "% :" + tipGuide1Amt.ToString("C") + "    Total:" + (invoice.Amount + tipGuide1Amt).ToString("C") + "\n";
-                        printString += Store.Tip2.ToString() + "% :" + tipGuide2Amt.ToString("C") + "    Total:" + (invoice.Amount + tipGuide2Amt).ToString("C") + "\n";
-                        printString += Store.Tip3.ToString() + "% :" + tipGuide3Amt.ToString("C") + "    Total:" + (invoice.Amount + tipGuide3Amt).ToString("C") + "\n\n\n";
+                        printString += Store.Tip1.ToString() + "% :" + tipGuide1Amt.ToString("C") + "    Total:" + (invoice.Total + tipGuide1Amt).ToString("C") + "\n";
+                        printString += Store.Tip2.ToString() + "% :" + tipGuide2Amt.ToString("C") + "    Total:" + (invoice.Total + tipGuide2Amt).ToString("C") + "\n";
+                        printString += Store.Tip3.ToString() + "% :" + tipGuide3Amt.ToString("C") + "    Total:" + (invoice.Total + tipGuide3Amt).ToString("C") + "\n\n\n";
                     }
                 }
 
