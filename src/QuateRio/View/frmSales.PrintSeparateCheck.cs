@@ -555,11 +555,10 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2) //tip and total
                     {
                         printerString = printerString + ESCph.escCenter + "Suggested Tip:\n";
-                        // The "Total" shown next to each tip adds the tip to the pre-discount
-                        // Amount, not to the invoice Total.
-                        printerString = printerString + (Store.Tip1).ToString() + "% :" + (tip1).ToString("C") + "    Total:" + (invoice.Amount + tip1).ToString("C") + "\n";
-                        printerString = printerString + (Store.Tip2).ToString() + "% :" + (tip2).ToString("C") + "    Total:" + (invoice.Amount + tip2).ToString("C") + "\n";
-                        printerString = printerString + (Store.Tip3).ToString() + "% :" + (tip3).ToString("C") + "    Total:" + (invoice.Amount + tip3).ToString("C") + "\n\n\n";
+                        // The "Total" shown next to each tip adds the tip to the invoice Total.
+                        printerString = printerString + (Store.Tip1).ToString() + "% :" + (tip1).ToString("C") + "    Total:" + (invoice.Total + tip1).ToString("C") + "\n";
+                        printerString = printerString + (Store.Tip2).ToString() + "% :" + (tip2).ToString("C") + "    Total:" + (invoice.Total + tip2).ToString("C") + "\n";
+                        printerString = printerString + (Store.Tip3).ToString() + "% :" + (tip3).ToString("C") + "    Total:" + (invoice.Total + tip3).ToString("C") + "\n\n\n";
                     }
                 }
                 // With forced cut, the feed-and-cut command is sent inside the same print job.
