@@ -669,11 +669,10 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         print = print + Common.ESCph.escCenter + "Suggested Tip:\n";
-                        // The sum adds the tip to the full subtotal, not the discounted base used
-                        // for the tip itself.
-                        print = print + Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + Tip1).ToString("C") + "\n";
-                        print = print + Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + Tip2).ToString("C") + "\n";
-                        print = print + Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + Tip3).ToString("C") + "\n\n\n\n";
+                        // The sum adds the tip to the invoice Total.
+                        print = print + Store.Tip1.ToString() + "% Sum:" + (invoice.Total + Tip1).ToString("C") + "\n";
+                        print = print + Store.Tip2.ToString() + "% Sum:" + (invoice.Total + Tip2).ToString("C") + "\n";
+                        print = print + Store.Tip3.ToString() + "% Sum:" + (invoice.Total + Tip3).ToString("C") + "\n\n\n\n";
                     }
                 }
 
