@@ -545,9 +545,9 @@ namespace QuateRio.View
                             else if (Common.Store.TipGuideOption == 2)
                             {
                                 receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Amount + tip1).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Amount + tip2).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Amount + tip3).ToString("C") + "\n\n\n\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Total + tip1).ToString("C") + "\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Total + tip2).ToString("C") + "\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Total + tip3).ToString("C") + "\n\n\n\n";
                             }
                         }
                         if (StationSetting.ForceCutPrinter)
@@ -691,9 +691,9 @@ namespace QuateRio.View
                             else if (Common.Store.TipGuideOption == 2)
                             {
                                 receiptCCinfo = receiptCCinfo + Common.ESCph.escCenter + "Suggested Tip:\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Amount + tip1).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Amount + tip2).ToString("C") + "\n";
-                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Amount + tip3).ToString("C") + "\n\n\n\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip1.ToString() + "%" + " Sum:" + (invoice.Total + tip1).ToString("C") + "\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip2.ToString() + "%" + " Sum:" + (invoice.Total + tip2).ToString("C") + "\n";
+                                receiptCCinfo = receiptCCinfo + Common.Store.Tip3.ToString() + "%" + " Sum:" + (invoice.Total + tip3).ToString("C") + "\n\n\n\n";
                             }
                         }
                         if (StationSetting.ForceCutPrinter)
