@@ -806,9 +806,9 @@ namespace QuateRio.View
                             else if (QuateRio.Common.Store.TipGuideOption == 2)
                             {
                                 outsideTbl = outsideTbl + ESCph.escCenter + "Suggested Tip:" + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + suggestTip1).ToString("C") + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + suggestTip2).ToString("C") + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + suggestTip3).ToString("C") + "\n\n\n\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Total + suggestTip1).ToString("C") + "\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Total + suggestTip2).ToString("C") + "\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Total + suggestTip3).ToString("C") + "\n\n\n\n";
                             }
                         }
 
@@ -986,9 +986,9 @@ namespace QuateRio.View
                             else if (QuateRio.Common.Store.TipGuideOption == 2)
                             {
                                 outsideTbl = outsideTbl + ESCph.escCenter + "Suggested Tip:" + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + suggestTip1).ToString("C") + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + suggestTip2).ToString("C") + "\n";
-                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + suggestTip3).ToString("C") + "\n\n\n\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Total + suggestTip1).ToString("C") + "\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Total + suggestTip2).ToString("C") + "\n";
+                                outsideTbl = outsideTbl + QuateRio.Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Total + suggestTip3).ToString("C") + "\n\n\n\n";
                             }
                         }
 
