@@ -651,11 +651,10 @@ namespace QuateRio.View
                                 else if (Common.Store.TipGuideOption == 2)
                                 {
                                     tmp = tmp + ESCph.escCenter + "Suggested Tip:\n";
-                                    // Option 2 shows the sum, adding the tip to the undiscounted
-                                    // Amount. With the numbers above it prints $57.20.
-                                    tmp = tmp + Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + t1_).ToString("C") + "\n";
-                                    tmp = tmp + Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + t2_).ToString("C") + "\n";
-                                    tmp = tmp + Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + t3_).ToString("C") + "\n\n\n\n";
+                                    // Option 2 shows the sum, adding the tip to the invoice Total.
+                                    tmp = tmp + Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Total + t1_).ToString("C") + "\n";
+                                    tmp = tmp + Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Total + t2_).ToString("C") + "\n";
+                                    tmp = tmp + Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Total + t3_).ToString("C") + "\n\n\n\n";
                                 }
                             }
 
@@ -804,9 +803,9 @@ namespace QuateRio.View
                             else if (Common.Store.TipGuideOption == 2)
                             {
                                 tmp = tmp + ESCph.escCenter + "Suggested Tip:\n";
-                                tmp = tmp + Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + t1_).ToString("C") + "\n";
-                                tmp = tmp + Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + t2_).ToString("C") + "\n";
-                                tmp = tmp + Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + t3_).ToString("C") + "\n\n\n\n";
+                                tmp = tmp + Common.Store.Tip1.ToString() + "% Sum:" + (invoice.Total + t1_).ToString("C") + "\n";
+                                tmp = tmp + Common.Store.Tip2.ToString() + "% Sum:" + (invoice.Total + t2_).ToString("C") + "\n";
+                                tmp = tmp + Common.Store.Tip3.ToString() + "% Sum:" + (invoice.Total + t3_).ToString("C") + "\n\n\n\n";
                             }
                         }
 
