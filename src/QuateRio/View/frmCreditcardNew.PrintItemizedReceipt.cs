@@ -598,11 +598,10 @@ namespace QuateRio.View
                             {
                                 cardReceipt = cardReceipt + ESCph.escCenter + "Suggested Tip:\n";
 
-                                // The "Sum" figures add the tip to Amount, not to the discounted
-                                // base. For example, 50.00 + 6.00 prints $56.00.
-                                cardReceipt = cardReceipt + Common.Store.Tip1.ToString() + "% Sum:" + (this.invoice.Amount + dcTips1).ToString("C") + "\n";
-                                cardReceipt = cardReceipt + Common.Store.Tip2.ToString() + "% Sum:" + (this.invoice.Amount + dcTips2).ToString("C") + "\n";
-                                cardReceipt = cardReceipt + Common.Store.Tip3.ToString() + "% Sum:" + (this.invoice.Amount + dcTips3).ToString("C") + "\n\n\n\n";
+                                // The "Sum" figures add the tip to the invoice Total.
+                                cardReceipt = cardReceipt + Common.Store.Tip1.ToString() + "% Sum:" + (this.invoice.Total + dcTips1).ToString("C") + "\n";
+                                cardReceipt = cardReceipt + Common.Store.Tip2.ToString() + "% Sum:" + (this.invoice.Total + dcTips2).ToString("C") + "\n";
+                                cardReceipt = cardReceipt + Common.Store.Tip3.ToString() + "% Sum:" + (this.invoice.Total + dcTips3).ToString("C") + "\n\n\n\n";
 
                             }
 
@@ -763,9 +762,9 @@ namespace QuateRio.View
                         {
                             cardReceipt = cardReceipt + ESCph.escCenter + "Suggested Tip:\n";
 
-                            cardReceipt = cardReceipt + Common.Store.Tip1.ToString() + "% Sum:" + (this.invoice.Amount + dcTips1).ToString("C") + "\n";
-                            cardReceipt = cardReceipt + Common.Store.Tip2.ToString() + "% Sum:" + (this.invoice.Amount + dcTips2).ToString("C") + "\n";
-                            cardReceipt = cardReceipt + Common.Store.Tip3.ToString() + "% Sum:" + (this.invoice.Amount + dcTips3).ToString("C") + "\n\n\n\n";
+                            cardReceipt = cardReceipt + Common.Store.Tip1.ToString() + "% Sum:" + (this.invoice.Total + dcTips1).ToString("C") + "\n";
+                            cardReceipt = cardReceipt + Common.Store.Tip2.ToString() + "% Sum:" + (this.invoice.Total + dcTips2).ToString("C") + "\n";
+                            cardReceipt = cardReceipt + Common.Store.Tip3.ToString() + "% Sum:" + (this.invoice.Total + dcTips3).ToString("C") + "\n\n\n\n";
 
                         }
 
