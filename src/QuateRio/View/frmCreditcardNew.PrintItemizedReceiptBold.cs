@@ -614,9 +614,9 @@ namespace QuateRio.View
                                 else if (Store.TipGuideOption == 2)
                                 {
                                     cardMessage += ESCph.escCenter + "Suggested Tip:\n";
-                                    cardMessage += Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + sugGest).ToString("C") + "\n";
-                                    cardMessage += Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + sugGest2).ToString("C") + "\n";
-                                    cardMessage += Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + sugGest3).ToString("C") + "\n\n\n\n";
+                                    cardMessage += Store.Tip1.ToString() + "% Sum:" + (invoice.Total + sugGest).ToString("C") + "\n";
+                                    cardMessage += Store.Tip2.ToString() + "% Sum:" + (invoice.Total + sugGest2).ToString("C") + "\n";
+                                    cardMessage += Store.Tip3.ToString() + "% Sum:" + (invoice.Total + sugGest3).ToString("C") + "\n\n\n\n";
                                 }
                             }
                         }
@@ -784,9 +784,9 @@ namespace QuateRio.View
                         else if (Store.TipGuideOption == 2)
                         {
                             cardMessage += ESCph.escCenter + "Suggested Tip:\n";
-                            cardMessage += Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + sugGest).ToString("C") + "\n";
-                            cardMessage += Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + sugGest2).ToString("C") + "\n";
-                            cardMessage += Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + sugGest3).ToString("C") + "\n\n\n\n";
+                            cardMessage += Store.Tip1.ToString() + "% Sum:" + (invoice.Total + sugGest).ToString("C") + "\n";
+                            cardMessage += Store.Tip2.ToString() + "% Sum:" + (invoice.Total + sugGest2).ToString("C") + "\n";
+                            cardMessage += Store.Tip3.ToString() + "% Sum:" + (invoice.Total + sugGest3).ToString("C") + "\n\n\n\n";
                         }
                     }
                 }
