@@ -728,11 +728,10 @@ namespace QuateRio.View
                                 {
                                     titleStr += ESCph.escCenter + "Suggested Tip:\n";
                                     // Option 2 prints sums, and the sum adds the tip to the
-                                    // undiscounted amount. With the figures above, the 15% line
-                                    // shows 56.75.
-                                    titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + tip1).ToString("C") + '\n';
-                                    titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + tip2).ToString("C") + '\n';
-                                    titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + tip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
+                                    // invoice Total.
+                                    titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Total + tip1).ToString("C") + '\n';
+                                    titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Total + tip2).ToString("C") + '\n';
+                                    titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Total + tip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
                                 }
                             }
 
@@ -796,9 +795,9 @@ namespace QuateRio.View
                             else if (Store.TipGuideOption == 2)
                             {
                                 titleStr += ESCph.escCenter + "Suggested Tip:\n";
-                                titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + tip1).ToString("C") + '\n';
-                                titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + tip2).ToString("C") + '\n';
-                                titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + tip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
+                                titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Total + tip1).ToString("C") + '\n';
+                                titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Total + tip2).ToString("C") + '\n';
+                                titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Total + tip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
                             }
                         }
 
@@ -987,9 +986,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         titleStr += ESCph.escCenter + "Suggested Tip:\n";
-                        titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Amount + merchantTip1).ToString("C") + '\n';
-                        titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Amount + merchantTip2).ToString("C") + '\n';
-                        titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Amount + merchantTip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
+                        titleStr += Store.Tip1.ToString() + "% Sum:" + (invoice.Total + merchantTip1).ToString("C") + '\n';
+                        titleStr += Store.Tip2.ToString() + "% Sum:" + (invoice.Total + merchantTip2).ToString("C") + '\n';
+                        titleStr += Store.Tip3.ToString() + "% Sum:" + (invoice.Total + merchantTip3).ToString("C") + '\n' + '\n' + '\n' + '\n';
                     }
 
                 }
