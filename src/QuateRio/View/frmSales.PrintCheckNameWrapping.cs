@@ -95,11 +95,11 @@ namespace QuateRio.View
 						
 						if (getUnicodeLength(resultName) > 34)
 						{
-							// A name longer than 34 characters must contain "($" here. Without it,
-							// strName has one element, indexing strName[1] throws, and the catch
-							// below ends the print.
+							// A name longer than 34 characters is split at "($"; without it, no
+							// money line is printed.
 							string[] strName = Regex.Split(resultName, @"\(\$");
-							strPost = "($" + strName[1] ;
+							if (strName.Length > 1)
+								strPost = "($" + strName[1] ;
                             name = strName[0];
 							strPost = strPost.TrimEnd().TrimEnd('\n');
 						}
