@@ -37,11 +37,11 @@ namespace QuateRio.View
                 if (StationSetting.ReceiptPrinter == "None")
                     return;
 
-                // This replaces the form's own item list, not a copy. Void items are dropped and
-                // the rest are sorted by guest number, and both changes stay in effect after
-                // printing.
+                // Only the printed copy drops void items and is sorted by guest number; the
+                // form's own item list stays as it is.
+                List<InvoiceItem> checkItems = this.invoiceItemList.ToList();
                 if(Store.OrderByGuest=="1")
-                    this.invoiceItemList = new BindingList<InvoiceItem>(this.invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x=>x.GuestNo).ToList());
+                    checkItems = this.invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x=>x.GuestNo).ToList();
 
                 string printString = "";
                 string businessName = reorganizedBusinessName();
@@ -140,7 +140,7 @@ namespace QuateRio.View
                 {
                     // The item list is deep-cloned before merging. Flipping the sign of refund
                     // subtotals below would otherwise change the invoice items themselves.
-                    cal = Util.mergeItemList((this.invoiceItemList.ToList()).DeepClone());
+                    cal = Util.mergeItemList(checkItems.DeepClone());
 
                     if (Store.CombineSameModifiersReceipt == "1")
                     {
@@ -148,9 +148,9 @@ namespace QuateRio.View
                     }
                 }
                 else if (Store.CombineSameModifiersReceipt== "1")
-                    cal = Util.mergeItemModifierList((this.invoiceItemList.ToList()).DeepClone());
+                    cal = Util.mergeItemModifierList(checkItems.DeepClone());
                 else
-                    cal = (this.invoiceItemList.ToList()).DeepClone();
+                    cal = checkItems.DeepClone();
                 
                 // Each item is laid out as: 3-character quantity, a space, a 28-column
                 // description, then a right-aligned price. The price takes 10 columns, or 2 for
