@@ -29,12 +29,12 @@ namespace QuateRio.View
                     return;
                 }
 
+                List<InvoiceItem> checkItems = invoiceItemList.ToList();
                 if (Store.OrderByGuest == "1")
                 {
-                    // This replaces the form's item list and does not only change the printout.
-                    // Voided items are removed and the rest are sorted by guest, but only when
-                    // guest ordering is on.
-                    invoiceItemList = new BindingList<InvoiceItem>(invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList());
+                    // Only the printout drops voided items and is sorted by guest, and only when
+                    // guest ordering is on; the form's item list stays as it is.
+                    checkItems = invoiceItemList.Where(x => x.IsVoid == false).OrderBy(x => x.GuestNo).ToList();
                 }
                 string printerString = "";
                 string ItemName = "";
@@ -143,16 +143,16 @@ namespace QuateRio.View
                     // The merges work on deep clones so that combining lines for the receipt never
                     // changes invoiceItemList. Modifier merging runs after item merging when both
                     // settings are on.
-                    groupByItemList = Util.mergeItemList(Util.DeepClone(invoiceItemList.ToList()));
+                    groupByItemList = Util.mergeItemList(Util.DeepClone(checkItems));
                     if (Store.CombineSameModifiersReceipt == "1")
                         groupByItemList = Util.mergeItemModifierList(Util.DeepClone(groupByItemList.ToList()));
                 }
                 else
                 {
                     if (Store.CombineSameModifiersReceipt == "1")
-                        groupByItemList = Util.mergeItemModifierList(Util.DeepClone(invoiceItemList.ToList()));
+                        groupByItemList = Util.mergeItemModifierList(Util.DeepClone(checkItems));
                     else
-                        groupByItemList = Util.DeepClone(invoiceItemList.ToList());
+                        groupByItemList = Util.DeepClone(checkItems);
                 }
 
                 foreach (var x in groupByItemList)
