@@ -235,7 +235,7 @@ namespace QuateRio.View
 
                                 cLine = "   " + iim.Quantity + " " + getModifierNameToKitchen(ModifierName);
 
-                                if ((Store.PrintKitchenNameOption == "2") && (ModifierName.NameKitchen.Trim().Length > 0))
+                                if ((Store.PrintKitchenNameOption == "2") && (ModifierName != null) && (ModifierName.NameKitchen.Trim().Length > 0))
                                 {
                                     // Each modifier kitchen name starts on its own indented line
                                     // inside the parenthesised block.
@@ -331,7 +331,7 @@ namespace QuateRio.View
 
                             cLine = "   " + iim.Quantity + " " + getModifierNameToKitchen(ModifierName);
 
-                            if ((Store.PrintKitchenNameOption == "2") && (ModifierName.NameKitchen.Trim().Length > 0))
+                            if ((Store.PrintKitchenNameOption == "2") && (ModifierName != null) && (ModifierName.NameKitchen.Trim().Length > 0))
                             {
                                 cNameKitchenPrint2 = cNameKitchenPrint2 + "\n" + "   " + iim.Quantity + " " + ModifierName.NameKitchen.Trim();
                             }
