@@ -273,7 +273,7 @@ namespace QuateRio.View
                                 text = "   " + iim.Quantity + " " + getModifierNameToKitchen(modf);
                                 // modf comes from Find and is null when the modifier is missing.
                                 // It is dereferenced here when option "2" is set.
-                                if (Store.PrintKitchenNameOption == "2" && modf.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
+                                if (Store.PrintKitchenNameOption == "2" && modf != null && modf.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
                                 {
                                     text2 = text2 + "\n   " + iim.Quantity + " " + modf.NameKitchen.Trim();
                                 }
@@ -373,7 +373,7 @@ namespace QuateRio.View
                         {
                             var modf = modifierList.Find(b => b.ID == iim.MenuModifierID);
                             text = "   " + iim.Quantity + " " + getModifierNameToKitchen(modf);
-                            if (Store.PrintKitchenNameOption == "2" && modf.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
+                            if (Store.PrintKitchenNameOption == "2" && modf != null && modf.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
                             {
                                 text2 = text2 + "\n   " + iim.Quantity + " " + modf.NameKitchen.Trim();
                             }
