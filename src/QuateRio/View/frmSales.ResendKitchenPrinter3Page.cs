@@ -220,7 +220,7 @@ namespace QuateRio.View
 									// indented three spaces under their item.
 									Modifier modifier = this.modifierList.Find((Modifier b) => b.ID == iim.MenuModifierID);
 									str = "   " + iim.Quantity + " " + this.getModifierNameToKitchen(modifier);
-									if (Store.PrintKitchenNameOption == "2" && modifier.NameKitchen.Trim().Length > 0)
+									if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
 									{
 										strC = strC + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
 									}
@@ -298,7 +298,7 @@ namespace QuateRio.View
 						{
 							Modifier modifier = this.modifierList.Find((Modifier b) => b.ID == iim.MenuModifierID);
 							str = "   " + iim.Quantity + " " + this.getModifierNameToKitchen(modifier);
-							if (Store.PrintKitchenNameOption == "2" && modifier.NameKitchen.Trim().Length > 0)
+							if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
 							{
 								strC = strC + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
 							}
