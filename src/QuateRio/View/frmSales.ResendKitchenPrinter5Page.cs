@@ -308,7 +308,7 @@ namespace QuateRio.View
                                 var modifier = modifierList.Find(b => b.ID == iim.MenuModifierID);               
                                 // Modifier lines are indented three spaces under their item.
                                 strPrint = "   " + iim.Quantity + " " + getModifierNameToKitchen(modifier);
-                                if (Store.PrintKitchenNameOption == "2" && modifier.NameKitchen.Trim().Length > 0)
+                                if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
                                 {
                                     strCombine = strCombine + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
                                 }
@@ -421,7 +421,7 @@ namespace QuateRio.View
                         {
                             var modifier = modifierList.Find(b => b.ID == iim.MenuModifierID);
                             strPrint = "   " + iim.Quantity + " " + getModifierNameToKitchen(modifier); 
-                            if (Store.PrintKitchenNameOption == "2" && modifier.NameKitchen.Trim().Length > 0)
+                            if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
                             {
                                 strCombine = strCombine + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
                             }
