@@ -221,7 +221,7 @@ namespace QuateRio.View
                             {
                                 Modifier myMod = modifierList.Find(b => b.ID == iim.MenuModifierID);
                                 line = "   " + iim.Quantity + " " + getModifierNameToKitchen(myMod);
-                                if (Store.PrintKitchenNameOption == "2" && myMod.NameKitchen.Trim().Length > 0)
+                                if (Store.PrintKitchenNameOption == "2" && myMod != null && myMod.NameKitchen.Trim().Length > 0)
                                 {
                                     // Modifier kitchen names are indented three spaces on new
                                     // lines to match the modifier lines above.
@@ -305,7 +305,7 @@ namespace QuateRio.View
                         {
                             Modifier myMod = modifierList.Find(b => b.ID == iim.MenuModifierID);
                             line = "   " + iim.Quantity + " " + getModifierNameToKitchen(myMod);
-                            if (Store.PrintKitchenNameOption == "2" && myMod.NameKitchen.Trim().Length > 0)
+                            if (Store.PrintKitchenNameOption == "2" && myMod != null && myMod.NameKitchen.Trim().Length > 0)
                             {
                                 line2 = line2 + "\n   " + iim.Quantity + " " + myMod.NameKitchen.Trim();
                             }
