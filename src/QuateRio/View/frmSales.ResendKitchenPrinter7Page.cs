@@ -244,7 +244,7 @@ namespace QuateRio.View
                             Modifier md = modifierList.Find(b => b.ID == iim.MenuModifierID);
 
                             s = "   " + iim.Quantity + " " + getModifierNameToKitchen(md);
-                            if (Store.PrintKitchenNameOption == "2" && md.NameKitchen.Trim().Length > 0)
+                            if (Store.PrintKitchenNameOption == "2" && md != null && md.NameKitchen.Trim().Length > 0)
                             {
                                 z = z + "\n   " + iim.Quantity + " " + md.NameKitchen.Trim();
                             }
@@ -334,7 +334,7 @@ namespace QuateRio.View
                             Modifier md = modifierList.Find(b => b.ID == iim.MenuModifierID);
 
                             s = "   " + iim.Quantity + " " + getModifierNameToKitchen(md);
-                            if (Store.PrintKitchenNameOption == "2" && md.NameKitchen.Trim().Length > 0)
+                            if (Store.PrintKitchenNameOption == "2" && md != null && md.NameKitchen.Trim().Length > 0)
                             {
                                 z = z + "\n   " + iim.Quantity + " " + md.NameKitchen.Trim();
                             }
