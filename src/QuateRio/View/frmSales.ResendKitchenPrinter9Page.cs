@@ -242,7 +242,7 @@ namespace QuateRio.View
                                 s = "   " + iim.Quantity + " " + getModifierNameToKitchen(modifier);
                                 if (Store.PrintKitchenNameOption == "2")
                                 {
-                                    if (modifier.NameKitchen.Trim().Length > 0)
+                                    if (modifier != null && modifier.NameKitchen.Trim().Length > 0)
                                     {
                                         // Each modifier's kitchen name goes on its own indented
                                         // line inside the same parenthesised block.
@@ -342,7 +342,7 @@ namespace QuateRio.View
                             s = "   " + iim.Quantity + " " + getModifierNameToKitchen(modifier);
                             if (Store.PrintKitchenNameOption == "2")
                             {
-                                if (modifier.NameKitchen.Trim().Length > 0)
+                                if (modifier != null && modifier.NameKitchen.Trim().Length > 0)
                                 {
                                     z = z + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
                                 }
