@@ -212,7 +212,7 @@ namespace QuateRio.View
                                 // Modifiers are indented three spaces under their item, one line
                                 // each, with the modifier's own quantity.
                                 textToPrint = "   " + iim.Quantity + " " + getModifierNameToKitchen(itemMod);
-                                if (Store.PrintKitchenNameOption == "2" && itemMod.NameKitchen.Trim().Length > 0)
+                                if (Store.PrintKitchenNameOption == "2" && itemMod != null && itemMod.NameKitchen.Trim().Length > 0)
                                 {
                                     kitchenName = kitchenName + "\n   " + iim.Quantity + " " + itemMod.NameKitchen.Trim();
                                 }
@@ -291,7 +291,7 @@ namespace QuateRio.View
                         {
                             Modifier itemMod = modifierList.Find(b => b.ID == iim.MenuModifierID);
                             textToPrint = "   " + iim.Quantity + " " + getModifierNameToKitchen(itemMod);
-                            if (Store.PrintKitchenNameOption == "2" && itemMod.NameKitchen.Trim().Length > 0)
+                            if (Store.PrintKitchenNameOption == "2" && itemMod != null && itemMod.NameKitchen.Trim().Length > 0)
                             {
                                 kitchenName = kitchenName + "\n   " + iim.Quantity + " " + itemMod.NameKitchen.Trim();
                             }
