@@ -31,7 +31,7 @@ namespace QuateRio.View
                 // The focused row counts only if the same ID is still in invoiceItemList and
                 // flagged for printer 7; a row flagged in the grid but missing from the list still
                 // aborts.
-                int x = invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo7).Count();
+                int x = selectedItem == null ? 0 : invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo7).Count();
                 if (x == 0)
                 {
                     return;
