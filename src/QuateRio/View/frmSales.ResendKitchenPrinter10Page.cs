@@ -33,7 +33,7 @@ namespace QuateRio.View
             if (this.PageResendAllorItem == 1)
             {
                 InvoiceItem selectedItem = (InvoiceItem)this.gridView1.GetRow(this.gridView1.FocusedRowHandle);
-                invoiceItemCount = this.invoiceItemList.Where(((a => (a.ID == selectedItem.ID) && a.PrinterNo10))).Count();
+                invoiceItemCount = selectedItem == null ? 0 : this.invoiceItemList.Where(((a => (a.ID == selectedItem.ID) && a.PrinterNo10))).Count();
             }
             else
             {
