@@ -903,6 +903,33 @@ namespace QuateRio.Tests
         }
 
         [Fact]
+        public void TheCheckSuggestsTipTotalsOnTheTotalWithTax()
+        {
+            var menu = SeedMenu();
+            frmSales frm = OpenOrderScreen();
+            var tips = (Store.TipGuideOption, Store.Tip1, Store.Tip2, Store.Tip3);
+            long printed = ReceiptLength;
+            try
+            {
+                (Store.TipGuideOption, Store.Tip1, Store.Tip2, Store.Tip3) = (2, 20m, 20m, 20m);
+                List<string> boxes = Answering(null, () =>
+                {
+                    NewTakeout(frm);
+                    Order(frm, menu.category, menu.burger);
+                    Field<SimpleButton>(frm, "btnPrintCheck").PerformClick();
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+            }
+            finally
+            {
+                (Store.TipGuideOption, Store.Tip1, Store.Tip2, Store.Tip3) = tips;
+                Close(frm);
+            }
+            // 12.50 plus 10% tax is 13.75; a 20% tip on 12.50 is 2.50, so the total to pay is 16.25.
+            Assert.Contains("Total:" + 16.25m.ToString("C"), ReceiptSince(printed));
+        }
+
+        [Fact]
         public void PrintingACheckByGuestKeepsTheVoidedItemsOfTheOrder()
         {
             var menu = SeedMenu();
