@@ -138,12 +138,11 @@ namespace QuateRio.View
                         isCash = false;
                     }
 
+                    // A single shared list is reused for every order and cleared for each one, so
+                    // an order without details saves no items.
+                    invoiceItemList_OnlineOrder.Clear();
                     if (order.details != null)
                     {
-                        // A single shared list is reused for every order. It is cleared only when
-                        // the order has details, so an order without details would save and print
-                        // the previous order's items again.
-                        invoiceItemList_OnlineOrder.Clear();
                         foreach (var order_items in order.details)
                         {
                             InvoiceItem item = new InvoiceItem();
@@ -302,9 +301,8 @@ namespace QuateRio.View
                     invoice_OnlineOrder.Total = order.chargeamount;
                     invoice_OnlineOrder.SurAmount = Decimal.Zero;
                     invoice_OnlineOrder.DeliveryFee = order.delivery;
-                    // firstDelivery must be present here. A null firstDelivery throws at this
-                    // line, even though the cash check above tolerated it.
-                    invoice_OnlineOrder.Fee1 = order.firstDelivery.free_delivery_fee;
+                    // A missing firstDelivery gives a Fee1 of 0.
+                    invoice_OnlineOrder.Fee1 = order.firstDelivery?.free_delivery_fee ?? Decimal.Zero;
                     invoice_OnlineOrder.Fee2 = Decimal.Zero;
                     invoice_OnlineOrder.Fee3 = Decimal.Zero;
                     invoice_OnlineOrder.RewardUsed = order.usedPoints;
@@ -445,7 +443,7 @@ namespace QuateRio.View
                         }
                         invoice_OnlineOrder.Comment = (string)order.street + " " + (string)order.city + ", "
                             + (string)order.state + " " + (string)order.zipcode;
-                        invoice_OnlineOrder.Memos = (string)order.firstDelivery.delivery_instruction + ";;;" + (string)order.instructions;
+                        invoice_OnlineOrder.Memos = (string)order.firstDelivery?.delivery_instruction + ";;;" + (string)order.instructions;
                         invoice_OnlineOrder.Memo1 = "";
                         invoice_OnlineOrder.CustomerName = (string)order.BuyerFirstName + " " + (string)order.BuyerLastName;
 
@@ -525,9 +523,9 @@ namespace QuateRio.View
                                 ite.Tax = ite.Tax1 = ite.Tax2 = ite.Tax3 = Decimal.Zero;
                             }
 
-                            // Only the last item's save result is kept, so an earlier item failure
-                            // followed by a success still counts as "0".
-                            result = ite.saveInvoiceItemsToDB(0);
+                            // The first failing item's result is kept, so the check below sees it.
+                            string itemResult = ite.saveInvoiceItemsToDB(0);
+                            if (result == "0") { result = itemResult; }
 
                             ite.NewOrEdit = 1;
                         }
