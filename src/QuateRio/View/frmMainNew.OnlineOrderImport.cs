@@ -100,15 +100,14 @@ namespace QuateRio.View
 
                 foreach (var invoice in invoices)
                 {
+                    // The list is shared by all orders, so it is emptied here. Without this, the
+                    // lines of earlier orders would be saved again under this order's invoice.
+                    InvItems.Clear();
                     // Orders without an items array get no lines built. The invoice itself is
                     // still created and saved below.
                     if (invoice.items != null)
                     {
                         #region Items - Start
-                        // The list is shared by all orders, so it is emptied here. Without this,
-                        // the lines of earlier orders would be saved again under this order's
-                        // invoice.
-                        InvItems.Clear();
                         foreach (var item in invoice.items)
                         {
                             InvoiceItem InvItem = new InvoiceItem();
