@@ -162,6 +162,28 @@ namespace QuateRio.Tests
             }
         }
 
+        // A later OrdersKD order without items and without a delivery section is saved too, with none of the earlier order's items.
+        [Fact]
+        public void OrdersKdOrderWithoutItemsIsSavedWithoutTheItemsOfTheOrderBefore()
+        {
+            using (new StoreSettings("OrdersKD_URL", "http://127.0.0.1:18102", "OrdersKDstoreCode", "K" + Guid.NewGuid().ToString("N").Substring(0, 6), "AutoPrintOnlineOrder", "0"))
+            {
+            var order = Order();
+            order["firstDelivery"]["free_delivery_fee"] = 0; order["usedPoints"] = 0; order["coupon"] = 0; order["pickupTime"] = null;
+            string url = Store.OrdersKD_URL + "/new-orders/?storeId=DALMERIA_" + Store.OrdersKDstoreCode;
+            Post(url, order);
+            order.Remove("details"); order.Remove("firstDelivery");
+            int id = (int)Post(url, order)["id"];
+
+            frmSales frm = null;
+            ClosingModals(() => frm = new frmSales());
+            using (frm)
+                Assert.True((bool)Call(frm, "readAndSubmit_ordersDalmeRia"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Orders Where OrderNo = @p0 And StationID = 9999992", id)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From Order_Details d Join Orders o On o.OrderID = d.OrderID Where o.OrderNo = @p0 And o.StationID = 9999992", id)));
+            }
+        }
+
         // A kiosk order in the self-order server's database is imported once; its later card refund marks the sale refunded.
         [Fact]
         public void SelfOrderIsImportedOnceAndItsRefundMarksTheSale()
