@@ -90,6 +90,36 @@ namespace QuateRio.Tests
             }
         }
 
+        static void Key(Form f, string name) => TestProgram.Field<DevExpress.XtraEditors.SimpleButton>(f, name).PerformClick();
+
+        [Fact]
+        public void SplitUnevenlyTakesTheKeyedAmountsAndSharesEachTaxRate()
+        {
+            Invoice inv = NewOrder(10.00m, 0.80m);
+            inv.Tax1 = 0.50m;
+            inv.Tax2 = 0.30m;
+            using (var f = new frmSalesSplitUnevenly { invoice = inv, invoiceItemList = new List<InvoiceItem> { Line(inv, "Burger", 10.00m) } })
+            {
+                f.Show();
+                using (var answer = new Timer { Interval = 200 })
+                {
+                    answer.Tick += (s, e) => { foreach (dlgChangeQty q in Application.OpenForms.OfType<dlgChangeQty>().ToList()) { Click(q, "b2"); Click(q, "btnOK"); } };
+                    answer.Start();
+                    Key(f, "btnHowMany");
+                }
+                // 10.00 keyed on the first check; picking the second puts the 0.80 left on it.
+                foreach (string key in new[] { "b1", "b0", "b0", "b0" }) Key(f, key);
+                Assert.Equal("10.00", TestProgram.Field<Label>(f, "Chk1").Text);
+                TestProgram.Call(f, "Check_Clicked", TestProgram.Field<Label>(f, "lC2"), EventArgs.Empty);
+                Assert.Equal("0.80", TestProgram.Field<Label>(f, "Chk2").Text);
+                TestProgram.ClosingModals(() => Key(f, "btnApply"));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            // Each tax rate's parts on the checks add up to the order's.
+            Assert.Equal(0.50m, Convert.ToDecimal(TestProgram.Scalar("Select Sum(Tax1) From Orders Where OldOrderID = @p0", inv.OrderID)));
+            Assert.Equal(0.30m, Convert.ToDecimal(TestProgram.Scalar("Select Sum(Tax2) From Orders Where OldOrderID = @p0", inv.OrderID)));
+        }
+
         [Fact]
         public void PriceKeypadTakesCentsAndResetsToTheOriginal()
         {
