@@ -338,6 +338,7 @@ namespace QuateRio.View
                 byte[] resp = new byte[256];
                 int outlen = resp.Length;
                 scard.Transmit(apdu, apdu.Length, resp, ref outlen);
+                if (outlen < 6 || resp[outlen - 2] != 0x90 || resp[outlen - 1] != 0x00) return;
                 e.Result = (resp[0] * 256 + resp[1]).ToString().PadLeft(5, '0') + (resp[2] * 256 + resp[3]).ToString().PadLeft(5, '0');
             }
             catch (WinSCardException)
