@@ -239,7 +239,7 @@ namespace QuateRio.View
                                             // that line is left for the next payment method. For
                                             // example, Price 12.00 × Quantity 1 with BenefitAmount
                                             // 8.00 gives covered 8.00 and rest 4.00.
-                                            dBenefitCoveredRest = invItem.Price * invItem.Quantity - invItem.BenefitAmount;
+                                            dBenefitCoveredRest += invItem.Price * invItem.Quantity - invItem.BenefitAmount;
 
 
                                             invItem.PaidOther1 = dBenefitCovered;
