@@ -498,7 +498,7 @@ namespace QuateRio.View
                             }
                         }
                         else {
-                            dNotBenefitCovered += item.Price;
+                            dNotBenefitCovered += item.Price * item.Quantity;
                         }
                     }
                 }
