@@ -192,6 +192,40 @@ namespace QuateRio.Tests
         }
 
         [Fact]
+        public void KioskOrderOfTwoMealsTheBenefitCannotCoverTakesBothFromTheBalance()
+        {
+            var m = NewMember(CardCsn, 40.00m);
+            // A daily benefit of 5.00 is less than the meal's 6.00, so the meal card pays it all.
+            Scalar("Update CompanyMembers Set BenefitAmount = 5 Where ID = @p0", m.ID);
+            using (var station = new KioskStation())
+            {
+                station.Meal.BenefitAmount = 6.00m;
+                using (var frm = station.Open())
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+                    grid.FocusedRowHandle = 0;
+                    grid.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcQty");
+                    using (Answer(f =>
+                    {
+                        if (f is dlgChangeQty q)
+                        {
+                            ((Button)q.Controls.Find("b2", true)[0]).PerformClick();
+                            ((Button)q.Controls.Find("btnOK", true)[0]).PerformClick();
+                        }
+                    }))
+                        Call(frm, "gridView1_RowCellClick", grid, null);
+                    Assert.Equal("16.00", Field<string>(frm, "iFinalPrice"));
+                    using (Answer(f => { if (IsMessageBox(f)) f.DialogResult = DialogResult.OK; }))
+                        Field<SimpleButton>(frm, "btnPay").PerformClick();
+                    Invoice paid = Field<Invoice>(frm, "invoice");
+                    Assert.True(paid.Total >= 16.00m);
+                    Assert.Equal(paid.Total, Convert.ToDecimal(Scalar("Select PaidOther2 From Orders Where OrderID = @p0", paid.OrderID)));
+                    Assert.Equal(40.00m - paid.Total, LastRemain(m.ID));
+                }
+            }
+        }
+
+        [Fact]
         public void KioskOrderWithTooLittleBalanceAsksForACard()
         {
             var m = NewMember(CardCsn, 0.01m);
