@@ -72,6 +72,27 @@ namespace QuateRio.Tests
             Assert.Equal(3, Count("Select SplitCount From Orders Where OrderID = @id", inv.OrderID));
         }
 
+        // With the store defaults (no PIN, no reason asked, void rather than delete).
+        [Fact]
+        public void VoidTableVoidsTheOrderAndEverySplit()
+        {
+            Invoice inv = NewOrder(10.00m, 0.70m);
+            using (var f = new frmSalesSplitEvenly { invoice = inv, invoiceItemList = new List<InvoiceItem> { Line(inv, "Burger", 10.00m) } })
+            {
+                f.Show();
+                Click(f, "b2");
+                Click(f, "btnOK");
+            }
+            using (var f = new frmSplitOrders { invoice = inv, SplitEmployee = new Employee { ID = 1 } })
+            {
+                f.Show();
+                var shown = TestProgram.ClosingModals(() => Click(f, "btnVoidTable"), m => { if (m is frmMessageYesNoSmall) m.BeginInvoke((Action)(() => m.DialogResult = DialogResult.Yes)); return m is frmMessageYesNoSmall; });
+                Assert.True(shown.Count == 0, string.Join("\n", shown));
+            }
+            Assert.Equal(99, Convert.ToInt32(TestProgram.Scalar("Select Status From Orders Where OrderID = @p0", inv.OrderID)));
+            Assert.Equal(2, Count("Select Count(*) From Orders Where OldOrderID = @id And Status = 99", inv.OrderID));
+        }
+
         [Fact]
         public void SplitCheckPutsEachLineOnItsOwnCheck()
         {
