@@ -121,6 +121,7 @@ namespace QuateRio.View
             cloudBGWorker_OrderUpdate.DoWork += bw_DoCloudWork_OrderUpdate;
             cloudBGWorker_SalesInventory = new BackgroundWorker();
             cloudBGWorker_SalesInventory.DoWork += bw_DoCloudWork_SalesInventory;
+            cloudBGWorker_SalesInventory.RunWorkerCompleted += (s, a) => { if (pendingSalesInventory.Count > 0) cloudBGWorker_SalesInventory.RunWorkerAsync(pendingSalesInventory.Dequeue()); };
             cloudBGWorker_PayHistory = new BackgroundWorker();
             cloudBGWorker_PayHistory.DoWork += bw_DoCloudWork_PayHistory;
             cloudBGWorker_MealCardTr = new BackgroundWorker();

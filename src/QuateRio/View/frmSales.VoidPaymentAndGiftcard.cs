@@ -577,7 +577,9 @@ namespace QuateRio.View
                         }
                         else
                         {
-                            if (!this.cloudBGWorker_SalesInventory.IsBusy)
+                            if (this.cloudBGWorker_SalesInventory.IsBusy)
+                                pendingSalesInventory.Enqueue(si);
+                            else
                                 this.cloudBGWorker_SalesInventory.RunWorkerAsync(si);
                         }
                     }

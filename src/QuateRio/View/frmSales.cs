@@ -115,6 +115,7 @@ namespace QuateRio.View
         private BackgroundWorker cloudBackGroundWorker;
         private BackgroundWorker cloudBGWorker_OrderUpdate;
         private BackgroundWorker cloudBGWorker_SalesInventory;
+        private readonly Queue<Inventory> pendingSalesInventory = new Queue<Inventory>();
         private BackgroundWorker cloudBGWorker_PayHistory;
         private BackgroundWorker cloudBGWorker_MealCardTr;
         private BackgroundWorker breakMessageWorker;
