@@ -130,10 +130,9 @@ namespace QuateRio.View.BackOffice
                 cbStationNo.Items.Clear();
                 SqlServerDB db = new SqlServerDB();
 
-                // The cutoff date is concatenated as text, so the server must read the local
-                // DateTime.ToString format as a date; a culture mismatch changes or breaks the
-                // filter.
-                string strCmd = "Select Distinct StationNo From Cashier Where Active = 'True' and InDate >= '" + DateTime.Now.AddYears(-1) + "'";
+                // The cutoff date is concatenated as text in the sortable ("s") format, which the
+                // server reads the same way in any culture.
+                string strCmd = "Select Distinct StationNo From Cashier Where Active = 'True' and InDate >= '" + DateTime.Now.AddYears(-1).ToString("s") + "'";
 
                 System.Data.DataSet dsCashier = db.GetDataSet(strCmd);
 
