@@ -511,7 +511,7 @@ namespace QuateRio.View.BackOffice
                       "'" + from + "', " +
                       "'" + to + "' ," +
                       ClockType + ", " +
-                      "'','',1,-1, '" + DateTime.Now + " ', 'true' )";
+                      "'','',1,-1, '" + DateTime.Now.ToString("s") + " ', 'true' )";
 
                 SqlServerDB dbAccessClass = new SqlServerDB();
                 if (dbAccessClass.DbConnect())
