@@ -528,7 +528,7 @@ namespace QuateRio.View.KDS
                 {
                     sRetKDone = "Update Orders        " +
                                 "Set KitchenDisplayDone = 9, " +
-                                "OrderReportDate = '" + DateTime.Now + "' " +
+                                "OrderReportDate = '" + DateTime.Now.ToString("s") + "' " +
                                 "Where OrderID = '" + parOrderID + "';" 
                                 +
                                 "Update Order_Details " +
