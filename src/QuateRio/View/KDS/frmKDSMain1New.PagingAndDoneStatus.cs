@@ -648,7 +648,7 @@ namespace QuateRio.View.KDS
                 string sql = "";
                 if (parDoneStatus == 9)
                 {
-                    sql = "Update Orders        Set KitchenDisplayDone = 9, OrderReportDate = '" + DateTime.Now + "' Where OrderID = '" + parOrderID + "';";
+                    sql = "Update Orders        Set KitchenDisplayDone = 9, OrderReportDate = '" + DateTime.Now.ToString("s") + "' Where OrderID = '" + parOrderID + "';";
                 }
                 else if (parDoneStatus == 1)
                 {
