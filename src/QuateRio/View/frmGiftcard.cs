@@ -198,8 +198,8 @@ namespace QuateRio.View
         {
             SqlServerDB db = new SqlServerDB();
             // Active is written as the text 'False', and InactiveDate as DateTime.Now in the
-            // current culture's format.
-            string sql = "Update Giftcard Set Active = " + "'" + "False" + "', InactiveDate = " + "'" + DateTime.Now + "' Where ID = " + iSelectedGiftcardID;
+            // sortable ("s") format.
+            string sql = "Update Giftcard Set Active = " + "'" + "False" + "', InactiveDate = " + "'" + DateTime.Now.ToString("s") + "' Where ID = " + iSelectedGiftcardID;
             bSaveFailed = true;
             try
             {
