@@ -429,7 +429,7 @@ namespace QuateRio.View
                     return false;
 
                 SqlServerDB sqlDB = new SqlServerDB();
-                string sql = "Select * From orders where orderdate between '" + DateTime.Now.AddDays(-1) + "' And '" + DateTime.Now.AddDays(1) + "' And IOption5 = " + lOrderID.ToString();
+                string sql = "Select * From orders where orderdate between '" + DateTime.Now.AddDays(-1).ToString("s") + "' And '" + DateTime.Now.AddDays(1).ToString("s") + "' And IOption5 = " + lOrderID.ToString();
                 try
                 {
                     if (sqlDB.DbConnect())
