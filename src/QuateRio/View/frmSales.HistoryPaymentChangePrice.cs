@@ -577,12 +577,12 @@ namespace QuateRio.View
                     paidGiftTip = Convert.ToDecimal(ds.Tables[0].Rows[0]["paidGiftTip"]);
                 }
 
-                // Decimals and DateTime.Now are turned into SQL text with the current culture, so
-                // a culture using a comma decimal separator changes the statement.
+                // Decimals are turned into SQL text with the current culture, so a culture using
+                // a comma decimal separator changes the statement.
                 string strSql = "Update Orders Set Status = 2, PaidTender = Total," +
                     "  PaidCash = " + paidCash + ", PaidCard = " + paidCard + ", PaidCheck = " + paidCheck + ", PaidGift = " + paidGift +
                     ", paidCashTip = " + paidCashTip + ", paidCardTip = " + paidCardTip + ", paidCheckTip = " + paidCheckTip + ", paidGiftTip = " + paidGiftTip +
-                    ", PaidWay = 0, KitchenDisplayDone = 9,  PaidDate = '" + DateTime.Now.ToString() + "'" +
+                    ", PaidWay = 0, KitchenDisplayDone = 9,  PaidDate = '" + DateTime.Now.ToString("s") + "'" +
                     "  Where OrderID = '" + parOrderID.ToString() + "'";
 
 
