@@ -377,7 +377,7 @@ namespace QuateRio.View
                                     PayHistory ph2 = new PayHistory();
                                     // Marks only the pay history rows linked to this card
                                     // transaction.
-                                    string sQuery = "Update PayHistory Set Void = 'true' , Ext1 = '99',  CreateDate = '" + DateTime.Now + "' Where CCTrID = '" + ccTr_Temp.CCID + "'";
+                                    string sQuery = "Update PayHistory Set Void = 'true' , Ext1 = '99',  CreateDate = '" + DateTime.Now.ToString("s") + "' Where CCTrID = '" + ccTr_Temp.CCID + "'";
                                     if (!ph2.updatePayHistoryToDBwithQuery(sQuery))
                                     {
                                         MessageBox.Show(ph2.ErrorMessage);
