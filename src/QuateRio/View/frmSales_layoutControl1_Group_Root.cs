@@ -760,7 +760,7 @@ namespace QuateRio.View
                     // its payment history.
                     if (QuateRio.Common.Store.DeletePermanently == "0")
                     {
-                        query = "Update Orders Set Status = 99, OrderCancel = 'True', CancelEmpID = " + this.PageCurrentEmployee.ID + ", OrderCancelDate = '" + DateTime.Now + "', CancelOrderReason = " + (invoice.CancelOrderReason) + "  Where OrderID = '" + this.PageSelectedOrderID + "';Update Order_Details Set IsVoid = 'True'   Where OrderID = '" + this.PageSelectedOrderID + "';Update Order_Details_Modifiers Set IsActive = 'False'  Where OrderID = '" + this.PageSelectedOrderID + "';";
+                        query = "Update Orders Set Status = 99, OrderCancel = 'True', CancelEmpID = " + this.PageCurrentEmployee.ID + ", OrderCancelDate = '" + DateTime.Now.ToString("s") + "', CancelOrderReason = " + (invoice.CancelOrderReason) + "  Where OrderID = '" + this.PageSelectedOrderID + "';Update Order_Details Set IsVoid = 'True'   Where OrderID = '" + this.PageSelectedOrderID + "';Update Order_Details_Modifiers Set IsActive = 'False'  Where OrderID = '" + this.PageSelectedOrderID + "';";
                     }
                     else
                     {
