@@ -1621,7 +1621,7 @@ namespace QuateRio.View
 
                 string strQuery = "";
                 strQuery = "Update Orders Set Status = " + (int)Constants.OrderStatus.VOID_STATUS + ",    OrderCancel = 'True',    " +
-                   "CancelEmpID = " + SplitEmployee.ID + ",    OrderCancelDate = '" + DateTime.Now + "',    " +
+                   "CancelEmpID = " + SplitEmployee.ID + ",    OrderCancelDate = '" + DateTime.Now.ToString("s") + "',    " +
                    "CancelOrderReason = " + invSplited.CancelOrderReason;
                 strQuery += "    Where OrderID = '" + SplitOrderID + "';";
                 // The order, details and modifiers are changed in one batch of three statements
@@ -1774,10 +1774,10 @@ namespace QuateRio.View
                     // its details, its modifiers and its PayHistory.
                     if (Store.DeletePermanently == "0")
                     {
-                        // DateTime.Now goes into the SQL as text in the current culture's format,
-                        // so the database has to accept that format.
+                        // DateTime.Now goes into the SQL as text in the sortable ("s") format,
+                        // which the database reads the same way in any culture.
                         strQuery = "Update Orders Set Status = " + (int)Constants.OrderStatus.VOID_STATUS + ", OrderCancel = 'True', " +
-                             "CancelEmpID = " + VoidEmployee.ID + ", OrderCancelDate = '" + DateTime.Now + "', " +
+                             "CancelEmpID = " + VoidEmployee.ID + ", OrderCancelDate = '" + DateTime.Now.ToString("s") + "', " +
                              "CancelOrderReason = " + VoidReason + " " +
                                 " Where OrderID = '" + splitInvoiceList[0].OldOrderID + "';";
                         strQuery += "Update Order_Details Set IsVoid = 'True' " +
@@ -1807,7 +1807,7 @@ namespace QuateRio.View
                                 // In void mode the Orders row, details and modifiers are all
                                 // matched on the split's own OrderID.
                                 strQuery = "Update Orders Set Status = " + (int)Constants.OrderStatus.VOID_STATUS + ", OrderCancel = 'True', " +
-                                  "CancelEmpID = " + VoidEmployee.ID + ", OrderCancelDate = '" + DateTime.Now + "', " +
+                                  "CancelEmpID = " + VoidEmployee.ID + ", OrderCancelDate = '" + DateTime.Now.ToString("s") + "', " +
                                   "CancelOrderReason = " + VoidReason + " " +
                                      " Where OrderID = '" + splitInvoiceList[i].OrderID + "';";
 
