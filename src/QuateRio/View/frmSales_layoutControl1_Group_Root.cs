@@ -492,8 +492,10 @@ namespace QuateRio.View
         {
             // Mode 2 is set before the worker starts, because the background resend reads it.
             this.PageResendAllorItem = 2;
-            // The kitchen resend runs in the background while the reprint question is open.
-            this._bgWorkerResendKitchenPtr.RunWorkerAsync();
+            // The kitchen resend runs in the background while the reprint question is open; no new
+            // resend starts while the worker is still busy from an earlier one.
+            if (!this._bgWorkerResendKitchenPtr.IsBusy)
+                this._bgWorkerResendKitchenPtr.RunWorkerAsync();
             // Only OrderType 2 offers to reprint the order sheet.
             if (this.invoice.OrderType == 2)
             {
@@ -666,8 +668,13 @@ namespace QuateRio.View
                         this.PageCurrentEmployee = passPOrg.CurrentEmployee;
                     }
                 }
-                // PageCurrentEmployee must be set by this point, because its ID is recorded as the
-                // cancelling employee.
+                else if (this.PageCurrentEmployee == null)
+                {
+                    getOwnerEmployeeInfo();
+                }
+                // PageCurrentEmployee is set by this point, because its ID is recorded as the
+                // cancelling employee; when neither password setting is "1" and no one has signed
+                // in, the owner employee is used.
                 this.invoice.Status = 99;
                 this.invoice.CancelEmpID = this.PageCurrentEmployee.ID;
                 this.invoice.OrderCancelDate = DateTime.Now;
