@@ -809,9 +809,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         strPrint += ESCph.escCenter + "Suggested Tip:\n";
-                        strPrint += Store.Tip1.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip1).ToString("C") + "\n";
-                        strPrint += Store.Tip2.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip2).ToString("C") + "\n";
-                        strPrint += Store.Tip3.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip3).ToString("C") + "\n\n\n\n";
+                        strPrint += Store.Tip1.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip1).ToString("C") + "\n";
+                        strPrint += Store.Tip2.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip2).ToString("C") + "\n";
+                        strPrint += Store.Tip3.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip3).ToString("C") + "\n\n\n\n";
                     }
                 }
 
@@ -1275,9 +1275,9 @@ namespace QuateRio.View
                     else if (Store.TipGuideOption == 2)
                     {
                         checkPrt += ESCph.escCenter + "Suggested Tip:\n";
-                        checkPrt += Store.Tip1.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip1).ToString("C") + "\n";
-                        checkPrt += Store.Tip2.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip2).ToString("C") + "\n";
-                        checkPrt += Store.Tip3.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Amount + tip3).ToString("C") + "\n\n\n\n";
+                        checkPrt += Store.Tip1.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip1).ToString("C") + "\n";
+                        checkPrt += Store.Tip2.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip2).ToString("C") + "\n";
+                        checkPrt += Store.Tip3.ToString() + "% Sum:" + (splitInvoiceList[parSplitNo - 1].Total + tip3).ToString("C") + "\n\n\n\n";
                     }
                 }
                                 
