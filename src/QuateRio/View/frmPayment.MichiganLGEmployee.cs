@@ -285,7 +285,7 @@ namespace QuateRio.View
                             }
                             else
                             {
-                                dNotBenefitCovered += ii.Price;
+                                dNotBenefitCovered += ii.Price * ii.Quantity;
                             }
                         }
                     }
@@ -310,8 +310,8 @@ namespace QuateRio.View
                             {
                                 // Only the first benefit item that the balance can cover is paid
                                 // by the benefit. An item the balance cannot cover adds its price
-                                // to dBenefitCoveredRest, and the loop keeps looking at later
-                                // items.
+                                // times its quantity to dBenefitCoveredRest, and the loop keeps
+                                // looking at later items.
                                 if (ii.BenefitAmount > 0 && !isItem)
                                 {
                                     if (currentCompanyMember.BenefitBalance >= ii.BenefitAmount)
@@ -320,7 +320,7 @@ namespace QuateRio.View
                                         // The rest includes all units and the upcharge, minus the
                                         // benefit. For example, price 9, quantity 1, upcharge 2
                                         // and benefit 10 gives a rest of 1.
-                                        dBenefitCoveredRest = (ii.Price * ii.Quantity) + ii.Upcharge - ii.BenefitAmount;
+                                        dBenefitCoveredRest += (ii.Price * ii.Quantity) + ii.Upcharge - ii.BenefitAmount;
                                         ii.PaidOther1 = dBenefitCovered;
                                         ii.C_Other1 = 1;
                                         if (ii.Tax > 0)
@@ -345,12 +345,12 @@ namespace QuateRio.View
                                     }
                                     else
                                     {
-                                        dBenefitCoveredRest += ii.Price;
+                                        dBenefitCoveredRest += ii.Price * ii.Quantity;
                                     }
                                 }
                                 else
                                 {
-                                    dNotBenefitCovered += ii.Price;
+                                    dNotBenefitCovered += ii.Price * ii.Quantity;
                                 }
                             }
                         }
