@@ -3683,7 +3683,7 @@ ELSE
 			Other4  = @Other4,
 			Other5  = @Other5,
 			Active  = @Active
-	       WHERE OrderID = @OrderID
+	       WHERE ID = @ID
     END
 END
 GO
