@@ -155,7 +155,7 @@ CREATE OR REPLACE VIEW _shim.syscolumns AS SELECT o.id, c.name, c.ord AS colid F
         var ps = (d as Microsoft.SqlServer.TransactSql.ScriptDom.ParameterizedDataTypeReference)?.Parameters;
         int P(int i, int def) => ps != null && ps.Count > i ? (ps[i].Value.Equals("max", StringComparison.OrdinalIgnoreCase) ? -1 : int.Parse(ps[i].Value)) : def;
         if (n == "sysname") return new SqlType("nvarchar", 128);
-        if (n is "varchar" or "nvarchar" or "char" or "nchar" or "varbinary" or "binary") return new SqlType(n, P(0, n.Contains("bin") ? 1 : 1));
+        if (n is "varchar" or "nvarchar" or "char" or "nchar" or "varbinary" or "binary") return new SqlType(n, P(0, 1));
         if (n is "text" or "ntext" or "image" or "xml") return new SqlType(n == "xml" ? "nvarchar" : n, -1);
         if (n is "decimal" or "numeric") return new SqlType(n, 0, (byte)P(0, 18), (byte)P(1, 0));
         if (n is "time" or "datetime2") return new SqlType(n, 0, 0, (byte)P(0, 7));

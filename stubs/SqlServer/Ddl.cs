@@ -115,7 +115,6 @@ partial class Executor
             {
                 var c = o.Col(n);
                 if (c == null) { if (e.IsIfExists) continue; throw new SqlError(4924, $"ALTER TABLE DROP COLUMN failed because column '{n}' does not exist in table '{o.Name}'."); }
-                if (c.DefName != null && c.DefName.StartsWith("DF_") && !c.DefName.StartsWith("DF__")) { }
                 WithViewsDropped(() => Pg($"ALTER TABLE {Q(o.Name)} DROP COLUMN {Q(c.Name)}")); o.Cols.Remove(c);
             }
             else

@@ -96,7 +96,6 @@ partial class Executor
                 : Eval(p.ParameterValue, sc, tr);
             args.Add(new RpcParam { Name = p.Variable?.Name ?? "", Output = p.IsOutput, Value = v, Target = p.IsOutput ? (p.ParameterValue as VariableReference)?.Name : null });
         }
-        var inner = new TokenWriter();
         Call(pr.ProcedureReference.ProcedureReference.Name.BaseIdentifier.Value, args, w, sc);
         w.Done(0xFE, TokenWriter.More, 0xE0, 0);
     }

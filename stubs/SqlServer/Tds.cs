@@ -340,7 +340,6 @@ class TdsConnection
             Send(null, 0x04, PreloginReply(mars));
             var (lt, _, login) = ReadPlainMessage();
             if (lt != 0x10) return;
-            var lr = new TdsReader(login);
             packetSize = Math.Clamp(BitConverter.ToInt32(login, 8), 512, 32767);
             int dbOff = BitConverter.ToUInt16(login, 68), dbLen = BitConverter.ToUInt16(login, 70);
             string db = dbLen > 0 ? Encoding.Unicode.GetString(login, dbOff, dbLen * 2) : "master";
