@@ -367,7 +367,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void Reload(bool keepFocus)
         {
             var ds = GridControl?.DataSource;
-            object src = ds is DataTable t ? t.DefaultView : ds is DataSet s && s.Tables.Count > 0 ? (object)s.Tables[0].DefaultView : ds;
+            object src = ds is DataTable t ? t.DefaultView : ds is DataSet s && s.Tables.Count > 0 ? s.Tables[0].DefaultView : ds;
             list = src == null ? new object[0] : ListBindingHelper.GetList(src) as IList ?? new object[0];
             props = ListBindingHelper.GetListItemProperties(list);
             if (Columns.Count == 0) PopulateColumns();

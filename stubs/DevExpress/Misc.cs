@@ -39,7 +39,7 @@ namespace DevExpress.XtraCharts
         public Series() { }
         public void BeginInit() { }
         public void EndInit() { }
-        public Series(string name, ViewType viewType) { Name = name; View = viewType == ViewType.Pie ? new PieSeriesView() : (SeriesViewBase)new SideBySideBarSeriesView(); }
+        public Series(string name, ViewType viewType) { Name = name; View = viewType == ViewType.Pie ? new PieSeriesView() : new SideBySideBarSeriesView(); }
         public string Name { get; set; }
         public string LegendName { get; set; }
         public DefaultBoolean LabelsVisibility { get; set; }
@@ -388,14 +388,14 @@ namespace DevExpress.XtraScheduler
         {
             base.OnMouseMove(e);
             var h = HitTest(e.Location);
-            HotDate = h.HitArea == HitArea.Date ? h.Time.Date : (DateTime?)null;
+            HotDate = h.HitArea == HitArea.Date ? h.Time.Date : null;
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
             var h = HitTest(e.Location);
-            HotDate = h.HitArea == HitArea.Date ? h.Time.Date : (DateTime?)null;
+            HotDate = h.HitArea == HitArea.Date ? h.Time.Date : null;
             Click?.Invoke(this, EventArgs.Empty);
         }
     }

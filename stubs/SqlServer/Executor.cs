@@ -352,7 +352,7 @@ partial class Executor : IDisposable
             case "boolean": return new SqlType("bit");
             case "numeric":
                 {
-                    int s = 0; foreach (var r in rows) if (r[i] is decimal d) s = Math.Max(s, (int)d.Scale);
+                    int s = 0; foreach (var r in rows) if (r[i] is decimal d) s = Math.Max(s, d.Scale);
                     return new SqlType("decimal", 0, 38, (byte)Math.Min(s, 18));
                 }
             case "double precision": return new SqlType("float");

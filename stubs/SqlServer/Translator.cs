@@ -167,7 +167,7 @@ class Translator : TSqlFragmentVisitor
     public override void Visit(SelectSetVariable s) => Comp(s, () => E(s.Expression));
     public override void Visit(BulkOpenRowset b)
     {
-        string n = "_bulk" + Bulk.Count; Bulk[n] = ((StringLiteral)b.DataFiles[0]).Value;
+        string n = "_bulk" + Bulk.Count; Bulk[n] = b.DataFiles[0].Value;
         Comp(b, () => $"(SELECT @{n} AS \"bulkcolumn\") AS {Q(b.Alias?.Value ?? "bulk")}");
     }
 
