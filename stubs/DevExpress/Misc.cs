@@ -373,7 +373,7 @@ namespace DevExpress.XtraScheduler
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public CalendarAppearance CalendarAppearance { get; } = new CalendarAppearance();
         public CalendarTimeProperties CalendarTimeProperties { get; } = new CalendarTimeProperties();
-        public new event EventHandler SelectionChanged;
+        public event EventHandler SelectionChanged;
         public new event EventHandler Click;
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public new DayOfWeek FirstDayOfWeek { get; set; }
