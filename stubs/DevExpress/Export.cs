@@ -36,12 +36,12 @@ namespace DevExpress.XtraReports.UI
             {
                 var content = PageContent(pages[p], h);
                 objects.Add($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {F(w)} {F(h)}] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents {first + 2 * p + 1} 0 R >>");
-                objects.Add($"<< /Length {Latin1.GetByteCount(content)} >>\nstream\n{content}\nendstream");
+                objects.Add($"<< /Length {WinAnsi.GetByteCount(content)} >>\nstream\n{content}\nendstream");
             }
             using (var fs = new FileStream(path, FileMode.Create, FileAccess.Write))
             {
                 var offsets = new List<long>();
-                void Put(string s) { var b = Latin1.GetBytes(s); fs.Write(b, 0, b.Length); }
+                void Put(string s) { var b = WinAnsi.GetBytes(s); fs.Write(b, 0, b.Length); }
                 Put("%PDF-1.4\n");
                 for (int i = 0; i < objects.Count; i++)
                 {
@@ -56,7 +56,7 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        static readonly Encoding Latin1 = Encoding.GetEncoding(1252);
+        static readonly Encoding WinAnsi = Encoding.GetEncoding(1252);
 
         // Advance widths (thousandths of the font size) of WinAnsi characters 32 to 126 in Helvetica and Helvetica-Bold.
         static readonly short[] Helvetica = {
