@@ -239,7 +239,7 @@ partial class Executor : IDisposable
         {
             string n = m.Groups[1].Value;
             if (cmd.Parameters.Contains(n)) continue;
-            if (tr != null && tr.Bulk.TryGetValue(n, out var path)) { cmd.Parameters.Add(new NpgsqlParameter(n, NpgsqlDbType.Bytea) { Value = File.ReadAllBytes(Backslash(path)) }); continue; }
+            if (tr != null && tr.Bulk.TryGetValue(n, out var path)) { cmd.Parameters.Add(new NpgsqlParameter(n, NpgsqlDbType.Bytea) { Value = File.ReadAllBytes(LocalPath(path)) }); continue; }
             if (n == "_trancount") { cmd.Parameters.Add(new NpgsqlParameter(n, NpgsqlDbType.Integer) { Value = tran }); continue; }
             if (!sc.Vars.TryGetValue("@" + n, out var v)) { if (n == "_rowcount") cmd.Parameters.Add(new NpgsqlParameter(n, NpgsqlDbType.Integer) { Value = 0 }); continue; }
             cmd.Parameters.Add(Param(n, v.Type, v.Value));
@@ -373,7 +373,7 @@ partial class Executor : IDisposable
     void Backup(BackupDatabaseStatement bk, Scope sc, Translator tr)
     {
         var dev = bk.Devices.FirstOrDefault()?.PhysicalDevice ?? throw new SqlError(3201, "Cannot open backup device.");
-        string path = Backslash(TokenWriter.Str(Eval(dev, sc, tr)));
+        string path = LocalPath(TokenWriter.Str(Eval(dev, sc, tr)));
         var b = new NpgsqlConnectionStringBuilder(pg.ConnectionString);
         string exe = File.Exists("/usr/lib/postgresql/15/bin/pg_dump") ? "/usr/lib/postgresql/15/bin/pg_dump" : "pg_dump";
         var psi = new ProcessStartInfo(exe) { RedirectStandardOutput = true, RedirectStandardError = true };
@@ -391,7 +391,7 @@ partial class Executor : IDisposable
     void Restore(RestoreStatement rs, Scope sc, Translator tr)
     {
         var dev = rs.Devices.FirstOrDefault()?.PhysicalDevice ?? throw new SqlError(3201, "Cannot open backup device.");
-        string path = Backslash(TokenWriter.Str(Eval(dev, sc, tr)));
+        string path = LocalPath(TokenWriter.Str(Eval(dev, sc, tr)));
         var b = new NpgsqlConnectionStringBuilder(pg.ConnectionString);
         if (!string.Equals(rs.DatabaseName?.Value, b.Database, StringComparison.OrdinalIgnoreCase))
             throw new SqlError(3013, $"RESTORE DATABASE is terminating abnormally. Only the connected database {b.Database} can be restored here.");
@@ -415,5 +415,5 @@ partial class Executor : IDisposable
         finally { File.Delete(list); }
         lock (cat) cat.Load(pg);
     }
-    static string Backslash(string p) => Path.DirectorySeparatorChar == '/' ? p.Replace('\\', '/') : p;
+    static string LocalPath(string p) => Path.DirectorySeparatorChar == '/' ? p.Replace('\\', '/') : p;
 }
