@@ -8,9 +8,9 @@ using Xunit;
 namespace QuateRio.Tests
 {
     /// <summary>Card-slip reprints of the order history (frmSales reprint button, Util.printCCReceipt*).</summary>
-    public class RestTests
+    public class ReprintTests
     {
-        public RestTests()
+        public ReprintTests()
         {
             TestProgram.Ensure();
             TestProgram.Ensure();
