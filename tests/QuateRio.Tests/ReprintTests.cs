@@ -13,7 +13,6 @@ namespace QuateRio.Tests
         public ReprintTests()
         {
             TestProgram.Ensure();
-            TestProgram.Ensure();
         }
 
         static string Printed(Action print)
