@@ -416,9 +416,7 @@ namespace QuateRio.View.Report
 
                 xrLabelPrice[i] = new XRLabel();
                 xrLabelPrice[i].Name = labelList[i].Name + "V";
-                // Price, Tax and Total are cast to decimal before currency formatting, so each
-                // must hold a value convertible to decimal.
-                xrLabelPrice[i].Text = ((decimal)labelList[i].Price).ToString("C");
+                xrLabelPrice[i].Text = labelList[i].Price.ToString("C");
                 xrLabelPrice[i].WidthF = xrLabel71.WidthF;
                 xrLabelPrice[i].TextAlignment = xrLabel71.TextAlignment;
                 xrLabelPrice[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
@@ -431,7 +429,7 @@ namespace QuateRio.View.Report
 
                 xrLabelTax[i] = new XRLabel();
                 xrLabelTax[i].Name = labelList[i].Name + "Tax";
-                xrLabelTax[i].Text = ((decimal)labelList[i].Tax).ToString("C");
+                xrLabelTax[i].Text = labelList[i].Tax.ToString("C");
                 xrLabelTax[i].WidthF = xrLabel71.WidthF+100;
                 xrLabelTax[i].TextAlignment = xrLabel71.TextAlignment;
                 xrLabelTax[i].LocationF = new PointF(posTax, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
@@ -441,7 +439,7 @@ namespace QuateRio.View.Report
 
                 xrLabelTotal[i] = new XRLabel();
                 xrLabelTotal[i].Name = labelList[i].Name + "T";
-                xrLabelTotal[i].Text = ((decimal)labelList[i].Total).ToString("C");
+                xrLabelTotal[i].Text = labelList[i].Total.ToString("C");
                 xrLabelTotal[i].WidthF = xrLabel71.WidthF+100;
                 xrLabelTotal[i].TextAlignment = xrLabel71.TextAlignment;
                 xrLabelTotal[i].LocationF = new PointF(posTotal, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
