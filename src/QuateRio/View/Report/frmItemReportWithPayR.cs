@@ -907,30 +907,30 @@ namespace QuateRio.View.Report
 
                 conn.Close();
 
-                System.Decimal totalOfAllRows;
-                totalOfAllRows = 0;
+                System.Decimal totalMenuIDCard;
+                totalMenuIDCard = 0;
 
-                System.Decimal totalTax;
-                totalTax = 0;
+                System.Decimal totalMenuCard;
+                totalMenuCard = 0;
 
-                System.Decimal totalMenu;
-                totalMenu = 0;
+                System.Decimal totalMenuCash;
+                totalMenuCash = 0;
 
-                // totalMenu sums Value9 (MenuCash), totalTax sums Value10 (MenuCard), and
-                // totalOfAllRows sums Value11 (MenuIDCard). These columns were written with "C" in
+                // The three totals sum Value9 (MenuCash), Value10 (MenuCard) and Value11
+                // (MenuIDCard). These columns were written with "C" in
                 // the current culture, not with minusFormat. Only "$" is stripped before
                 // Convert.ToDecimal parses the text. A different currency symbol, or a culture
                 // that writes negatives in parentheses, makes the parse throw into the catch.
                 for (var ii = 0; ii < reportList.Count; ii++)
                 {
                     if (reportList[ii].Value9 != null && !reportList[ii].Value9.Equals(""))
-                        totalMenu += Convert.ToDecimal(reportList[ii].Value9.ToString().Replace("$", ""));
+                        totalMenuCash += Convert.ToDecimal(reportList[ii].Value9.ToString().Replace("$", ""));
 
                     if (reportList[ii].Value10 != null && !reportList[ii].Value10.Equals(""))
-                        totalTax += Convert.ToDecimal(reportList[ii].Value10.ToString().Replace("$", ""));
+                        totalMenuCard += Convert.ToDecimal(reportList[ii].Value10.ToString().Replace("$", ""));
 
                     if (reportList[ii].Value11 != null && !reportList[ii].Value11.Equals(""))
-                        totalOfAllRows += Convert.ToDecimal(reportList[ii].Value11.ToString().Replace("$", ""));
+                        totalMenuIDCard += Convert.ToDecimal(reportList[ii].Value11.ToString().Replace("$", ""));
                 }
 
                 // The totals row puts the word "Total" in the Tax column and the grand total in
@@ -939,10 +939,10 @@ namespace QuateRio.View.Report
                 r_temp = new Report1
                 {
                     Value8 = "Total",
-                    Value5 = (totalMenu + totalTax + totalOfAllRows).ToString("C"),
-                    Value9 = totalMenu.ToString("C"),
-                    Value10 = totalTax.ToString("C"),
-                    Value11 = totalOfAllRows.ToString("C")
+                    Value5 = (totalMenuCash + totalMenuCard + totalMenuIDCard).ToString("C"),
+                    Value9 = totalMenuCash.ToString("C"),
+                    Value10 = totalMenuCard.ToString("C"),
+                    Value11 = totalMenuIDCard.ToString("C")
                 };
 
                 reportList.Add(r_temp);
