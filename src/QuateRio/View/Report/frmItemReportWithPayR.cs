@@ -105,7 +105,7 @@ namespace QuateRio.View.Report
         private void showReport()
         {
             // This empties the list the grid is still bound to from the previous run; a new list
-            // is built at 670. If a date box is empty, the return below leaves the grid bound to
+            // is built in the try below. If a date box is empty, the return below leaves the grid bound to
             // that emptied list.
             reportList.Clear();
             System.Decimal paidCash;
@@ -317,7 +317,7 @@ namespace QuateRio.View.Report
                                                 // The flag is set once a company item has gone to
                                                 // the ID-card column while some of the order was
                                                 // still left. Later company items of the same order
-                                                // then fail the check at 1091 or 1187 and go to the
+                                                // then fail the !bMemo3Found check and go to the
                                                 // card or cash column. The flag is reset only when a
                                                 // new OrderID starts.
                                                 bMemo3Found = true;
