@@ -268,7 +268,6 @@ namespace QuateRio.View.Report
 
                     foreach (DataRow dr in dsData.Tables[0].Rows)
                     {
-                        Model.Report1 r = new Model.Report1();
                         int mOrderHour = Convert.ToDateTime(dr["OrderDate"]).Hour;
                         int mOrderDayNumber = (int)Convert.ToDateTime(dr["OrderDate"]).DayOfWeek;
 
@@ -593,7 +592,6 @@ namespace QuateRio.View.Report
 
                     foreach (DataRow dr in dsData.Tables[0].Rows)
                     {
-                        Model.Report1 r = new Model.Report1();
                         int mOrderHour = Convert.ToDateTime(dr["OrderDate"]).Hour;
                         int mOrderDayNumber = (int)Convert.ToDateTime(dr["OrderDate"]).DayOfWeek;
 
