@@ -184,13 +184,13 @@ namespace QuateRio.View.Report
                 // Any order type other than 1 and 2 uses the quick-service price.
                 switch (pOrderType)
                 {
-                    case 1: // Dine In
+                    case (int)GlobalDictionary.OrderType.DINING:
                         secPrice = si.Price;
                         break;
-                    case 2: // Take out
+                    case (int)GlobalDictionary.OrderType.TAKEOUT:
                         secPrice = si.PriceTakeout;
                         break;
-                    case 5: // Quick Service
+                    case (int)GlobalDictionary.OrderType.QUICK:
                         secPrice = si.PriceQuick;
                         break;
                     default: // Other
