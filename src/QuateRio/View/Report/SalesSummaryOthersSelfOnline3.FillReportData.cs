@@ -315,8 +315,8 @@ namespace QuateRio.View.Report
             XRLine labelLine = new XRLine();
 
 
-            int XX = 25;
-            int yyoffset = 30;
+            int rowHeight = 25;
+            int titleOffset = 30;
 
             // The dotted line and the "Report Label Sales" heading are added only when there is at
             // least one label. With an empty list the report gets no extra controls.
@@ -347,7 +347,7 @@ namespace QuateRio.View.Report
                 detailLabelArr[i].TextAlignment = xrLabel70.TextAlignment;
                 // Row i sits at xrLabel70.Y + 30 + (i + 1) * 25. The first row is at +55, 25 units
                 // below the heading, and the second is at +80.
-                detailLabelArr[i].LocationF = new PointF(xrLabel70.LocationF.X + 20, xrLabel70.LocationF.Y + yyoffset +  ((i + 1) * XX));
+                detailLabelArr[i].LocationF = new PointF(xrLabel70.LocationF.X + 20, xrLabel70.LocationF.Y + titleOffset +  ((i + 1) * rowHeight));
                 Detail.Controls.Add(detailLabelArr[i]);
 
                 detailValueArr[i] = new XRLabel();
@@ -357,11 +357,11 @@ namespace QuateRio.View.Report
                 detailValueArr[i].Text = labelList[i].Price.ToString("C");
                 detailValueArr[i].WidthF = xrLabel71.WidthF;
                 detailValueArr[i].TextAlignment = xrLabel71.TextAlignment;
-                detailValueArr[i].LocationF = new PointF(xrLabel71.LocationF.X ,  xrLabel71.LocationF.Y + yyoffset + ((i + 1) * XX));
+                detailValueArr[i].LocationF = new PointF(xrLabel71.LocationF.X ,  xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 Detail.Controls.Add(detailValueArr[i]);
 
                // The with-tax column starts at the right edge of xrLabel71.
-               var  xx = xrLabel71.LocationF.X + xrLabel71.WidthF;
+               var  withTaxX = xrLabel71.LocationF.X + xrLabel71.WidthF;
 
                 detailV2Arr[i] = new XRLabel();
                 detailV2Arr[i].Name = labelList[i].Name + "T";
@@ -372,7 +372,7 @@ namespace QuateRio.View.Report
                 // the suffix.
                 detailV2Arr[i].WidthF = xrLabel71.WidthF + 100;
                 detailV2Arr[i].TextAlignment = xrLabel71.TextAlignment;
-                detailV2Arr[i].LocationF = new PointF(xx, xrLabel71.LocationF.Y + yyoffset + ((i + 1) * XX));
+                detailV2Arr[i].LocationF = new PointF(withTaxX, xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 Detail.Controls.Add(detailV2Arr[i]);
             }
 
