@@ -352,7 +352,7 @@ namespace QuateRio.View.Report
 
             XRLine xrLule = new XRLine();
 
-            int inch = 25;
+            int rowHeight = 25;
             int tempY = 30;
 
             // The dotted rule and the column headers are added only when there is at least one
@@ -411,7 +411,7 @@ namespace QuateRio.View.Report
                 xrLabelList[i].Text = labelList[i].Name;
                 xrLabelList[i].WidthF = xrLabel70.WidthF;
                 xrLabelList[i].TextAlignment = xrLabel70.TextAlignment;
-                xrLabelList[i].LocationF = new PointF(xrLabel70.LocationF.X+20, xrLabel70.LocationF.Y+ tempY + (i+1) * inch);
+                xrLabelList[i].LocationF = new PointF(xrLabel70.LocationF.X+20, xrLabel70.LocationF.Y+ tempY + (i+1) * rowHeight);
                 Detail.Controls.Add(xrLabelList[i]);
 
                 xrLabelPrice[i] = new XRLabel();
@@ -419,7 +419,7 @@ namespace QuateRio.View.Report
                 xrLabelPrice[i].Text = labelList[i].Price.ToString("C");
                 xrLabelPrice[i].WidthF = xrLabel71.WidthF;
                 xrLabelPrice[i].TextAlignment = xrLabel71.TextAlignment;
-                xrLabelPrice[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
+                xrLabelPrice[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + tempY + (i+1)*rowHeight);
                 Detail.Controls.Add(xrLabelPrice[i]);
 
                 // The tax column starts 30 past xrLabel71's X and the total column starts 160 past
@@ -432,7 +432,7 @@ namespace QuateRio.View.Report
                 xrLabelTax[i].Text = labelList[i].Tax.ToString("C");
                 xrLabelTax[i].WidthF = xrLabel71.WidthF+100;
                 xrLabelTax[i].TextAlignment = xrLabel71.TextAlignment;
-                xrLabelTax[i].LocationF = new PointF(posTax, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
+                xrLabelTax[i].LocationF = new PointF(posTax, xrLabel71.LocationF.Y + tempY + (i+1)*rowHeight);
                 Detail.Controls.Add(xrLabelTax[i]);
 
                 float posTotal = (xrLabel71.LocationF.X + 160);
@@ -442,7 +442,7 @@ namespace QuateRio.View.Report
                 xrLabelTotal[i].Text = labelList[i].Total.ToString("C");
                 xrLabelTotal[i].WidthF = xrLabel71.WidthF+100;
                 xrLabelTotal[i].TextAlignment = xrLabel71.TextAlignment;
-                xrLabelTotal[i].LocationF = new PointF(posTotal, xrLabel71.LocationF.Y + tempY + (i+1)*inch);
+                xrLabelTotal[i].LocationF = new PointF(posTotal, xrLabel71.LocationF.Y + tempY + (i+1)*rowHeight);
                 Detail.Controls.Add(xrLabelTotal[i]);
 
             }
