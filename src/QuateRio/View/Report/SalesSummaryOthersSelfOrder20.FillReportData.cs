@@ -257,18 +257,18 @@ namespace QuateRio.View.Report
             XRLabel[] lbTax = new XRLabel[labelList.Count];//세금
             XRLabel[] lbllTotal = new XRLabel[labelList.Count];
             XRLine line = new XRLine(); //구분선
-            int labelSpaceX = 25;
+            int labelRowSpace = 25;
             int labelSpaceY = 30;
-            int al = 0;
+            int labelBlockOffset = 0;
             // Extra vertical offset for the label-sales block. It is smaller when Kinds is 0
             // because the rows above were moved up.
             if (Kinds == 0)
             {
-                al = 10;
+                labelBlockOffset = 10;
             }
             else
             {
-                al = 55;
+                labelBlockOffset = 55;
             }
 
             // An empty labelList adds neither the dotted line nor the header row, and the loop
@@ -278,7 +278,7 @@ namespace QuateRio.View.Report
                 //라벨타이틀 부분
                 line.SizeF = new SizeF(645, 7);
                 line.LineStyle = DashStyle.Dot;
-                line.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25 + al);
+                line.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25 + labelBlockOffset);
                 Detail.Controls.Add(line);
                 //label Title 부분
                 XRLabel xrLabel80 = new XRLabel();
@@ -289,7 +289,7 @@ namespace QuateRio.View.Report
                 xrLabel80.Font = (Font)xrLabel63.Font.Clone();
                 xrLabel80.WidthF = xrLabel70.WidthF + 100;
                 xrLabel80.TextAlignment = xrLabel70.TextAlignment;
-                xrLabel80.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30 + al);
+                xrLabel80.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(xrLabel80);
                 XRLabel lTtle = new XRLabel();
                 lTtle.Name = "Sales";
@@ -297,7 +297,7 @@ namespace QuateRio.View.Report
                 lTtle.Font = (Font)xrLabel63.Font.Clone();
                 lTtle.WidthF = xrLabel71.WidthF;
                 lTtle.TextAlignment = xrLabel80.TextAlignment;
-                lTtle.LocationF = new PointF(xrLabel70.LocationF.X + 280, xrLabel70.LocationF.Y + 30 + al);
+                lTtle.LocationF = new PointF(xrLabel70.LocationF.X + 280, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(lTtle);
                 XRLabel lTax = new XRLabel();
                 lTax.Name = "Tax";
@@ -305,7 +305,7 @@ namespace QuateRio.View.Report
                 lTax.Font = (Font)xrLabel63.Font.Clone();
                 lTax.WidthF = xrLabel70.WidthF;
                 lTax.TextAlignment = xrLabel80.TextAlignment;
-                lTax.LocationF = new PointF(xrLabel70.LocationF.X + 420, xrLabel70.LocationF.Y + 30 + al);
+                lTax.LocationF = new PointF(xrLabel70.LocationF.X + 420, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(lTax);
                 XRLabel lTotal = new XRLabel();
                 lTotal.Name = "Total";
@@ -313,7 +313,7 @@ namespace QuateRio.View.Report
                 lTotal.Font = (Font)xrLabel63.Font.Clone();
                 lTotal.WidthF = xrLabel70.WidthF;
                 lTotal.TextAlignment = xrLabel80.TextAlignment;
-                lTotal.LocationF = new PointF(xrLabel70.LocationF.X + 540, xrLabel70.LocationF.Y + 30 + al);
+                lTotal.LocationF = new PointF(xrLabel70.LocationF.X + 540, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(lTotal);
             }
             //Label Control
@@ -325,9 +325,10 @@ namespace QuateRio.View.Report
                 lbLabel[i].Font = (Font)xrLabel63.Font.Clone();
                 lbLabel[i].WidthF = xrLabel70.WidthF;
                 lbLabel[i].TextAlignment = xrLabel70.TextAlignment;
-                // Row i sits at xrLabel70's Y + 30 + (i + 1) * 25 + al. With al = 10 the header is
-                // at +40, the first row at +65 and the second at +90.
-                lbLabel[i].LocationF = new PointF(xrLabel70.LocationF.X + 20, xrLabel70.LocationF.Y + labelSpaceY + ((i + 1) * labelSpaceX) + al);
+                // Row i sits at xrLabel70's Y + 30 + (i + 1) * 25 + labelBlockOffset. With
+                // labelBlockOffset = 10 the header is at +40, the first row at +65 and the second
+                // at +90.
+                lbLabel[i].LocationF = new PointF(xrLabel70.LocationF.X + 20, xrLabel70.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
                 Detail.Controls.Add(lbLabel[i]);
                 //총계
                 lbTotal[i] = new XRLabel();
@@ -338,7 +339,7 @@ namespace QuateRio.View.Report
                 lbTotal[i].Font = (Font)xrLabel68.Font.Clone();
                 lbTotal[i].WidthF = xrLabel71.WidthF;
                 lbTotal[i].TextAlignment = xrLabel71.TextAlignment;
-                lbTotal[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelSpaceX) + al);
+                lbTotal[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
                 Detail.Controls.Add(lbTotal[i]);
                 //세금
                 float taxpointx = xrLabel71.LocationF.X + 30;
@@ -348,7 +349,7 @@ namespace QuateRio.View.Report
                 lbTax[i].Font = (Font)xrLabel68.Font.Clone();
                 lbTax[i].WidthF = xrLabel71.WidthF + 100;
                 lbTax[i].TextAlignment = xrLabel71.TextAlignment;
-                lbTax[i].LocationF = new PointF(taxpointx, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelSpaceX) + al);
+                lbTax[i].LocationF = new PointF(taxpointx, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
                 Detail.Controls.Add(lbTax[i]);
                 float llTotalPointX = xrLabel71.LocationF.X + 160;
                 //합계
@@ -358,7 +359,7 @@ namespace QuateRio.View.Report
                 lbllTotal[i].Font = (Font)xrLabel68.Font.Clone();
                 lbllTotal[i].WidthF = xrLabel71.WidthF + 100;
                 lbllTotal[i].TextAlignment = xrLabel71.TextAlignment;
-                lbllTotal[i].LocationF = new PointF(llTotalPointX, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelSpaceX) + al);
+                lbllTotal[i].LocationF = new PointF(llTotalPointX, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
                 Detail.Controls.Add(lbllTotal[i]);
             }
 
