@@ -233,10 +233,10 @@ namespace QuateRio.View.Report
 
             XRLine xrLine01 = new XRLine();
 
-            // Row i sits at xrLabel70.Y + pY02 + (i + 1) * pY01. Example: the first row is 30 + 25
-            // = 55 below xrLabel70, under the headers at +40.
-            int pY01 = 25;
-            int pY02 = 30;
+            // Row i sits at xrLabel70.Y + titleOffset + (i + 1) * rowHeight. Example: the first
+            // row is 30 + 25 = 55 below xrLabel70, under the headers at +40.
+            int rowHeight = 25;
+            int titleOffset = 30;
 
             // With an empty list, no divider or headers are added and the loop below adds nothing.
             if (labelList.Count > 0)
@@ -298,7 +298,7 @@ namespace QuateRio.View.Report
                 xrLabelName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
                 xrLabelName[i].WidthF = this.xrLabel70.WidthF;
                 xrLabelName[i].TextAlignment = this.xrLabel70.TextAlignment;
-                xrLabelName[i].LocationF = new PointF(this.xrLabel70.LocationF.X + 20, this.xrLabel70.LocationF.Y + pY02 + ((i + 1) * pY01));
+                xrLabelName[i].LocationF = new PointF(this.xrLabel70.LocationF.X + 20, this.xrLabel70.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 this.Detail.Controls.Add(xrLabelName[i]);
 
                 xrTotalName[i] = new XRLabel();
@@ -307,7 +307,7 @@ namespace QuateRio.View.Report
                 xrTotalName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
                 xrTotalName[i].WidthF = this.xrLabel71.WidthF;
                 xrTotalName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrTotalName[i].LocationF = new PointF(this.xrLabel71.LocationF.X, this.xrLabel71.LocationF.Y + pY02 + ((i + 1) * pY01));
+                xrTotalName[i].LocationF = new PointF(this.xrLabel71.LocationF.X, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 this.Detail.Controls.Add(xrTotalName[i]);
 
                 float pX = this.xrLabel71.LocationF.X + 30;
@@ -317,7 +317,7 @@ namespace QuateRio.View.Report
                 xrTaxName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
                 xrTaxName[i].WidthF = this.xrLabel71.WidthF+100;
                 xrTaxName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrTaxName[i].LocationF = new PointF(pX, this.xrLabel71.LocationF.Y + pY02 + ((i + 1) * pY01));
+                xrTaxName[i].LocationF = new PointF(pX, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 this.Detail.Controls.Add(xrTaxName[i]);
 
                 float pX02 = this.xrLabel71.LocationF.X + 160;
@@ -328,7 +328,7 @@ namespace QuateRio.View.Report
                 xrAmtName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
                 xrAmtName[i].WidthF = this.xrLabel71.WidthF + 100;
                 xrAmtName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrAmtName[i].LocationF = new PointF(pX02, this.xrLabel71.LocationF.Y + pY02 + ((i + 1) * pY01));
+                xrAmtName[i].LocationF = new PointF(pX02, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 this.Detail.Controls.Add(xrAmtName[i]);
 
             }
