@@ -198,9 +198,9 @@ namespace QuateRio.View.Report
             }
 
             //动态添加报表标签统计
-            DevExpress.XtraReports.UI.XRLabel[] xrServerName = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
-            DevExpress.XtraReports.UI.XRLabel[] xrServerAmount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
-            DevExpress.XtraReports.UI.XRLabel[] xrServerPointAmount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
+            DevExpress.XtraReports.UI.XRLabel[] xrLabelName = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
+            DevExpress.XtraReports.UI.XRLabel[] xrLabelAmount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
+            DevExpress.XtraReports.UI.XRLabel[] xrLabelAmountWithTax = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
 
             DevExpress.XtraReports.UI.XRLine xrLine1 = new DevExpress.XtraReports.UI.XRLine();
             int xrLabelDistance = 25;
@@ -232,40 +232,40 @@ namespace QuateRio.View.Report
 
             for (int i = 0; i < labelList.Count; i++)
             {
-                xrServerName[i] = new DevExpress.XtraReports.UI.XRLabel();
-                xrServerName[i].Name = labelList[i].Name;
-                xrServerName[i].Text = labelList[i].Name;
-                xrServerName[i].WidthF = xrLabel70.WidthF;
-                xrServerName[i].TextAlignment = xrLabel70.TextAlignment;
+                xrLabelName[i] = new DevExpress.XtraReports.UI.XRLabel();
+                xrLabelName[i].Name = labelList[i].Name;
+                xrLabelName[i].Text = labelList[i].Name;
+                xrLabelName[i].WidthF = xrLabel70.WidthF;
+                xrLabelName[i].TextAlignment = xrLabel70.TextAlignment;
                 // Row i sits at xrLabel70.Y + 30 + (i + 1) * 25, so the first row is 55 below
                 // xrLabel70, the second 80 below, and so on.
-                xrServerName[i].LocationF = new PointF(xrLabel70.LocationF.X + 20,
+                xrLabelName[i].LocationF = new PointF(xrLabel70.LocationF.X + 20,
                     xrLabel70.LocationF.Y + xrTitleDistance + (i + 1) * xrLabelDistance);
-                Detail.Controls.Add(xrServerName[i]);
+                Detail.Controls.Add(xrLabelName[i]);
 
 
-                xrServerAmount[i] = new DevExpress.XtraReports.UI.XRLabel();
+                xrLabelAmount[i] = new DevExpress.XtraReports.UI.XRLabel();
                 // The "V" and "T" suffixes keep the amount and with-tax control names apart from
                 // the name control that uses the bare label name.
-                xrServerAmount[i].Name = labelList[i].Name + "V";
-                xrServerAmount[i].Text = labelList[i].Price.ToString("C");
-                xrServerAmount[i].WidthF = xrLabel71.WidthF;
-                xrServerAmount[i].TextAlignment = xrLabel71.TextAlignment;
-                xrServerAmount[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + xrTitleDistance + (i + 1) * xrLabelDistance);
-                Detail.Controls.Add(xrServerAmount[i]);
+                xrLabelAmount[i].Name = labelList[i].Name + "V";
+                xrLabelAmount[i].Text = labelList[i].Price.ToString("C");
+                xrLabelAmount[i].WidthF = xrLabel71.WidthF;
+                xrLabelAmount[i].TextAlignment = xrLabel71.TextAlignment;
+                xrLabelAmount[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + xrTitleDistance + (i + 1) * xrLabelDistance);
+                Detail.Controls.Add(xrLabelAmount[i]);
 
                 // The with-tax column starts at the right edge of xrLabel71. It is 100 wider to
                 // fit the "(w/Tax)" suffix.
                 float locationX = xrLabel71.LocationF.X + xrLabel71.WidthF;
-                xrServerPointAmount[i] = new DevExpress.XtraReports.UI.XRLabel();
-                xrServerPointAmount[i].Name = labelList[i].Name + "T";
+                xrLabelAmountWithTax[i] = new DevExpress.XtraReports.UI.XRLabel();
+                xrLabelAmountWithTax[i].Name = labelList[i].Name + "T";
                 // PadLeft(11) right-aligns the currency text within 11 characters before the
                 // suffix, so "$12.50" gets 5 leading spaces.
-                xrServerPointAmount[i].Text = labelList[i].Total.ToString("C").PadLeft(11) + "(w/Tax)";
-                xrServerPointAmount[i].WidthF = xrLabel71.WidthF + 100;
-                xrServerPointAmount[i].TextAlignment = xrLabel71.TextAlignment; ;
-                xrServerPointAmount[i].LocationF = new PointF(locationX, xrLabel71.LocationF.Y + xrTitleDistance + (i + 1) * xrLabelDistance);
-                Detail.Controls.Add(xrServerPointAmount[i]);
+                xrLabelAmountWithTax[i].Text = labelList[i].Total.ToString("C").PadLeft(11) + "(w/Tax)";
+                xrLabelAmountWithTax[i].WidthF = xrLabel71.WidthF + 100;
+                xrLabelAmountWithTax[i].TextAlignment = xrLabel71.TextAlignment; ;
+                xrLabelAmountWithTax[i].LocationF = new PointF(locationX, xrLabel71.LocationF.Y + xrTitleDistance + (i + 1) * xrLabelDistance);
+                Detail.Controls.Add(xrLabelAmountWithTax[i]);
             }
         }
 
