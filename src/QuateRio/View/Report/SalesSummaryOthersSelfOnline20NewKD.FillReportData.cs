@@ -645,8 +645,8 @@ namespace QuateRio.View.Report
                 // One array per column (name, price, tax, total), each sized to labelList. With an
                 // empty list no header and no rows are added.
                 DevExpress.XtraReports.UI.XRLabel[] newModLabel = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
-                DevExpress.XtraReports.UI.XRLabel[] newModValueCount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
-                DevExpress.XtraReports.UI.XRLabel[] newModAmount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
+                DevExpress.XtraReports.UI.XRLabel[] newModPrice = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
+                DevExpress.XtraReports.UI.XRLabel[] newModTax = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
                 DevExpress.XtraReports.UI.XRLabel[] newModTotal = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
 
                 DevExpress.XtraReports.UI.XRLine xrLine1 = new DevExpress.XtraReports.UI.XRLine();
@@ -724,35 +724,35 @@ namespace QuateRio.View.Report
 
                     Detail.Controls.Add(newModLabel[i]);
 
-                    newModValueCount[i] = new DevExpress.XtraReports.UI.XRLabel();
+                    newModPrice[i] = new DevExpress.XtraReports.UI.XRLabel();
 
-                    newModValueCount[i].Name = labelList[i].Name + "V";
-                    newModValueCount[i].Text = labelList[i].Price.ToString("C");
-                    newModValueCount[i].WidthF = xrLabel71.WidthF;
-                    newModValueCount[i].TextAlignment = xrLabel71.TextAlignment;
-                    newModValueCount[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
+                    newModPrice[i].Name = labelList[i].Name + "V";
+                    newModPrice[i].Text = labelList[i].Price.ToString("C");
+                    newModPrice[i].WidthF = xrLabel71.WidthF;
+                    newModPrice[i].TextAlignment = xrLabel71.TextAlignment;
+                    newModPrice[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
 
-                    Detail.Controls.Add(newModValueCount[i]);
+                    Detail.Controls.Add(newModPrice[i]);
 
                     // The tax and total columns are offset 30 and 160 from xrLabel71's X and are
                     // 100 wider than it. Their Y matches the price column's row.
-                    float tax = xrLabel71.LocationF.X + 30;
-                    newModAmount[i] = new DevExpress.XtraReports.UI.XRLabel();
-                    newModAmount[i].Name = labelList[i].Name + "Tax";
-                    newModAmount[i].Text = labelList[i].Tax.ToString("C");
-                    newModAmount[i].WidthF = xrLabel71.WidthF + 100;
-                    newModAmount[i].TextAlignment = xrLabel71.TextAlignment;
-                    newModAmount[i].LocationF = new PointF(tax, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
+                    float taxX = xrLabel71.LocationF.X + 30;
+                    newModTax[i] = new DevExpress.XtraReports.UI.XRLabel();
+                    newModTax[i].Name = labelList[i].Name + "Tax";
+                    newModTax[i].Text = labelList[i].Tax.ToString("C");
+                    newModTax[i].WidthF = xrLabel71.WidthF + 100;
+                    newModTax[i].TextAlignment = xrLabel71.TextAlignment;
+                    newModTax[i].LocationF = new PointF(taxX, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
 
-                    Detail.Controls.Add(newModAmount[i]);
+                    Detail.Controls.Add(newModTax[i]);
 
-                    float a = xrLabel71.LocationF.X + 160;
+                    float totalX = xrLabel71.LocationF.X + 160;
                     newModTotal[i] = new DevExpress.XtraReports.UI.XRLabel();
                     newModTotal[i].Name = labelList[i].Name + "T";
                     newModTotal[i].Text = labelList[i].Total.ToString("C");
                     newModTotal[i].WidthF = xrLabel71.WidthF + 100;
                     newModTotal[i].TextAlignment = xrLabel71.TextAlignment;
-                    newModTotal[i].LocationF = new PointF(a, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
+                    newModTotal[i].LocationF = new PointF(totalX, xrLabel71.LocationF.Y + addlen + (i + 1) * rowHeight);
 
                     Detail.Controls.Add(newModTotal[i]);
                 }
