@@ -253,7 +253,7 @@ namespace QuateRio.View.Report
             }
             // label controler
             XRLabel[] lbLabel = new XRLabel[labelList.Count];
-            XRLabel[] lbTotal = new XRLabel[labelList.Count]; //총계
+            XRLabel[] lbPrice = new XRLabel[labelList.Count]; //매출
             XRLabel[] lbTax = new XRLabel[labelList.Count];//세금
             XRLabel[] lbllTotal = new XRLabel[labelList.Count];
             XRLine line = new XRLine(); //구분선
@@ -330,17 +330,17 @@ namespace QuateRio.View.Report
                 // at +90.
                 lbLabel[i].LocationF = new PointF(xrLabel70.LocationF.X + 20, xrLabel70.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
                 Detail.Controls.Add(lbLabel[i]);
-                //총계
-                lbTotal[i] = new XRLabel();
+                //매출
+                lbPrice[i] = new XRLabel();
                 // The value, tax and total labels take the row's label name plus "V", "Tax" and
                 // "T" as their control names.
-                lbTotal[i].Name = labelList[i].Name + "V";
-                lbTotal[i].Text = labelList[i].Price.ToString("C");
-                lbTotal[i].Font = (Font)xrLabel68.Font.Clone();
-                lbTotal[i].WidthF = xrLabel71.WidthF;
-                lbTotal[i].TextAlignment = xrLabel71.TextAlignment;
-                lbTotal[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
-                Detail.Controls.Add(lbTotal[i]);
+                lbPrice[i].Name = labelList[i].Name + "V";
+                lbPrice[i].Text = labelList[i].Price.ToString("C");
+                lbPrice[i].Font = (Font)xrLabel68.Font.Clone();
+                lbPrice[i].WidthF = xrLabel71.WidthF;
+                lbPrice[i].TextAlignment = xrLabel71.TextAlignment;
+                lbPrice[i].LocationF = new PointF(xrLabel71.LocationF.X, xrLabel71.LocationF.Y + labelSpaceY + ((i + 1) * labelRowSpace) + labelBlockOffset);
+                Detail.Controls.Add(lbPrice[i]);
                 //세금
                 float taxpointx = xrLabel71.LocationF.X + 30;
                 lbTax[i] = new XRLabel();
