@@ -225,9 +225,9 @@ namespace QuateRio.View.Report
             // There is one control of each kind per report label; the arrays are only filled in
             // the loop below.
             XRLabel[] xrLabelName = new XRLabel[labelList.Count];
-            XRLabel[] xrTotalName = new XRLabel[labelList.Count];
-            XRLabel[] xrTaxName = new XRLabel[labelList.Count];
-            XRLabel[] xrAmtName = new XRLabel[labelList.Count];
+            XRLabel[] xrPriceValue = new XRLabel[labelList.Count];
+            XRLabel[] xrTaxValue = new XRLabel[labelList.Count];
+            XRLabel[] xrTotalValue = new XRLabel[labelList.Count];
 
 
 
@@ -301,35 +301,35 @@ namespace QuateRio.View.Report
                 xrLabelName[i].LocationF = new PointF(this.xrLabel70.LocationF.X + 20, this.xrLabel70.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
                 this.Detail.Controls.Add(xrLabelName[i]);
 
-                xrTotalName[i] = new XRLabel();
-                xrTotalName[i].Name = labelList[i].Name + "V";
-                xrTotalName[i].Text = labelList[i].Price.ToString("C");
-                xrTotalName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
-                xrTotalName[i].WidthF = this.xrLabel71.WidthF;
-                xrTotalName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrTotalName[i].LocationF = new PointF(this.xrLabel71.LocationF.X, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
-                this.Detail.Controls.Add(xrTotalName[i]);
+                xrPriceValue[i] = new XRLabel();
+                xrPriceValue[i].Name = labelList[i].Name + "V";
+                xrPriceValue[i].Text = labelList[i].Price.ToString("C");
+                xrPriceValue[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
+                xrPriceValue[i].WidthF = this.xrLabel71.WidthF;
+                xrPriceValue[i].TextAlignment = this.xrLabel71.TextAlignment;
+                xrPriceValue[i].LocationF = new PointF(this.xrLabel71.LocationF.X, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
+                this.Detail.Controls.Add(xrPriceValue[i]);
 
                 float pX = this.xrLabel71.LocationF.X + 30;
-                xrTaxName[i] = new XRLabel();
-                xrTaxName[i].Name = labelList[i].Name + "Tax";
-                xrTaxName[i].Text = labelList[i].Tax.ToString("C");
-                xrTaxName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
-                xrTaxName[i].WidthF = this.xrLabel71.WidthF+100;
-                xrTaxName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrTaxName[i].LocationF = new PointF(pX, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
-                this.Detail.Controls.Add(xrTaxName[i]);
+                xrTaxValue[i] = new XRLabel();
+                xrTaxValue[i].Name = labelList[i].Name + "Tax";
+                xrTaxValue[i].Text = labelList[i].Tax.ToString("C");
+                xrTaxValue[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
+                xrTaxValue[i].WidthF = this.xrLabel71.WidthF+100;
+                xrTaxValue[i].TextAlignment = this.xrLabel71.TextAlignment;
+                xrTaxValue[i].LocationF = new PointF(pX, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
+                this.Detail.Controls.Add(xrTaxValue[i]);
 
                 float pX02 = this.xrLabel71.LocationF.X + 160;
 
-                xrAmtName[i] = new XRLabel();
-                xrAmtName[i].Name = labelList[i].Name + "T";
-                xrAmtName[i].Text = labelList[i].Total.ToString("C");
-                xrAmtName[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
-                xrAmtName[i].WidthF = this.xrLabel71.WidthF + 100;
-                xrAmtName[i].TextAlignment = this.xrLabel71.TextAlignment;
-                xrAmtName[i].LocationF = new PointF(pX02, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
-                this.Detail.Controls.Add(xrAmtName[i]);
+                xrTotalValue[i] = new XRLabel();
+                xrTotalValue[i].Name = labelList[i].Name + "T";
+                xrTotalValue[i].Text = labelList[i].Total.ToString("C");
+                xrTotalValue[i].Font = new Font(xrLabel68.Font.FontFamily, (float)11);
+                xrTotalValue[i].WidthF = this.xrLabel71.WidthF + 100;
+                xrTotalValue[i].TextAlignment = this.xrLabel71.TextAlignment;
+                xrTotalValue[i].LocationF = new PointF(pX02, this.xrLabel71.LocationF.Y + titleOffset + ((i + 1) * rowHeight));
+                this.Detail.Controls.Add(xrTotalValue[i]);
 
             }
         }
