@@ -465,22 +465,22 @@ namespace QuateRio.View.Report
             {
                 // The fourth other-pay amount less gift certificate tax is added into the POS net
                 // total.
-                decimal xGiftCeddi;
+                decimal giftCertificateNet;
                 if (otherPay4A.Value == null)
-                    xGiftCeddi = 0;
+                    giftCertificateNet = 0;
                 else
-                    xGiftCeddi = Convert.ToDecimal(otherPay4A.Value.ToString().Replace("$", "")) - pGiftCertificateTax;
+                    giftCertificateNet = Convert.ToDecimal(otherPay4A.Value.ToString().Replace("$", "")) - pGiftCertificateTax;
 
                 lTotalKiosk.Text = Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", "")).ToString("C", Util.minusFormat);
                 lTotalOnline.Text = Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", "")).ToString("C", Util.minusFormat);
 
-                // POS net adds discounts, the net gift redemption and xGiftCeddi back onto net
-                // sales.
-                lTotalPOS.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + xGiftCeddi).ToString("C", Util.minusFormat);
+                // POS net adds discounts, the net gift redemption and giftCertificateNet back onto
+                // net sales.
+                lTotalPOS.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + giftCertificateNet).ToString("C", Util.minusFormat);
 
                 lTotalPOSOnline.Text = (Convert.ToDecimal(lTotalOnline.Text.ToString().Replace("$", "")) + Convert.ToDecimal(lTotalPOS.Text.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
                 // Overall total = POS net (as above) + kiosk net + online net.
-                lTotal.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + xGiftCeddi + Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
+                lTotal.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + giftCertificateNet + Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
 
                 xrlTotal.Visible = true;
                 lTotalPOS.Visible = true;
