@@ -762,12 +762,12 @@ namespace QuateRio.View.Report
             // the literal compared here.
             if (global::QuateRio.Common.Global.SuperPassword == "SUPER_PASSWORD_PLACEHOLDER")
             {
-                decimal otherPayTotal = 0;
+                decimal giftCertificateNet = 0;
                 if (otherPay4A.Value != null)
                 {
                     // The fourth other-pay amount enters the POS net after gift certificate tax is
                     // taken out.
-                    otherPayTotal = Convert.ToDecimal(otherPay4A.Value.ToString().Replace("$", "")) - pGiftCertificateTax;
+                    giftCertificateNet = Convert.ToDecimal(otherPay4A.Value.ToString().Replace("$", "")) - pGiftCertificateTax;
                 }
 
                 lTotalKiosk.Text = Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", "")).ToString("C", Util.minusFormat);
@@ -775,14 +775,14 @@ namespace QuateRio.View.Report
                 // POS net adds discounts, gift redeem before tax and the adjusted fourth other-pay
                 // back onto net sales.
                 lTotalPOS.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", ""))
-                    + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + otherPayTotal).ToString("C", Util.minusFormat);
+                    + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + giftCertificateNet).ToString("C", Util.minusFormat);
                 // Read back from the two label texts just set above, so those must be filled
                 // first.
                 lTotalPOSOnline.Text = (Convert.ToDecimal(lTotalOnline.Text.ToString().Replace("$", "")) + Convert.ToDecimal(lTotalPOS.Text.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
                 // Recomputes the POS terms instead of reading lTotalPOS, so any change to the POS
                 // net formula must be made here too.
                 lTotal.Text = (Convert.ToDecimal(netSalesA.Value.ToString().Replace("$", "")) + Convert.ToDecimal(discountA.Value.ToString().Replace("$", ""))
-                    + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + otherPayTotal + Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", ""))
+                    + Convert.ToDecimal(giftRedeemN.Value.ToString().Replace("$", "")) + giftCertificateNet + Convert.ToDecimal(selfNSTotalA.Value.ToString().Replace("$", ""))
                      + Convert.ToDecimal(onlineNSTotalA.Value.ToString().Replace("$", ""))).ToString("C", Util.minusFormat);
 
                 xrlTotal.Visible = true;
