@@ -250,43 +250,43 @@ namespace QuateRio.View.Report
 
 
                 //label
-                XRLabel xrLabel76 = new XRLabel();
-                xrLabel76.Name = "ReporLabelSales";
-                xrLabel76.Text = "* Report Label Sales";
-                xrLabel76.Font = new Font(xrLabel76.Font.FontFamily, (float)11);
-                xrLabel76.WidthF = this.xrLabel70.WidthF + 100;
-                xrLabel76.TextAlignment = this.xrLabel70.TextAlignment;
-                xrLabel76.LocationF = new PointF(this.xrLabel70.LocationF.X, this.xrLabel70.LocationF.Y + 30);
-                this.Detail.Controls.Add(xrLabel76);
+                XRLabel xrTitleLabel = new XRLabel();
+                xrTitleLabel.Name = "ReporLabelSales";
+                xrTitleLabel.Text = "* Report Label Sales";
+                xrTitleLabel.Font = new Font(xrTitleLabel.Font.FontFamily, (float)11);
+                xrTitleLabel.WidthF = this.xrLabel70.WidthF + 100;
+                xrTitleLabel.TextAlignment = this.xrLabel70.TextAlignment;
+                xrTitleLabel.LocationF = new PointF(this.xrLabel70.LocationF.X, this.xrLabel70.LocationF.Y + 30);
+                this.Detail.Controls.Add(xrTitleLabel);
 
-                XRLabel xrLabel78 = new XRLabel();
-                xrLabel78.Name = "Sales";
-                xrLabel78.Text = "Sales";
-                xrLabel78.Font = new Font(xrLabel76.Font.FontFamily, (float)11);
-                xrLabel78.WidthF = this.xrLabel71.WidthF;
-                xrLabel78.TextAlignment = xrLabel76.TextAlignment;
+                XRLabel xrSalesHead = new XRLabel();
+                xrSalesHead.Name = "Sales";
+                xrSalesHead.Text = "Sales";
+                xrSalesHead.Font = new Font(xrTitleLabel.Font.FontFamily, (float)11);
+                xrSalesHead.WidthF = this.xrLabel71.WidthF;
+                xrSalesHead.TextAlignment = xrTitleLabel.TextAlignment;
                 // Header X offsets (+320, +465, +580 from xrLabel70) line up with the value
                 // columns placed from xrLabel71 in the loop.
-                xrLabel78.LocationF = new PointF(this.xrLabel70.LocationF.X + 320, this.xrLabel70.LocationF.Y + 40);
-                this.Detail.Controls.Add(xrLabel78);
+                xrSalesHead.LocationF = new PointF(this.xrLabel70.LocationF.X + 320, this.xrLabel70.LocationF.Y + 40);
+                this.Detail.Controls.Add(xrSalesHead);
 
-                XRLabel xrLabel79 = new XRLabel();
-                xrLabel79.Name = "Tax";
-                xrLabel79.Text = "Tax";
-                xrLabel79.Font = new Font(xrLabel76.Font.FontFamily, (float)11);
-                xrLabel79.WidthF = this.xrLabel70.WidthF;
-                xrLabel79.TextAlignment = xrLabel76.TextAlignment;
-                xrLabel79.LocationF = new PointF(this.xrLabel70.LocationF.X + 465, this.xrLabel70.LocationF.Y + 40);
-                this.Detail.Controls.Add(xrLabel79);
+                XRLabel xrTaxHead = new XRLabel();
+                xrTaxHead.Name = "Tax";
+                xrTaxHead.Text = "Tax";
+                xrTaxHead.Font = new Font(xrTitleLabel.Font.FontFamily, (float)11);
+                xrTaxHead.WidthF = this.xrLabel70.WidthF;
+                xrTaxHead.TextAlignment = xrTitleLabel.TextAlignment;
+                xrTaxHead.LocationF = new PointF(this.xrLabel70.LocationF.X + 465, this.xrLabel70.LocationF.Y + 40);
+                this.Detail.Controls.Add(xrTaxHead);
 
-                XRLabel xrLabel80 = new XRLabel();
-                xrLabel80.Name = "Total";
-                xrLabel80.Text = "Total";
-                xrLabel80.Font = new Font(xrLabel76.Font.FontFamily, (float)11);
-                xrLabel80.WidthF = this.xrLabel70.WidthF;
-                xrLabel80.TextAlignment = xrLabel76.TextAlignment;
-                xrLabel80.LocationF = new PointF(this.xrLabel70.LocationF.X + 580, this.xrLabel70.LocationF.Y + 40);
-                this.Detail.Controls.Add(xrLabel80);
+                XRLabel xrTotalHead = new XRLabel();
+                xrTotalHead.Name = "Total";
+                xrTotalHead.Text = "Total";
+                xrTotalHead.Font = new Font(xrTitleLabel.Font.FontFamily, (float)11);
+                xrTotalHead.WidthF = this.xrLabel70.WidthF;
+                xrTotalHead.TextAlignment = xrTitleLabel.TextAlignment;
+                xrTotalHead.LocationF = new PointF(this.xrLabel70.LocationF.X + 580, this.xrLabel70.LocationF.Y + 40);
+                this.Detail.Controls.Add(xrTotalHead);
             }
             for (int i = 0; i < labelList.Count; i++)
             {
