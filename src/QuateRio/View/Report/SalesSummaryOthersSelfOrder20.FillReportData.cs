@@ -281,22 +281,22 @@ namespace QuateRio.View.Report
                 line.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25 + labelBlockOffset);
                 Detail.Controls.Add(line);
                 //label Title 부분
-                XRLabel xrLabel80 = new XRLabel();
-                xrLabel80.Name = "ReporLabelSales";
-                xrLabel80.Text = "* Report Label Sales";
+                XRLabel xrTitleLabel = new XRLabel();
+                xrTitleLabel.Name = "ReporLabelSales";
+                xrTitleLabel.Text = "* Report Label Sales";
                 // Each new label gets its own copy of the font instead of sharing xrLabel63's
                 // instance.
-                xrLabel80.Font = (Font)xrLabel63.Font.Clone();
-                xrLabel80.WidthF = xrLabel70.WidthF + 100;
-                xrLabel80.TextAlignment = xrLabel70.TextAlignment;
-                xrLabel80.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
-                Detail.Controls.Add(xrLabel80);
+                xrTitleLabel.Font = (Font)xrLabel63.Font.Clone();
+                xrTitleLabel.WidthF = xrLabel70.WidthF + 100;
+                xrTitleLabel.TextAlignment = xrLabel70.TextAlignment;
+                xrTitleLabel.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
+                Detail.Controls.Add(xrTitleLabel);
                 XRLabel lTtle = new XRLabel();
                 lTtle.Name = "Sales";
                 lTtle.Text = "Sales";
                 lTtle.Font = (Font)xrLabel63.Font.Clone();
                 lTtle.WidthF = xrLabel71.WidthF;
-                lTtle.TextAlignment = xrLabel80.TextAlignment;
+                lTtle.TextAlignment = xrTitleLabel.TextAlignment;
                 lTtle.LocationF = new PointF(xrLabel70.LocationF.X + 280, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(lTtle);
                 XRLabel lTax = new XRLabel();
@@ -304,17 +304,17 @@ namespace QuateRio.View.Report
                 lTax.Text = "Tax";
                 lTax.Font = (Font)xrLabel63.Font.Clone();
                 lTax.WidthF = xrLabel70.WidthF;
-                lTax.TextAlignment = xrLabel80.TextAlignment;
+                lTax.TextAlignment = xrTitleLabel.TextAlignment;
                 lTax.LocationF = new PointF(xrLabel70.LocationF.X + 420, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
                 Detail.Controls.Add(lTax);
-                XRLabel lTotal = new XRLabel();
-                lTotal.Name = "Total";
-                lTotal.Text = "Total";
-                lTotal.Font = (Font)xrLabel63.Font.Clone();
-                lTotal.WidthF = xrLabel70.WidthF;
-                lTotal.TextAlignment = xrLabel80.TextAlignment;
-                lTotal.LocationF = new PointF(xrLabel70.LocationF.X + 540, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
-                Detail.Controls.Add(lTotal);
+                XRLabel lTotalHead = new XRLabel();
+                lTotalHead.Name = "Total";
+                lTotalHead.Text = "Total";
+                lTotalHead.Font = (Font)xrLabel63.Font.Clone();
+                lTotalHead.WidthF = xrLabel70.WidthF;
+                lTotalHead.TextAlignment = xrTitleLabel.TextAlignment;
+                lTotalHead.LocationF = new PointF(xrLabel70.LocationF.X + 540, xrLabel70.LocationF.Y + 30 + labelBlockOffset);
+                Detail.Controls.Add(lTotalHead);
             }
             //Label Control
             for (int i = 0; i < labelList.Count; i++)
