@@ -649,7 +649,7 @@ namespace QuateRio.View.Report
                 DevExpress.XtraReports.UI.XRLabel[] newModTax = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
                 DevExpress.XtraReports.UI.XRLabel[] newModTotal = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
 
-                DevExpress.XtraReports.UI.XRLine xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+                DevExpress.XtraReports.UI.XRLine labelLine = new DevExpress.XtraReports.UI.XRLine();
 
                 // Vertical step between label rows. Row i is placed at xrLabel70.Y + addlen + (i +
                 // 1) * rowHeight, so with xrLabel70 at Y 500 the first row lands at 555 and the
@@ -663,50 +663,50 @@ namespace QuateRio.View.Report
                     // The dotted rule goes 25 below xrLabel70, the section title 30 below, and the
                     // Sales, Tax and Total headings 35 below, all above the first row at addlen +
                     // rowHeight = 55.
-                    xrLine1.SizeF = new System.Drawing.SizeF(645, 7);
-                    xrLine1.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-                    xrLine1.LocationF = new System.Drawing.PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25);
+                    labelLine.SizeF = new System.Drawing.SizeF(645, 7);
+                    labelLine.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+                    labelLine.LocationF = new System.Drawing.PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25);
 
-                    Detail.Controls.Add(xrLine1);
+                    Detail.Controls.Add(labelLine);
 
-                    var xrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+                    var xrTitleLabel = new DevExpress.XtraReports.UI.XRLabel();
 
-                    xrLabel7.Name = "ReporLabelSales";
-                    xrLabel7.Text = "Report Label Sales";
-                    xrLabel7.WidthF = xrLabel70.WidthF;
-                    xrLabel7.TextAlignment = xrLabel70.TextAlignment;
-                    xrLabel7.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30);
-                    Detail.Controls.Add(xrLabel7);
+                    xrTitleLabel.Name = "ReporLabelSales";
+                    xrTitleLabel.Text = "Report Label Sales";
+                    xrTitleLabel.WidthF = xrLabel70.WidthF;
+                    xrTitleLabel.TextAlignment = xrLabel70.TextAlignment;
+                    xrTitleLabel.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 30);
+                    Detail.Controls.Add(xrTitleLabel);
 
-                    var xrLabel8 = new DevExpress.XtraReports.UI.XRLabel();
+                    var xrSalesHead = new DevExpress.XtraReports.UI.XRLabel();
 
-                    xrLabel8.Name = "Sales";
-                    xrLabel8.Text = "Sales";
-                    xrLabel8.WidthF = xrLabel71.WidthF;
-                    xrLabel8.TextAlignment = xrLabel7.TextAlignment;
-                    xrLabel8.LocationF = new PointF(xrLabel70.LocationF.X + 290, xrLabel70.LocationF.Y + 35);
+                    xrSalesHead.Name = "Sales";
+                    xrSalesHead.Text = "Sales";
+                    xrSalesHead.WidthF = xrLabel71.WidthF;
+                    xrSalesHead.TextAlignment = xrTitleLabel.TextAlignment;
+                    xrSalesHead.LocationF = new PointF(xrLabel70.LocationF.X + 290, xrLabel70.LocationF.Y + 35);
 
-                    Detail.Controls.Add(xrLabel8);
+                    Detail.Controls.Add(xrSalesHead);
 
-                    var xrLabel11 = new DevExpress.XtraReports.UI.XRLabel();
+                    var xrTaxHead = new DevExpress.XtraReports.UI.XRLabel();
 
-                    xrLabel11.Name = "Tax";
-                    xrLabel11.Text = "Tax";
-                    xrLabel11.WidthF = xrLabel70.WidthF;
-                    xrLabel11.TextAlignment = xrLabel7.TextAlignment;
-                    xrLabel11.LocationF = new PointF(xrLabel70.LocationF.X + 435, xrLabel70.LocationF.Y + 35);
+                    xrTaxHead.Name = "Tax";
+                    xrTaxHead.Text = "Tax";
+                    xrTaxHead.WidthF = xrLabel70.WidthF;
+                    xrTaxHead.TextAlignment = xrTitleLabel.TextAlignment;
+                    xrTaxHead.LocationF = new PointF(xrLabel70.LocationF.X + 435, xrLabel70.LocationF.Y + 35);
 
-                    Detail.Controls.Add(xrLabel11);
+                    Detail.Controls.Add(xrTaxHead);
 
-                    var xrLabel12 = new DevExpress.XtraReports.UI.XRLabel();
+                    var xrTotalHead = new DevExpress.XtraReports.UI.XRLabel();
 
-                    xrLabel12.Name = "Total";
-                    xrLabel12.Text = "Total";
-                    xrLabel12.WidthF = xrLabel70.WidthF;
-                    xrLabel12.TextAlignment = xrLabel7.TextAlignment;
-                    xrLabel12.LocationF = new PointF(xrLabel70.LocationF.X + 550, xrLabel70.LocationF.Y + 35);
+                    xrTotalHead.Name = "Total";
+                    xrTotalHead.Text = "Total";
+                    xrTotalHead.WidthF = xrLabel70.WidthF;
+                    xrTotalHead.TextAlignment = xrTitleLabel.TextAlignment;
+                    xrTotalHead.LocationF = new PointF(xrLabel70.LocationF.X + 550, xrLabel70.LocationF.Y + 35);
 
-                    Detail.Controls.Add(xrLabel12);
+                    Detail.Controls.Add(xrTotalHead);
                 }
 
                 // 报表上自定义调用设计好的 ModLabel 柱子填充数据
