@@ -202,20 +202,20 @@ namespace QuateRio.View.Report
             DevExpress.XtraReports.UI.XRLabel[] xrLabelAmount = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
             DevExpress.XtraReports.UI.XRLabel[] xrLabelAmountWithTax = new DevExpress.XtraReports.UI.XRLabel[labelList.Count];
 
-            DevExpress.XtraReports.UI.XRLine xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            DevExpress.XtraReports.UI.XRLine labelLine = new DevExpress.XtraReports.UI.XRLine();
             int xrLabelDistance = 25;
             int xrTitleDistance = 30;
 
             // With an empty list, neither the separator line nor the title is added.
             if (labelList.Count > 0)
             {
-                xrLine1.SizeF = new System.Drawing.SizeF(645, 7);
-                xrLine1.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+                labelLine.SizeF = new System.Drawing.SizeF(645, 7);
+                labelLine.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                 // Everything added below is placed relative to xrLabel70, so this must run after
                 // the Kinds move above. Here the dotted line sits at xrLabel70.Y + 30 - 25 + 20 =
                 // xrLabel70.Y + 25, and the title sits at xrLabel70.Y + 30.
-                xrLine1.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + xrTitleDistance - xrLabelDistance + 20);
-                Detail.Controls.Add(xrLine1);
+                labelLine.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + xrTitleDistance - xrLabelDistance + 20);
+                Detail.Controls.Add(labelLine);
 
                 //添加标题
                 DevExpress.XtraReports.UI.XRLabel xrlblReportLabel = new DevExpress.XtraReports.UI.XRLabel();

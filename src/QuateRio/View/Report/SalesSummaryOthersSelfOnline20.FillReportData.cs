@@ -330,7 +330,7 @@ namespace QuateRio.View.Report
             XRLabel[] xrlTax = new XRLabel[labelList.Count];
             XRLabel[] xrlTotalValue = new XRLabel[labelList.Count];
 
-            XRLine xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+            XRLine labelLine = new DevExpress.XtraReports.UI.XRLine();
 
             int gap = 25;
             int beginGap = 30;
@@ -339,13 +339,13 @@ namespace QuateRio.View.Report
             if (labelList.Count > 0)
             {
                 //Header : Label Sales / Sales / Tax / Total
-                xrLine1.SizeF = new System.Drawing.SizeF(645, 7);
-                xrLine1.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+                labelLine.SizeF = new System.Drawing.SizeF(645, 7);
+                labelLine.LineStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                 // Layout is relative to xrLabel70: dotted line at +25, titles at +30, row i at +30
                 // + (i+1)*25. With xrLabel70 at Y 440, the titles sit at 470 and the first two
                 // rows at 495 and 520.
-                xrLine1.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25);
-                Detail.Controls.Add(xrLine1);
+                labelLine.LocationF = new PointF(xrLabel70.LocationF.X, xrLabel70.LocationF.Y + 25);
+                Detail.Controls.Add(labelLine);
 
                 XRLabel xrrLabelSales = new DevExpress.XtraReports.UI.XRLabel();
                 xrrLabelSales.Name = "ReporLabelSales";
