@@ -195,16 +195,16 @@ namespace QuateRio.View.Report
 
                 orderID = "-1";
 
-                var depositCount = 0;
+                var lineNo = 0;
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     i = 0;
                     foreach (System.Data.DataRow r in dt.Tables[0].Rows)
                     {
-                        // depositCount counts every fetched line, including lines that add no row,
+                        // lineNo counts every fetched line, including lines that add no row,
                         // so the ID column can have gaps. It also labels the message boxes shown
                         // for lines that are skipped.
-                        depositCount++;
+                        lineNo++;
                         if (Convert.ToString(r["OrderID"]) != orderID)
                         {
                             orderID = Convert.ToString(r["OrderID"]);
@@ -248,7 +248,7 @@ namespace QuateRio.View.Report
                                             // shows 8.70.
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -279,7 +279,7 @@ namespace QuateRio.View.Report
                                             {
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -300,7 +300,7 @@ namespace QuateRio.View.Report
 
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -329,7 +329,7 @@ namespace QuateRio.View.Report
                                             {
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -351,7 +351,7 @@ namespace QuateRio.View.Report
 
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -380,7 +380,7 @@ namespace QuateRio.View.Report
                                         {
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -401,7 +401,7 @@ namespace QuateRio.View.Report
 
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -425,7 +425,7 @@ namespace QuateRio.View.Report
                                         {
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -447,7 +447,7 @@ namespace QuateRio.View.Report
 
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -472,7 +472,7 @@ namespace QuateRio.View.Report
                                     // The query still lets through orders whose only payment is
                                     // PaidCheck. Such an order has no cash, card or PaidOther1, so
                                     // each of its lines shows this message and adds no row.
-                                    System.Windows.Forms.MessageBox.Show(depositCount.ToString() + " : 0 0 0");
+                                    System.Windows.Forms.MessageBox.Show(lineNo.ToString() + " : 0 0 0");
                                 }
                                 else
                                 {
@@ -480,7 +480,7 @@ namespace QuateRio.View.Report
                                     {
                                         r_temp = new Report1
                                         {
-                                            Value30 = depositCount.ToString(), // 190923 
+                                            Value30 = lineNo.ToString(), // 190923 
                                             Date1 = Convert.ToDateTime(r["PaidDate"]),
                                             Value1 = Convert.ToString(r["OrderID"]),
                                             Value2 = Convert.ToString(r["PaidCash"]),
@@ -501,7 +501,7 @@ namespace QuateRio.View.Report
 
                                         r_temp = new Report1
                                         {
-                                            Value30 = depositCount.ToString(), // 190923 
+                                            Value30 = lineNo.ToString(), // 190923 
                                             Date1 = Convert.ToDateTime(r["PaidDate"]),
                                             Value1 = Convert.ToString(r["OrderID"]),
                                             Value2 = Convert.ToString(r["PaidCash"]),
@@ -525,7 +525,7 @@ namespace QuateRio.View.Report
                                 {
                                     r_temp = new Report1
                                     {
-                                        Value30 = depositCount.ToString(), // 190923 
+                                        Value30 = lineNo.ToString(), // 190923 
                                         Date1 = Convert.ToDateTime(r["PaidDate"]),
                                         Value1 = Convert.ToString(r["OrderID"]),
                                         Value2 = Convert.ToString(r["PaidCash"]),
@@ -546,7 +546,7 @@ namespace QuateRio.View.Report
 
                                     r_temp = new Report1
                                     {
-                                        Value30 = depositCount.ToString(), // 190923 
+                                        Value30 = lineNo.ToString(), // 190923 
                                         Date1 = Convert.ToDateTime(r["PaidDate"]),
                                         Value1 = Convert.ToString(r["OrderID"]),
                                         Value2 = Convert.ToString(r["PaidCash"]),
@@ -568,7 +568,7 @@ namespace QuateRio.View.Report
                             {
                                 // An order paid by both cash and card, with no PaidOther1, shows
                                 // this message once per line and adds no row.
-                                System.Windows.Forms.MessageBox.Show(depositCount.ToString() + " : 1 1 1");
+                                System.Windows.Forms.MessageBox.Show(lineNo.ToString() + " : 1 1 1");
                             }
 
                         }
@@ -588,7 +588,7 @@ namespace QuateRio.View.Report
                                         {
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -618,7 +618,7 @@ namespace QuateRio.View.Report
                                             {
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -639,7 +639,7 @@ namespace QuateRio.View.Report
                                                 orderAmount -= tempMenuAmount;
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -662,7 +662,7 @@ namespace QuateRio.View.Report
                                             {
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -683,7 +683,7 @@ namespace QuateRio.View.Report
                                                 orderAmount -= tempMenuAmount;
                                                 r_temp = new Report1
                                                 {
-                                                    Value30 = depositCount.ToString(), // 190923 
+                                                    Value30 = lineNo.ToString(), // 190923 
                                                     Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                     Value1 = Convert.ToString(r["OrderID"]),
                                                     Value2 = Convert.ToString(r["PaidCash"]),
@@ -717,7 +717,7 @@ namespace QuateRio.View.Report
                                         {
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -738,7 +738,7 @@ namespace QuateRio.View.Report
                                             orderAmount -= tempMenuAmount;
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -762,7 +762,7 @@ namespace QuateRio.View.Report
                                         {
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -783,7 +783,7 @@ namespace QuateRio.View.Report
                                             orderAmount -= tempMenuAmount;
                                             r_temp = new Report1
                                             {
-                                                Value30 = depositCount.ToString(), // 190923 
+                                                Value30 = lineNo.ToString(), // 190923 
                                                 Date1 = Convert.ToDateTime(r["PaidDate"]),
                                                 Value1 = Convert.ToString(r["OrderID"]),
                                                 Value2 = Convert.ToString(r["PaidCash"]),
@@ -806,7 +806,7 @@ namespace QuateRio.View.Report
                             {
                                 if (paidCard == 0)
                                 {
-                                    System.Windows.Forms.MessageBox.Show(depositCount.ToString() + " : 0 0 0 ");
+                                    System.Windows.Forms.MessageBox.Show(lineNo.ToString() + " : 0 0 0 ");
                                 }
                                 else
                                 {
@@ -814,7 +814,7 @@ namespace QuateRio.View.Report
                                     {
                                         r_temp = new Report1
                                         {
-                                            Value30 = depositCount.ToString(), // 190923 
+                                            Value30 = lineNo.ToString(), // 190923 
                                             Date1 = Convert.ToDateTime(r["PaidDate"]),
                                             Value1 = Convert.ToString(r["OrderID"]),
                                             Value2 = Convert.ToString(r["PaidCash"]),
@@ -834,7 +834,7 @@ namespace QuateRio.View.Report
                                         orderAmount -= tempMenuAmount;
                                         r_temp = new Report1
                                         {
-                                            Value30 = depositCount.ToString(), // 190923 
+                                            Value30 = lineNo.ToString(), // 190923 
                                             Date1 = Convert.ToDateTime(r["PaidDate"]),
                                             Value1 = Convert.ToString(r["OrderID"]),
                                             Value2 = Convert.ToString(r["PaidCash"]),
@@ -857,7 +857,7 @@ namespace QuateRio.View.Report
                                 {
                                     r_temp = new Report1
                                     {
-                                        Value30 = depositCount.ToString(), // 190923 
+                                        Value30 = lineNo.ToString(), // 190923 
                                         Date1 = Convert.ToDateTime(r["PaidDate"]),
                                         Value1 = Convert.ToString(r["OrderID"]),
                                         Value2 = Convert.ToString(r["PaidCash"]),
@@ -877,7 +877,7 @@ namespace QuateRio.View.Report
                                     orderAmount -= tempMenuAmount;
                                     r_temp = new Report1
                                     {
-                                        Value30 = depositCount.ToString(), // 190923 
+                                        Value30 = lineNo.ToString(), // 190923 
                                         Date1 = Convert.ToDateTime(r["PaidDate"]),
                                         Value1 = Convert.ToString(r["OrderID"]),
                                         Value2 = Convert.ToString(r["PaidCash"]),
@@ -897,7 +897,7 @@ namespace QuateRio.View.Report
                             }
                             else
                             {
-                                System.Windows.Forms.MessageBox.Show(depositCount.ToString() + " : 1 1 1 ");
+                                System.Windows.Forms.MessageBox.Show(lineNo.ToString() + " : 1 1 1 ");
                             }
 
 
