@@ -621,7 +621,7 @@ namespace QuateRio.View
                     {
                         // The level's IntExt2 holds the amount; for example, an entry with IntExt2
                         // 25 yields 25m.
-                        dReturnAmount = (decimal)itemDict.IntExt2;
+                        dReturnAmount = itemDict.IntExt2;
                         break;
                     }
                 }

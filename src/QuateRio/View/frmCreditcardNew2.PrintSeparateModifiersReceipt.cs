@@ -260,11 +260,11 @@ namespace QuateRio.View
                                     // split into a 2-column guest number and an 8-column amount,
                                     // so the line stays 42 wide. Amount = quantity × (price −
                                     // per-unit discount); for example 2 × (9.50 − 1.00) = 17.00.
-                                    itemStr += invoiceItem.GuestNoS.PadLeft(2, ' ') + ((decimal)invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + '\n';
+                                    itemStr += invoiceItem.GuestNoS.PadLeft(2, ' ') + (invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + '\n';
                                 }
                                 else
                                 {
-                                    itemStr += ((decimal)invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + '\n';
+                                    itemStr += (invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + '\n';
                                 }
                             }
                             else
@@ -303,11 +303,11 @@ namespace QuateRio.View
 
                                 if (Store.OrderByGuest == "1")
                                 {
-                                    itemStr += invoiceItem.GuestNoS.PadLeft(2, ' ') + ((decimal)invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + '\n';
+                                    itemStr += invoiceItem.GuestNoS.PadLeft(2, ' ') + (invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + '\n';
                                 }
                                 else
                                 {
-                                    itemStr += ((decimal)invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + '\n';
+                                    itemStr += (invoiceItem.Quantity * (invoiceItem.Price - invoiceItem.Discount)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + '\n';
                                 }
                             }
                             else

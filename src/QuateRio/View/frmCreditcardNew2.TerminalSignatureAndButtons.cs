@@ -38,10 +38,10 @@ namespace QuateRio.View
                 invoice.SOption4 = signFileNameTerminal;
                 // The signature spans y -10 to 70. Advancing by the initial 88 puts the heading at
                 // y 78, just below the image.
-                topMargin = (float)topMargin + (float)InnerCustomerLineHeight;
+                topMargin = topMargin + InnerCustomerLineHeight;
                 string Text = "MERCHANT COPY";
                 e.Graphics.DrawString(Text, fBold, myBrush, new RectangleF(leftMargin, topMargin, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                topMargin = topMargin + (float)e.Graphics.MeasureString(Text, fBold).Height;
+                topMargin = topMargin + e.Graphics.MeasureString(Text, fBold).Height;
                 Text = Common.Store.ThankYouMessage + Common.Store.ThankYouMessage2 + Common.Store.ThankYouMessage3;
                 // The thank-you block prints only when the three messages together are longer than
                 // two characters.
@@ -54,20 +54,20 @@ namespace QuateRio.View
                         // message gets a tall enough rectangle.
                         InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height;
                         e.Graphics.DrawString(Text, Printing.drawFontArial9Bold, myBrush, new RectangleF(leftMargin, topMargin + 8, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                        topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height + 2;
+                        topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height + 2;
                     }
                     else
                     {
                         Text = Common.Store.ThankYouMessage + Common.Store.ThankYouMessage2 + Common.Store.ThankYouMessage3;
                         InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height;
                         e.Graphics.DrawString(Text, Printing.drawFontArial9Regular, myBrush, new RectangleF(leftMargin, topMargin + 8, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                        topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height + 2;
+                        topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height + 2;
                     }
                 }
                 Text = ".";
                 InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height + 3;
                 e.Graphics.DrawString(Text, Printing.drawFontArial10Regular, myBrush, new RectangleF(leftMargin, topMargin + 20, CustomerLineHeight, InnerCustomerLineHeight), format2Left);
-                topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height;
+                topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height;
             }
             catch (Exception ex)
             {
@@ -102,13 +102,13 @@ namespace QuateRio.View
                 using (Image img = Image.FromFile(StrPath))
                     e.Graphics.DrawImage(img, leftMargin, topMargin, 270, 80);
                 invoice.SOption4 = signFileNameTerminal;
-                topMargin = (float)topMargin + (float)InnerCustomerLineHeight;
+                topMargin = topMargin + InnerCustomerLineHeight;
                 string Text = "APPROVED";
                 e.Graphics.DrawString(Text, fBold, myBrush, new RectangleF(leftMargin, topMargin, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                topMargin = topMargin + (float)e.Graphics.MeasureString(Text, fBold).Height;
+                topMargin = topMargin + e.Graphics.MeasureString(Text, fBold).Height;
                 Text = "CUSTOMER COPY";
                 e.Graphics.DrawString(Text, fBold, myBrush, new RectangleF(leftMargin, topMargin, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                topMargin = topMargin + (float)e.Graphics.MeasureString(Text, fBold).Height;
+                topMargin = topMargin + e.Graphics.MeasureString(Text, fBold).Height;
                 Text = Common.Store.ThankYouMessage + Common.Store.ThankYouMessage2 + Common.Store.ThankYouMessage3;
                 if (Text.Length > 2)
                 {
@@ -117,20 +117,20 @@ namespace QuateRio.View
                         Text = Common.Store.ThankYouMessage + Common.Store.ThankYouMessage2 + Common.Store.ThankYouMessage3;
                         InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height;
                         e.Graphics.DrawString(Text, Printing.drawFontArial9Bold, myBrush, new RectangleF(leftMargin, topMargin + 8, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                        topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height + 2;
+                        topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial9Bold, (int)CustomerLineHeight).Height + 2;
                     }
                     else
                     {
                         Text = Common.Store.ThankYouMessage + Common.Store.ThankYouMessage2 + Common.Store.ThankYouMessage3;
                         InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height;
                         e.Graphics.DrawString(Text, Printing.drawFontArial9Regular, myBrush, new RectangleF(leftMargin, topMargin + 8, CustomerLineHeight, InnerCustomerLineHeight), format2Center);
-                        topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height + 2;
+                        topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial9Regular, (int)CustomerLineHeight).Height + 2;
                     }
                 }
                 Text = ".";
                 InnerCustomerLineHeight = e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height + 3;
                 e.Graphics.DrawString(Text, Printing.drawFontArial10Regular, myBrush, new RectangleF(leftMargin, topMargin + 20, CustomerLineHeight, InnerCustomerLineHeight), format2Left);
-                topMargin = topMargin + (float)e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height;
+                topMargin = topMargin + e.Graphics.MeasureString(Text, Printing.drawFontArial10Regular, (int)CustomerLineHeight).Height;
             }
             catch (Exception ex)
             {

@@ -42,7 +42,7 @@ namespace QuateRio.View
 					Process[] processes = Process.GetProcesses();
 					// If the updater is already running, the report screen is not opened on this
 					// click.
-					for (int i = 0; i < (int)processes.Length; i++)
+					for (int i = 0; i < processes.Length; i++)
 					{
 						if (string.Equals(processes[i].ProcessName, Path.GetFileNameWithoutExtension(str), StringComparison.OrdinalIgnoreCase))
 						{
@@ -266,8 +266,8 @@ namespace QuateRio.View
 				winSCard.Connect(readerName);
 				byte[] command = new byte[] { 255, 202, 0, 0, 0 };
 				byte[] response = new byte[256];
-				int responseLength = (int)response.Length;
-				winSCard.Transmit(command, (int)command.Length, response, ref responseLength);
+				int responseLength = response.Length;
+				winSCard.Transmit(command, command.Length, response, ref responseLength);
 				// Only the first four response bytes are shown, whatever responseLength comes back
 				// as.
 				MessageBox.Show(string.Concat(new string[] { response[0].ToString(), ".", response[1].ToString(), ".", response[2].ToString(), ".", response[3].ToString() }));
@@ -355,7 +355,7 @@ namespace QuateRio.View
 							bool item = false;
 							// Rows past the end of the dot array print as blank, so the last
 							// stripe can run past the image height without throwing.
-							if (num1 < (int)dots.Length)
+							if (num1 < dots.Length)
 							{
 								item = dots[num1];
 							}
@@ -446,7 +446,7 @@ namespace QuateRio.View
 		public void WriteData(byte[] data)
 		{
 			// Writes are skipped without notice when no document has been started.
-			if (this._hprinter != IntPtr.Zero && !frmMainNew.WritePrinter(this._hprinter, data, (int)data.Length, out int num))
+			if (this._hprinter != IntPtr.Zero && !frmMainNew.WritePrinter(this._hprinter, data, data.Length, out int num))
 			{
 				MessageBox.Show("error");
 			}
@@ -482,7 +482,7 @@ namespace QuateRio.View
 				SqlServerDB _sqlServerDB = new SqlServerDB();
 				// Dates are concatenated as local DateTime strings. iFromDay and iToDay are day
 				// offsets from now and may be negative.
-				string str = string.Concat(new object[] { "Select * From orders where orderdate between '", DateTime.Now.AddDays((double)iFromDay), "' And '", DateTime.Now.AddDays((double)iToDay), "' And IOption5 = ", parSelfOrderID });
+				string str = string.Concat(new object[] { "Select * From orders where orderdate between '", DateTime.Now.AddDays(iFromDay), "' And '", DateTime.Now.AddDays(iToDay), "' And IOption5 = ", parSelfOrderID });
 				try
 				{
 					try
@@ -545,9 +545,9 @@ namespace QuateRio.View
 				httpWebRequest.ContentType = "application/json";
 				// ContentLength must equal the UTF-8 byte count, not the character count, or the
 				// request body is cut off or stalls.
-				httpWebRequest.ContentLength = (long)((int)bytes.Length);
+				httpWebRequest.ContentLength = bytes.Length;
 				Stream requestStream = httpWebRequest.GetRequestStream();
-				requestStream.Write(bytes, 0, (int)bytes.Length);
+				requestStream.Write(bytes, 0, bytes.Length);
 				requestStream.Close();
 				HttpWebResponse response = (HttpWebResponse)httpWebRequest.GetResponse();
 				response.ToString();

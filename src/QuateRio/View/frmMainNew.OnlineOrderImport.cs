@@ -150,7 +150,7 @@ namespace QuateRio.View
                             // Upcharge is the option cost per unit. For Spicy Tofu with quantity
                             // 2, price 33.22 and oprice 11: 33.22 - 11 * 2 = 11.22, then 11.22 / 2
                             // = 5.61.
-                            InvItem.Upcharge = InvItem.Subtotal - InvItem.Price * (decimal)InvItem.Quantity;
+                            InvItem.Upcharge = InvItem.Subtotal - InvItem.Price * InvItem.Quantity;
                             // A quantity of 0 makes this decimal division throw a
                             // DivideByZeroException.
                             InvItem.Upcharge = InvItem.Upcharge / InvItem.Quantity;
@@ -163,7 +163,7 @@ namespace QuateRio.View
                             // tax is a percent rate applied to the whole line and is not rounded
                             // here. For example, 10.99 at 10 gives 1.099, and 9.99 at 6.545 gives
                             // 0.6538455.
-                            InvItem.Tax1 = (decimal)InvItem.Subtotal * (((decimal)item.tax * 0.01M));
+                            InvItem.Tax1 = InvItem.Subtotal * (((decimal)item.tax * 0.01M));
                             InvItem.Tax2 = 0;
                             InvItem.Tax3 = 0;
                             InvItem.Tax = InvItem.Tax1;

@@ -89,9 +89,9 @@ namespace QuateRio.View
                     dateTime = dateTime;
                 } else {
                     if (remainder < 5) {
-                        dateTime = dateTime.AddMinutes((double)(5 - remainder));
+                        dateTime = dateTime.AddMinutes(5 - remainder);
                     } else {
-                        dateTime = dateTime.AddMinutes((double)(10 - remainder));
+                        dateTime = dateTime.AddMinutes(10 - remainder);
                     }
                 }
                 cboMinute.Text = dateTime.ToString("mm");

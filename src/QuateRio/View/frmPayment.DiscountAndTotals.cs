@@ -188,12 +188,12 @@ namespace QuateRio.View
 
                     pDiscount += i.Discount;
                     pUpcharge += i.Upcharge;
-                    subAmount += i.Price * (decimal)i.Quantity;
+                    subAmount += i.Price * i.Quantity;
 
                     pPaid += i.Balance;
 
 
-                    perSubtotal = i.Price * (decimal)i.Quantity + i.Upcharge - i.Discount;
+                    perSubtotal = i.Price * i.Quantity + i.Upcharge - i.Discount;
                     firstScanAmount = perSubtotal;
 
                     i.Subtotal = perSubtotal;
@@ -431,7 +431,7 @@ namespace QuateRio.View
             try
             {
                 // This is the taxable base for the line before the invoice discount.
-                result = (decimal)parInvoiceItem.Quantity * (parInvoiceItem.Price + parInvoiceItem.Upcharge - parInvoiceItem.Discount);
+                result = parInvoiceItem.Quantity * (parInvoiceItem.Price + parInvoiceItem.Upcharge - parInvoiceItem.Discount);
                 ServiceItem si;
                
                 if (parInvoiceItem.Kind == 11)

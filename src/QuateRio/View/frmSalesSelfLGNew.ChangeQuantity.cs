@@ -68,7 +68,7 @@ namespace QuateRio.View
                     invoiceItem.Price = currentItem.Price;
                     invoiceItem.BenefitAmount = currentItem.BenefitAmount;
                     // For example, price 4.50 and quantity 3 give a subtotal of 13.50.
-                    invoiceItem.Subtotal = invoiceItem.Price * (decimal)invoiceItem.Quantity;
+                    invoiceItem.Subtotal = invoiceItem.Price * invoiceItem.Quantity;
                 }
                 showVirtualInvoice(invoiceItemList, "Sales");
                 calculateTotal("Sales");

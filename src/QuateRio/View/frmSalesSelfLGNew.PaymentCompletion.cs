@@ -242,7 +242,7 @@ namespace QuateRio.View
                         // is Price * Quantity + Tax; for example 2 x 3.50 + 0.56 = 7.56.
                         if (this.invoice.SOption2 == "")
                         {
-                            item.PaidCard = (item.Price * (decimal)item.Quantity) + item.Tax;
+                            item.PaidCard = (item.Price * item.Quantity) + item.Tax;
                             item.C_Card = 1;
                             item.PaidOther1 = 0M;
                             item.C_Other1 = 0;
@@ -269,7 +269,7 @@ namespace QuateRio.View
                             {
                                 if (this.invoice.PaidOther2 > 0M)
                                 {
-                                    item.PaidOther2 = (item.Price * (decimal)item.Quantity) + item.Tax;
+                                    item.PaidOther2 = (item.Price * item.Quantity) + item.Tax;
                                     item.C_Other2 = 1;
                                     item.PaidCard = 0M;
                                     item.C_Card = 0;
@@ -278,7 +278,7 @@ namespace QuateRio.View
                                 }
                                 else if (this.invoice.PaidCard > 0M)
                                 {
-                                    item.PaidCard = (item.Price * (decimal)item.Quantity) + item.Tax;
+                                    item.PaidCard = (item.Price * item.Quantity) + item.Tax;
                                     item.C_Card = 1;
                                     item.PaidOther2 = 0M;
                                     item.C_Other2 = 0;
@@ -288,14 +288,14 @@ namespace QuateRio.View
                             }
                             else if (this.invoice.PaidOther2 > 0M)
                             {
-                                item.PaidOther2 = ((item.Price * (decimal)item.Quantity) + item.Tax) - item.PaidOther3;
+                                item.PaidOther2 = ((item.Price * item.Quantity) + item.Tax) - item.PaidOther3;
                                 item.C_Other2 = 1;
                                 item.PaidCard = 0M;
                                 item.C_Card = 0;
                             }
                             else if (this.invoice.PaidCard > 0M)
                             {
-                                item.PaidCard = ((item.Price * (decimal)item.Quantity) + item.Tax) - item.PaidOther3;
+                                item.PaidCard = ((item.Price * item.Quantity) + item.Tax) - item.PaidOther3;
                                 item.C_Card = 1;
                                 item.PaidOther2 = 0M;
                                 item.C_Other2 = 0;
@@ -317,14 +317,14 @@ namespace QuateRio.View
                             }
                             if (this.invoice.PaidOther2 > 0M)
                             {
-                                item.PaidOther2 = ((item.Price * (decimal)item.Quantity) - paidOther) + (item.Tax - num6);
+                                item.PaidOther2 = ((item.Price * item.Quantity) - paidOther) + (item.Tax - num6);
                                 item.C_Other2 = 1;
                                 item.PaidCard = 0M;
                                 item.C_Card = 0;
                             }
                             else if (this.invoice.PaidCard > 0M)
                             {
-                                item.PaidCard = ((item.Price * (decimal)item.Quantity) - paidOther) + (item.Tax - num6);
+                                item.PaidCard = ((item.Price * item.Quantity) - paidOther) + (item.Tax - num6);
                                 item.C_Card = 1;
                                 item.PaidOther2 = 0M;
                                 item.C_Other2 = 0;
@@ -332,7 +332,7 @@ namespace QuateRio.View
                         }
                         else if (this.invoice.PaidOther2 > 0M)
                         {
-                            item.PaidOther2 = (item.Price * (decimal)item.Quantity) + item.Tax;
+                            item.PaidOther2 = (item.Price * item.Quantity) + item.Tax;
                             item.C_Other2 = 1;
                             item.PaidOther1 = 0M;
                             item.C_Other1 = 0;
@@ -341,7 +341,7 @@ namespace QuateRio.View
                         }
                         else if (this.invoice.PaidCard > 0M)
                         {
-                            item.PaidCard = (item.Price * (decimal)item.Quantity) + item.Tax;
+                            item.PaidCard = (item.Price * item.Quantity) + item.Tax;
                             item.C_Card = 1;
                             item.PaidOther1 = 0M;
                             item.C_Other1 = 0;

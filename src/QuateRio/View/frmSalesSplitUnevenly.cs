@@ -469,7 +469,7 @@ namespace QuateRio.View
                     // is a tip at all.
                     if (invoice.PaidTip > 0) //12262016
                     {
-                        decimal tipAmount = (decimal)TipTotal;
+                        decimal tipAmount = TipTotal;
                         localInvoice.PaidTip = System.Math.Round((tipAmount * percent), 2);
                         // After the split, each check holds its tip as a fixed money amount, type
                         // 9.
@@ -774,7 +774,7 @@ namespace QuateRio.View
             }
             //Check Amount first
             decimal dTotal = 0;
-            decimal tempTipTotal = (decimal)TipTotal;
+            decimal tempTipTotal = TipTotal;
 
             for (int i = 0; i < Convert.ToInt16(this.btnHowMany.Text); i++)
             {
@@ -938,7 +938,7 @@ namespace QuateRio.View
             }
             //Check Amount first
             decimal dTotal = 0;
-            decimal tempTipTotal = (decimal)TipTotal;
+            decimal tempTipTotal = TipTotal;
             decimal tempTaxTotal = invoice.Tax;
             for (int i = 0; i < Convert.ToInt16(this.btnHowMany.Text); i++)
             {

@@ -376,7 +376,7 @@ namespace QuateRio.View
 
                 foreach (InvoiceItem item in parInvoiceItemList)
                 {
-                    decPrice += item.Price * (decimal)item.Quantity;
+                    decPrice += item.Price * item.Quantity;
                     decDiscount += item.Discount;
                     decTax += item.Tax;
                     decTax1 += item.Tax1;
