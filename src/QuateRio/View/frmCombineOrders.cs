@@ -167,7 +167,7 @@ namespace QuateRio.View
                     return (((x.OrderDate.Date == DateTime.Today) && (x.Status == 1)) && (x.SplitNo == 0)) && (x.SplitCount == 0);
                 })
                     orderby x.OrderDate, x.OrderNo, x.SplitNo
-                                                    select x).ToList<Invoice>();
+                                                    select x).ToList();
                 this.gcOrderHistory.DataSource = this.gridOrderHistoryinvoiceList;
                 // Leaves no row focused, so nothing looks selected until the user clicks.
                 this.gvOrderHistory.FocusInvalidRow();
@@ -211,13 +211,13 @@ namespace QuateRio.View
                     row = (Invoice)this.gvOrderHistory.GetRow(rowHandle);
                 }
                 int[] selectedRows = this.gvOrderHistory.GetSelectedRows();
-                if (selectedRows.Count<int>() > 0)
+                if (selectedRows.Count() > 0)
                 {
                     this.showSelectedInvoiceToHistoryGrid(row);
                 }
                 // With one row left selected, that row becomes the source, even if it had been the
                 // target before.
-                if (selectedRows.Count<int>() == 1)
+                if (selectedRows.Count() == 1)
                 {
                     row = (Invoice)this.gvOrderHistory.GetRow(selectedRows[0]);
                     this.showSelectedInvoiceToHistoryGrid(row);
@@ -226,7 +226,7 @@ namespace QuateRio.View
                     this.lblMessage.Text = "Combine Order #( " + row.OrderNo + " ) into Order #(     ).";
                     this.btnCombine.Enabled = false;
                 }
-                else if (selectedRows.Count<int>() == 2)
+                else if (selectedRows.Count() == 2)
                 {
                     // The row just clicked becomes the target. The source is whatever was stored
                     // while one row was selected.
@@ -239,7 +239,7 @@ namespace QuateRio.View
                     this.sTargetOrderID = this.targetInvoice.OrderID.ToString();
                     this.btnCombine.Enabled = true;
                 }
-                else if (selectedRows.Count<int>() == 0)
+                else if (selectedRows.Count() == 0)
                 {
                     this.sourceInvoice = new Invoice();
                     this.targetInvoice = new Invoice();

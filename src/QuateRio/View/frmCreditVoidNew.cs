@@ -595,7 +595,7 @@ namespace QuateRio.View
                 {
                     // The fields are read from a DeepClone of CCTransaction_Original rather than
                     // from the object the caller passed in.
-                    oldCCTransaction = Util.DeepClone<CCTransaction>(CCTransaction_Original);
+                    oldCCTransaction = Util.DeepClone(CCTransaction_Original);
 
                     refillAuthCode = oldCCTransaction.AuthCode;
                     refillOrderID = oldCCTransaction.OrderID;

@@ -735,7 +735,7 @@ namespace QuateRio.View
             try
             {
                 //When Kinds == 0 : : Auth   1: APPOved   -1: Not Apporved UNKnown  2: Capture  -2: Capture Pending 3: Void -3:VoidPendding
-                CCTransaction oldcc = Common.Util.DeepClone<CCTransaction>(CCTransaction_Original);
+                CCTransaction oldcc = Common.Util.DeepClone(CCTransaction_Original);
 
                 CCTransaction cc = new CCTransaction();
                 if (this.Type == 1)

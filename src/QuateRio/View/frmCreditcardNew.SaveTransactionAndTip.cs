@@ -538,7 +538,7 @@ namespace QuateRio.View
                     {
                         printCCReceipt_New(paymentResponseBackup);
                         // Receipt Print
-                        Util.receiptPrint_MultiLang(false, invoiceItemList.ToList<InvoiceItem>(), invoice, 0, false);
+                        Util.receiptPrint_MultiLang(false, invoiceItemList.ToList(), invoice, 0, false);
                     }
                 }
                 }

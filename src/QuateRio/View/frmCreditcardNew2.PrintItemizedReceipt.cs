@@ -202,12 +202,12 @@ namespace QuateRio.View
                             tmpContent = System.Text.RegularExpressions.Regex.Split(FoundDesc, "\\(\\$")[0];
 
                             // TrimEnd with an empty character array trims whitespace.
-                            trimContent = trimContent.TrimEnd(Array.Empty<char>());
+                            trimContent = trimContent.TrimEnd();
                             trimContent = trimContent.TrimEnd('\n');
                         }
                         else
                         {
-                            tmpContent = FoundDesc.TrimEnd(Array.Empty<char>()).TrimEnd('\n');
+                            tmpContent = FoundDesc.TrimEnd().TrimEnd('\n');
                             trimContent = "";
                         }
                     }
@@ -217,7 +217,7 @@ namespace QuateRio.View
                         var FoundDesc = System.Text.RegularExpressions.Regex.Split(tmpContent, "\\*\\* ");
                         markupContent = "** " + FoundDesc[1];
 
-                        tmpStr = FoundDesc[0].TrimEnd(Array.Empty<char>());
+                        tmpStr = FoundDesc[0].TrimEnd();
 
                         // A long name (over 34 characters) is split at "($". The price part
                         // becomes trimContent, which is printed under the item beside the markup
@@ -232,12 +232,12 @@ namespace QuateRio.View
 
                             tmpContent = y[0];
 
-                            trimContent = trimContent.TrimEnd(Array.Empty<char>());
+                            trimContent = trimContent.TrimEnd();
                             trimContent = trimContent.TrimEnd('\n');
                         }
                         else
                         {
-                            tmpContent = tmpStr.TrimEnd(Array.Empty<char>()).TrimEnd('\n');
+                            tmpContent = tmpStr.TrimEnd().TrimEnd('\n');
                             trimContent = "";
                         }
                     }
@@ -392,7 +392,7 @@ namespace QuateRio.View
                                         modifContent += tmpContent.Substring(0, 24).PadRight(26, ' ');
                                         if (modifier.Price > 0)
                                         {
-                                            modifContent = modifContent.TrimEnd(Array.Empty<char>());
+                                            modifContent = modifContent.TrimEnd();
                                             modifContent += ("  ($" + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")\n");
                                         }
                                         else
@@ -422,7 +422,7 @@ namespace QuateRio.View
                                         modifContent += tmpContent.PadRight(26, ' ');
                                         if (modifier.Price > 0)
                                         {
-                                            modifContent = modifContent.TrimEnd(Array.Empty<char>());
+                                            modifContent = modifContent.TrimEnd();
                                             modifContent += ("  ($" + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")\n");
                                         }
                                         else

@@ -174,19 +174,19 @@ namespace QuateRio.View
                         // merged first, then same modifiers, depending on the two store flags.
                         if (Store.CombineSameItemReceipt == "1")
                         {
-                            items = Common.Util.mergeItemList(Common.Util.DeepClone<InvoiceItem>(invoiceItemList.ToList<InvoiceItem>()));
+                            items = Common.Util.mergeItemList(Common.Util.DeepClone(invoiceItemList.ToList()));
                             if (Store.CombineSameModifiersReceipt == "1")
                             {
-                                items = Common.Util.mergeItemModifierList(Common.Util.DeepClone<InvoiceItem>(items.ToList<InvoiceItem>()));
+                                items = Common.Util.mergeItemModifierList(Common.Util.DeepClone(items.ToList()));
                             }
                         }
                         else if (Store.CombineSameModifiersReceipt == "1")
                         {
-                            items = Common.Util.mergeItemModifierList(Common.Util.DeepClone<InvoiceItem>(invoiceItemList.ToList<InvoiceItem>()));
+                            items = Common.Util.mergeItemModifierList(Common.Util.DeepClone(invoiceItemList.ToList()));
                         }
                         else
                         {
-                            items = Common.Util.DeepClone<InvoiceItem>(invoiceItemList.ToList<InvoiceItem>());
+                            items = Common.Util.DeepClone(invoiceItemList.ToList());
                         }
                         foreach (InvoiceItem invoiceItem in items)
                         {
@@ -309,7 +309,7 @@ namespace QuateRio.View
                                         itemLines += Common.Util.UnicodeSubstring(itemName, 27).PadRight(28 - partWideCount, ' ');
                                         // Notes whether the cut fell right after a space. If not,
                                         // the next row starts with "-" to show a broken word.
-                                        if (linePart.Last<char>() == ' ')
+                                        if (linePart.Last() == ' ')
                                         {
                                             endsWithSpace = true;
                                         }
@@ -351,7 +351,7 @@ namespace QuateRio.View
                                             partWidth = partBytes - partWideCount;
                                             itemLines = itemLines + Common.Util.UnicodeSubstring(itemName, 27).PadRight(28 - partWideCount, ' ') + "         \n";
                                         }
-                                        if (Common.Util.UnicodeSubstring(itemName, 27).Last<char>() == ' ')
+                                        if (Common.Util.UnicodeSubstring(itemName, 27).Last() == ' ')
                                         {
                                             endsWithSpace = true;
                                         }

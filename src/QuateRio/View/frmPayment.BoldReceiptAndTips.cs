@@ -181,7 +181,7 @@ namespace QuateRio.View
                                 str1 += str11.Substring(0, 27).PadRight(28, ' ');
                                 // flagSkip records whether the split fell on a space, so the next
                                 // line is not prefixed with a "-" continuation mark.
-                                if (str11.Substring(0, 27).Last<char>() == ' ')
+                                if (str11.Substring(0, 27).Last() == ' ')
                                     flagSkip = true;
                                 else
                                     flagSkip = false;
@@ -205,7 +205,7 @@ namespace QuateRio.View
                                 else
                                     str1 += str11.Substring(0, 27).PadRight(28, ' ') + "          \n";
 
-                                if (str11.Substring(0, 27).Last<char>() == ' ')
+                                if (str11.Substring(0, 27).Last() == ' ')
                                     flagSkip = true;
                                 else
                                     flagSkip = false;

@@ -652,8 +652,8 @@ namespace QuateRio.View
                 {
                     // Deep copies are handed to the background worker, so later changes to invoice
                     // or its items do not reach the data being uploaded.
-                    Invoice cloudInvoice = Util.DeepClone<Invoice>(invoice);
-                    List<InvoiceItem> cloudInvoiceItemList = Util.DeepClone<InvoiceItem>(invoiceItemList.ToList());
+                    Invoice cloudInvoice = Util.DeepClone(invoice);
+                    List<InvoiceItem> cloudInvoiceItemList = Util.DeepClone(invoiceItemList.ToList());
                     object[] cloudArgs = new object[] { cloudInvoice, cloudInvoiceItemList };
                     if (!cloudBGWorker_Order.IsBusy)
                     {

@@ -295,7 +295,7 @@ namespace QuateRio.View
                 // order number, then split number, which keeps the splits of one order next to
                 // each other in split order. Only invoices created today or later are kept, even
                 // though the query window runs from today to tomorrow.
-                return Common.Util.DeepClone(invoicelist.FindAll(x => x.CreateDate.Date >= DateTime.Today.AddDays(-000)).OrderBy(p => p.OrderDate).ThenBy(p => p.OrderNo).ThenBy(x => x.SplitNo).ToList<Invoice>());
+                return Common.Util.DeepClone(invoicelist.FindAll(x => x.CreateDate.Date >= DateTime.Today.AddDays(-000)).OrderBy(p => p.OrderDate).ThenBy(p => p.OrderNo).ThenBy(x => x.SplitNo).ToList());
             }
             catch (Exception ex) { MessageBox.Show(" getTodayOrdersList : " + ex.ToString()); }
 

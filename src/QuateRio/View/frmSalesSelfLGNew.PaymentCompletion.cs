@@ -362,9 +362,9 @@ namespace QuateRio.View
                     }
                     // Items with Kind 11 get a sales stock move (TrType 1) of their quantity. A
                     // move is sent to the cloud only after its local save succeeds.
-                    if (this.invoiceItemList.Where<InvoiceItem>(delegate (InvoiceItem x) {
+                    if (this.invoiceItemList.Where(delegate (InvoiceItem x) {
                         return x.Kind == 11;
-                    }).Count<InvoiceItem>() > 0)
+                    }).Count() > 0)
                     {
                         foreach (InvoiceItem item2 in this.invoiceItemList)
                         {
@@ -389,9 +389,9 @@ namespace QuateRio.View
                     }
                     // Items with IOption1 == 11 get a stock move carrying the line's DetailsID. An
                     // item that matches both this rule and the Kind rule gets two moves.
-                    if (this.invoiceItemList.Where<InvoiceItem>(delegate (InvoiceItem x) {
+                    if (this.invoiceItemList.Where(delegate (InvoiceItem x) {
                         return x.IOption1 == 11;
-                    }).Count<InvoiceItem>() > 0)
+                    }).Count() > 0)
                     {
                         foreach (InvoiceItem item3 in this.invoiceItemList)
                         {
@@ -435,7 +435,7 @@ namespace QuateRio.View
                         small.ShowSecond = 0x2332;
                         if (small.ShowDialog() == DialogResult.Yes)
                         {
-                            List<InvoiceItem> invoiceItemListPayAll = this.invoiceItemList.ToList<InvoiceItem>();
+                            List<InvoiceItem> invoiceItemListPayAll = this.invoiceItemList.ToList();
                             // The receipt gets its own copy of the item list, so later changes to
                             // invoiceItemList do not touch it.
                             global::QuateRio.Common.Util.receiptPrint_SeperatePrice_MultiLang_LG(false, invoiceItemListPayAll, this.invoice, 0M, false, this.ccTransaction);
@@ -444,8 +444,8 @@ namespace QuateRio.View
                     // Deep copies go to the background worker, so resetting the form for the next
                     // order cannot change data being sent. When the worker is already busy, this
                     // order is skipped and not queued.
-                    Invoice invoice = Util.DeepClone<Invoice>(this.invoice);
-                    List<InvoiceItem> list2 = Util.DeepClone<InvoiceItem>(this.invoiceItemList.ToList<InvoiceItem>());
+                    Invoice invoice = Util.DeepClone(this.invoice);
+                    List<InvoiceItem> list2 = Util.DeepClone(this.invoiceItemList.ToList());
                     object[] argument = new object[] { invoice, list2 };
                     if (!this.torrarexWorker_API.IsBusy)
                     {
@@ -486,11 +486,11 @@ namespace QuateRio.View
                         item.OrderEmp = this.PageCurrentEmployee.ID;
                         item.CustomerID = this.invoice.CustomerID;
                         
-                        item.Paid = this.payDetailsList.Last<PaymentDetails>().Paid - this.payDetailsList.Last<PaymentDetails>().Change;
-                        item.PayType = this.payDetailsList.Last<PaymentDetails>().PayType;
-                        item.CCTrID = this.payDetailsList.Last<PaymentDetails>().CCTrID;
+                        item.Paid = this.payDetailsList.Last().Paid - this.payDetailsList.Last().Change;
+                        item.PayType = this.payDetailsList.Last().PayType;
+                        item.CCTrID = this.payDetailsList.Last().CCTrID;
                         item.Void = false;
-                        item.Tendered = this.payDetailsList.Last<PaymentDetails>().Paid;
+                        item.Tendered = this.payDetailsList.Last().Paid;
                         item.Change = 0M;
                         item.Tip = this.invoice.PaidCardTip;
                         item.Balance = 0M;
@@ -644,8 +644,8 @@ namespace QuateRio.View
                     
                 if ((global::QuateRio.Common.Store.CloudStoreCode != "-1") && (global::QuateRio.Common.Store.CloudStoreCode != "") && (global::QuateRio.Common.Store.CloudStoreCode != "0"))
                 {
-                    Invoice inv = Util.DeepClone<Invoice>(this.invoice);
-                    List<InvoiceItem> its = Util.DeepClone<InvoiceItem>(this.invoiceItemList.ToList<InvoiceItem>());
+                    Invoice inv = Util.DeepClone(this.invoice);
+                    List<InvoiceItem> its = Util.DeepClone(this.invoiceItemList.ToList());
                     object[] argument = new object[] { inv, its };
                     if (!this.cloudBGWorker_Order.IsBusy)
                     {
