@@ -420,11 +420,11 @@ namespace QuateRio.View
             decimal dTax = 0;
             // Kind 5 keeps its stored Tax as tax 1 and gets nothing for taxes 2 and 3. No discount
             // or rate lookup is applied.
-            if (parInvoiceItem.Kind == 5 && parSort == "1")
+            if (parInvoiceItem.Kind == (int)KindOfData.Discount && parSort == "1")
             {
                 return parInvoiceItem.Tax;
             }
-            else if (parInvoiceItem.Kind == 5 && parSort != "1")
+            else if (parInvoiceItem.Kind == (int)KindOfData.Discount && parSort != "1")
             {
                 return 0;
             }
@@ -434,7 +434,7 @@ namespace QuateRio.View
                 result = parInvoiceItem.Quantity * (parInvoiceItem.Price + parInvoiceItem.Upcharge - parInvoiceItem.Discount);
                 ServiceItem si;
                
-                if (parInvoiceItem.Kind == 11)
+                if (parInvoiceItem.Kind == (int)KindOfData.InventoryItem)
                 {
                     // If IDs are duplicated, SingleOrDefault throws. The catch shows the error,
                     // and the method returns 0.

@@ -325,11 +325,11 @@ namespace QuateRio.View
                 }
 
                 // Inventory 1/19/2021 Change to background mode 
-                if (invoiceItemList.Where(x => x.Kind == 11).Count() > 0)
+                if (invoiceItemList.Where(x => x.Kind == (int)KindOfData.InventoryItem).Count() > 0)
                 {
                     foreach (var item in invoiceItemList)
                     {
-                        if (item.Kind == 11)
+                        if (item.Kind == (int)KindOfData.InventoryItem)
                         {
                             Inventory inv = new Inventory();
                             inv.MenuID = item.MenuID;

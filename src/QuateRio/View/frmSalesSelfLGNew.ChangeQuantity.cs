@@ -22,7 +22,7 @@ namespace QuateRio.View
                     invoiceItem = invoiceItemList.Last();
                     // Kind 11 lines are looked up in the inventory list with no modifiers. Other
                     // lines are looked up in the menu list.
-                    if (invoiceItem.Kind == 11)
+                    if (invoiceItem.Kind == (int)KindOfData.InventoryItem)
                     {
                         currentItem = inventoryItemList.FindLast(delegate (ServiceItem x) { return x.ID == invoiceItem.MenuID; });
                         currentInvoiceItemModifierList = null;
@@ -39,7 +39,7 @@ namespace QuateRio.View
                     // The grid row handle is used directly as the list index, so grid rows must
                     // stay in the same order as invoiceItemList.
                     invoiceItem = invoiceItemList[focusedRowHandle];
-                    if (invoiceItem.Kind == 11)
+                    if (invoiceItem.Kind == (int)KindOfData.InventoryItem)
                     {
                         currentItem = inventoryItemList.FindLast(delegate (ServiceItem x) { return x.ID == invoiceItem.MenuID; });
                         currentInvoiceItemModifierList = null;

@@ -363,18 +363,18 @@ namespace QuateRio.View
                     // Items with Kind 11 get a sales stock move (TrType 1) of their quantity. A
                     // move is sent to the cloud only after its local save succeeds.
                     if (this.invoiceItemList.Where(delegate (InvoiceItem x) {
-                        return x.Kind == 11;
+                        return x.Kind == (int)KindOfData.InventoryItem;
                     }).Count() > 0)
                     {
                         foreach (InvoiceItem item2 in this.invoiceItemList)
                         {
-                            if (item2.Kind == 11)
+                            if (item2.Kind == (int)KindOfData.InventoryItem)
                             {
                                 Inventory inventory = new Inventory();
                                 inventory.MenuID = item2.MenuID;
                                 inventory.OrderID = this.invoice.OrderID;
                                 inventory.TrDate = DateTime.Now;
-                                inventory.TrType = 1;
+                                inventory.TrType = (int)InventoryTransactionType.Sales;
                                 inventory.TrQty = item2.Quantity;
                                 if (!inventory.saveSalesInventoryToDB())
                                 {
@@ -402,7 +402,7 @@ namespace QuateRio.View
                                 inventory2.OrderID = this.invoice.OrderID;
                                 inventory2.OrderDetailsID = item3.DetailsID;
                                 inventory2.TrDate = DateTime.Now;
-                                inventory2.TrType = 1;
+                                inventory2.TrType = (int)InventoryTransactionType.Sales;
                                 inventory2.TrQty = item3.Quantity;
                                 if (!inventory2.saveSalesInventoryToDB())
                                 {
