@@ -29,22 +29,22 @@ namespace QuateRio.View
 		{
 			try
 			{
-				bool flag = false;
+				bool versionMismatch = false;
 				// An update is offered only when the version check fails and checkVersionAndUpdate
 				// also returns true.
 				if (!QuateRio.Common.Util.checkVersion())
 				{
-					flag = true;
+					versionMismatch = true;
 				}
-				if (flag && QuateRio.Common.Util.checkVersionAndUpdate())
+				if (versionMismatch && QuateRio.Common.Util.checkVersionAndUpdate())
 				{
-					string str = "C:\\update\\update.exe";
+					string updaterPath = "C:\\update\\update.exe";
 					Process[] processes = Process.GetProcesses();
 					// If the updater is already running, the report screen is not opened on this
 					// click.
 					for (int i = 0; i < processes.Length; i++)
 					{
-						if (string.Equals(processes[i].ProcessName, Path.GetFileNameWithoutExtension(str), StringComparison.OrdinalIgnoreCase))
+						if (string.Equals(processes[i].ProcessName, Path.GetFileNameWithoutExtension(updaterPath), StringComparison.OrdinalIgnoreCase))
 						{
 							return;
 						}
@@ -54,7 +54,7 @@ namespace QuateRio.View
 						WhatKinds = "Update",
 						Message = " SOFTWARE VERSION CONFLICT.  \n PLEASE UPDATE YOUR SOFTWARE or \n CONTACT YOUR SERVICE PROVIDER. "
 					}.ShowDialog();
-					Process.Start(str);
+					Process.Start(updaterPath);
 				}
 				QuateRio.Model.Employee employee = new QuateRio.Model.Employee();
 				if (!employee.GetEmployeeInfo(QuateRio.Common.Global.pos.employeeList, QuateRio.Common.Global.pos.employeeListWithInactive))
@@ -290,24 +290,24 @@ namespace QuateRio.View
 		{
 			using (Bitmap bitmap = (Bitmap)System.Drawing.Image.FromFile(bmpFileName))
 			{
-				int num = 0;
+				int dotIndex = 0;
 				// Scale factor that brings the width to 150 pixels. A 600-wide image gives 0.25,
 				// so a 400-high image samples 100 rows.
-				double num1 = 150d / bitmap.Width;
-				int height = (int)(bitmap.Height * num1);
-				int width = (int)(bitmap.Width * num1);
+				double scale = 150d / bitmap.Width;
+				int height = (int)(bitmap.Height * scale);
+				int width = (int)(bitmap.Width * scale);
 				BitArray bitArray = new BitArray(height * width);
 				for (int i = 0; i < height; i++)
 				{
 					for (int j = 0; j < width; j++)
 					{
-						Color pixel = bitmap.GetPixel((int)(j / num1), (int)(i / num1));
+						Color pixel = bitmap.GetPixel((int)(j / scale), (int)(i / scale));
 						// Luminance uses 0.3/0.59/0.11 weights. For example, (200,100,50) gives
 						// 60+59+5.5, which truncates to 124. That is below 127, so the pixel
 						// prints as a dot.
 						int r = (int)(pixel.R * 0.3 + pixel.G * 0.59 + pixel.B * 0.11);
-						bitArray[num] = r < 127;
-						num++;
+						bitArray[dotIndex] = r < 127;
+						dotIndex++;
 					}
 				}
 				return new BitmapData()
@@ -345,25 +345,25 @@ namespace QuateRio.View
 				{
 					for (int j = 0; j < 3; j++)
 					{
-						byte num = 0;
+						byte columnByte = 0;
 						for (int k = 0; k < 8; k++)
 						{
 							// The dot index is row times Width plus column, where row is (stripe/8
 							// + j)*8 + k. For example, at stripe 24, j=1, k=2 the row is 34, so
 							// the index is 34*Width + i.
-							int num1 = ((height / 8 + j) * 8 + k) * bitmapDatum.Width + i;
+							int dotIndex = ((height / 8 + j) * 8 + k) * bitmapDatum.Width + i;
 							bool item = false;
 							// Rows past the end of the dot array print as blank, so the last
 							// stripe can run past the image height without throwing.
-							if (num1 < dots.Length)
+							if (dotIndex < dots.Length)
 							{
-								item = dots[num1];
+								item = dots[dotIndex];
 							}
 							// The bit for k=0 lands in the most significant bit, so the top row of
 							// each 8-row group is bit 7 of its byte.
-							num = (byte)(num | (byte)((item ? 1 : 0) << ((7 - k) & 31)));
+							columnByte = (byte)(columnByte | (byte)((item ? 1 : 0) << ((7 - k) & 31)));
 						}
-						bw.Write(num);
+						bw.Write(columnByte);
 					}
 				}
 				height = height + 24;
@@ -456,13 +456,13 @@ namespace QuateRio.View
 		{
 			try
 			{
-				string str = string.Concat("ftp://", QuateRio.Common.Store.CloudServer, "/chowly_images/samplestore/test.png");
-				FtpWebRequest creditcard = (FtpWebRequest)WebRequest.Create(str);
-				creditcard.Method = "STOR";
-				creditcard.Credentials = new NetworkCredential("dev@mail.example", "YOUR_FTP_PASSWORD");
+				string url = string.Concat("ftp://", QuateRio.Common.Store.CloudServer, "/chowly_images/samplestore/test.png");
+				FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(url);
+				ftpRequest.Method = "STOR";
+				ftpRequest.Credentials = new NetworkCredential("dev@mail.example", "YOUR_FTP_PASSWORD");
 				using (FileStream fileStream = File.Open("C:\\Users\\user\\Desktop\\test.png", FileMode.Open, FileAccess.Read))
 				{
-					using (Stream requestStream = creditcard.GetRequestStream())
+					using (Stream requestStream = ftpRequest.GetRequestStream())
 					{
 						await fileStream.CopyToAsync(requestStream);
 					}
@@ -476,13 +476,13 @@ namespace QuateRio.View
 
 		private bool checkIfExisted(int parSelfOrderID, int iFromDay, int iToDay)
 		{
-			bool flag = false;
+			bool exists = false;
 			try
 			{
 				SqlServerDB _sqlServerDB = new SqlServerDB();
 				// Dates are concatenated as local DateTime strings. iFromDay and iToDay are day
 				// offsets from now and may be negative.
-				string str = string.Concat(new object[] { "Select * From orders where orderdate between '", DateTime.Now.AddDays(iFromDay), "' And '", DateTime.Now.AddDays(iToDay), "' And IOption5 = ", parSelfOrderID });
+				string query = string.Concat(new object[] { "Select * From orders where orderdate between '", DateTime.Now.AddDays(iFromDay), "' And '", DateTime.Now.AddDays(iToDay), "' And IOption5 = ", parSelfOrderID });
 				try
 				{
 					try
@@ -490,9 +490,9 @@ namespace QuateRio.View
 						if (_sqlServerDB.DbConnect())
 						{
 							_sqlServerDB.DbOpen();
-							if (_sqlServerDB.DbCommand(str))
+							if (_sqlServerDB.DbCommand(query))
 							{
-								flag = (_sqlServerDB.DbExecuteReader().HasRows ? true : false);
+								exists = (_sqlServerDB.DbExecuteReader().HasRows ? true : false);
 							}
 						}
 					}
@@ -512,7 +512,7 @@ namespace QuateRio.View
 			{
 				MessageBox.Show(exception1.ToString());
 			}
-			return flag;
+			return exists;
 		}
 
 		private void simpleButton1_Click(object sender, EventArgs e)
@@ -525,21 +525,21 @@ namespace QuateRio.View
 
 		private bool readAndSubmit_selforderReport()
 		{
-			bool flag = false;
-			bool flag1 = false;
+			bool submitted = false;
+			bool errorResult = false;
 			try
 			{
 				ServicePointManager.Expect100Continue = true;
 				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(string.Concat("http://", QuateRio.Common.Store.CloudServer, "/selforder/api/report.php"));
-				string str = "2020-04-08";
-				string str1 = "2020-04-30";
-				string str2 = JsonConvert.SerializeObject(new Body_Request()
+				string startDate = "2020-04-08";
+				string endDate = "2020-04-30";
+				string json = JsonConvert.SerializeObject(new Body_Request()
 				{
-					dateStart = str,
-					dateEnd = str1
+					dateStart = startDate,
+					dateEnd = endDate
 				});
-				MessageBox.Show(str2);
-				byte[] bytes = (new UTF8Encoding()).GetBytes(str2);
+				MessageBox.Show(json);
+				byte[] bytes = (new UTF8Encoding()).GetBytes(json);
 				httpWebRequest.ProtocolVersion = HttpVersion.Version11;
 				httpWebRequest.Method = "POST";
 				httpWebRequest.ContentType = "application/json";
@@ -552,26 +552,25 @@ namespace QuateRio.View
 				HttpWebResponse response = (HttpWebResponse)httpWebRequest.GetResponse();
 				response.ToString();
 				StreamReader streamReader = new StreamReader(response.GetResponseStream());
-				string str3 = "";
-				// The response is read line by line into str3 with the line breaks removed.
+				string responseText = "";
+				// The response is read line by line into responseText with the line breaks removed.
 				while (true)
 				{
-					string str4 = streamReader.ReadLine();
-					string str5 = str4;
-					if (str4 == null)
+					string line = streamReader.ReadLine();
+					if (line == null)
 					{
 						break;
 					}
-					str3 = string.Concat(str3, str5);
+					responseText = string.Concat(responseText, line);
 				}
-				flag = true;
+				submitted = true;
 			}
-			catch (WebException response1)
+			catch (WebException webException)
 			{
 				// A WebException with no response, such as a DNS failure, gives a null Response
 				// here.
-				if (response1.Response != null)
-				using (WebResponse webResponse = response1.Response)
+				if (webException.Response != null)
+				using (WebResponse webResponse = webException.Response)
 				{
 					HttpWebResponse response = (HttpWebResponse)webResponse;
 					Console.WriteLine("Error code: {0}", response.StatusCode);
@@ -583,10 +582,10 @@ namespace QuateRio.View
 						}
 					}
 				}
-				// flag1 is never set, so any web error returns false.
-				flag = flag1;
+				// errorResult is never set, so any web error returns false.
+				submitted = errorResult;
 			}
-			return flag;
+			return submitted;
 		}
 	}
 }
