@@ -388,8 +388,7 @@ namespace QuateRio.View
 					frmMainNew.RenderLogo(binaryWriter, fileName);
 					binaryWriter.Flush();
 					// The writer is flushed before ToArray so buffered bytes are included.
-					byte[] array = memoryStream.ToArray();
-					return array;
+					return memoryStream.ToArray();
 				}
 			}
 		}
@@ -492,7 +491,7 @@ namespace QuateRio.View
 							_sqlServerDB.DbOpen();
 							if (_sqlServerDB.DbCommand(query))
 							{
-								exists = (_sqlServerDB.DbExecuteReader().HasRows ? true : false);
+								exists = _sqlServerDB.DbExecuteReader().HasRows;
 							}
 						}
 					}
