@@ -151,12 +151,12 @@ namespace QuateRio.View
             try
             {
                 QuateRio.Model.Employee employee = new QuateRio.Model.Employee();
-                int num = 0;
+                int employeesSeen = 0;
                 foreach (QuateRio.Model.Employee employee2 in global::QuateRio.Common.Global.pos.employeeList)
                 {
                     // The first entry seeds the running maximum, so a list whose levels are all
                     // negative still yields a real employee rather than the blank one.
-                    if (num == 0)
+                    if (employeesSeen == 0)
                     {
                         employee = employee2;
                     }
@@ -164,7 +164,7 @@ namespace QuateRio.View
                     {
                         employee = employee2;
                     }
-                    num++;
+                    employeesSeen++;
                 }
                 this.PageCurrentEmployee = employee;
             }
@@ -309,22 +309,22 @@ namespace QuateRio.View
                             // Deposit 0.10 gives PaidOther1 = 3.10 and the remainder (5 - 3) +
                             // (0.40 - 0.10) = 2.30.
                             decimal paidOther = item.PaidOther1;
-                            decimal num6 = 0M;
+                            decimal depositMoved = 0M;
                             if (item.Tax > 0M)
                             {
-                                num6 = item.DepositAmount;
-                                item.PaidOther1 += num6;
+                                depositMoved = item.DepositAmount;
+                                item.PaidOther1 += depositMoved;
                             }
                             if (this.invoice.PaidOther2 > 0M)
                             {
-                                item.PaidOther2 = ((item.Price * item.Quantity) - paidOther) + (item.Tax - num6);
+                                item.PaidOther2 = ((item.Price * item.Quantity) - paidOther) + (item.Tax - depositMoved);
                                 item.C_Other2 = 1;
                                 item.PaidCard = 0M;
                                 item.C_Card = 0;
                             }
                             else if (this.invoice.PaidCard > 0M)
                             {
-                                item.PaidCard = ((item.Price * item.Quantity) - paidOther) + (item.Tax - num6);
+                                item.PaidCard = ((item.Price * item.Quantity) - paidOther) + (item.Tax - depositMoved);
                                 item.C_Card = 1;
                                 item.PaidOther2 = 0M;
                                 item.C_Other2 = 0;
@@ -354,10 +354,10 @@ namespace QuateRio.View
                         item.DetailsID = Guid.NewGuid();
                         item.OrderID = this.invoice.OrderID;
                         item.CreateDate = this.invoice.CreateDate;
-                        string str3 = item.saveInvoiceItemsToDB(0);
-                        if (str3 != "0")
+                        string saveResult = item.saveInvoiceItemsToDB(0);
+                        if (saveResult != "0")
                         {
-                            MessageBox.Show(str3);
+                            MessageBox.Show(saveResult);
                         }
                     }
                     // Items with Kind 11 get a sales stock move (TrType 1) of their quantity. A
@@ -445,8 +445,8 @@ namespace QuateRio.View
                     // order cannot change data being sent. When the worker is already busy, this
                     // order is skipped and not queued.
                     Invoice invoice = Util.DeepClone(this.invoice);
-                    List<InvoiceItem> list2 = Util.DeepClone(this.invoiceItemList.ToList());
-                    object[] argument = new object[] { invoice, list2 };
+                    List<InvoiceItem> itemsCopy = Util.DeepClone(this.invoiceItemList.ToList());
+                    object[] argument = new object[] { invoice, itemsCopy };
                     if (!this.torrarexWorker_API.IsBusy)
                     {
                         this.torrarexWorker_API.RunWorkerAsync(argument);
