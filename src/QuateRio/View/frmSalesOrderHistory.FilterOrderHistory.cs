@@ -25,13 +25,13 @@ namespace QuateRio.View
             List<Invoice> list = new List<Invoice>();
             List<Invoice> list2 = new List<Invoice>();
             int focusedRowHandle = -1;
-            int num = 0;
+            int rowIndex = 0;
             string payStatus = "ALL";
-            string text = "ALL";
+            string payType = "ALL";
             string orderType = "ALL";
             string orderEmployee = "ALL";
             string orderStation = "ALL";
-            string text2 = "ALL";
+            string doneStatus = "ALL";
             // Both grids are cleared first. If any of the checks below return early, the screen
             // shows empty grids rather than stale results.
             gcOrderHistory.DataSource = null;
@@ -77,7 +77,7 @@ namespace QuateRio.View
 
             if (cboPayTypeOrderHistory.Text != "ALL")
             {
-                text = cboPayTypeOrderHistory.Text;
+                payType = cboPayTypeOrderHistory.Text;
             }
 
             if (cboOrderTypeFilter.Text != "ALL")
@@ -92,7 +92,7 @@ namespace QuateRio.View
 
             if (cboDone.Text != "ALL")
             {
-                text2 = cboDone.Text;
+                doneStatus = cboDone.Text;
             }
 
             try
@@ -105,7 +105,7 @@ namespace QuateRio.View
                 list3 = list3.FindAll((Invoice x) => x.StationID < 8900000 && x.Status == 2 && x.SOption2.Contains("!@#"));
                 // This fast path skips the filter chain when those five combos are all "ALL" and
                 // cboDone picks neither DONE nor UNDONE (it has no selection while disabled).
-                if (payStatus == "ALL" && text == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL" && text2 != "DONE" && text2 != "UNDONE")
+                if (payStatus == "ALL" && payType == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL" && doneStatus != "DONE" && doneStatus != "UNDONE")
                 {
                     list3 = list3.OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                     list3 = list3.FindAll((Invoice x) => x.SplitCount == 0).ToList();
@@ -126,7 +126,7 @@ namespace QuateRio.View
                     gcOrderHistory.DataSource = list2;
                     gvOrderHistory.ClearSelection();
                     focusedRowHandle = -1;
-                    num = 0;
+                    rowIndex = 0;
                     // The focused-row refresh runs only when an order was clicked before. If that
                     // order has since been filtered out, focusedRowHandle stays -1 and the grid is
                     // left with no row selected.
@@ -139,11 +139,11 @@ namespace QuateRio.View
                             // gives focusedRowHandle = 2.
                             if (item2.OrderID.ToString() == clickedOrderid)
                             {
-                                focusedRowHandle = num;
+                                focusedRowHandle = rowIndex;
                                 break;
                             }
 
-                            num++;
+                            rowIndex++;
                         }
 
                         // The focused row is set before gvOrderHistoryClicked runs, so the handler
@@ -168,9 +168,9 @@ namespace QuateRio.View
                     list3 = list3.FindAll((Invoice x) => x.StatusH.Contains(payStatus)).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                 }
 
-                if (text != "ALL")
+                if (payType != "ALL")
                 {
-                    switch (text)
+                    switch (payType)
                     {
                         case "Cash":
                             list3 = list3.FindAll((Invoice x) => x.PaidCash > 0m).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
@@ -193,7 +193,7 @@ namespace QuateRio.View
                         default:
                             // Pay type names not listed in these cases are filtered by
                             // getCustomPayHistory.
-                            list3 = getCustomPayHistory(list3, text);
+                            list3 = getCustomPayHistory(list3, payType);
                             break;
                     }
                 }
@@ -271,15 +271,15 @@ namespace QuateRio.View
                     list3 = list3.FindAll((Invoice x) => x.StationID.ToString() == orderStation).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                 }
 
-                if (text2 != "ALL")
+                if (doneStatus != "ALL")
                 {
-                    if (text2 == "DONE")
+                    if (doneStatus == "DONE")
                     {
                         // BOption2 set to true counts as DONE. Any cboDone text other than DONE or
                         // UNDONE leaves the list unfiltered.
                         list3 = list3.FindAll((Invoice x) => x.BOption2).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                     }
-                    else if (text2 == "UNDONE")
+                    else if (doneStatus == "UNDONE")
                     {
                         list3 = list3.FindAll((Invoice x) => !x.BOption2).OrderBy((Invoice p) => p.CreateDate).ThenBy((Invoice p) => p.OrderNo).ToList();
                     }
@@ -303,16 +303,16 @@ namespace QuateRio.View
                 gcOrderHistory.DataSource = list2;
                 gvOrderHistory.ClearSelection();
                 focusedRowHandle = -1;
-                num = 0;
+                rowIndex = 0;
                 foreach (Invoice item4 in list2)
                 {
                     if (item4.OrderID.ToString() == clickedOrderid)
                     {
-                        focusedRowHandle = num;
+                        focusedRowHandle = rowIndex;
                         break;
                     }
 
-                    num++;
+                    rowIndex++;
                 }
 
                 // Unlike the fast path, this branch does not set FocusedRowHandle or call
