@@ -144,7 +144,7 @@ namespace QuateRio.View
                 this.CSN_Number = "";
                 this.CustomerName = "";
                 this.Balance = "";
-                int num = 0;
+                int scanAttempts = 0;
                 // Up to three scans are offered. Cancel ends the action, -1111 ends it without a
                 // message, and 1000 takes Result as the CSN. Any other code offers the next scan.
                 for (int i = 0; i < 3; i++)
@@ -171,9 +171,9 @@ namespace QuateRio.View
                         this.CSN_Number = frmSalesSelfScanIDCard.Result;
                         break;
                     }
-                    num = i + 1;
+                    scanAttempts = i + 1;
                 }
-                if (num == 4)
+                if (scanAttempts == 4)
                 {
                     return;
                 }
@@ -267,7 +267,7 @@ namespace QuateRio.View
                 this.CSN_Number = "";
                 this.Name = "";
                 this.Balance = "";
-                int num = 0;
+                int scanAttempts = 0;
                 for (int i = 0; i < 3; i++)
                 {
                     frmSalesSelfScanIDCard frmSalesSelfScanIDCard = new frmSalesSelfScanIDCard();
@@ -289,9 +289,9 @@ namespace QuateRio.View
                         this.CSN_Number = frmSalesSelfScanIDCard.Result;
                         break;
                     }
-                    num = i + 1;
+                    scanAttempts = i + 1;
                 }
-                if (num == 4)
+                if (scanAttempts == 4)
                 {
                     return;
                 }
@@ -465,7 +465,7 @@ namespace QuateRio.View
         {
             string str = "     ";
             string str2 = "     ";
-            string str3 = "";
+            string receiptText = "";
             // Printing is skipped entirely when no receipt printer is configured. A configured
             // printer that fails the check shows a warning instead.
             if (StationSetting.ReceiptPrinter == "None")
@@ -474,45 +474,45 @@ namespace QuateRio.View
             }
             try
             {
-                str3 = str3 + ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + Util.reorganizedBusinessName() + "\n";
-                str3 = str3 + ESCph.escBigCharOff + "" + "\n";
-                str3 = str3 + ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
-                str3 += "\n";
-                str3 = str3 + ESCph.escClear + ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + str2 + "\n";
-                str3 = str3 + ESCph.escLeft + " Customer : " + parCustomerName + "\n";
+                receiptText = receiptText + ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + Util.reorganizedBusinessName() + "\n";
+                receiptText = receiptText + ESCph.escBigCharOff + "" + "\n";
+                receiptText = receiptText + ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
+                receiptText += "\n";
+                receiptText = receiptText + ESCph.escClear + ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + str2 + "\n";
+                receiptText = receiptText + ESCph.escLeft + " Customer : " + parCustomerName + "\n";
                 // CSN must be at least five characters long, or Substring throws. The receipt
                 // shows everything after the first five characters followed by five asterisks. For
                 // example, a 12-character CSN prints its last 7 characters and "*****".
-                str3 = str3 + ESCph.escLeft + " No : " + this.currentCompanyMember.CSN.Substring(5) + "*****\n";
-                str3 += "------------------------------------------\n\n";
+                receiptText = receiptText + ESCph.escLeft + " No : " + this.currentCompanyMember.CSN.Substring(5) + "*****\n";
+                receiptText += "------------------------------------------\n\n";
                 // PadLeft(10) right-aligns each amount in a ten-character column, so "$32.50"
                 // prints as four spaces and "$32.50".
-                str3 = str3 + ESCph.escEmpOn + ESCph.escRight + str + "Previous Bal : " + parBefore.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                str3 = str3 + ESCph.escEmpOn + ESCph.escRight + str + "Refilled : " + parCharged.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
-                str3 = str3 + ESCph.escEmpOn + ESCph.escRight + str + "New Bal : " + (parBefore + parCharged).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
+                receiptText = receiptText + ESCph.escEmpOn + ESCph.escRight + str + "Previous Bal : " + parBefore.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
+                receiptText = receiptText + ESCph.escEmpOn + ESCph.escRight + str + "Refilled : " + parCharged.ToString("C", Util.minusFormat).PadLeft(10) + "\n";
+                receiptText = receiptText + ESCph.escEmpOn + ESCph.escRight + str + "New Bal : " + (parBefore + parCharged).ToString("C", Util.minusFormat).PadLeft(10) + "\n\n";
                 if (Store.BoldThankYouMessage == "0")
                 {
-                    str3 = str3 + ESCph.escBigCharOff + ESCph.escLeft + Store.ThankYouMessage + Store.ThankYouMessage2 + Store.ThankYouMessage3 + "\n\n";
+                    receiptText = receiptText + ESCph.escBigCharOff + ESCph.escLeft + Store.ThankYouMessage + Store.ThankYouMessage2 + Store.ThankYouMessage3 + "\n\n";
                 }
                 else
                 {
-                    str3 = str3 + ESCph.escBigCharOff + ESCph.escEmpOn + ESCph.escLeft + Store.ThankYouMessage + Store.ThankYouMessage2 + Store.ThankYouMessage3 + "\n\n";
+                    receiptText = receiptText + ESCph.escBigCharOff + ESCph.escEmpOn + ESCph.escLeft + Store.ThankYouMessage + Store.ThankYouMessage2 + Store.ThankYouMessage3 + "\n\n";
                 }
-                str3 += ESCph.escClear;
-                str3 += "\n";
+                receiptText += ESCph.escClear;
+                receiptText += "\n";
                 if (Util.checkIfPrinter(StationSetting.ReceiptPrinter))
                 {
                     // With ForceCutPrinter the cut command travels in the same print string.
                     // Otherwise the text is sent first and a separate partial cut follows.
                     if (StationSetting.ForceCutPrinter)
                     {
-                        str3 = str3 + ESCph.escClear + ESCph.escCutPaperAfterFeed;
-                        str3 += "\n\n\n";
-                        ESCph.PrintString(StationSetting.ReceiptPrinter, str3);
+                        receiptText = receiptText + ESCph.escClear + ESCph.escCutPaperAfterFeed;
+                        receiptText += "\n\n\n";
+                        ESCph.PrintString(StationSetting.ReceiptPrinter, receiptText);
                     }
                     else
                     {
-                        ESCph.PrintString(StationSetting.ReceiptPrinter, str3);
+                        ESCph.PrintString(StationSetting.ReceiptPrinter, receiptText);
                         ESCph.PartialCut(StationSetting.ReceiptPrinter, 50);
                     }
                 }
@@ -592,7 +592,7 @@ namespace QuateRio.View
                 this.CSN_Number = "";
                 this.Name = "";
                 this.Balance = "";
-                int num = 0;
+                int scanAttempts = 0;
                 frmSalesSelfChargingCash frmSalesSelfChargingCash;
                 for (int i = 0; i < 3; i++)
                 {
@@ -615,9 +615,9 @@ namespace QuateRio.View
                         this.CSN_Number = frmSalesSelfScanIDCard.Result;
                         break;
                     }
-                    num = i + 1;
+                    scanAttempts = i + 1;
                 }
-                if (num == 4)
+                if (scanAttempts == 4)
                 {
                     return;
                 }
