@@ -108,14 +108,14 @@ namespace QuateRio.View
 
                     // Discount text sits between "# Discount" and a closing "#"; it is stripped
                     // from the name and printed as a separate sub-line. This requires a second "#"
-                    // in the name, or arIllusions[1] is out of range.
+                    // in the name, or nameParts[1] is out of range.
                     if (str11.Contains("# Discount"))
                     {
                         //$29.9 / $5.00%  ... need to shorten 2
                         string mainStr = Regex.Replace(str11, "# Discount (.*)#", "");
 
-                        var arIllusions = Regex.Split(str11, "#");
-                        str4 = "# " + arIllusions[1];
+                        var nameParts = Regex.Split(str11, "#");
+                        str4 = "# " + nameParts[1];
 
                         // Names longer than 34 characters are cut at the first "($", dropping the
                         // bracketed price part from the name line.
@@ -136,9 +136,9 @@ namespace QuateRio.View
                         string mainStr = "";
                         // Text after "** " becomes the sub-line; the part before it is the item
                         // name.
-                        string[] arIllusions = Regex.Split(str11, @"\*\* ");
-                        str4 = "** " + arIllusions[1];
-                        mainStr = arIllusions[0].TrimEnd();
+                        string[] nameParts = Regex.Split(str11, @"\*\* ");
+                        str4 = "** " + nameParts[1];
+                        mainStr = nameParts[0].TrimEnd();
                         if (mainStr.Length > 34)
                         {
                             var subArray = Regex.Split(mainStr, @"\(\$");
