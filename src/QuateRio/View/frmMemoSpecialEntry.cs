@@ -722,27 +722,27 @@ namespace QuateRio.View
 
 		private void btnManual_Click(object sender, EventArgs e)
 		{
-			Common.frmKeyboard inputStr = new Common.frmKeyboard();
+			Common.frmKeyboard keyboard = new Common.frmKeyboard();
 
 			// Centers the keyboard horizontally on the primary screen and places it 200 pixels
 			// below the manual-input panel.
-			int x = (Screen.PrimaryScreen.WorkingArea.Right - inputStr.Size.Width) / 2;
+			int x = (Screen.PrimaryScreen.WorkingArea.Right - keyboard.Size.Width) / 2;
 			int y = tlManualInput.Location.Y + 200;
 
-			inputStr.StartPosition = FormStartPosition.Manual;
+			keyboard.StartPosition = FormStartPosition.Manual;
 
-			inputStr.Location = new Point(x, y);
+			keyboard.Location = new Point(x, y);
 			// The keyboard starts with the text already typed so the user edits it rather than
 			// retyping.
-			inputStr.InputString += txtInput.Text;
-			inputStr.TopMost = true;
-			inputStr.Owner = this;
+			keyboard.InputString += txtInput.Text;
+			keyboard.TopMost = true;
+			keyboard.Owner = this;
 
-			if (inputStr.ShowDialog() == DialogResult.OK)
+			if (keyboard.ShowDialog() == DialogResult.OK)
 			{
 				// Puts the keyboard result in the box, then turns that text into a memo
 				// row.
-				txtInput.Text = inputStr.InputString;
+				txtInput.Text = keyboard.InputString;
 				addManualMemo();
 			}
 		}
