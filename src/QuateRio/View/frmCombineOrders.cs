@@ -114,15 +114,15 @@ namespace QuateRio.View
             List<InvoiceItem> invoiceItemsList = new List<InvoiceItem>();
             item.GetEditInvoiceItemsInfo(invoiceItemsList, this.sTargetOrderID, null);
             invoiceItemList = new BindingList<InvoiceItem>(invoiceItemsList);
-            BindingList<InvoiceItem> list3 = new BindingList<InvoiceItem>();
-            List<InvoiceItem> list4 = new List<InvoiceItem>();
-            item.GetEditInvoiceItemsInfo(list4, this.sSourceOrderID, null);
-            list3 = new BindingList<InvoiceItem>(list4);
+            BindingList<InvoiceItem> sourceItemList = new BindingList<InvoiceItem>();
+            List<InvoiceItem> sourceItemsList = new List<InvoiceItem>();
+            item.GetEditInvoiceItemsInfo(sourceItemsList, this.sSourceOrderID, null);
+            sourceItemList = new BindingList<InvoiceItem>(sourceItemsList);
             // If the source order has no items, neither update runs and TargetInvoiceItemList
             // keeps its previous contents.
-            if ((list3 != null) && (list3.Count > 0))
+            if ((sourceItemList != null) && (sourceItemList.Count > 0))
             {
-                foreach (InvoiceItem item2 in list3)
+                foreach (InvoiceItem item2 in sourceItemList)
                 {
                     invoiceItemList.Add(item2);
                 }

@@ -429,48 +429,48 @@ namespace QuateRio.View
                 // use Util.minusFormat.
                 receiptToPrint += ESCph.escEmpOn + ESCph.escRight + pad + "Credit card: " + ApprovedAmount.ToString("C").PadLeft(10) + "\n\n";
                 string cardReceipt = "";
-                string text3 = "";
-                // EntryKind "1", "21" and "3" map to an entry label. Any other value leaves text3
+                string entryMode = "";
+                // EntryKind "1", "21" and "3" map to an entry label. Any other value leaves entryMode
                 // empty, and the Entry Mode line is then skipped.
                 if (this.EntryKind == "1")
-                    text3 = "Chip";
+                    entryMode = "Chip";
                 else if (this.EntryKind == "21")
-                    text3 = "Swipped";
+                    entryMode = "Swipped";
                 if (this.EntryKind == "3")
-                    text3 = "Key In";
+                    entryMode = "Key In";
 
-                string text4 = "";
+                string storeNameLines = "";
                 // Store names over 40 characters are split across two lines at spaces, but only
                 // when they have 2, 3 or 4 words. Any other word count prints on one line.
                 if (Common.Store.Name.Length > 40)
                 {
                     string[] splitArr = Common.Store.Name.Split(' ');
                     if (splitArr.Length == 2)
-                        text4 = splitArr[0].Trim() + "\n" + splitArr[1].Trim();
+                        storeNameLines = splitArr[0].Trim() + "\n" + splitArr[1].Trim();
                     else if (splitArr.Length == 3)
-                        text4 = splitArr[0].Trim() + "\n" + splitArr[1].Trim() + " " + splitArr[2].Trim();
+                        storeNameLines = splitArr[0].Trim() + "\n" + splitArr[1].Trim() + " " + splitArr[2].Trim();
                     else if (splitArr.Length == 4)
                     {
-                        text4 = splitArr[0].Trim() + " " + splitArr[1].Trim() + "\n" + splitArr[2].Trim() + " " + splitArr[3].Trim();
-                        text4 = text4.Replace("\n\n", "\n");
+                        storeNameLines = splitArr[0].Trim() + " " + splitArr[1].Trim() + "\n" + splitArr[2].Trim() + " " + splitArr[3].Trim();
+                        storeNameLines = storeNameLines.Replace("\n\n", "\n");
                     }
 
                     else
-                        text4 = Common.Store.Name;
+                        storeNameLines = Common.Store.Name;
                 }
                 else
-                    text4 = Common.Store.Name;
+                    storeNameLines = Common.Store.Name;
 
-                string text5 = "";
+                string storePhone = "";
                 // A 10-digit phone number is shown with dashes. For example, 5551234567 becomes
                 // 555-123-4567. Any other length prints as stored.
                 if (Common.Store.PhoneNo.Length == 10)
-                    text5 = Common.Store.PhoneNo.Substring(0, 3) + "-" + Common.Store.PhoneNo.Substring(3, 3) + "-" + Common.Store.PhoneNo.Substring(6, 4);
+                    storePhone = Common.Store.PhoneNo.Substring(0, 3) + "-" + Common.Store.PhoneNo.Substring(3, 3) + "-" + Common.Store.PhoneNo.Substring(6, 4);
                 else
-                    text5 = Common.Store.PhoneNo;
+                    storePhone = Common.Store.PhoneNo;
 
-                cardReceipt = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + text4 + "\n";
-                cardReceipt = cardReceipt + ESCph.escBigCharOff + text5 + "\n";
+                cardReceipt = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + storeNameLines + "\n";
+                cardReceipt = cardReceipt + ESCph.escBigCharOff + storePhone + "\n";
                 cardReceipt = cardReceipt + ESCph.escBigCharOff + Common.Store.Address + "\n" + Common.Store.City + " " + Common.Store.State + " " + Common.Store.Zipcode + "\n";
                 cardReceipt += "\n";
                 cardReceipt = cardReceipt + ESCph.escClear + ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + pad2 + "\n";
@@ -496,7 +496,7 @@ namespace QuateRio.View
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
                 if (this.EntryKind == "1" || this.EntryKind == "21" || this.EntryKind == "3")
-                    cardReceipt = cardReceipt + ESCph.escLeft + pad + "Entry Mode: " + text3 + "\n";
+                    cardReceipt = cardReceipt + ESCph.escLeft + pad + "Entry Mode: " + entryMode + "\n";
 
                 cardReceipt += "\n";
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
@@ -639,8 +639,8 @@ namespace QuateRio.View
                 // The merchant copy is rebuilt from the same header, date, card and item blocks as
                 // the customer copy.
                 cardReceipt = "";
-                cardReceipt = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + text4 + "\n";
-                cardReceipt = cardReceipt + ESCph.escBigCharOff + text5 + "\n";
+                cardReceipt = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + storeNameLines + "\n";
+                cardReceipt = cardReceipt + ESCph.escBigCharOff + storePhone + "\n";
                 cardReceipt = cardReceipt + ESCph.escBigCharOff + Common.Store.Address + "\n" + Common.Store.City + " " + Common.Store.State + " " + Common.Store.Zipcode + "\n";
                 cardReceipt += "\n";
                 cardReceipt = cardReceipt + ESCph.escRight + string.Format("{0:d}", DateTime.Now) + " " + string.Format("{0:T}", DateTime.Now) + pad2 + "\n";
@@ -660,7 +660,7 @@ namespace QuateRio.View
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "AuthCode  : " + parPaymentResponse.AuthCode + "\n";
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "Ref. Num  : " + parPaymentResponse.RefNum + "\n";
                 if (this.EntryKind == "1" || this.EntryKind == "21" || this.EntryKind == "3")
-                    cardReceipt = cardReceipt + ESCph.escLeft + pad + "Entry Mode: " + text3 + "\n";
+                    cardReceipt = cardReceipt + ESCph.escLeft + pad + "Entry Mode: " + entryMode + "\n";
 
                 cardReceipt += "\n";
                 cardReceipt = cardReceipt + ESCph.escLeft + pad + "Receipt No.  : #" + invoice.OrderNoH + "\n\n";
@@ -734,7 +734,7 @@ namespace QuateRio.View
                         cardReceipt = cardReceipt + pad + "Signature : _________________________\n";
                     // The cardholder name goes under the signature line unless the entry label is
                     // the swipe one.
-                    if (text3 != "Swipped")
+                    if (entryMode != "Swipped")
                         cardReceipt = cardReceipt + pad + "            " + this.nameOnCard + "\n\n";
                     cardReceipt = cardReceipt + ESCph.escCenter + "APPROVED\n\n";
                     cardReceipt = cardReceipt + ESCph.escCenter + "MERCHANT COPY\n\n";

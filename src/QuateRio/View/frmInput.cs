@@ -293,16 +293,16 @@ namespace QuateRio.View
             int height = Screen.PrimaryScreen.Bounds.Height;
             // This centres a 1024-pixel-wide keyboard on the primary screen, e.g. (1920 - 1024) /
             // 2 = 448.
-            int num3 = (width - 1024) / 2;
+            int keyboardLeft = (width - 1024) / 2;
             // The keyboard's top edge goes 50 pixels above the bottom of tlMain, measured from the
             // dialog's top. It runs from Shown, so Top is already final.
-            int num4 = (this.Top + this.tlMain.Bottom) - 50;
+            int keyboardTop = (this.Top + this.tlMain.Bottom) - 50;
             using (var frm = new frmKeyboard())
             {
 
                 frm.StartPosition = FormStartPosition.Manual;
-                frm.Left = num3;
-                frm.Top = num4;
+                frm.Left = keyboardLeft;
+                frm.Top = keyboardTop;
                 frm.TopMost = true;
                 frm.Owner = this;
                 frm.InputString = strString;
