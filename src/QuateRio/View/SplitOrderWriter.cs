@@ -53,7 +53,7 @@ namespace QuateRio.View
                 check.Amount = amount[i]; check.Tax = tax[i]; check.Tax1 = tax1[i]; check.Tax2 = tax2[i]; check.Tax3 = tax3[i];
                 check.Total = total[i]; check.DiscAmount = disc[i]; check.DiscRateAmt = discRate[i];
                 check.PaidTip = tip[i];
-                if (check.PaidTip > 0) check.PaidTipType = 9;
+                if (check.PaidTip > 0) check.PaidTipType = (int)Constants.TipType.AMOUNT;
                 check.SplitAmountPrincipal = check.Amount;
                 check.SplitTaxPrincipal = check.Tax;
                 string result = check.saveInvoiceToDB(0, true, false, -1, false);

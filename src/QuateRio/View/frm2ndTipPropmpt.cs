@@ -61,7 +61,7 @@ namespace QuateRio.View
         {
             Tip = parTip;
             bChosedTip = true;
-            invoice.PaidTipType = 9;
+            invoice.PaidTipType = (int)Constants.TipType.AMOUNT;
             invoice.PaidTip = parTip;
             var payForm = Application.OpenForms.OfType<frmPayment>().FirstOrDefault();
             if (payForm != null) payForm.addTipFrom2ndScreen();

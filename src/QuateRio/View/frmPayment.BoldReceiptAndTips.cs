@@ -546,7 +546,7 @@ namespace QuateRio.View
                 Util.popupMessage("*               This action will void this payment.               *\n\n");
 
                 //scenes for void
-                if (payDetailsList[listIndex].PayType == 2) //credit card
+                if (payDetailsList[listIndex].PayType == (int)PaymentKind.Card) //credit card
                 {
                     //void Service
                     List<CCTransaction> odCCTransactionList = new List<CCTransaction>();
@@ -732,7 +732,7 @@ namespace QuateRio.View
                     }
                     // frontend/backend
 
-                    if (invoice.PaidTipType == 8)
+                    if (invoice.PaidTipType == (int)EnumTipType.CustomFullService)
                         dPaymentAddTip = invoice.CalculateTipAmount();
                     else
                         dPaymentAddTip = moreTipFrm.TotalTipAmount;

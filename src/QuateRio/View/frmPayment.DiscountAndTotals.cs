@@ -287,19 +287,19 @@ namespace QuateRio.View
                 pOtherCharge = 0;
 
                 decimal sumPaidTip = invoice.PaidCardTip + invoice.PaidCashTip + invoice.PaidCheckTip + invoice.PaidOther1Tip + invoice.PaidOther2Tip + invoice.PaidOther3Tip;
-                if (invoice.PaidTipType == 8)
+                if (invoice.PaidTipType == (int)Constants.TipType.PERCENT)
                 {
                     // Type 8 treats the paid tips as a percent of the net amount. Example: 15 on
                     // 40.00 gives 6.00. It is not rounded here.
                     pTip = 0.01M * sumPaidTip * (tAmount - pDiscount);
                     pTip += dPaymentAddTip;
                 }
-                else if (invoice.PaidTipType == 9)
+                else if (invoice.PaidTipType == (int)Constants.TipType.AMOUNT)
                 {
                     pTip = sumPaidTip;
                     pTip += dPaymentAddTip;
                 }
-                else if (invoice.PaidTipType == 10)
+                else if (invoice.PaidTipType == (int)Constants.TipType.GRATUITY)
                 {
                     // pOtherCharge is always 0 at this point, so type 10 adds only dPaymentAddTip.
                     pTip = pOtherCharge;

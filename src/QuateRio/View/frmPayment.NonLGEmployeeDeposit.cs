@@ -101,7 +101,7 @@ namespace QuateRio.View
                     pd.Tax = 0;
                     pd.Subtotal = dNotBenefitCovered;
                     pd.Ext3 = "Non SELSALIO Credit";
-                    pd.PayType = 2;
+                    pd.PayType = (int)PaymentKind.Card;
                     pd.PayType2 = 0;
 
                     this.payDetailsList.Add(pd);

@@ -172,7 +172,7 @@ namespace QuateRio.View
                             }
 
                             // MERGE is hidden as soon as any split is voided or paid.
-                            if (splitedInvoice.Status == 99)
+                            if (splitedInvoice.Status == (int)Constants.OrderStatus.VOID_STATUS)
                             {
                                 btn.Text += "<br><br>**Voided";
                                 btnMergeAgain.Visible = false;
@@ -1484,7 +1484,7 @@ namespace QuateRio.View
 
             // Pay and Edit refuse a split that is voided (99) or paid (2). A selection that
             // matched no split passes through.
-            if (selectedInvoice != null && selectedInvoice.Status == 99)
+            if (selectedInvoice != null && selectedInvoice.Status == (int)Constants.OrderStatus.VOID_STATUS)
             {
                 Util.popupMessage("*                    Already Voided.                     *\n\n");
                 return;
@@ -1510,7 +1510,7 @@ namespace QuateRio.View
                 return;
             }
 
-            if (selectedInvoice != null && selectedInvoice.Status == 99)
+            if (selectedInvoice != null && selectedInvoice.Status == (int)Constants.OrderStatus.VOID_STATUS)
             {
                 Util.popupMessage("*                    Already Voided.                     *\n\n");
                 return;
@@ -1537,7 +1537,7 @@ namespace QuateRio.View
                 return;
             }
 
-            if (selectedInvoice != null && selectedInvoice.Status == 99)
+            if (selectedInvoice != null && selectedInvoice.Status == (int)Constants.OrderStatus.VOID_STATUS)
             {
                 Util.popupMessage("*                    Already Voided.                     *\n\n");
                 return;
@@ -1659,7 +1659,7 @@ namespace QuateRio.View
                 {
                     // Voided (99) and paid (2) splits are skipped. Each open split gets its Total
                     // recalculated and then prints as its own check.
-                    if (splitedInvoice.Status != 99 && splitedInvoice.Status != 2)
+                    if (splitedInvoice.Status != (int)Constants.OrderStatus.VOID_STATUS && splitedInvoice.Status != (int)Constants.OrderStatus.PAID_STATUS)
                     {
                         List<InvoiceItem> invoiceItemList = new List<InvoiceItem>();
                         invItem.GetEditInvoiceItemsInfo(invoiceItemList, splitedInvoice.OrderID.ToString(), null);
