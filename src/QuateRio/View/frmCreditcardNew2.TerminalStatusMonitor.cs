@@ -7,11 +7,11 @@ namespace QuateRio.View
 	{
 		private void Run2()
 		{
-			int num = 9;
+			int returnCode = 9;
 			while (true)
 			{
-				num = this.pg.GetReportedStatus();
-				if (num >= 0)
+				returnCode = this.pg.GetReportedStatus();
+				if (returnCode >= 0)
 				{
 					if (this.messageBoxTimeOut != null)
 					{
@@ -23,7 +23,7 @@ namespace QuateRio.View
 					// count.
 					for (i = 0; i < GlobalData.ReportStatus.Length / 2; i++)
 					{
-						if (int.Parse(GlobalData.ReportStatus[i, 0]) == num)
+						if (int.Parse(GlobalData.ReportStatus[i, 0]) == returnCode)
 						{
 							MethodInvoker method_ = delegate()
 							{
@@ -39,7 +39,7 @@ namespace QuateRio.View
 					// instead.
 					if (i >= GlobalData.ReportStatus.Length / 2)
 					{
-						int code = num;
+						int code = returnCode;
 						MethodInvoker method_ = delegate()
 						{
 							this.messageBoxTimeOut.Show(code.ToString(), code.ToString(), 30000);
