@@ -56,7 +56,7 @@ public partial class frmCreditcardNew2 : Form
 		{
 			// Splitting on single spaces means a double space yields an empty word and changes the
 			// word count.
-			string[] nameParts = Common.Store.Name.Split(new char[1] { ' ' });
+			string[] nameParts = Common.Store.Name.Split(' ');
 			if (nameParts.Length == 2)
 			{
 				storeName = nameParts[0].Trim() + "\n" + nameParts[1].Trim();

@@ -211,7 +211,7 @@ namespace QuateRio.View
                     if (matches.Count > 0)
                     {
                         str3rdrowex = matches[0].Value;
-                        str1stRowName = System.Text.RegularExpressions.Regex.Replace(str1stRowName, "# ([^#]+)\\) #", "").TrimEnd().TrimEnd(new char[] { '\n' });
+                        str1stRowName = System.Text.RegularExpressions.Regex.Replace(str1stRowName, "# ([^#]+)\\) #", "").TrimEnd().TrimEnd('\n');
                     }
                     else if (str1stRowName.Contains("** "))
                     {
@@ -227,11 +227,11 @@ namespace QuateRio.View
                                 str2ndrowex = "($" + breakLine1[1];
                             }
                             str1stRowName = breakLine1[0];
-                            str2ndrowex = str2ndrowex.TrimEnd().TrimEnd(new char[] { '\n' });
+                            str2ndrowex = str2ndrowex.TrimEnd().TrimEnd('\n');
                         }
                         else
                         {
-                            str1stRowName = str1stRow.TrimEnd().TrimEnd(new char[] { '\n' });
+                            str1stRowName = str1stRow.TrimEnd().TrimEnd('\n');
                             str2ndrowex = "";
                         }
                     }

@@ -181,11 +181,11 @@ namespace QuateRio.View
                         if (tmpMsg.Length > 34)
                         {
                             itemName = System.Text.RegularExpressions.Regex.Split(tmpMsg, @"\(\$")[0];
-                            subStr = subStr.TrimEnd().TrimEnd(new char[] { '\n' });
+                            subStr = subStr.TrimEnd().TrimEnd('\n');
                         }
                         else
                         {
-                            itemName = tmpMsg.TrimEnd().TrimEnd(new char[] { '\n' });
+                            itemName = tmpMsg.TrimEnd().TrimEnd('\n');
                             subStr = "";
                         }
                     }
@@ -206,11 +206,11 @@ namespace QuateRio.View
                                 subStr = "($" + aryMsg1[1];
                             }
                             itemName = aryMsg1[0];
-                            subStr = subStr.TrimEnd().TrimEnd(new char[] { '\n' });
+                            subStr = subStr.TrimEnd().TrimEnd('\n');
                         }
                         else
                         {
-                            itemName = tmpMsg.TrimEnd().TrimEnd(new char[] { '\n' });
+                            itemName = tmpMsg.TrimEnd().TrimEnd('\n');
                             subStr = "";
                         }
                     }
