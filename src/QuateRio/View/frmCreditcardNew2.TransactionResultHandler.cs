@@ -176,11 +176,9 @@ namespace QuateRio.View
 
                             getEMVData(ExtData);
 
-                            var TransTypeState = this.TransType;
                             // An ADJUST changes the tip on a sale already made. It skips the tip
                             // split and all printing, and goes straight to updateTip further down.
-                            bool flag = TransTypeState == "ADJUST";
-                            if (!flag)
+                            if (TransType != "ADJUST")
                             {
                                 // The tip is moved out of Total only if the card approval alone
                                 // covers it. With no tip, or an approval smaller than the tip, the
