@@ -14,7 +14,7 @@ namespace QuateRio.View
             {
                 if (invoiceItemList.Count < 1)
                     return;
-                int num = 0;
+                int itemIndex = 0;
                 InvoiceItem invoiceItem;
                 if (invoiceItemList.Count == 1)
                 {
@@ -31,7 +31,7 @@ namespace QuateRio.View
                     {
                         currentItem = serviceItemList.FindLast(delegate (ServiceItem x) { return x.ID == invoiceItem.MenuID; });
                     }
-                    num = invoiceItemList.Count - 1;
+                    itemIndex = invoiceItemList.Count - 1;
                 }
                 else
                 {
@@ -49,13 +49,13 @@ namespace QuateRio.View
                         currentItem = serviceItemList.FindLast(delegate (ServiceItem x) { return x.ID == invoiceItem.MenuID; });
                         currentInvoiceItemModifierList = invoiceItem.Modifiers;
                     }
-                    num = focusedRowHandle;
+                    itemIndex = focusedRowHandle;
                 }
                 dlgChangeQty dlgChangeQty = new dlgChangeQty();
                 dlgChangeQty.Quantity = invoiceItem.Quantity;
                 dlgChangeQty.Title = "Change Quantity";
                 dlgChangeQty.InvoiceItemList = invoiceItemList;
-                dlgChangeQty.Index = num;
+                dlgChangeQty.Index = itemIndex;
                 dlgChangeQty.ShowDialog();
                 // Cancel or a quantity of zero or less leaves the line unchanged, but the display
                 // and totals are still refreshed.
