@@ -591,13 +591,12 @@ namespace QuateRio.Common
                                         var tmpbytecount_Item = System.Text.Encoding.UTF8.GetByteCount(tmpStrItem);
                                         bytecount_Item_jump000 = (tmpbytecount_Item - tmpStrItem.Length) / 2;
                                         remainItemBytes000 = tmpbytecount_Item - bytecount_Item_jump000;
-                                        var cegt = item1;
                                         // This checks whether the character right after the
                                         // 27-column cut is a space. If it is not, the first line
                                         // is cut back to the last space within it, so a word is
                                         // not split on the first line.
-                                        var cegtItem = cegt.Substring(tmpStrItem.Length, 1);
-                                        if (cegtItem == " ")
+                                        var charAfterCut = item1.Substring(tmpStrItem.Length, 1);
+                                        if (charAfterCut == " ")
                                         {
                                             strtmp001 = UnicodeSubstring(item1, 27);
                                             var tmpbytecount_Item_ = System.Text.Encoding.UTF8.GetByteCount(strtmp001);

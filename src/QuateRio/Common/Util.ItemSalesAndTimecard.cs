@@ -58,10 +58,10 @@ namespace QuateRio.Common
                 salesItemList = new List<SalesReport>();
                 salesItemModifierList = new List<SalesReport>();
 
-                Report1 rAks0 = new Report1();
+                Report1 report = new Report1();
                 // Local report rows are cleared before the range check, so an empty range still
                 // leaves the table empty.
-                rAks0.deleteReport1ToDB_Local();
+                report.deleteReport1ToDB_Local();
                 if ((TxtFromText == "") || (TxtToText == "")) return;
 
                 dtFrom = generateHours(Convert.ToDateTime(TxtFromText), Store.BusinessStart);
@@ -143,18 +143,18 @@ namespace QuateRio.Common
                     foreach (DataRow dataRow in ds2.Tables[0].Rows)
                     {
                         // Must use new Report1 or will get reference problems
-                        Report1 rAks1 = new Report1();
+                        Report1 menuItemRow = new Report1();
                         
 
-                        rAks1.Value1 = dataRow["Category_Name"].ToString();
-                        rAks1.Value2 = dataRow["Menu_Name"].ToString();
-                        rAks1.Value3 = "";
-                        rAks1.Value10 = dataRow["Menu_ID"].ToString();
-                        rAks1.Value11 = "";
-                        rAks1.Value12 = dataRow["CatID"].ToString();
+                        menuItemRow.Value1 = dataRow["Category_Name"].ToString();
+                        menuItemRow.Value2 = dataRow["Menu_Name"].ToString();
+                        menuItemRow.Value3 = "";
+                        menuItemRow.Value10 = dataRow["Menu_ID"].ToString();
+                        menuItemRow.Value11 = "";
+                        menuItemRow.Value12 = dataRow["CatID"].ToString();
 
 
-                        reportList.Add(rAks1);
+                        reportList.Add(menuItemRow);
                      }
                 }
 
@@ -264,28 +264,28 @@ namespace QuateRio.Common
                 {
                     int dOpen = 0;
 
-                    decimal ggg;
-                    ggg = 0;
+                    decimal openRefundTotal;
+                    openRefundTotal = 0;
                     foreach (DataRow dataRow in ds2.Tables[0].Rows)
                     {
-                        ggg += Convert.ToDecimal(dataRow["Amount"]);
+                        openRefundTotal += Convert.ToDecimal(dataRow["Amount"]);
                         dOpen++;
                     }
 
-                    Report1 rAks2 = new Report1();
+                    Report1 openRefundRow = new Report1();
 
-                    rAks2.Value1 = "Open Refund";
-                    rAks2.Value2 = "Open Refund";
-                    rAks2.Value3 = "";
-                    rAks2.Value4 = dOpen.ToString();
+                    openRefundRow.Value1 = "Open Refund";
+                    openRefundRow.Value2 = "Open Refund";
+                    openRefundRow.Value3 = "";
+                    openRefundRow.Value4 = dOpen.ToString();
                     // Refund amounts are summed and shown negated as the item total.
-                    rAks2.Value5 = (ggg * (-1)).ToString("0.00", CultureInfo.InvariantCulture);
+                    openRefundRow.Value5 = (openRefundTotal * (-1)).ToString("0.00", CultureInfo.InvariantCulture);
                     // The 999999999 ids place the Open Refund row apart from real menu and
                     // category ids.
-                    rAks2.Value10 = "999999999";
-                    rAks2.Value11 = "";
-                    rAks2.Value12 = "999999999";
-                    reportList.Add(rAks2);
+                    openRefundRow.Value10 = "999999999";
+                    openRefundRow.Value11 = "";
+                    openRefundRow.Value12 = "999999999";
+                    reportList.Add(openRefundRow);
                 }
 
                 // Pulled EBT
