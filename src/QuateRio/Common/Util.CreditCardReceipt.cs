@@ -68,7 +68,7 @@ namespace QuateRio.Common
                 if (invoiceItemList != null)
                 {
                     receipt += ESCph.escRight;
-                    if (invoice.OrderType == 1)
+                    if (invoice.OrderType == (int)Invoice.enumOrderType.DineIn)
                         receipt += "Table No." + ("#" + invoice.TableNo).PadLeft(7) + "\n";
                     receipt += "Order No." + ("#" + invoice.OrderNoH + (invoice.SplitNo > 0 ? "-" + invoice.SplitNo : "")).PadLeft(7) + "\n";
                     receipt += invoice.OrderTypeH + " (St# " + invoice.StationNoOH + ")\n";

@@ -61,7 +61,7 @@ namespace QuateRio.Common
                     strLine += "\n";
                 }
 
-                if (invoice.OrderType == 1)
+                if (invoice.OrderType == (int)Invoice.enumOrderType.DineIn)
                 {
                     strLine = strLine + "Table No." + ("#" + invoice.TableNo).PadLeft(7) + "\n";
                 }
@@ -120,7 +120,7 @@ namespace QuateRio.Common
                         strLine = strLine + ESCph.escBigCharOff + "Customer : " + invoice.SOption2 + "\n";
                     }
                 }
-                if (invoice.OrderType == 5)
+                if (invoice.OrderType == (int)GlobalDictionary.OrderType.QUICK)
                 {
                     if (invoice.CustomerName.Length > 0)
                     {
@@ -681,7 +681,7 @@ namespace QuateRio.Common
 
                 // On status 88 or 89, the refund amount is taken from the argument, then the
                 // refund total, then the invoice amount, in that order.
-                if (invoice.Status == 88 || invoice.Status == 89)
+                if (invoice.Status == (int)Data.InvStatus.RefundPartial || invoice.Status == (int)Data.InvStatus.RefundFull)
                 {
                     if (RefundAmount == 0)
                         RefundAmount = getRefundTotal(invoice);

@@ -95,7 +95,7 @@ namespace QuateRio.Common
                 }
                 // The field width of 7 right-aligns the table label, for example "#12" is padded
                 // to "    #12".
-                if (invoice.OrderType == 1)
+                if (invoice.OrderType == (int)Invoice.enumOrderType.DineIn)
                 {
                     receiptBuffer += "Table No." + ("#" + invoice.TableNo).PadLeft(7) + "\n";
                 }
@@ -176,7 +176,7 @@ namespace QuateRio.Common
                         receiptBuffer += ESCph.escBigCharOff + "Customer : " + invoice.SOption2 + "\n";
                     }
                 }
-                if (invoice.OrderType == 5 && Store.NFCCardType > 0)
+                if (invoice.OrderType == (int)GlobalDictionary.OrderType.QUICK && Store.NFCCardType > 0)
                 {
                     if (invoice.CustomerName.Length > 0)
                     {
@@ -765,7 +765,7 @@ namespace QuateRio.Common
                 // getRefundTotal, and finally from the invoice Amount, using the first non-zero
                 // value. A positive result prints as a negative "Refund" line, and the tender
                 // breakdown is skipped.
-                if (invoice.Status == 88 || invoice.Status == 89)
+                if (invoice.Status == (int)Data.InvStatus.RefundPartial || invoice.Status == (int)Data.InvStatus.RefundFull)
                 {
                     if (RefundAmount == 0)
                     {

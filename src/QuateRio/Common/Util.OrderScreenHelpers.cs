@@ -15,13 +15,13 @@ namespace QuateRio.Common
         /// <summary>An item is still open until it has been sent to the kitchen (Printed 0).</summary>
         public static bool isStilOpenItem(InvoiceItem parItem)
         {
-            return parItem != null && parItem.Printed == 0;
+            return parItem != null && parItem.Printed == (int)InvoiceItem.enumPrinted.NotPrinted;
         }
 
         /// <summary>True when some live item of the order has not been sent yet.</summary>
         public static bool isThereOpenItems(List<InvoiceItem> parItems)
         {
-            return parItems != null && parItems.Any(x => !x.IsVoid && x.Printed == 0);
+            return parItems != null && parItems.Any(x => !x.IsVoid && x.Printed == (int)InvoiceItem.enumPrinted.NotPrinted);
         }
 
         public static bool HaveKaraoke(List<InvoiceItem> parItems)

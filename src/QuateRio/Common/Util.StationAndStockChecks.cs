@@ -26,7 +26,7 @@ namespace QuateRio.Common
                     info.StationID = Convert.ToInt16(StationSetting.StationNo);
                     info.RegisterDate = DateTime.Now;
                     info.DatExt1 = info.DatExt2 = info.DatExt3 = new DateTime(2000, 1, 1);
-                    info.SaveStationInfoToDB(-999); // -999: deactivate this station's rows
+                    info.SaveStationInfoToDB((int)StationInfo.PRIMARY_KEY_RECORD.Remove);
                 }
                 if (create)
                 {
@@ -38,7 +38,7 @@ namespace QuateRio.Common
                     n.StrExt1 = n.StrExt2 = n.StrExt3 = n.StrExt4 = n.StrExt5 = n.StrExt6 = "";
                     n.IntExt1 = n.IntExt2 = n.IntExt3 = n.IntExt4 = n.IntExt5 = -1;
                     n.Active = true;
-                    n.SaveStationInfoToDB(0); // 0: insert
+                    n.SaveStationInfoToDB((int)StationInfo.PRIMARY_KEY_RECORD.Create);
                 }
             }
             catch (Exception ex)

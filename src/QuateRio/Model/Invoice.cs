@@ -999,7 +999,7 @@ namespace QuateRio.Model
 
                 // A void (status 99) reads its items from the database on every access and shows
                 // their subtotal sum.
-                if (this.Status == 99)
+                if (this.Status == (int)Data.InvStatus.Void)
                 {
                     List<InvoiceItem> items = new List<InvoiceItem>();
                     InvoiceItem data = new InvoiceItem();
@@ -1113,7 +1113,7 @@ namespace QuateRio.Model
                     // For online stations, the tip is taken out of the stored total.
                     return String.Format((this.total - this.TipTotal).ToString("C", Util.minusFormat));
                 }
-                else if (this.Status == 99)
+                else if (this.Status == (int)Data.InvStatus.Void)
                 {
                     List<InvoiceItem> items = new List<InvoiceItem>();
                     InvoiceItem data = new InvoiceItem();
@@ -1156,7 +1156,7 @@ namespace QuateRio.Model
             {
                 Util.minusFormat.CurrencyNegativePattern = 1;
 
-                if (this.Status == 99)
+                if (this.Status == (int)Data.InvStatus.Void)
                 {
                     List<InvoiceItem> items = new List<InvoiceItem>();
                     InvoiceItem data = new InvoiceItem();
@@ -2857,7 +2857,7 @@ namespace QuateRio.Model
 
                     // The XML snapshot is written only when Store.XmlLog is "100" and the order is
                     // dine-in (OrderType 1).
-                    if (Store.XmlLog == "100" && this.OrderType == 1)
+                    if (Store.XmlLog == "100" && this.OrderType == (int)enumOrderType.DineIn)
                     {
                         string path = Directory.GetCurrentDirectory() + @"\logs\";
                         // Month, day and hour parts are not zero-padded, so the file name length

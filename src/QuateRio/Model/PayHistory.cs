@@ -328,15 +328,15 @@ namespace QuateRio.Model
 
                         // Ext1 gets a refund label only when the payment's Status is not 2 and the
                         // invoice status is 88, 89 or 87. In every other case it stays empty.
-                        if(parPDList[index].Status != 2 && invoice.Status == 88)
+                        if(parPDList[index].Status != 2 && invoice.Status == (int)Data.InvStatus.RefundPartial)
                         {
                             ext1 = "Refund Partial";
                         }
-                        else if (parPDList[index].Status != 2 && invoice.Status == 89)
+                        else if (parPDList[index].Status != 2 && invoice.Status == (int)Data.InvStatus.RefundFull)
                         {
                             ext1 = "Refund Full";
                         }
-                        else if (parPDList[index].Status != 2 && invoice.Status == 87)
+                        else if (parPDList[index].Status != 2 && invoice.Status == (int)Data.InvStatus.ReturnPaid)
                         {
                             ext1 = "87";
                         }
