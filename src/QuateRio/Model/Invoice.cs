@@ -83,7 +83,7 @@ namespace QuateRio.Model
                 {
                     if (sOption2.Contains("!@#"))
                     {
-                        if (this.StationID == 9999991 && this.OrderType != 12)
+                        if (this.StationID == 9999991 && this.OrderType != (int)Global.OrderType.FlatOnline)
                         {
                             return "";
                         }
@@ -2638,7 +2638,7 @@ namespace QuateRio.Model
 
                     // parID 9 takes the caller's online order number as it stands and is then
                     // saved with ID 0. Leaving the -1 default here would save order number -1.
-                    if (parID == 9)
+                    if (parID == TransactionLocation.Sales)
                     {
                         this.orderNo = onlineOrderNo;
                         parID = 0;
@@ -3131,7 +3131,7 @@ namespace QuateRio.Model
                         }
                         else
                         {
-                            if (invoice.Status != 87 && invoice.Active)
+                            if (invoice.Status != (int)Data.InvStatus.ReturnPaid && invoice.Active)
                             {
                                 parInvoiceList.Add(invoice);
                             }
@@ -3744,7 +3744,7 @@ namespace QuateRio.Model
 
                     foreach (Invoice invoice in ret)
                     {
-                        if (!invoice.BOption5 || (invoice.BOption5 && invoice.Status != 2))
+                        if (!invoice.BOption5 || (invoice.BOption5 && invoice.Status != (int)Data.InvStatus.Closed))
                         {
                             if (parKind == "287889") // void
                             {
@@ -3755,7 +3755,7 @@ namespace QuateRio.Model
                             }
                             else
                             {
-                                if (invoice.Status != 87 && invoice.Active)
+                                if (invoice.Status != (int)Data.InvStatus.ReturnPaid && invoice.Active)
                                 {
                                     parInvoiceList.Add(invoice);
                                 }
@@ -3821,7 +3821,7 @@ namespace QuateRio.Model
                             }
                             else
                             {
-                                if (invoice.Status != 87 && invoice.Active)
+                                if (invoice.Status != (int)Data.InvStatus.ReturnPaid && invoice.Active)
                                 {
                                     parInvoiceList.Add(invoice);
                                 }
