@@ -399,7 +399,7 @@ namespace QuateRio.Model
             {
                 if(action == 0)
                 {
-                    if (trKind == 1) return "NEW";
+                    if (trKind == (int)EnumKind.New) return "NEW";
                     else return "RECHARGE";
                 } else if (action == 2)
                 {

@@ -920,7 +920,7 @@ namespace QuateRio.Model
             get
             {
                 // Open orders (status 1) and negative paid stations show nothing.
-                if (this.status == 1 || this.paidStationID < 0) return "";
+                if (this.status == (int)Data.InvStatus.Suspended || this.paidStationID < 0) return "";
 
 
                 if (this.paidStationID > 8000000 && this.paidStationID < 9000000)
@@ -1605,7 +1605,7 @@ namespace QuateRio.Model
         {
             get
             {
-                if (status == 2)
+                if (status == (int)Data.InvStatus.Closed)
                 {
                     return this.paidCashTip + this.paidCardTip + this.PaidCheckTip + this.PaidOther1Tip;
                 }
