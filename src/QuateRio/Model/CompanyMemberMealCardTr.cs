@@ -356,8 +356,7 @@ namespace QuateRio.Model
 
         public bool GetMealCardCount(int parID)
         {
-            bool result = false;
-            return result;
+            return false;
 
         }
 

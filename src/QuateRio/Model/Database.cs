@@ -125,7 +125,7 @@ namespace QuateRio.Model
                     DynamicParameters dynamicParameters = new DynamicParameters();
                     // Runs the stored procedure with no parameters; the affected-row count is
                     // ignored.
-                    var resultdbss = database.conn.Execute("CompensationValues", null, null, null, CommandType.StoredProcedure);
+                    database.conn.Execute("CompensationValues", null, null, null, CommandType.StoredProcedure);
                     result = "0";
                 }
             }

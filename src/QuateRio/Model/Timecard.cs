@@ -472,12 +472,11 @@ namespace QuateRio.Model
         {
             get
             {
-                string typeH = "Clock";
                 if (clockType == 1) return "Clock";
                 if (clockType == 2) return "Break";
                 if (clockType == 3) return "Meal";
                 if (ClockType == 9) return "Total";
-                return typeH;
+                return "Clock";
             }
         }
 
