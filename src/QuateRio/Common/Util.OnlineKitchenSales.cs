@@ -80,7 +80,7 @@ namespace QuateRio.Common
                 request.ContentType = "application/json";
                 // The length must match the bytes written below, or the request stream throws on
                 // write or close.
-                request.ContentLength = (long)requestBytes.Length;
+                request.ContentLength = requestBytes.Length;
 
                 System.IO.Stream requestStream = request.GetRequestStream();
                 requestStream.Write(requestBytes, 0, requestBytes.Length);

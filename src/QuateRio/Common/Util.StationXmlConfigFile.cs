@@ -1081,9 +1081,8 @@ namespace QuateRio.Common
         public static List<T> DeepClone<T>(this List<T> items)
         {
             // Each element goes through the single-object DeepClone below, so every T must be
-            // marked serializable or BinaryFormatter throws and the whole list copy fails; the
-            // Cast<T> is a no-op on a List<T>.
-            var clones = items.Cast<T>().Select(item => item.DeepClone());
+            // marked serializable or BinaryFormatter throws and the whole list copy fails.
+            var clones = items.Select(item => item.DeepClone());
 
             return new List<T>(clones);
         }
