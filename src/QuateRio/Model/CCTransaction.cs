@@ -866,13 +866,13 @@ namespace QuateRio.Model
                     pp.Add("@orderID", parOrderID);
 
                     List<CCTransaction> settlementObjList = database.conn.Query<CCTransaction>("CCTransactionViewOrSearch", pp, commandType: CommandType.StoredProcedure).ToList();
-                    foreach (CCTransaction dODObj in settlementObjList)
+                    foreach (CCTransaction transaction in settlementObjList)
                     {
                         // TrType is not a database column; it has to be worked out after each row
                         // is loaded, or StatusS and the grids see null.
-                        dODObj.TrType = convertTyType(dODObj);
+                        transaction.TrType = convertTyType(transaction);
 
-                        parCCTransactinList.Add(dODObj);
+                        parCCTransactinList.Add(transaction);
                     }
 
                     bResult = true;
@@ -912,12 +912,12 @@ namespace QuateRio.Model
                     pp.Add("@orderID", parOrderID);
 
                     List<CCTransaction> settlementObjList = database.conn.Query<CCTransaction>("CCTransactionViewOrSearch", pp, commandType: CommandType.StoredProcedure).ToList();
-                    foreach (CCTransaction dODObj in settlementObjList)
+                    foreach (CCTransaction transaction in settlementObjList)
                     {
-                        if (dODObj.bOption3 == false) // not cloud
+                        if (transaction.bOption3 == false) // not cloud
                         {
-                            dODObj.TrType = convertTyType(dODObj);
-                            parCCTransactinList.Add(dODObj);
+                            transaction.TrType = convertTyType(transaction);
+                            parCCTransactinList.Add(transaction);
                         }
 
                     }

@@ -62,9 +62,9 @@ namespace QuateRio.Model
 
                     // Dapper maps result columns to properties by name, so the procedure's column
                     // names must match these properties.
-                    List<CustomerSimple> wordConvertTableList = vDatabase.conn.Query<CustomerSimple>("CustomerHistorySimple", parameters, null, true, null, CommandType.StoredProcedure).ToList();
+                    List<CustomerSimple> customerHistoryList = vDatabase.conn.Query<CustomerSimple>("CustomerHistorySimple", parameters, null, true, null, CommandType.StoredProcedure).ToList();
 
-                    foreach (CustomerSimple vCustomerHistoryTemp in wordConvertTableList)
+                    foreach (CustomerSimple vCustomerHistoryTemp in customerHistoryList)
                     {                     
                         vCustomerHistoryTemp.CustomerNameOriginal = vCustomerHistoryTemp.CustomerName;
 

@@ -106,9 +106,9 @@ namespace QuateRio.Model
 
                     DynamicParameters parameters = new DynamicParameters();
 
-                    List<DiscountSpecial> customerViewOrSearchList = vDatabase.conn.Query<DiscountSpecial>("DiscountSpecialViewOrSearch", parameters, null, true, null, CommandType.StoredProcedure).ToList();
+                    List<DiscountSpecial> specialList = vDatabase.conn.Query<DiscountSpecial>("DiscountSpecialViewOrSearch", parameters, null, true, null, CommandType.StoredProcedure).ToList();
 
-                    foreach (DiscountSpecial vSpecial in customerViewOrSearchList)
+                    foreach (DiscountSpecial vSpecial in specialList)
                     {
                         discountSpecialList.Add(vSpecial);
                     }

@@ -58,9 +58,9 @@ namespace QuateRio.Model
 
                     DynamicParameters parameters = new DynamicParameters();
 
-                    List<DiscountSpecialSkipDate> customerViewOrSearchList = vDatabase.conn.Query<DiscountSpecialSkipDate>("DiscountSpecial_SkipDateViewOrSearch", parameters, null, true, null, CommandType.StoredProcedure).ToList();
+                    List<DiscountSpecialSkipDate> skipDateList = vDatabase.conn.Query<DiscountSpecialSkipDate>("DiscountSpecial_SkipDateViewOrSearch", parameters, null, true, null, CommandType.StoredProcedure).ToList();
 
-                    foreach (DiscountSpecialSkipDate vSpecialSkipDate in customerViewOrSearchList)
+                    foreach (DiscountSpecialSkipDate vSpecialSkipDate in skipDateList)
                     {
                         discountSpecialSkipDateList.Add(vSpecialSkipDate);
                     }
