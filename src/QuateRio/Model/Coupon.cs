@@ -242,8 +242,7 @@ namespace QuateRio.Model
                     var r = db.conn.Query<Coupon>("CouponViewOrSearch", p, commandType: CommandType.StoredProcedure).ToList();
                     foreach (var item in r)
                     {
-                        Coupon c = item;
-                        parCouponList.Add(c);
+                        parCouponList.Add(item);
                     }
                     actionResult = true;
                 }

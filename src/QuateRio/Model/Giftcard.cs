@@ -192,8 +192,7 @@ namespace QuateRio.Model
                     var r = db.conn.Query<Giftcard>("GiftcardViewOrSearch", p, commandType: CommandType.StoredProcedure).ToList();
                     foreach (var item in r)
                     {
-                        Giftcard c = item;
-                        parGiftcardList.Add(c);
+                        parGiftcardList.Add(item);
                     }
                     actionResult = true;
                 }
