@@ -272,11 +272,11 @@ namespace QuateRio.Common
                         // right edge by filling the gap with spaces, for example a 19-character
                         // date and a 14-character cashier label leave 9 spaces. When the two
                         // together exceed 42 columns, no space is added and they run together.
-                        int stroption = 42 - (printDate.Length + cashierName.Length);
+                        int spaceCount = 42 - (printDate.Length + cashierName.Length);
                         var stringspace = "";
-                        if (stroption > 0)
+                        if (spaceCount > 0)
                         {
-                            for (int i = 0; i < stroption; i++)
+                            for (int i = 0; i < spaceCount; i++)
                             {
                                 stringspace = stringspace + " ";
                             }

@@ -210,39 +210,39 @@ namespace QuateRio.Model
         {
             get
             {
-                decimal ee = 0;
+                decimal fees = 0;
                 // sOption2 is a string, so the DBNull comparison can never match; only the
                 // empty-string check takes effect, and a null SOption2 reaches Convert.ToDecimal,
                 // which returns 0.
                 if (System.DBNull.Value.Equals(sOption2) || sOption2 == "")
                 {
-                    ee = 0;
+                    fees = 0;
                 }
                 else
                 {
-                    ee = Convert.ToDecimal(sOption2);
+                    fees = Convert.ToDecimal(sOption2);
                 }
 
-                return Convert.ToDecimal(ee);
+                return fees;
             }
         }
         public string FeesS
         {
             get
             {
-                decimal ee = 0;
+                decimal fees = 0;
                 if (System.DBNull.Value.Equals(sOption2) || sOption2 == "" )
                 {
-                    ee = 0;
+                    fees = 0;
                 }
                 else
                 {
-                    ee = Convert.ToDecimal(sOption2);
+                    fees = Convert.ToDecimal(sOption2);
                 }
 
                 // Unlike the other amount strings, this one uses the invariant culture, so the
                 // decimal separator is always a point.
-                return ee.ToString("0.00", CultureInfo.InvariantCulture);
+                return fees.ToString("0.00", CultureInfo.InvariantCulture);
             }
         }
         public decimal Tip
