@@ -385,10 +385,10 @@ namespace QuateRio.Common
                                     // non-guest layout. The amount is quantity times (price -
                                     // discount), formatted with the invariant culture so the
                                     // decimal point never changes with the station locale.
-                                    itemLine = itemLine + singleItem.GuestNoS.PadLeft(2, ' ') + ((decimal)singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
+                                    itemLine = itemLine + singleItem.GuestNoS.PadLeft(2, ' ') + (singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 }
                                 else
-                                    itemLine = itemLine + ((decimal)singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
+                                    itemLine = itemLine + (singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                             }
                             else
                             {
@@ -432,10 +432,10 @@ namespace QuateRio.Common
                                 itemLine = itemLine + itemName.PadRight(28 - offset, ' ');
                                 if (Store.OrderByGuest == "1") // if dine-in order by geust allowed, show guestNO in 
                                 {
-                                    itemLine = itemLine + singleItem.GuestNoS.PadLeft(2, ' ') + ((decimal)singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
+                                    itemLine = itemLine + singleItem.GuestNoS.PadLeft(2, ' ') + (singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 }
                                 else
-                                    itemLine = itemLine + ((decimal)singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
+                                    itemLine = itemLine + (singleItem.Quantity * (singleItem.Price - singleItem.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                             }
                             else
                             {

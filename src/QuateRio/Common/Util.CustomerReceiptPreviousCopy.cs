@@ -350,11 +350,11 @@ namespace QuateRio.Common
                                     // With guest ordering, 2 columns go to the guest number and 8
                                     // to the price. Without it, the price takes all 10. The price
                                     // shown is quantity × (price - discount).
-                                    sLeft = sLeft + ii.GuestNoS.PadLeft(2, ' ') + ((decimal)ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
+                                    sLeft = sLeft + ii.GuestNoS.PadLeft(2, ' ') + (ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 }
                                 else
                                 {
-                                    sLeft = sLeft + ((decimal)ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
+                                    sLeft = sLeft + (ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                                 }
                             }
                             else
@@ -404,11 +404,11 @@ namespace QuateRio.Common
                                 sLeft = sLeft + sReal.PadRight(28 - iFirstBlank, ' ');
                                 if (Store.OrderByGuest == "1")
                                 {
-                                    sLeft = sLeft + ii.GuestNoS.PadLeft(2, ' ') + ((decimal)ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
+                                    sLeft = sLeft + ii.GuestNoS.PadLeft(2, ' ') + (ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 }
                                 else
                                 {
-                                    sLeft = sLeft + ((decimal)ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
+                                    sLeft = sLeft + (ii.Quantity * (ii.Price - ii.Discount)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                                 }
                                 
                             }

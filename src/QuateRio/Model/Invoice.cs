@@ -1369,7 +1369,7 @@ namespace QuateRio.Model
                     {
                         return "G";
                     }
-                    else if (this.discRate == (decimal)100 && this.total == 0)
+                    else if (this.discRate == 100 && this.total == 0)
                     {
                         return "CA";
                     }

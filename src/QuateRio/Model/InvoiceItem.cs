@@ -532,10 +532,10 @@ namespace QuateRio.Model
             {
                 subtotal = value;
                 if (QuateRio.Common.Store.AllowMergeModifierPrice == "1")
-                    subtotalS =  ((Decimal)quantity * price + upcharge - discount).ToString("0.00", CultureInfo.InvariantCulture);
+                    subtotalS =  (quantity * price + upcharge - discount).ToString("0.00", CultureInfo.InvariantCulture);
                 else
                 {
-                    subtotalS = ((Decimal)quantity * price - discount).ToString("0.00", CultureInfo.InvariantCulture);
+                    subtotalS = (quantity * price - discount).ToString("0.00", CultureInfo.InvariantCulture);
 
                     //Added on 2021.02.22 to show modifier's prices also.
                     if (modifiers != null && modifiers.Count > 0)
@@ -579,13 +579,13 @@ namespace QuateRio.Model
                 // Example: quantity 2, price 5.00, discount 0.50, upcharge 1.00 gives 2 * 4.50 +
                 // 1.00 = "10.00".
                 if (QuateRio.Common.Store.AllowMergeModifierPrice == "1")
-                    s = ((Decimal)quantity * (price - discount) + upcharge).ToString("0.00", CultureInfo.InvariantCulture);
+                    s = (quantity * (price - discount) + upcharge).ToString("0.00", CultureInfo.InvariantCulture);
                 else
                 {
                     // In split mode the first line is quantity * price, with no discount applied.
                     // A "<br>" is then added for each extra line the description carries, so each
                     // price row lines up with its row of text.
-                    s = ((Decimal)quantity * (price)).ToString("0.00", CultureInfo.InvariantCulture);
+                    s = (quantity * (price)).ToString("0.00", CultureInfo.InvariantCulture);
                     // Precondition: description must have been built through the Description
                     // setter first. If it is still null, Contains throws here.
                     if (description.Contains(" ** "))
