@@ -607,14 +607,14 @@ namespace QuateRio.Common
                                         else
                                         {
                                             strtmp001 = UnicodeSubstring(item1, 27);
-                                            var tmpsdf = strtmp001.LastIndexOf(' ') < 0 ? 27 : strtmp001.LastIndexOf(' ');
+                                            var cutLength = strtmp001.LastIndexOf(' ') < 0 ? 27 : strtmp001.LastIndexOf(' ');
                                             // When the first 27 columns contain no space,
                                             // the cut stays at 27 columns and the word is split.
-                                            strtmp001 = UnicodeSubstring(item1, tmpsdf);
+                                            strtmp001 = UnicodeSubstring(item1, cutLength);
                                             var tmpbytecount_Item_ = System.Text.Encoding.UTF8.GetByteCount(strtmp001);
                                             bytecount_Item_jump000 = (tmpbytecount_Item_ - strtmp001.Length) / 2;
                                             remainItemBytes000 = tmpbytecount_Item_ - bytecount_Item_jump000;
-                                            addmod = addmod + UnicodeSubstring(item1, tmpsdf).PadRight(26 - bytecount_Item_jump000, ' ');
+                                            addmod = addmod + UnicodeSubstring(item1, cutLength).PadRight(26 - bytecount_Item_jump000, ' ');
                                         }
 
                                         // A zero-price modifier gets blank space instead of an
