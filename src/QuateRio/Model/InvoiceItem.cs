@@ -113,7 +113,7 @@ namespace QuateRio.Model
 
             // Preloads an empty slot list for BufferValues, one slot more than the number of
             // semicolons.
-            buffer = ";;;;;;;;;;;;;;;;;;;;;;;;;;;;;;";
+            buffer = QuateRio.Common.Global.DefaultBuffer;
 
         }//Constructor
         #region >> Getters & Setters
