@@ -1037,7 +1037,7 @@ namespace QuateRio.Model
                         commandType: CommandType.StoredProcedure).ToList())
                     {
                         // Loaded rows are marked with status 0 regardless of what the row carried.
-                        sm.ItemStatus = 0;
+                        sm.ItemStatus = (int)enumMenuItemStatus.IS_NONE;
                         // Only items with Inventory unset go into this list. Inventory items are
                         // loaded separately by GetInventoryMenuInfo.
                         if (sm.inventory == false) serviceItemList.Add(sm);
@@ -1749,7 +1749,7 @@ namespace QuateRio.Model
                         param,
                         commandType: CommandType.StoredProcedure).ToList())
                     {
-                        sm.ItemStatus = 0;
+                        sm.ItemStatus = (int)enumMenuItemStatus.IS_NONE;
                         if (sm.inventory && Global.pos.inventoryCategoryList.Any(x => x.ID == sm.categoryID))
                             serviceItemList.Add(sm);
                     }
