@@ -275,9 +275,9 @@ namespace QuateRio.View.KDS
                 foreach (Invoice i in openOrdersList)
                 {
                     List<InvoiceItem> ilt = new List<InvoiceItem>();
-                    InvoiceItem @internal = new InvoiceItem();
+                    InvoiceItem invItem = new InvoiceItem();
                     // Loads the item rows of this order into ilt.
-                    @internal.GetEditInvoiceItems_KDS_Info(ilt, i.OrderID.ToString(), System.Guid.Empty.ToString());
+                    invItem.GetEditInvoiceItems_KDS_Info(ilt, i.OrderID.ToString(), System.Guid.Empty.ToString());
                     foreach (InvoiceItem ii in ilt)
                     {
                         if (!ii.Active) ii.IsVoid = true;
