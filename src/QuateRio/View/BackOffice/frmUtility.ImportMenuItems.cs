@@ -33,10 +33,10 @@ namespace QuateRio.View.BackOffice
                 int disPlay_Order = 1;
                 // Never compared for row 0, which always inserts. From row 1 on it holds the
                 // original column 23 key of the previous run.
-                string strCategoryName = "0";
+                string strMenuKey = "0";
                 // Stays 0 until the first successful insert. If row 0's insert throws, 0 is what
                 // gets written back to column 23 for that run.
-                int categoryID = 0;
+                int newMenuID = 0;
                 Database db = new Database();
 
                 if (db.DbConnect())
@@ -195,24 +195,24 @@ namespace QuateRio.View.BackOffice
                                 newId.Add("@New_ID", dbType: DbType.Int32, direction: ParameterDirection.Output);
                                 db.conn.Execute("MenuAddorEdit", newId, commandType: CommandType.StoredProcedure);
                                 // Reached only if the stored procedure ran without throwing. On
-                                // failure categoryID keeps its earlier value.
-                                categoryID = newId.Get<int>("@New_ID");
+                                // failure newMenuID keeps its earlier value.
+                                newMenuID = newId.Get<int>("@New_ID");
                             }
                             catch (Exception ex)
                             {
                                 // Shows the error and continues with the next row. The ID
-                                // write-back below still runs with whatever categoryID holds.
+                                // write-back below still runs with whatever newMenuID holds.
                                 System.Windows.Forms.MessageBox.Show(ex.ToString());
                             }
                             // Order matters. The original key must be saved before the cell is
                             // overwritten with the ID, or the next row would be compared against
                             // an ID instead of the key.
-                            strCategoryName = Convert.ToString(dt.Rows[i][23]);
+                            strMenuKey = Convert.ToString(dt.Rows[i][23]);
                             // Stores the new ID as an int here, while the same-key branch below
                             // stores it as a string. The column's type decides how each is kept.
-                            dt.Rows[i][23] = categoryID;
+                            dt.Rows[i][23] = newMenuID;
                         }
-                        else if (strCategoryName != dt.Rows[i][23].ToString())
+                        else if (strMenuKey != dt.Rows[i][23].ToString())
                         {
                             try
                             {
@@ -388,7 +388,7 @@ namespace QuateRio.View.BackOffice
                                 // If Execute throws, this line is skipped and the handler below
                                 // sets the ID to 0. That 0 is then written to this row and to the
                                 // rows that follow with the same key.
-                                categoryID = newId.Get<int>("@New_ID");
+                                newMenuID = newId.Get<int>("@New_ID");
 
                             }
                             catch (Exception ex)
@@ -396,18 +396,18 @@ namespace QuateRio.View.BackOffice
                                 // Includes the row index so the failing row can be found in the
                                 // table. Processing continues with the next row.
                                 System.Windows.Forms.MessageBox.Show("Menu - " + ee.ToString() + " => " + ex.ToString());
-                                categoryID = 0;
+                                newMenuID = 0;
                             }
                             // As in the first-row branch, the original key is saved before column
                             // 23 is overwritten with the ID.
-                            strCategoryName = Convert.ToString(dt.Rows[i][23]);
-                            dt.Rows[i][23] = categoryID;
+                            strMenuKey = Convert.ToString(dt.Rows[i][23]);
+                            dt.Rows[i][23] = newMenuID;
                         }
                         else
                         {
                             // Rows continuing the current run do not call the stored procedure.
                             // They only receive the ID of the run's first row.
-                            dt.Rows[i][23] = categoryID.ToString();
+                            dt.Rows[i][23] = newMenuID.ToString();
                         }
                     }
                     // Skipped if an exception escapes the loop, because the outer catch does not

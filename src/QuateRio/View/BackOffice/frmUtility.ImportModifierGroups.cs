@@ -24,7 +24,7 @@ namespace QuateRio.View.BackOffice
                 int orderNo = 1;
                 // Source key of the current run; a later row starts a new group only when its
                 // column 24 text differs from this.
-                string tempMenuID = "0";
+                string tempGroupKey = "0";
                 int myInsertedID = 0;
 
                 // Quantities of the group most recently created, copied onto the rows that follow
@@ -93,7 +93,7 @@ namespace QuateRio.View.BackOffice
 
                             // Saved before column 24 is overwritten, because the comparison for
                             // later rows needs the original key.
-                            tempMenuID = Convert.ToString(dt.Rows[i][24]);
+                            tempGroupKey = Convert.ToString(dt.Rows[i][24]);
 
                             dt.Rows[i][24] = myInsertedID;
 
@@ -106,7 +106,7 @@ namespace QuateRio.View.BackOffice
                             {
                                 // Compares against the original key, so a key that comes back
                                 // after a different one in between creates a second group.
-                                if (tempMenuID != dt.Rows[i][24].ToString())
+                                if (tempGroupKey != dt.Rows[i][24].ToString())
                                 {
                                     try
                                     {
@@ -150,7 +150,7 @@ namespace QuateRio.View.BackOffice
                                         myInsertedID = 0;
                                     }
 
-                                    tempMenuID = Convert.ToString(dt.Rows[i][24]);
+                                    tempGroupKey = Convert.ToString(dt.Rows[i][24]);
 
                                     dt.Rows[i][24] = myInsertedID;
                                 }
