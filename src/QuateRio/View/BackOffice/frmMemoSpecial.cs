@@ -58,9 +58,9 @@ namespace QuateRio.View.BackOffice
             {
                 // The screen edits these lists. Global.pos lists are reassigned only in
                 // updateMemoSpecial, so leaving by Cancel writes nothing back to them.
-                memoSP_CategoryList = QuateRio.Common.Util.DeepClone<MemoSpecialItem>(QuateRio.Common.Global.pos.memoSP_CategoryList);
-                memoSP_PrefixList = QuateRio.Common.Util.DeepClone<MemoSpecialItem>(QuateRio.Common.Global.pos.memoSP_PrefixList);
-                memoSP_ItemList = QuateRio.Common.Util.DeepClone<MemoSpecialItem>(QuateRio.Common.Global.pos.memoSP_ItemList);
+                memoSP_CategoryList = QuateRio.Common.Util.DeepClone(QuateRio.Common.Global.pos.memoSP_CategoryList);
+                memoSP_PrefixList = QuateRio.Common.Util.DeepClone(QuateRio.Common.Global.pos.memoSP_PrefixList);
+                memoSP_ItemList = QuateRio.Common.Util.DeepClone(QuateRio.Common.Global.pos.memoSP_ItemList);
 
                 // List position must match the number in each button name, because the click
                 // handlers turn that name into an index into these lists.

@@ -36,10 +36,10 @@ namespace QuateRio.View.BackOffice
 
             memoList = new List<Memo>();
             // Memos are rows with GroupOrMember 1 and groups are rows with 0.
-            memoList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 1 && x.Active == true).ToList<Memo>();
+            memoList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 1 && x.Active == true).ToList();
 
             memoGroupList = new List<Memo>();
-            memoGroupList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 0 && x.Active == true).ToList<Memo>();
+            memoGroupList = Util.DeepClone(memoListBackup).FindAll(x => x.GroupOrMember == 0 && x.Active == true).ToList();
         }
 
         private void frmMemos_Load(object sender, EventArgs e)
@@ -60,7 +60,7 @@ namespace QuateRio.View.BackOffice
             saveMemos();
             // Only rows that were active when the form opened, plus rows added here, go back to
             // the shared list.
-            Global.pos.memoList = memoList.Concat(memoGroupList).ToList<Memo>();
+            Global.pos.memoList = memoList.Concat(memoGroupList).ToList();
             this.Close();
         }
 
@@ -193,7 +193,7 @@ namespace QuateRio.View.BackOffice
                     // and is inserted, not updated.
                     memoGroupList.Where(x => x.ID.ToString() == memoGroupButtons[PageMemoGroupIndex].ToolTip)
                         .Select(x => { x.Name = txtGroupName.Text; if (x.Status == 0) { x.Status = 2; } return x; })
-                        .ToList<Memo>();
+                        .ToList();
                 }
 
                 fillMemoGroupButtons();
@@ -217,7 +217,7 @@ namespace QuateRio.View.BackOffice
 
             // The i-th memo by DispOrder goes on button i. This assumes no group has more than
             // twenty memos.
-            foreach (var memo in memoList.Where(X => X.RootID == PageMemoGroupID).OrderBy(x => x.DispOrder).ToList<Memo>())
+            foreach (var memo in memoList.Where(X => X.RootID == PageMemoGroupID).OrderBy(x => x.DispOrder).ToList())
             {
                 memoButtons[i].Text = memo.Name;
                 memoButtons[i].ToolTip = memo.ID.ToString();
@@ -377,7 +377,7 @@ namespace QuateRio.View.BackOffice
                 memoGroupButtons[PageMemoGroupIndex].Text = txtGroupName.Text;
                 memoGroupList.Where(x => x.ID.ToString() == memoGroupButtons[PageMemoGroupIndex].ToolTip)
                     .Select(x => { x.Name = txtGroupName.Text; return x; })
-                    .ToList<Memo>();
+                    .ToList();
             }
         }
 
@@ -447,11 +447,11 @@ namespace QuateRio.View.BackOffice
                 // side effect in this form.
                 memoGroupList.Where(x => x.ID == oldGroupID)
                     .Select(x => { x.ID = newGroupID; return x; })
-                    .ToList<Memo>();
+                    .ToList();
 
                 memoList.Where(x => x.RootID == oldGroupID)
                     .Select(x => { x.RootID = newGroupID; return x; })
-                    .ToList<Memo>();
+                    .ToList();
             }
             catch (Exception ex)
             {
@@ -520,7 +520,7 @@ namespace QuateRio.View.BackOffice
                 // returned.
                 memoList.Where(x => x.ID == oldGroupID)
                     .Select(x => { x.ID = newGroupID; return x; })
-                    .ToList<Memo>();
+                    .ToList();
             }
             catch (Exception ex)
             {
@@ -548,7 +548,7 @@ namespace QuateRio.View.BackOffice
 
                     memoList.Where(x => x.ID.ToString() == memoButton.ToolTip)
                         .Select(x => { x.Name = form.InputString; return x; })
-                        .ToList<Memo>();
+                        .ToList();
 
                     // Single throws if no memo has this ID. The catch below reports it.
                     var q = memoList.Single(x => x.ID.ToString() == memoButton.ToolTip);
@@ -557,7 +557,7 @@ namespace QuateRio.View.BackOffice
                     {
                         memoList.Where(x => x.ID.ToString() == memoButton.ToolTip)
                         .Select(x => { x.Status = 2; return x; })
-                        .ToList<Memo>();
+                        .ToList();
                     }
 
                     if (form.InputString == "")

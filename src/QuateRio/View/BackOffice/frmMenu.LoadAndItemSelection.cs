@@ -48,7 +48,7 @@ namespace QuateRio.View.BackOffice
         {
             InitializeComponent();
             // The form edits a copy; Save && Return hands it to Global.pos, Cancel drops it.
-            serviceItemList = Util.DeepClone<ServiceItem>(Global.pos.serviceItemList);
+            serviceItemList = Util.DeepClone(Global.pos.serviceItemList);
             menuCategoryList = Global.pos.menuCategoryList;
             _bgWorkerCloudMenuUpdate.DoWork += (s, e) =>
             {

@@ -713,7 +713,7 @@ namespace QuateRio.View.BackOffice
             try
             {
                 frmMenuCopy frmCopy = new frmMenuCopy();
-                frmCopy.ServiceItemFromMenuScreen = Common.Util.DeepClone<ServiceItem>(serviceItemList);
+                frmCopy.ServiceItemFromMenuScreen = Common.Util.DeepClone(serviceItemList);
 
                 if (frmCopy.ShowDialog() == DialogResult.OK)
                 {
@@ -763,7 +763,7 @@ namespace QuateRio.View.BackOffice
                 }
                 else
                 {
-                    vLocalItem = Common.Util.DeepClone<ServiceItem>(vCopyItem);
+                    vLocalItem = Common.Util.DeepClone(vCopyItem);
                     vLocalItem.ID = getMaxItemID();
                     vLocalItem.DispOrder = getDisplayOrder();
                 }
@@ -801,7 +801,7 @@ namespace QuateRio.View.BackOffice
         {
             try
             {
-                modGroupList = new List<ModifierGroup>(Common.Util.DeepClone<ModifierGroup>(Common.Global.pos.modGroupList.FindAll(x => x.MenuID == parSelectedItem.ID)));
+                modGroupList = new List<ModifierGroup>(Common.Util.DeepClone(Common.Global.pos.modGroupList.FindAll(x => x.MenuID == parSelectedItem.ID)));
                 if (modGroupList.Count == 0) return;
                 int iOrginalModGroupID = -1;
                 foreach (ModifierGroup vMGItem in modGroupList)
@@ -816,7 +816,7 @@ namespace QuateRio.View.BackOffice
                     vMGItem.MenuIdUpdateStatus = 9;
                     Common.Global.pos.modGroupList.Add(vMGItem);
 
-                    modifierList = new List<Modifier>(Common.Util.DeepClone<Modifier>(Common.Global.pos.modifierList.FindAll(x => x.ModGroupID == iOrginalModGroupID)));
+                    modifierList = new List<Modifier>(Common.Util.DeepClone(Common.Global.pos.modifierList.FindAll(x => x.ModGroupID == iOrginalModGroupID)));
                     if (modifierList.Count == 0) continue;
                     foreach (Modifier vModItem in modifierList)
                     {

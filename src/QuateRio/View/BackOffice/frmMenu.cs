@@ -354,7 +354,7 @@ namespace QuateRio.View.BackOffice
             }
             if (int.TryParse((bMenu1.Width).ToString(), out wrapWidth))
             {
-                Predicate<string> shortEnough = (string s) => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
+                Predicate<string> shortEnough = s => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
                 strDisplay = strDisplay.WordWrap(shortEnough, true);
             }
             else
@@ -427,7 +427,7 @@ namespace QuateRio.View.BackOffice
                     strDisplay = currentCategoryItemsList[i].Price.ToString("0.00", CultureInfo.InvariantCulture);
                     if (int.TryParse((bMenu1 .Width).ToString(), out wrapWidth))
                     {
-                        Predicate<string> shortEnough = (string s) => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
+                        Predicate<string> shortEnough = s => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
                         strTemp = strTemp.WordWrap(shortEnough, true);
                     }
                     else
@@ -626,7 +626,7 @@ namespace QuateRio.View.BackOffice
                         strDisplay = selectedItemLocal.Price.ToString("0.00", CultureInfo.InvariantCulture);
                         if (int.TryParse((bMenu1.Width).ToString(), out wrapWidth))
                         {
-                            Predicate<string> shortEnough = (string s) => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
+                            Predicate<string> shortEnough = s => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
                             strTemp = strTemp.WordWrap(shortEnough, true);
                         }
                         else
@@ -670,7 +670,7 @@ namespace QuateRio.View.BackOffice
                         strDisplay = Convert.ToDecimal(tbText).ToString("0.00", CultureInfo.InvariantCulture);
                         if (int.TryParse((bMenu1.Width).ToString(), out wrapWidth))
                         {
-                            Predicate<string> shortEnough = (string s) => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
+                            Predicate<string> shortEnough = s => TextRenderer.MeasureText(s, bMenu1.Font).Width < wrapWidth;
                             strTemp = strTemp.WordWrap(shortEnough, true);
                         }
                         else

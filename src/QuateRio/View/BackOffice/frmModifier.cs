@@ -246,8 +246,8 @@ namespace QuateRio.View.BackOffice
 
             // The backups are deep clones taken before any edit. Cancel swaps them into
             // Common.Global.pos, which is what undoes the changes made to the shared objects.
-            modifierListBackup = Common.Util.DeepClone<Modifier>(modifierList);
-            modGroupListBackup = Common.Util.DeepClone<ModifierGroup>(modGroupList);
+            modifierListBackup = Common.Util.DeepClone(modifierList);
+            modGroupListBackup = Common.Util.DeepClone(modGroupList);
         }
 
         #endregion

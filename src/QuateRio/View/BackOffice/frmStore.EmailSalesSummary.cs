@@ -383,8 +383,8 @@ namespace QuateRio.View.BackOffice {
 				dataSet = sqlServerDB.GetDataSet( sql );
 				// Active payment types in DisplayOrder order. Slots 6 to 9 supply the names of
 				// other payment types 1 to 4, and a missing slot leaves its name empty.
-				List<CDictionary> paymentTypeList = ( from x in Global.pos.dictionaryList.Where( ( CDictionary x ) => ( x.GroupName == "PaymentType" ) && x.Active ).OrderBy( ( CDictionary x ) => x.DisplayOrder )
-				                 select x ).ToList<CDictionary>();
+				List<CDictionary> paymentTypeList = ( from x in Global.pos.dictionaryList.Where( x => ( x.GroupName == "PaymentType" ) && x.Active ).OrderBy( x => x.DisplayOrder )
+				                 select x ).ToList();
 				for ( int l = 0; l < paymentTypeList.Count; l++ ) {
 					switch ( paymentTypeList[ l ].DisplayOrder ) {
 					case 6:
@@ -508,11 +508,11 @@ namespace QuateRio.View.BackOffice {
 				// give 50.00. With zero invoices the divisor is forced to 1, so the average equals
 				// the numerator instead of throwing.
 				pAveTicketAmount = ( pAmtCollect - pRefundTipTotal ) / (decimal)invoiceCount;
-				this.labelList = ( from x in Global.pos.dictionaryList.Where( ( CDictionary x ) => ( x.GroupName == "SetLabel" ) && x.Active ).OrderBy( ( CDictionary x ) => x.DisplayOrder )
-				                 select x ).ToList<CDictionary>();
+				this.labelList = ( from x in Global.pos.dictionaryList.Where( x => ( x.GroupName == "SetLabel" ) && x.Active ).OrderBy( x => x.DisplayOrder )
+				                 select x ).ToList();
 				(
 					from x in this.labelList
-					select x).ToList<CDictionary>().ForEach( delegate( CDictionary x ) {
+					select x).ToList().ForEach( delegate( CDictionary x ) {
 					// labelList holds CDictionary objects taken from the global
 					// Global.pos.dictionaryList. Price, Tax and Total are cleared here so a label
 					// with no sales today does not keep the previous run's figures.
@@ -537,8 +537,8 @@ namespace QuateRio.View.BackOffice {
 						                where item[ 1 ].ToString() == current.ID.ToString()
 						                select item;
 						if ( labelRows.Count<DataRow>() > 0 ) {
-							decimal labelSubtotal = labelRows.Sum( ( DataRow x ) => Convert.ToDecimal( x.ItemArray[ 0 ] ) );
-							decimal labelTax = labelRows.Sum( ( DataRow x ) => Convert.ToDecimal( x.ItemArray[ 2 ] ) );
+							decimal labelSubtotal = labelRows.Sum( x => Convert.ToDecimal( x.ItemArray[ 0 ] ) );
+							decimal labelTax = labelRows.Sum( x => Convert.ToDecimal( x.ItemArray[ 2 ] ) );
 							current.Price = labelSubtotal;
 							current.Tax = labelTax;
 							current.Total = labelSubtotal + labelTax;

@@ -64,7 +64,7 @@ namespace QuateRio.View.BackOffice
             frmTimecardManagerNewDetail.SelectedEmployee = selectedEmployee;
             // Only finished clock shifts are passed; breaks and shifts whose ClockOut is still
             // Util.dummyDateTime are left out.
-            frmTimecardManagerNewDetail.timecardList = timecardHistory.Where((Timecard x) => x.TypeH == "Clock" && x.ClockOut != Util.dummyDateTime).ToList();
+            frmTimecardManagerNewDetail.timecardList = timecardHistory.Where(x => x.TypeH == "Clock" && x.ClockOut != Util.dummyDateTime).ToList();
             frmTimecardManagerNewDetail.Period = txtFrom.Text + " - " + txtTo.Text;
             frmTimecardManagerNewDetail.ShowDialog();
         }

@@ -225,15 +225,15 @@ namespace QuateRio.View.BackOffice
             {
                 // The lists are deep-cloned so the filtering and removal below change only these
                 // copies and never the shared lists in Common.Global.pos.
-                _categoryList = Common.Util.DeepClone<Model.MenuCategory>(Common.Global.pos.menuCategoryList);
-                _menuList = Common.Util.DeepClone<Model.ServiceItem>(Common.Global.pos.serviceItemList);
-                _modifierGroupList = Common.Util.DeepClone<Model.ModifierGroup>(Common.Global.pos.modGroupList);
-                _modifierList = Common.Util.DeepClone<Model.Modifier>(Common.Global.pos.modifierList);
+                _categoryList = Common.Util.DeepClone(Common.Global.pos.menuCategoryList);
+                _menuList = Common.Util.DeepClone(Common.Global.pos.serviceItemList);
+                _modifierGroupList = Common.Util.DeepClone(Common.Global.pos.modGroupList);
+                _modifierList = Common.Util.DeepClone(Common.Global.pos.modifierList);
 
-                _categoryList = _categoryList.FindAll(x => x.HideOption == 0).ToList<Model.MenuCategory>();
-                _menuList = _menuList.FindAll(x => x.HideOption == 0).ToList<Model.ServiceItem>();
-                _modifierGroupList = _modifierGroupList.FindAll(x => x.HideOption == 0).ToList<Model.ModifierGroup>();
-                _modifierList = _modifierList.FindAll(x => x.HideOption == 0).ToList<Model.Modifier>();
+                _categoryList = _categoryList.FindAll(x => x.HideOption == 0).ToList();
+                _menuList = _menuList.FindAll(x => x.HideOption == 0).ToList();
+                _modifierGroupList = _modifierGroupList.FindAll(x => x.HideOption == 0).ToList();
+                _modifierList = _modifierList.FindAll(x => x.HideOption == 0).ToList();
 
                 // Only items flagged for the delivery app are kept. A category left with no such
                 // items gets no subsection below.

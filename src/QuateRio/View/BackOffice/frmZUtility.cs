@@ -70,7 +70,7 @@ namespace QuateRio.View.BackOffice
 
                             DynamicParameters dyParam = new DynamicParameters();
 
-                            foreach (MenuCategory obj in _DB.conn.Query<MenuCategory>("CategoryViewOrSearchAll", dyParam, null, true, null, CommandType.StoredProcedure).ToList<MenuCategory>())
+                            foreach (MenuCategory obj in _DB.conn.Query<MenuCategory>("CategoryViewOrSearchAll", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
                                 // CategoryStatus is reset on every row read, including rows that
                                 // are then skipped.
@@ -81,7 +81,7 @@ namespace QuateRio.View.BackOffice
 
                             dyParam = new DynamicParameters();
 
-                            foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList<ServiceItem>())
+                            foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
                                 obj.ItemStatus = 0;
 
@@ -314,7 +314,7 @@ namespace QuateRio.View.BackOffice
 
                             DynamicParameters dyParam = new DynamicParameters();
 
-                            foreach (MenuCategory obj in _DB.conn.Query<MenuCategory>("CategoryViewOrSearchAll", dyParam, null, true, null, CommandType.StoredProcedure).ToList<MenuCategory>())
+                            foreach (MenuCategory obj in _DB.conn.Query<MenuCategory>("CategoryViewOrSearchAll", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
                                 obj.CategoryStatus = 0;
                                 if (obj.Inventory == false && obj.Active == true)
@@ -323,7 +323,7 @@ namespace QuateRio.View.BackOffice
 
                             dyParam = new DynamicParameters();
 
-                            foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList<ServiceItem>())
+                            foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
                                 obj.ItemStatus = 0;
 
