@@ -42,7 +42,7 @@ namespace QuateRio.View.BackOffice
                 Model.TableGroup tbg = new Model.TableGroup();
                 if (GroupAddorEdit == 1)
                 {
-                    tbg.TableGroupStatus = 1;
+                    tbg.TableGroupStatus = StatusMng.Add;
                     // A new group takes the next temporary ID; the counter is advanced afterwards
                     // so two new groups never share one.
                     tbg.ID = PageTempGroupID;
@@ -57,14 +57,14 @@ namespace QuateRio.View.BackOffice
                 }
                 else
                 {
-                    tbg.TableGroupStatus = 2;
+                    tbg.TableGroupStatus = StatusMng.Modify;
                     tableGroupButtons[PageTableGroupIndex].Text = txtGroupName.Text;
                     // Select runs its lambda only when enumerated, so ToList is what applies these
                     // edits; without it no group changes. Groups are matched by their ID text,
                     // which the group button keeps in its ToolTip.
                     tableGroupList.Where(x=>x.ID.ToString()== tableGroupButtons[PageTableGroupIndex].ToolTip).Select(x =>
                     {
-                        x.TableGroupStatus = 2;
+                        x.TableGroupStatus = StatusMng.Modify;
                         x.GroupName = txtGroupName.Text;
                         // A non-numeric order text throws here and is shown by the catch.
                         x.DispOrder = Convert.ToInt16(cboGroupOrder.Text);
@@ -197,10 +197,10 @@ namespace QuateRio.View.BackOffice
                 }
                 // Status 1 is kept so a record created in this session stays new; any other status
                 // becomes 2, marking an edit to save.
-                if (t.TableStatus == 1)
-                    t.TableStatus = 1;
+                if (t.TableStatus == StatusMng.Add)
+                    t.TableStatus = StatusMng.Add;
                 else
-                    t.TableStatus = 2;
+                    t.TableStatus = StatusMng.Modify;
                 // Only an enabled table shows its name on its button; disabled buttons stay blank.
                 if (t.OnOff == true)
                     tableButtons[PageSelectedTableIndex].Text = txtTableName.Text;
@@ -220,10 +220,10 @@ namespace QuateRio.View.BackOffice
             ta.OnOff = this.chkTableEnable.Checked;
             ta.BarTap = this.chkBarTap.Checked;
             // Same status rule as elsewhere: 1 stays 1, everything else becomes 2.
-            if (ta.TableStatus == 1)
-                ta.TableStatus = 1;
+            if (ta.TableStatus == StatusMng.Add)
+                ta.TableStatus = StatusMng.Add;
             else
-                ta.TableStatus = 2;
+                ta.TableStatus = StatusMng.Modify;
         }
         private void resetTableValues(Model.Table ta)
         {
@@ -232,10 +232,10 @@ namespace QuateRio.View.BackOffice
             ta.Seats = Convert.ToInt16(this.cboSeats.Text);
             ta.OnOff = false;
             ta.BarTap = false;
-            if (ta.TableStatus == 1)
-                ta.TableStatus = 1;
+            if (ta.TableStatus == StatusMng.Add)
+                ta.TableStatus = StatusMng.Add;
             else
-                ta.TableStatus = 2;
+                ta.TableStatus = StatusMng.Modify;
         }
 
         private void chkTableEnable_CheckedChanged_1(object sender, EventArgs e)
@@ -329,10 +329,10 @@ namespace QuateRio.View.BackOffice
                     return;
                 }
                 t.Seats = Convert.ToInt16(cboSeats.Text);
-                if (t.TableStatus == 1)
-                    t.TableStatus = 1;
+                if (t.TableStatus == StatusMng.Add)
+                    t.TableStatus = StatusMng.Add;
                 else
-                    t.TableStatus = 2;
+                    t.TableStatus = StatusMng.Modify;
             }
             catch (Exception ex)
             {
@@ -370,10 +370,10 @@ namespace QuateRio.View.BackOffice
                 }
                 // A null SelectedValue converts to 0.
                 t.TimerID = Convert.ToInt32(cboTimer.SelectedValue);
-                if (t.TableStatus == 1)
-                    t.TableStatus = 1;
+                if (t.TableStatus == StatusMng.Add)
+                    t.TableStatus = StatusMng.Add;
                 else
-                    t.TableStatus = 2;
+                    t.TableStatus = StatusMng.Modify;
             }
             catch (Exception ex)
             {
