@@ -80,7 +80,7 @@ namespace QuateRio.View.BackOffice
                 modNew.LabelPrinter2 = selectedGroupLocal.LabelPrinter2;
                 modNew.LabelPrinter3 = selectedGroupLocal.LabelPrinter3;
 
-                modNew.Status = 1;
+                modNew.Status = (int)RecordStatus.Inserted;
 
                 // The modifier that was selected before is kept here so the selection can be put
                 // back if the add is undone below.
@@ -228,7 +228,7 @@ namespace QuateRio.View.BackOffice
                         // When a group is still unsaved (Status 1) and has no description, the
                         // description follows the name as it is typed. Once a description exists,
                         // it stops following.
-                        if (selectedGroupLocal.Status == 1 && selectedGroupLocal.Description == "") 
+                        if (selectedGroupLocal.Status == (int)RecordStatus.Inserted && selectedGroupLocal.Description == "") 
                         {
                             txtGroupDescription.Text = selectedGroupLocal.Description = modGroup.Description = modGroupLocal.Description = txtBox.Text;
                         }

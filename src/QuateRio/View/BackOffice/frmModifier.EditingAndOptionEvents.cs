@@ -166,9 +166,9 @@ namespace QuateRio.View.BackOffice
 
                 // A Status of 0 is moved to 2 after any edit. Any other status is left as it is,
                 // so this only changes records that are still 0.
-                if (selectedModifierLocal.Status == 0)
+                if (selectedModifierLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = 2;
+                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)
@@ -210,9 +210,9 @@ namespace QuateRio.View.BackOffice
                     listMod.ButtonColor = currentMod.ButtonColor = txtModifierColorOnButton.Text;
                     // Only the local copy gets Status 2 here. The list copies keep their old
                     // status.
-                    if (selectedModifierLocal.Status == 0)
+                    if (selectedModifierLocal.Status == (int)RecordStatus.None)
                     {
-                        selectedModifierLocal.Status = 2;
+                        selectedModifierLocal.Status = (int)RecordStatus.Updated;
                     }
                 }
             }
@@ -276,10 +276,10 @@ namespace QuateRio.View.BackOffice
                         break;
                 }
 
-                if (selectedGroupLocal.Status == 0)
+                if (selectedGroupLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedGroupLocal.Status = 2;
-                    listGroup.Status = currentGroup.Status = 2;
+                    selectedGroupLocal.Status = (int)RecordStatus.Updated;
+                    listGroup.Status = currentGroup.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)
@@ -310,9 +310,9 @@ namespace QuateRio.View.BackOffice
                 selectedModifierLocal.PriceQuick = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
                 selectedModifierLocal.PriceDelivery = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
                 selectedModifierLocal.PriceBar = Convert.ToDecimal(txtModifierPrice.Text, CultureInfo.InvariantCulture);
-                if (selectedModifierLocal.Status == 0)
+                if (selectedModifierLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedModifierLocal.Status = 2;
+                    selectedModifierLocal.Status = (int)RecordStatus.Updated;
                 }
             }
         }
@@ -387,9 +387,9 @@ namespace QuateRio.View.BackOffice
                     break;
             }
 
-            if (selectedModifierLocal.Status == 0)
+            if (selectedModifierLocal.Status == (int)RecordStatus.None)
             {
-                selectedModifierLocal.Status = listMod.Status = currentMod.Status = 2;
+                selectedModifierLocal.Status = listMod.Status = currentMod.Status = (int)RecordStatus.Updated;
             }
         }
 
@@ -463,13 +463,13 @@ namespace QuateRio.View.BackOffice
             firstGroup.DispOrder = secondOrder;
             secondGroup.DispOrder = firstOrder;
 
-            if (firstGroup.Status == 0)
+            if (firstGroup.Status == (int)RecordStatus.None)
             {
-                firstGroup.Status = 2;
+                firstGroup.Status = (int)RecordStatus.Updated;
             }
-            if (secondGroup.Status == 0)
+            if (secondGroup.Status == (int)RecordStatus.None)
             {
-                secondGroup.Status = 2;
+                secondGroup.Status = (int)RecordStatus.Updated;
             }
 
             // The list is re-sorted so that displayGroupButtons draws the buttons in the new
@@ -527,9 +527,9 @@ namespace QuateRio.View.BackOffice
                         break;
                 }
 
-                if (selectedModifierLocal.Status == 0)
+                if (selectedModifierLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = 2;
+                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)
@@ -566,10 +566,10 @@ namespace QuateRio.View.BackOffice
                     selectedGroupLocal.HideOption = listGroup.HideOption = currentGroup.HideOption = isChecked ? 1 : 0;
                 }
 
-                if (selectedGroupLocal.Status == 0)
+                if (selectedGroupLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedGroupLocal.Status = 2;
-                    listGroup.Status = currentGroup.Status = 2;
+                    selectedGroupLocal.Status = (int)RecordStatus.Updated;
+                    listGroup.Status = currentGroup.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)
@@ -653,9 +653,9 @@ namespace QuateRio.View.BackOffice
             currentMod.SuspendUntil = txtUntil.Text;
             listMod.SuspendUntil = txtUntil.Text;
 
-            if (selectedModifierLocal.Status == 0)
+            if (selectedModifierLocal.Status == (int)RecordStatus.None)
             {
-                selectedModifierLocal.Status = 2;
+                selectedModifierLocal.Status = (int)RecordStatus.Updated;
             }
         }
 
@@ -708,9 +708,9 @@ namespace QuateRio.View.BackOffice
                         break;
                 }
 
-                if (selectedModifierLocal.Status == 0)
+                if (selectedModifierLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = 2;
+                    selectedModifierLocal.Status = listMod.Status = currentMod.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)

@@ -54,7 +54,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter1 = !chkLabelGroup1.Checked;
                             }
                         }
@@ -63,7 +63,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter1 = !chkLabelGroup1.Checked;
                             }
                         }
@@ -79,7 +79,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter2 = !chkLabelGroup2.Checked;
                             }
                         }
@@ -87,7 +87,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter2 = !chkLabelGroup2.Checked;
                             }
                         }
@@ -103,7 +103,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter3 = !chkLabelGroup3.Checked;
                             }
                         }
@@ -111,7 +111,7 @@ namespace QuateRio.View.BackOffice
                         {
                             if (x.ModGroupID == selectedGroupLocal.ID)
                             {
-                                x.Status = 2;
+                                x.Status = (int)RecordStatus.Updated;
                                 x.LabelPrinter3 = !chkLabelGroup3.Checked;
                             }
                         }
@@ -122,10 +122,10 @@ namespace QuateRio.View.BackOffice
 
                 // Only an unchanged group (0) is moved to 2, so any other status is kept. The
                 // modifiers above are set to 2 whatever their previous status.
-                if (selectedGroupLocal.Status == 0)
+                if (selectedGroupLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedGroupLocal.Status = 2;
-                    priceChangedGrpFromModList.Status = priceChangedGrp.Status = 2;
+                    selectedGroupLocal.Status = (int)RecordStatus.Updated;
+                    priceChangedGrpFromModList.Status = priceChangedGrp.Status = (int)RecordStatus.Updated;
                 }
             }
             catch (Exception ex)

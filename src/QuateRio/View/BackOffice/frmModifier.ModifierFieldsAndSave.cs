@@ -245,7 +245,7 @@ namespace QuateRio.View.BackOffice
                 modGroup.CreateEmp = 1;
                 // Status codes used when saving: 1 means insert, 2 means update, 3 means removed,
                 // and 0 means in step with the database.
-                modGroup.Status = 1; // new ; new MenuID and ID, if Save is pressed so the Status=0(new), then Status=2(only update);
+                modGroup.Status = (int)RecordStatus.Inserted; // new ; new MenuID and ID, if Save is pressed so the Status=0(new), then Status=2(only update);
                 modGroup.HideOption = 0;
                 modGroup.Active = true;         
                 currentGroupList.Add(modGroup);
@@ -426,9 +426,9 @@ namespace QuateRio.View.BackOffice
 
             // An option already in step with the database is marked for update. A new option
             // (Status 1) keeps its insert status.
-            if (selectedModifierLocal.Status == 0)
+            if (selectedModifierLocal.Status == (int)RecordStatus.None)
             {
-                selectedModifierLocal.Status = selectedModifier.Status = selectedModifierInList.Status = 2;
+                selectedModifierLocal.Status = selectedModifier.Status = selectedModifierInList.Status = (int)RecordStatus.Updated;
             }
         }
 
@@ -539,7 +539,7 @@ namespace QuateRio.View.BackOffice
                         // For a new option with a name, the first main-price edit also copies the
                         // price into the takeout price. The flag limits this to one copy, so later
                         // takeout edits are not overwritten.
-                        if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == 1 && bTakeoutPriceChanged == false)
+                        if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == (int)RecordStatus.Inserted && bTakeoutPriceChanged == false)
                             {
                             selectedModifierLocal.PriceTakeout = Convert.ToDecimal(strText, CultureInfo.InvariantCulture);
                             txtPriceTakeout.Text = txtModifierPrice.Text;
@@ -547,7 +547,7 @@ namespace QuateRio.View.BackOffice
                             }
 
                         // Same one-time copy, applied to the quick price.
-                        if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == 1 && bQuickPriceChanged == false)
+                        if (selectedModifierLocal.Name != "" && selectedModifierLocal.Status == (int)RecordStatus.Inserted && bQuickPriceChanged == false)
                         {
                             selectedModifierLocal.PriceQuick = Convert.ToDecimal(strText, CultureInfo.InvariantCulture);
                             txtPriceQuick.Text = txtModifierPrice.Text;
@@ -692,7 +692,7 @@ namespace QuateRio.View.BackOffice
                 {
                     foreach (ModifierGroup mg in modGroupList)
                     {
-                        if (mg.Status == 1 && mg.Active == true)
+                        if (mg.Status == (int)RecordStatus.Inserted && mg.Active == true)
                         {
                             // Status 1 is a group added on this screen that has no database row
                             // yet. Passing 0 asks for an insert, and -1 is returned on failure. In
@@ -712,15 +712,15 @@ namespace QuateRio.View.BackOffice
                             // this is to avoid conflicting with the DB id once the inserted
 
                             mg.ID = intNewModGroupID;
-                            mg.Status = 0;
+                            mg.Status = (int)RecordStatus.None;
                             mg.MenuIdUpdateStatus = 9;
                         }
-                        else if (mg.Status == 2)
+                        else if (mg.Status == (int)RecordStatus.Updated)
                         {
                             mg.saveModifierGroupToDB(mg.ID);
-                            mg.Status = 0;
+                            mg.Status = (int)RecordStatus.None;
                         }
-                        else if (mg.Status == 3)
+                        else if (mg.Status == (int)RecordStatus.Deleted)
                         {
                             // Marks every option of the removed group inactive before the group
                             // itself is written. btnOK_Click then drops inactive entries from the
@@ -728,7 +728,7 @@ namespace QuateRio.View.BackOffice
                             // Select run.
                             modifierList.Where(x => x.ModGroupID == mg.ID).Select(x => { x.Active = false; return x; }).ToList();
                             mg.saveModifierGroupToDB(mg.ID);
-                            mg.Status = 3;
+                            mg.Status = (int)RecordStatus.Deleted;
                         }
                     }
                 }
@@ -742,7 +742,7 @@ namespace QuateRio.View.BackOffice
                 {
                     foreach (Modifier mod in modifierList)
                     {
-                        if (mod.Status == 1)
+                        if (mod.Status == (int)RecordStatus.Inserted)
                         {
                             // Status 1 is inserted with ID 0. A new option becomes its own root
                             // until updateRootModID runs. On failure the option keeps its
@@ -755,19 +755,19 @@ namespace QuateRio.View.BackOffice
                             }
                             mod.ID = intNewModID;
                             mod.RootModID = intNewModID;
-                            mod.Status = 0;
+                            mod.Status = (int)RecordStatus.None;
                             mod.MenuIdUpdateStatus = 9;
                         }
-                        else if (mod.Status == 2)
+                        else if (mod.Status == (int)RecordStatus.Updated)
                         {
                             if (mod.saveModifierToDB(mod.ID) == -1)
                             {
                                 MessageBox.Show(mod.ErrorMessage);
                                 continue;
                             }
-                            mod.Status = 0;
+                            mod.Status = (int)RecordStatus.None;
                         }
-                        else if (mod.Status == 3)
+                        else if (mod.Status == (int)RecordStatus.Deleted)
                         {
                             if (mod.saveModifierToDB(mod.ID) == -1)
                             {
@@ -776,7 +776,7 @@ namespace QuateRio.View.BackOffice
                             }
                             // Removed options keep Status 3 after saving and are dropped from the
                             // published list through Active.
-                            mod.Status = 3;
+                            mod.Status = (int)RecordStatus.Deleted;
                         }
                     }
                 }

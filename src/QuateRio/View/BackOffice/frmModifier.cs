@@ -326,9 +326,9 @@ namespace QuateRio.View.BackOffice
 
                 // A record still at status 0 is moved to status 2. A record that already has
                 // another status keeps it.
-                if (selectedModifierLocal.Status == 0)
+                if (selectedModifierLocal.Status == (int)RecordStatus.None)
                 {
-                    selectedModifierLocal.Status = 2;
+                    selectedModifierLocal.Status = (int)RecordStatus.Updated;
                 }
             }
         }
@@ -668,7 +668,7 @@ namespace QuateRio.View.BackOffice
                 {
                     // Selecting a modifier flags its group as edited, but only when the group is
                     // still at status 0.
-                    if (selectedGroupLocal.Status == 0)
+                    if (selectedGroupLocal.Status == (int)RecordStatus.None)
                     {
                          selectedGroupLocal.Status = (int)ButtonStatus.Edited;
                     }
