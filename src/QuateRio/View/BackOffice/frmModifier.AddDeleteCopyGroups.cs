@@ -52,7 +52,7 @@ namespace QuateRio.View.BackOffice
                 modNew.NamePrinter = "";
                 modNew.NoTax = false;
                 modNew.Price = 0.00m;
-                modNew.PrinterOption = 1;
+                modNew.PrinterOption = (int)PrinterOption.Modifier;
                 modNew.PrintPrice = true;
                 modNew.PromptPrice = false;
                 modNew.RootModID = modNew.ID;
@@ -69,7 +69,7 @@ namespace QuateRio.View.BackOffice
                 modNew.OrderTypeDining = true;
                 modNew.OrderTypeTakeout = true;
                 modNew.OrderTypeQuick = true;
-                modNew.HideOption = 0;
+                modNew.HideOption = (int)HideOption.None;
                 modNew.KitchenReversed = 0;
                 modNew.IOption1 = 0;
                 modNew.IOption2 = 0;
@@ -598,7 +598,7 @@ namespace QuateRio.View.BackOffice
                             chkPrintPrice.Checked = modNew.PrintPrice;
                             chkPromptPrice.Checked = modNew.PromptPrice;
                             chkPromptQty.Checked = modNew.PromptQty;
-                            chkHideMod.Checked = modNew.HideOption == 1 ? true : false;
+                            chkHideMod.Checked = modNew.HideOption == (int)HideOption.Online ? true : false;
                             chkOutOfStock.Checked = modNew.OutOfStock;
                             chkKitchenReversed.Checked = modNew.KitchenReversed == 1 ? true : false;
                             intModifierID = modNew.ID;

@@ -38,17 +38,17 @@ namespace QuateRio.View.BackOffice
 
                     switch (selectedModifierLocal.PrinterOption)
                     {
-                        case 1:
+                        case (int)PrinterOption.Modifier:
                             rbAsModifier.Checked = true;
                             rbAsItem.Checked = false;
                             rbNoPrint.Checked = false;
                             break;
-                        case 2:
+                        case (int)PrinterOption.Item:
                             rbAsModifier.Checked = false;
                             rbAsItem.Checked = true;
                             rbNoPrint.Checked = false;
                             break;
-                        case 3:
+                        case (int)PrinterOption.NoPrint:
                             rbAsModifier.Checked = false;
                             rbAsItem.Checked = false;
                             rbNoPrint.Checked = true;
@@ -76,7 +76,7 @@ namespace QuateRio.View.BackOffice
                     chkLabel2.Checked = selectedModifierLocal.LabelPrinter2;
                     chkLabel3.Checked = selectedModifierLocal.LabelPrinter3;
 
-                    chkHideMod.Checked = (selectedModifierLocal.HideOption == 1);
+                    chkHideMod.Checked = (selectedModifierLocal.HideOption == (int)HideOption.Online);
                     chkKitchenReversed.Checked = (selectedModifierLocal.KitchenReversed == 1);
                     chkOutOfStock.Checked = selectedModifierLocal.OutOfStock;
                     txtUntil.Text = selectedModifierLocal.SuspendUntil;
@@ -246,7 +246,7 @@ namespace QuateRio.View.BackOffice
                 // Status codes used when saving: 1 means insert, 2 means update, 3 means removed,
                 // and 0 means in step with the database.
                 modGroup.Status = (int)RecordStatus.Inserted; // new ; new MenuID and ID, if Save is pressed so the Status=0(new), then Status=2(only update);
-                modGroup.HideOption = 0;
+                modGroup.HideOption = (int)HideOption.None;
                 modGroup.Active = true;         
                 currentGroupList.Add(modGroup);
                 modGroupList.Add(modGroup);
@@ -402,7 +402,7 @@ namespace QuateRio.View.BackOffice
                     {
                         if (chkbox.Checked)
                         {
-                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = 1;
+                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = (int)PrinterOption.Modifier;
                         }
                         break;
                     }
@@ -410,7 +410,7 @@ namespace QuateRio.View.BackOffice
                     {
                         if (chkbox.Checked)
                         {
-                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = 2;
+                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = (int)PrinterOption.Item;
                         }
                         break;
                     }
@@ -418,7 +418,7 @@ namespace QuateRio.View.BackOffice
                     {
                         if (chkbox.Checked)
                         {
-                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = 3;
+                            selectedModifierLocal.PrinterOption = selectedModifier.PrinterOption = selectedModifierInList.PrinterOption = (int)PrinterOption.NoPrint;
                         }
                         break;
                     }
