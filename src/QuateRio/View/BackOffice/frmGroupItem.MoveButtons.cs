@@ -67,7 +67,7 @@ namespace QuateRio.View.BackOffice
             foreach (var g in groupItemList)
             {
                 g.DispOrder = iDispOrder++;
-                g.ItemStatus = 2;
+                g.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
             }
 
             show_GI_Buttons();

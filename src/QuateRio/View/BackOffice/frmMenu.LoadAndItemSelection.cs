@@ -260,7 +260,7 @@ namespace QuateRio.View.BackOffice
                 int order = 1;
                 foreach (ServiceItem si in ordered)
                 {
-                    if (si.DispOrder != order && si.ItemStatus == 0) si.ItemStatus = 2;
+                    if (si.DispOrder != order && si.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE) si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     si.DispOrder = order++;
                 }
             }
@@ -322,7 +322,7 @@ namespace QuateRio.View.BackOffice
             foreach (ServiceItem si in serviceItemList)
             {
                 ServiceItem saved = Global.pos.serviceItemList.FindLast(x => x.ID == si.ID);
-                if (saved != null && saved != si && si.ItemStatus == 0)
+                if (saved != null && saved != si && si.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                 {
                     si.Price = saved.Price;
                     si.PriceTakeout = saved.PriceTakeout;

@@ -86,19 +86,19 @@ namespace QuateRio.View.BackOffice
                     if (si.Tax1 != 0 && si.Tax1 != Store.Tax1Rate && si.Tax1 != Store.Tax2Rate && si.Tax1 != Store.Tax3Rate)
                     {
                         si.Tax1 = 0;
-                        si.ItemStatus = 2;
+                        si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
 
                     if (si.Tax2 != 0 && si.Tax2 != Store.Tax1Rate && si.Tax2 != Store.Tax2Rate && si.Tax2 != Store.Tax3Rate)
                     {
                         si.Tax2 = 0;
-                        si.ItemStatus = 2;
+                        si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
 
                     if (si.Tax3 != 0 && si.Tax3 != Store.Tax1Rate && si.Tax3 != Store.Tax2Rate && si.Tax3 != Store.Tax3Rate)
                     {
                         si.Tax3 = 0;
-                        si.ItemStatus = 2;
+                        si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
                 }
             }
@@ -186,7 +186,7 @@ namespace QuateRio.View.BackOffice
                 {
                     selectedItemLocal = si;
 
-                    if (si.ItemStatus == 1) // insert
+                    if (si.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_ADDED) // insert
                     {
                         // New items get Price6 to Price10 copied from the dining price, so every
                         // price level starts equal to the dining price on insert.
@@ -214,7 +214,7 @@ namespace QuateRio.View.BackOffice
                             si.ID = newServiceItemID;
                             // ItemStatus 0 marks the item as saved, so a later pass does not
                             // insert it a second time.
-                            si.ItemStatus = 0;
+                            si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_NONE;
                             if (si.InventoryItem == true)
                             {
                                 // Only inventory items record their starting on-hand quantity,
@@ -223,7 +223,7 @@ namespace QuateRio.View.BackOffice
                             }
                         }
                     }
-                    else if (si.ItemStatus == 2) // update
+                    else if (si.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_UPDATED) // update
                     {
                         // A failed update is reported and the item keeps status 2, so it is
                         // retried on a later save and no price change is logged for it.
@@ -233,7 +233,7 @@ namespace QuateRio.View.BackOffice
                             continue;
                         }
                         // The item is cleared only once the save worked.
-                        si.ItemStatus = 0;
+                        si.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_NONE;
 
 
                         #region Log Price Change
@@ -438,9 +438,9 @@ namespace QuateRio.View.BackOffice
 
             // Only status 0 is moved to 2; a new item (status 1) must stay 1 so that it is
             // inserted and not updated.
-            if (selectedItemLocal.ItemStatus == 0)
+            if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
             {
-                selectedItemLocal.ItemStatus = 2;
+                selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
             }
         }
 
@@ -514,9 +514,9 @@ namespace QuateRio.View.BackOffice
                     selectedItemLocal.ButtonColor = txtColorOnButton.Text;
                     item.ButtonColor = item2.ButtonColor = txtColorOnButton.Text;
 
-                    if (selectedItemLocal.ItemStatus == 0)
+                    if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                     {
-                        selectedItemLocal.ItemStatus = 2;
+                        selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
                 }
             }
@@ -557,9 +557,9 @@ namespace QuateRio.View.BackOffice
                         selectedItemLocal.ButtonColor = txtColorOnButton.Text;
                         item.ButtonColor = item2.ButtonColor = txtColorOnButton.Text;
 
-                        if (selectedItemLocal.ItemStatus == 0)
+                        if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                         {
-                            selectedItemLocal.ItemStatus = 2;
+                            selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                         }
                     }
                 }            
@@ -644,9 +644,9 @@ namespace QuateRio.View.BackOffice
                 {
                     // Status 1 is kept for new items so that they are still inserted; any other
                     // item is marked for update.
-                    if (selectedItemLocal.ItemStatus != 1)
+                    if (selectedItemLocal.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED)
                     {
-                        selectedItemLocal.ItemStatus = 2;
+                        selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
                     txtbox.Text = frm.InputString;
                     
@@ -741,9 +741,9 @@ namespace QuateRio.View.BackOffice
                     if (strTemp == "") strTemp = "0";
                     if (selectedItemLocal.Tax1 != decTemp)
                     {
-                        if (selectedItemLocal.ItemStatus != 1)
+                        if (selectedItemLocal.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED)
                         {
-                            selectedItemLocal.ItemStatus = 2;
+                            selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                         }
                         selectedItemLocal.Tax1 = decTemp;
                         currentItem.Tax1 = selectedItemLocal.Tax1;
@@ -758,9 +758,9 @@ namespace QuateRio.View.BackOffice
                     if (strTemp == "") strTemp = "0";
                     if (selectedItemLocal.Tax2 != decTemp)
                     {
-                        if (selectedItemLocal.ItemStatus != 1)
+                        if (selectedItemLocal.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED)
                         {
-                            selectedItemLocal.ItemStatus = 2;
+                            selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                         }
                         selectedItemLocal.Tax2 = decTemp;
                         currentItem.Tax2 = selectedItemLocal.Tax2;
@@ -773,9 +773,9 @@ namespace QuateRio.View.BackOffice
                     if (strTemp == "") strTemp = "0";
                     if (selectedItemLocal.Tax3 != decTemp)
                     {
-                        if (selectedItemLocal.ItemStatus != 1)
+                        if (selectedItemLocal.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED)
                         {
-                            selectedItemLocal.ItemStatus = 2;
+                            selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                         }
                         selectedItemLocal.Tax3 = decTemp;
                         currentItem.Tax3 = selectedItemLocal.Tax3;
@@ -845,9 +845,9 @@ namespace QuateRio.View.BackOffice
             // the LabelID.
             selectedItemLocal.LabelID = ((KeyValuePair<int, string>)cbLabelID.SelectedItem).Key;
 
-            if (selectedItemLocal.ItemStatus == 0)
+            if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
             {
-                selectedItemLocal.ItemStatus = 2;
+                selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
             }
         }
 
@@ -872,9 +872,9 @@ namespace QuateRio.View.BackOffice
             {
                 selectedItemLocal.PriceTakeout = Convert.ToDecimal(txtPrice.Text);
                 selectedItemLocal.PriceQuick = Convert.ToDecimal(txtPrice.Text);
-                if (selectedItemLocal.ItemStatus == 0)
+                if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                 {
-                    selectedItemLocal.ItemStatus = 2;
+                    selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                 }
             }
 
@@ -886,10 +886,10 @@ namespace QuateRio.View.BackOffice
             {
                 // New items keep status 1 so that they are still inserted; both branches set the
                 // same default colour.
-                if (serviceItem.ItemStatus != 1)   // Only update color, if item is not new
+                if (serviceItem.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED)   // Only update color, if item is not new
                 {
                     serviceItem.ButtonColor = "#F1F2F2";
-                    serviceItem.ItemStatus = 2;
+                    serviceItem.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                 }
                 else
                 {

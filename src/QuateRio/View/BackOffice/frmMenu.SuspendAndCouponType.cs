@@ -58,8 +58,8 @@ namespace QuateRio.View.BackOffice
                 selectedNow.SuspendUntil = txtUntil.Text;
                 selectedItem.SuspendUntil = txtUntil.Text;
                 // Only status 0 becomes 2; any other status is left as it is.
-                if (selectedItemLocal.ItemStatus == 0)
-                    selectedItemLocal.ItemStatus = 2;
+                if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
+                    selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
             }
             catch (Exception)
             {
@@ -84,7 +84,7 @@ namespace QuateRio.View.BackOffice
 
 
                 // Status 1 is kept; every other status becomes 2 once the coupon type changes.
-                if (selectedItemLocal.ItemStatus != 1) selectedItemLocal.ItemStatus = 2;
+                if (selectedItemLocal.ItemStatus != (int)ServiceItem.enumMenuItemStatus.IS_ADDED) selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                 selectedItemLocal.IOption5 = cbCouponType.SelectedIndex;
                 selectedNow.IOption5 = selectedItemLocal.IOption5;
                 item.IOption5 = selectedItemLocal.IOption5;

@@ -46,7 +46,7 @@ namespace QuateRio.View.BackOffice
                 {
                     // Status 1 is treated as an item that exists only in memory, so it is removed
                     // from the lists and no database call is made.
-                    if (item.ItemStatus == 1)
+                    if (item.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_ADDED)
                     {
                         serviceItemList.Remove(item);
                         currentCategoryItemsList.Remove(item);
@@ -148,9 +148,9 @@ namespace QuateRio.View.BackOffice
                 {
                     // Status 0 changes to 2 on the first edit. Status 1 is left as it is, so an
                     // in-memory item keeps that status.
-                    if (selectedItemLocal.ItemStatus == 0)
+                    if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                     {
-                        selectedItemLocal.ItemStatus = 2;
+                        selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                     }
                     tbItem.Text = frm.InputString;
                     if (tbItem.Name == "txtPriceTakeout")
@@ -305,9 +305,9 @@ namespace QuateRio.View.BackOffice
                         break;
 
                 }
-                if (selectedItemLocal.ItemStatus == 0)
+                if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                 {
-                    selectedItemLocal.ItemStatus = 2;
+                    selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                 }
             }
             catch (Exception ex)
@@ -497,9 +497,9 @@ namespace QuateRio.View.BackOffice
                 selectedItemLocal.NameKitchen = txtName.Text;
                 selectedItemLocal.NamePrinter = txtName.Text;
                 selectedItemLocal.NameButton = txtName.Text;
-                if (selectedItemLocal.ItemStatus == 0)
+                if (selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_NONE)
                 {
-                    selectedItemLocal.ItemStatus = 2;
+                    selectedItemLocal.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_UPDATED;
                 }
             }
         }
@@ -688,13 +688,13 @@ namespace QuateRio.View.BackOffice
                         itemButtons[intCurrentButtonIndex - 1].Text = strTemp + strDisplay;
                         // Takeout and quick prices follow the main price only once for an
                         // in-memory item, and only until they are edited themselves.
-                        if (selectedItemLocal.Name != "" && selectedItemLocal.ItemStatus == 1 && bTakeoutPriceChanged == false)
+                        if (selectedItemLocal.Name != "" && selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_ADDED && bTakeoutPriceChanged == false)
                         {
                             selectedItemLocal.PriceTakeout = Convert.ToDecimal(tbText);
                             txtPriceTakeout.Text = txtPrice.Text;
                             bTakeoutPriceChanged = true;
                         }
-                        if (selectedItemLocal.Name != "" && selectedItemLocal.ItemStatus == 1 && bQuickPriceChanged == false)
+                        if (selectedItemLocal.Name != "" && selectedItemLocal.ItemStatus == (int)ServiceItem.enumMenuItemStatus.IS_ADDED && bQuickPriceChanged == false)
                         {
                             selectedItemLocal.PriceQuick = Convert.ToDecimal(tbText);
                             txtPriceQuick.Text = txtPrice.Text;

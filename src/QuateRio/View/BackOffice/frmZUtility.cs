@@ -83,7 +83,7 @@ namespace QuateRio.View.BackOffice
 
                             foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
-                                obj.ItemStatus = 0;
+                                obj.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_NONE;
 
                                 if (obj.Inventory == false && obj.Active == true)
                                 {
@@ -325,7 +325,7 @@ namespace QuateRio.View.BackOffice
 
                             foreach (ServiceItem obj in _DB.conn.Query<ServiceItem>("MenuViewOrSearchAllSync", dyParam, null, true, null, CommandType.StoredProcedure).ToList())
                             {
-                                obj.ItemStatus = 0;
+                                obj.ItemStatus = (int)ServiceItem.enumMenuItemStatus.IS_NONE;
 
                                 if (obj.Inventory == false && obj.Active == true)
                                 {
