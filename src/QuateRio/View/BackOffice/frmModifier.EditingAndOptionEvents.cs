@@ -255,7 +255,7 @@ namespace QuateRio.View.BackOffice
                 {
                     case "txtGroupName":
                         selectedGroupLocal.Name = listGroup.Name = currentGroup.Name = textBox.Text;
-                        ((Control)modGroupButtons[intCurrentGroupButtonIndex]).Text = textBox.Text;
+                        modGroupButtons[intCurrentGroupButtonIndex].Text = textBox.Text;
                         break;
                     case "txtGroupDescription":
                         selectedGroupLocal.Description = listGroup.Description = currentGroup.Description = textBox.Text;

@@ -507,7 +507,7 @@ namespace QuateRio.View.BackOffice {
 				// invoice count. Example: 1,050.00 collected, 50.00 refunded tips and 20 invoices
 				// give 50.00. With zero invoices the divisor is forced to 1, so the average equals
 				// the numerator instead of throwing.
-				pAveTicketAmount = ( pAmtCollect - pRefundTipTotal ) / (decimal)invoiceCount;
+				pAveTicketAmount = ( pAmtCollect - pRefundTipTotal ) / invoiceCount;
 				this.labelList = ( from x in Global.pos.dictionaryList.Where( x => ( x.GroupName == "SetLabel" ) && x.Active ).OrderBy( x => x.DisplayOrder )
 				                 select x ).ToList();
 				(
