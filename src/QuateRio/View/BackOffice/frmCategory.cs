@@ -129,7 +129,7 @@ namespace QuateRio.View.BackOffice
                     // The reload runs before clearFields so that intMaxDispOrder already includes
                     // the row just inserted. The default display order then moves on by one after
                     // each save.
-                    reloadCategoryToDB();
+                    reloadCategoryFromDB();
                     // clearFields sets intCategoryID back to -1, so the next Save inserts another
                     // new category instead of updating the one just added.
                     clearFields();
@@ -138,7 +138,7 @@ namespace QuateRio.View.BackOffice
                 else
                 {
                     updateCategory();
-                    reloadCategoryToDB();
+                    reloadCategoryFromDB();
                 }
             }
             catch (Exception ex)
@@ -348,7 +348,7 @@ namespace QuateRio.View.BackOffice
             }
         }
 
-        private void reloadCategoryToDB()
+        private void reloadCategoryFromDB()
         {
             MenuCategory category = new MenuCategory();
             if (!category.GetMenuCategoryInfo(menuCategoryList))
@@ -397,7 +397,7 @@ namespace QuateRio.View.BackOffice
         {
             MenuCategory cat = new MenuCategory();
             cat.renumberDisplayOrderFromDB();
-            reloadCategoryToDB();
+            reloadCategoryFromDB();
         }
 
         private void txtButtonColor_MouseDown(object sender, MouseEventArgs e)

@@ -58,14 +58,14 @@ namespace QuateRio.View.BackOffice
                     }
                     else
                     {
-                        // reloadServiceItemToDB rebuilds the buttons through fillMenuButtons, so
+                        // reloadServiceItemFromDB rebuilds the buttons through fillMenuButtons, so
                         // the current page is saved here and restored afterwards.
                         int currPageNo = intCurrentPageNo;
                         serviceItemList.Remove(item);
                         currentCategoryItemsList.Remove(item);
                         // Remove from DB
                         item.inActiveMenuFromDB(item.ID);
-                        reloadServiceItemToDB();
+                        reloadServiceItemFromDB();
                         selectedItemLocal = null;
                         intCurrentPageNo = currPageNo;
                         intCurrentPageNo--;
@@ -538,7 +538,7 @@ namespace QuateRio.View.BackOffice
 
         }
 
-        private void reloadServiceItemToDB()
+        private void reloadServiceItemFromDB()
         {
             // serviceItemList is refilled through GetMenuInfo, and the global list is updated only
             // when that call returns true.
