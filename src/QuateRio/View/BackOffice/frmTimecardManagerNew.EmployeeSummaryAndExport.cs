@@ -193,9 +193,9 @@ namespace QuateRio.View.BackOffice
                 if (e.Column.FieldName == "EmployeeName")
                 {
                     int idx = e.RowHandle;
-                    Timecard aHow = (Timecard)gvTimecardHistory.GetRow(idx);
+                    Timecard tc = (Timecard)gvTimecardHistory.GetRow(idx);
 
-                    Employee emp = employeesList.Find(x => x.ID == aHow.EmployeeID);
+                    Employee emp = employeesList.Find(x => x.ID == tc.EmployeeID);
 
                     // selectedEmployee is set from the active list only, so it stays null for an
                     // inactive employee even though the fallback below finds them.
@@ -205,7 +205,7 @@ namespace QuateRio.View.BackOffice
                     {
                         // If the employee is not found among active staff, the inactive list is
                         // searched, so older records still show a grace time.
-                        emp = employeesListWithInactive.Find(x => x.ID == aHow.EmployeeID);
+                        emp = employeesListWithInactive.Find(x => x.ID == tc.EmployeeID);
                         if (emp == null)
                         { 
                             lblGraceBreakTime.Text = " Min";
@@ -216,7 +216,7 @@ namespace QuateRio.View.BackOffice
                     lblGraceBreakTime.Text = emp.GraceBreakTime.ToString() + " Min";
 
 
-                    displaySelectedEmployeeSummary(aHow.EmployeeID);
+                    displaySelectedEmployeeSummary(tc.EmployeeID);
                 }
             }
             catch (Exception)
