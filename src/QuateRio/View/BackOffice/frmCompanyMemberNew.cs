@@ -50,7 +50,7 @@ namespace QuateRio.View.BackOffice
         companyMemberList = new List<CompanyMember>();
         // The grid binds to a new list built from the global one, so filtering and rebinding never
         // change the global list's contents.
-        companyMemberList = Util.DeepClone(Global.pos.companyMemberList).Cast<CompanyMember>().ToList();
+        companyMemberList = Util.DeepClone(Global.pos.companyMemberList).ToList();
         gcCompanyMember.DataSource = companyMemberList;
         lblTotal.Text = companyMemberList.Count().ToString();
 
@@ -296,7 +296,7 @@ namespace QuateRio.View.BackOffice
     {
       CompanyMember cm = new CompanyMember();
       cm.GetCompanyMembersInfo(Global.pos.companyMemberList, "-1");
-      companyMemberList = Util.DeepClone(Global.pos.companyMemberList).Cast<CompanyMember>().ToList();
+      companyMemberList = Util.DeepClone(Global.pos.companyMemberList).ToList();
       gcCompanyMember.DataSource = companyMemberList;
     }
 
@@ -365,7 +365,7 @@ namespace QuateRio.View.BackOffice
           compm.Active = false;
           compm.saveCompanyMemberToDB(1);
           compm.GetCompanyMembersInfo(Global.pos.companyMemberList, "-1");
-          companyMemberList = Util.DeepClone(Global.pos.companyMemberList).Cast<CompanyMember>().ToList();
+          companyMemberList = Util.DeepClone(Global.pos.companyMemberList).ToList();
           gcCompanyMember.DataSource = companyMemberList;
           lblTotal.Text = companyMemberList.Count().ToString();
         }
