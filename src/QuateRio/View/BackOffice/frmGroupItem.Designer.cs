@@ -1085,7 +1085,7 @@ namespace QuateRio.View.BackOffice
             this.bMenuM.Margin = new System.Windows.Forms.Padding(0);
             this.bMenuM.Name = "bMenuM";
             this.bMenuM.Size = new System.Drawing.Size(104, 84);
-            this.bMenuM.TabIndex = PageButtonNos;
+            this.bMenuM.TabIndex = 34;
             this.bMenuM.Text = "Next";
             this.bMenuM.Click += new System.EventHandler(this.bMenuM_Click);
             //
@@ -2057,7 +2057,7 @@ namespace QuateRio.View.BackOffice
             this.simpleButton35.Margin = new System.Windows.Forms.Padding(0);
             this.simpleButton35.Name = "simpleButton35";
             this.simpleButton35.Size = new System.Drawing.Size(104, 84);
-            this.simpleButton35.TabIndex = PageButtonNos;
+            this.simpleButton35.TabIndex = 34;
             this.simpleButton35.Text = "Next";
             this.simpleButton35.Visible = false;
             //

@@ -397,7 +397,7 @@ namespace QuateRio.View.BackOffice
             this.label8.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.label8.Location = new System.Drawing.Point(84, 159);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(47, PageButtonNos);
+            this.label8.Size = new System.Drawing.Size(47, 34);
             this.label8.TabIndex = 25;
             this.label8.Text = "Price Dining";
             this.label8.TextAlign = System.Drawing.ContentAlignment.BottomRight;
@@ -864,7 +864,7 @@ namespace QuateRio.View.BackOffice
             this.chkKitchen4.Properties.Caption = "Kitchen 4";
             this.chkKitchen4.Properties.CheckBoxOptions.Style = DevExpress.XtraEditors.Controls.CheckBoxStyle.SvgToggle1;
             this.chkKitchen4.Size = new System.Drawing.Size(115, 20);
-            this.chkKitchen4.TabIndex = PageButtonNos;
+            this.chkKitchen4.TabIndex = 34;
             this.chkKitchen4.Click += new EventHandler(this.KitchenPrinterCheckBox_Clicked);
             // 
             // chkKitchen5

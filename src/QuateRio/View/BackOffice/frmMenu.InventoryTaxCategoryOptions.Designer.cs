@@ -260,7 +260,7 @@ namespace QuateRio.View.BackOffice {
             this.label14.Font = new System.Drawing.Font("Tahoma", 10F);
             this.label14.Location = new System.Drawing.Point(3, 90);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(PageButtonNos, 30);
+            this.label14.Size = new System.Drawing.Size(34, 30);
             this.label14.TabIndex = 5;
             this.label14.Text = "UPC";
             this.label14.TextAlign = System.Drawing.ContentAlignment.BottomLeft;

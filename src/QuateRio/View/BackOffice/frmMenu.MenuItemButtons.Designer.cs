@@ -646,7 +646,7 @@ namespace QuateRio.View.BackOffice
       bMenuM.Margin = new System.Windows.Forms.Padding(0);
       bMenuM.Name = "bMenuM";
       bMenuM.Size = new System.Drawing.Size(105, 89);
-      bMenuM.TabIndex = PageButtonNos;
+      bMenuM.TabIndex = 34;
       bMenuM.Text = "Next";
     }
   }
