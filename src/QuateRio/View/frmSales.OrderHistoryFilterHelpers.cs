@@ -27,8 +27,8 @@ namespace QuateRio.View
             string orderStation = "ALL";
             // Both grids are unbound first, so a failed or skipped filter never leaves stale rows
             // on screen.
-            this.gcOrderHistory.DataSource = (object)null;
-            this.gcSalesHistory.DataSource = (object)null;
+            this.gcOrderHistory.DataSource = null;
+            this.gcSalesHistory.DataSource = null;
             // Both grids were cleared just above. If any of the five combos has no selection, they
             // stay empty rather than showing a partly filtered list.
             if (this.cboEmployees.SelectedIndex < 0 || this.cboPayOrderHistory.SelectedIndex < 0 || this.cboPayTypeOrderHistory.SelectedIndex < 0 || this.cboOrderTypeFilter.SelectedIndex < 0 || this.cboStationNo.SelectedIndex < 0)
@@ -47,14 +47,14 @@ namespace QuateRio.View
             {
                 // Filters work on a copy, so gridOrderHistoryinvoiceList itself is never narrowed
                 // and the next filter change starts from the full history again.
-                List<Invoice> invoiceList = new List<Invoice>((IEnumerable<Invoice>)this.gridOrderHistoryinvoiceList);
+                List<Invoice> invoiceList = new List<Invoice>(this.gridOrderHistoryinvoiceList);
                 if (payStatus == "ALL" && payType == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL")
                 {
-                    List<Invoice> invoiceList1 = invoiceList.OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
-                    List<Invoice> sList = invoiceList1.FindAll((Predicate<Invoice>)(x => x.SplitCount == 0)).ToList<Invoice>();
+                    List<Invoice> invoiceList1 = invoiceList.OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                    List<Invoice> sList = invoiceList1.FindAll(x => x.SplitCount == 0).ToList();
                     // Same stable sort as the filtered path, but ties here keep CreateDate then
                     // OrderNo order.
-                    this.gcOrderHistory.DataSource = (object)sList.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+                    this.gcOrderHistory.DataSource = sList.OrderByDescending(x => x.OrderDate).ToList();
                     this.gvOrderHistory.ClearSelection();
                 }
                 else
@@ -66,28 +66,28 @@ namespace QuateRio.View
                         // whose status mentions a refund.
                         if (payStatus.Contains("Refunded"))
                             payStatus = "Refunded";
-                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StatusH.Contains(payStatus))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        invoiceList = invoiceList.FindAll(x => x.StatusH.Contains(payStatus)).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                     }
                     if (payType != "ALL")
                     {
                         switch (payType)
                         {
                             case "Cash":
-                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCash > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                invoiceList = invoiceList.FindAll(x => x.PaidCash > 0M).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                                 break;
                             case "CCard":
-                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCard > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                invoiceList = invoiceList.FindAll(x => x.PaidCard > 0M).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                                 break;
                             case "Check":
-                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCheck > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                invoiceList = invoiceList.FindAll(x => x.PaidCheck > 0M).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                                 break;
                             case "Giftcard":
-                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidGift > 0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                invoiceList = invoiceList.FindAll(x => x.PaidGift > 0M).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                                 break;
                             // "Others" means none of the four standard tenders carries an amount.
                             // Zero and negative totals both count as not paid by that tender.
                             case "Others":
-                                invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.PaidCash == 0.0M && x.PaidCard == 0.0M && x.PaidCheck == 0.0M && x.PaidGift == 0.0M)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                                invoiceList = invoiceList.FindAll(x => x.PaidCash == 0.0M && x.PaidCard == 0.0M && x.PaidCheck == 0.0M && x.PaidGift == 0.0M).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                                 break;
                             // Any payment label not listed above is treated as a custom tender
                             // name and matched by getCustomPayHistory.
@@ -100,39 +100,39 @@ namespace QuateRio.View
                     {
                         // Self orders are found through the Memos text, not OrderTypeH.
                         if (orderType.ToUpper() == "SELF ORDER")
-                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.Memos.Contains("SelfOrder"))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                            invoiceList = invoiceList.FindAll(x => x.Memos.Contains("SelfOrder")).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                         else if (orderType.ToUpper() == "ONLINE KITCHEN")
-                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StationID == 9999999)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                            invoiceList = invoiceList.FindAll(x => x.StationID == 9999999).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                         else
                         {
                             // OrderTypeH is matched by substring on its upper-cased form. "QUICK
                             // ORDER" is shortened so it matches any type containing "QUICK".
                             if (orderType.ToUpper() == "QUICK ORDER")
                                 orderType = "QUICK";
-                            invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderTypeH.ToUpper().Contains(orderType.ToUpper()))).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                            invoiceList = invoiceList.FindAll(x => x.OrderTypeH.ToUpper().Contains(orderType.ToUpper())).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                         }
                     }
                     // The employee combo's SelectedValue is compared as text against OrderEmp, so
                     // the two must format the same way.
                     if (orderEmployee != "ALL")
-                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.OrderEmp.ToString() == orderEmployee)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        invoiceList = invoiceList.FindAll(x => x.OrderEmp.ToString() == orderEmployee).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                     // The station combo's text is compared with StationID as a string. For
                     // example, "3" matches StationID 3.
                     if (orderStation != "ALL")
-                        invoiceList = invoiceList.FindAll((Predicate<Invoice>)(x => x.StationID.ToString() == orderStation)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                        invoiceList = invoiceList.FindAll(x => x.StationID.ToString() == orderStation).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                     // Invoices with a nonzero SplitCount are dropped, so split sub-orders never
                     // appear in the filtered history.
-                    List<Invoice> invoiceList2 = invoiceList.FindAll((Predicate<Invoice>)(x => x.SplitCount == 0));
-                    List<Invoice> list1 = invoiceList2.OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.SplitNo)).ToList<Invoice>();
+                    List<Invoice> invoiceList2 = invoiceList.FindAll(x => x.SplitCount == 0);
+                    List<Invoice> list1 = invoiceList2.OrderBy(p => p.CreateDate).ThenBy(p => p.SplitNo).ToList();
                     // LINQ OrderBy is stable. Rows with the same OrderDate keep the CreateDate
                     // then SplitNo order built on the line above, with the newest OrderDate first.
-                    this.gcOrderHistory.DataSource = (object)list1.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+                    this.gcOrderHistory.DataSource = list1.OrderByDescending(x => x.OrderDate).ToList();
                     this.gvOrderHistory.ClearSelection();
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -159,20 +159,20 @@ namespace QuateRio.View
             List<Invoice> invoiceList;
             try
             {
-                invoiceList = parOrderHistory.FindAll((Predicate<Invoice>)(x =>
+                invoiceList = parOrderHistory.FindAll(x =>
                 {
                     // Only invoices paid entirely through PaidOther1 qualify. The trimmed
                     // PaidMethod must equal the label exactly, including case.
                     if (x.PaidCash == 0.0M && x.PaidCard == 0.0M && (x.PaidCheck == 0.0M && x.PaidGift == 0.0M) && x.PaidOther1 > 0.0M)
                         return x.PaidMethod.Trim() == parPayType;
                     return false;
-                })).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
+                }).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 // Callers get null, not an empty list, when filtering fails.
-                invoiceList = (List<Invoice>)null;
+                invoiceList = null;
             }
             return invoiceList;
         }
@@ -181,15 +181,14 @@ namespace QuateRio.View
         {
             try
             {
-                List<Invoice> invoiceList1 = new List<Invoice>();
                 // Unlike the filtered views, this list keeps split sub-orders and is sorted newest
                 // OrderDate first.
-                List<Invoice> invoiceList2 = this.gridOrderHistoryinvoiceList.FindAll((Predicate<Invoice>)(x => x.OrderEmp.ToString() == this.employeeID)).OrderBy<Invoice, DateTime>((Func<Invoice, DateTime>)(p => p.CreateDate)).ThenBy<Invoice, int>((Func<Invoice, int>)(p => p.OrderNo)).ToList<Invoice>();
-                this.gcOrderHistory.DataSource = (object)invoiceList2.OrderByDescending<Invoice, DateTime>((Func<Invoice, DateTime>)(x => x.OrderDate)).ToList<Invoice>();
+                List<Invoice> invoiceList2 = this.gridOrderHistoryinvoiceList.FindAll(x => x.OrderEmp.ToString() == this.employeeID).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                this.gcOrderHistory.DataSource = invoiceList2.OrderByDescending(x => x.OrderDate).ToList();
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex.ToString());
             }
         }
 
