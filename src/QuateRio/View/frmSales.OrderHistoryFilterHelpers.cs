@@ -50,11 +50,11 @@ namespace QuateRio.View
                 List<Invoice> invoiceList = new List<Invoice>(this.gridOrderHistoryinvoiceList);
                 if (payStatus == "ALL" && payType == "ALL" && orderType == "ALL" && orderEmployee == "ALL" && orderStation == "ALL")
                 {
-                    List<Invoice> invoiceList1 = invoiceList.OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
-                    List<Invoice> sList = invoiceList1.FindAll(x => x.SplitCount == 0).ToList();
+                    List<Invoice> sortedList = invoiceList.OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                    List<Invoice> unsplitList = sortedList.FindAll(x => x.SplitCount == 0).ToList();
                     // Same stable sort as the filtered path, but ties here keep CreateDate then
                     // OrderNo order.
-                    this.gcOrderHistory.DataSource = sList.OrderByDescending(x => x.OrderDate).ToList();
+                    this.gcOrderHistory.DataSource = unsplitList.OrderByDescending(x => x.OrderDate).ToList();
                     this.gvOrderHistory.ClearSelection();
                 }
                 else
@@ -122,11 +122,11 @@ namespace QuateRio.View
                         invoiceList = invoiceList.FindAll(x => x.StationID.ToString() == orderStation).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
                     // Invoices with a nonzero SplitCount are dropped, so split sub-orders never
                     // appear in the filtered history.
-                    List<Invoice> invoiceList2 = invoiceList.FindAll(x => x.SplitCount == 0);
-                    List<Invoice> list1 = invoiceList2.OrderBy(p => p.CreateDate).ThenBy(p => p.SplitNo).ToList();
+                    List<Invoice> unsplitList = invoiceList.FindAll(x => x.SplitCount == 0);
+                    List<Invoice> sortedList = unsplitList.OrderBy(p => p.CreateDate).ThenBy(p => p.SplitNo).ToList();
                     // LINQ OrderBy is stable. Rows with the same OrderDate keep the CreateDate
                     // then SplitNo order built on the line above, with the newest OrderDate first.
-                    this.gcOrderHistory.DataSource = list1.OrderByDescending(x => x.OrderDate).ToList();
+                    this.gcOrderHistory.DataSource = sortedList.OrderByDescending(x => x.OrderDate).ToList();
                     this.gvOrderHistory.ClearSelection();
                 }
             }
@@ -183,8 +183,8 @@ namespace QuateRio.View
             {
                 // Unlike the filtered views, this list keeps split sub-orders and is sorted newest
                 // OrderDate first.
-                List<Invoice> invoiceList2 = this.gridOrderHistoryinvoiceList.FindAll(x => x.OrderEmp.ToString() == this.employeeID).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
-                this.gcOrderHistory.DataSource = invoiceList2.OrderByDescending(x => x.OrderDate).ToList();
+                List<Invoice> employeeOrders = this.gridOrderHistoryinvoiceList.FindAll(x => x.OrderEmp.ToString() == this.employeeID).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                this.gcOrderHistory.DataSource = employeeOrders.OrderByDescending(x => x.OrderDate).ToList();
             }
             catch (Exception ex)
             {
