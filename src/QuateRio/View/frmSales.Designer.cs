@@ -361,10 +361,10 @@ namespace QuateRio.View
 								BindingList<InvoiceItem> bindingList2 = new BindingList<InvoiceItem>((from x in todayOrdersItemsVoidedList
 																									  where x.OrderID == invoice.OrderID
 																									  orderby x.CreateDate
-																									  select x).ToList<InvoiceItem>());
-								BindingList<InvoiceItem> dataSource = new BindingList<InvoiceItem>((from x in bindingList.Concat(bindingList2).ToList<InvoiceItem>()
+																									  select x).ToList());
+								BindingList<InvoiceItem> dataSource = new BindingList<InvoiceItem>((from x in bindingList.Concat(bindingList2).ToList()
 																									orderby x.Refund
-																									select x).ToList<InvoiceItem>());
+																									select x).ToList());
 								gcSalesHistory.DataSource = null;
 								gcSalesHistory.DataSource = dataSource;
 							}

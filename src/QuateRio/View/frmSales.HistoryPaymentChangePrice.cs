@@ -321,7 +321,7 @@ namespace QuateRio.View
                 formPayment.DueAmount = Convert.ToDecimal(PageRefundTotal) * -1;
                 formPayment.DueTax = PageRefundTax;
                 formPayment.DueSubtotal = PageRefundSubtotal * -1;
-                formPayment.invoiceItemList = invoiceItemList.ToList<InvoiceItem>();
+                formPayment.invoiceItemList = invoiceItemList.ToList();
                 formPayment.payment = payment;
                 formPayment.invoice = invoice;
                 formPayment.InvoiceStatus = OH_InvoiceStatus;
@@ -419,7 +419,7 @@ namespace QuateRio.View
                 formPayment.DueAmount = Convert.ToDecimal(PageRefundTotal) * -1;
                 formPayment.DueTax = PageRefundTax;
                 formPayment.DueSubtotal = PageRefundSubtotal * -1;
-                formPayment.invoiceItemList = invoiceItemList.ToList<InvoiceItem>();
+                formPayment.invoiceItemList = invoiceItemList.ToList();
                 formPayment.payment = payment;
                 formPayment.invoice = invoice;
                 formPayment.InvoiceStatus = 87;

@@ -364,7 +364,7 @@ namespace QuateRio.View
                         case "Dining":
                             if ((Store.KitchenDisplay == "1") && (Store.KDS_ApplyPriority == "1"))
                             {
-                                List<InvoiceItem> items = invoiceItemList.ToList<InvoiceItem>();
+                                List<InvoiceItem> items = invoiceItemList.ToList();
                                 bool bHaveKaraokeForKD = Util.HaveKaraoke(items);
                                 // A karaoke item forces priority 2 without asking. Cancelling the
                                 // priority prompt stops the payment before anything is saved.
@@ -372,7 +372,7 @@ namespace QuateRio.View
                                 {
                                     invoice.KitchenDisplayPriority = 2;
                                 }
-                                else if (Util.HaveKDSItems(invoiceItemList.ToList<InvoiceItem>()))
+                                else if (Util.HaveKDSItems(invoiceItemList.ToList()))
                                 {
                                     frmMessagePriority popScreen = new frmMessagePriority();
                                     popScreen.Message = "Please select cooking priority";
@@ -567,7 +567,7 @@ namespace QuateRio.View
                 {
                     popScreenPayment.DueAmount = Convert.ToDecimal(this.lFinalPrice.Text);
                 }
-                popScreenPayment.invoiceItemList = invoiceItemList.ToList<InvoiceItem>();
+                popScreenPayment.invoiceItemList = invoiceItemList.ToList();
                 popScreenPayment.payment = payment;
                 popScreenPayment.invoice = invoice;
                 popScreenPayment.InvoiceStatus = InvoiceStatus;

@@ -43,7 +43,7 @@ namespace QuateRio.View
                     {
                         // This sorts the item's own modifier list in place by DispOrder, so the
                         // stored order changes as well as the printed one.
-                        invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList<InvoiceItemModifier>();
+                        invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList();
                         int num = 0;
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
@@ -200,7 +200,7 @@ namespace QuateRio.View
                     itemName = getItemNameToKitchen(serviceItem);
                     if (invoiceItem.Modifiers != null)
                     {
-                        invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList<InvoiceItemModifier>();
+                        invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList();
                         int num = 0;
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
@@ -716,7 +716,7 @@ namespace QuateRio.View
                         invoiceItemList.Remove(item2);
                         // voidInvoiceItemList holds all the voided items before any kitchen ticket
                         // is printed below.
-                        voidInvoiceItemList = list.ToList<InvoiceItem>();
+                        voidInvoiceItemList = list.ToList();
                     }
 
                     if (QuateRio.Common.Store.NoVoidKitchenTicket == "0")
