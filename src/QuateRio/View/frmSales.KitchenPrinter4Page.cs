@@ -360,28 +360,28 @@ namespace QuateRio.View
                         // gives "Spicy" as the second part.
                         string[] xx = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
 
-                        string rr="";
+                        string memoLine="";
                         if (xx.Length > 1)
                         {
                             // Only the text after the first "** " is kept. It is printed as its
                             // own line above the quantity line.
-                            rr = "** " + xx[1] + "\n";
+                            memoLine = "** " + xx[1] + "\n";
                         }
 
                         ServiceItem menu = serviceItemList.Find(a => a.ID == ii.MenuID);
                         if (Common.Store.OrderByGuest == "1")
                         {
-                            line = rr + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(menu);
+                            line = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(menu);
                         }
                         else
                         {
-                            line = rr + ii.Quantity + " " + getItemNameToKitchen(menu);
+                            line = memoLine + ii.Quantity + " " + getItemNameToKitchen(menu);
                         }
                         if (Common.Store.PrintKitchenNameOption == "2" && menu.NameKitchen.Trim().Length > 0)
                         {
                             // Starts with the same "** ..." line, so the alternate-name block
                             // mirrors the printed heading.
-                            sVarriationKitchen = rr + ii.Quantity + " " + menu.NameKitchen;
+                            sVarriationKitchen = memoLine + ii.Quantity + " " + menu.NameKitchen;
                         }
                         sizeF = e.Graphics.MeasureString(line, fontCaption, (int)(printWidth));
                         height = sizeF.Height + 3;

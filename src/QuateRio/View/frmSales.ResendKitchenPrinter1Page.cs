@@ -189,14 +189,14 @@ namespace QuateRio.View
                         // "\n # " and then without it. The name is then split on "** ". Because
                         // "." does not cross newlines, each removal stops at the end of its line.
                         // For example, "Burger** No onion" splits into ["Burger", "No onion"],
-                        // which gives cMod "** No onion\n" printed above the quantity line.
+                        // which gives memoLine "** No onion\n" printed above the quantity line.
                         string[] modPart = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                        string cMod = "";
+                        string memoLine = "";
                         if (modPart.Length > 1)
                         {
                             // Only the text between the first and second "** " is kept. Any later
                             // segments are not printed.
-                            cMod = "** " + modPart[1] + "\n";
+                            memoLine = "** " + modPart[1] + "\n";
                         }
 
                         ServiceItem ItemNameToKitchen = serviceItemList.Find(a => a.ID == ii.MenuID);
@@ -204,11 +204,11 @@ namespace QuateRio.View
                         {
                             // With OrderByGuest "1", each item line carries the guest marker, e.g.
                             // "2 G1 Burger".
-                            cLine = cMod + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(ItemNameToKitchen);
+                            cLine = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(ItemNameToKitchen);
                         }
                         else
                         {
-                            cLine = cMod + ii.Quantity + " " + getItemNameToKitchen(ItemNameToKitchen);
+                            cLine = memoLine + ii.Quantity + " " + getItemNameToKitchen(ItemNameToKitchen);
                         }
 
                         // With PrintKitchenNameOption "2", this collects the item's and modifiers'
@@ -297,27 +297,27 @@ namespace QuateRio.View
                 if (ii.PrinterNo1 == true)
                 {
                     string[] modPart = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    string cMod = "";
+                    string memoLine = "";
                     if (modPart.Length > 1)
                     {
-                        cMod = "** " + modPart[1] + "\n";
+                        memoLine = "** " + modPart[1] + "\n";
                     }
                     ServiceItem ItemNameToKitchen = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
                     {
-                        cLine = cMod + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(ItemNameToKitchen);
+                        cLine = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(ItemNameToKitchen);
                     }
                     else
                     {
-                        cLine = cMod + ii.Quantity + " " + getItemNameToKitchen(ItemNameToKitchen);
+                        cLine = memoLine + ii.Quantity + " " + getItemNameToKitchen(ItemNameToKitchen);
                     }
 
                     String cNameKitchenPrint2 = "";
                     if ((Store.PrintKitchenNameOption == "2") && (ItemNameToKitchen.NameKitchen.Trim().Length > 0))
                     {
-                        // In single-item mode, the kitchen-name block also starts with cMod. In
+                        // In single-item mode, the kitchen-name block also starts with memoLine. In
                         // all-items mode it does not.
-                        cNameKitchenPrint2 = cNameKitchenPrint2 + cMod + ii.Quantity + " " + ItemNameToKitchen.NameKitchen;
+                        cNameKitchenPrint2 = cNameKitchenPrint2 + memoLine + ii.Quantity + " " + ItemNameToKitchen.NameKitchen;
                     }
                     sizeln = e.Graphics.MeasureString(cLine, drawFontLarg, (int)w);
                     h = sizeln.Height + 3;

@@ -225,7 +225,7 @@ namespace QuateRio.View
             strCombine = "";
 
             string[] si;
-            string supperCookLine;
+            string memoLine;
             // Mode 2 prints the whole order and uses only the PrinterNo5 lines.
             if (PageResendAllorItem == 2)
             {
@@ -261,10 +261,10 @@ namespace QuateRio.View
                         // pieces are dropped.
                         si = Regex.Split(sFixName, @"\*\* ");
 
-                        supperCookLine = "";
+                        memoLine = "";
                         if (si.Length > 1)
                         {
-                            supperCookLine = "** " + si[1] + "\n";
+                            memoLine = "** " + si[1] + "\n";
                         }
 
                        
@@ -277,10 +277,10 @@ namespace QuateRio.View
                             {
                                 // With OrderByGuest set, the guest number follows the quantity,
                                 // for example "2 G3 Burger".
-                                strPrint = supperCookLine + ii.Quantity + " G" + ii.GuestNoS+" "+ getItemNameToKitchen(serviceItem);
+                                strPrint = memoLine + ii.Quantity + " G" + ii.GuestNoS+" "+ getItemNameToKitchen(serviceItem);
                             }
                             else {
-                                strPrint = supperCookLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem);
+                                strPrint = memoLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem);
                             }
                             
                             // Option "2" collects kitchen names for the item and its modifiers, to
@@ -381,29 +381,29 @@ namespace QuateRio.View
                     String sFixName = Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", "");
                     si = Regex.Split(sFixName, @"\*\* ");
 
-                    supperCookLine = "";
+                    memoLine = "";
                     if (si.Length > 1)
                     {
                         // In this mode the cook note starts with a newline, so a blank line
                         // appears above it. The same text also starts strCombine, unlike in the
                         // whole-order mode.
-                        supperCookLine = "\n** " + si[1] + "\n";
+                        memoLine = "\n** " + si[1] + "\n";
                     }
                  
                     var serviceItem = serviceItemList.Find(a => a.ID == ii.MenuID);
                     {
                         if (Store.OrderByGuest == "1")
                         {
-                            strPrint = supperCookLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem);
+                            strPrint = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem);
                         }
                         else
                         {
-                            strPrint = supperCookLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem);
+                            strPrint = memoLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem);
                         }
                         
                         if (Store.PrintKitchenNameOption == "2" && serviceItem.NameKitchen.Trim().Length > 0)
                         {
-                            strCombine = strCombine + supperCookLine + ii.Quantity + " " + serviceItem.NameKitchen;
+                            strCombine = strCombine + memoLine + ii.Quantity + " " + serviceItem.NameKitchen;
                         }
                     }
 

@@ -190,18 +190,18 @@ namespace QuateRio.View
                         // after the first "** " becomes its own prefix line; for example "Soup**
                         // Extra hot" gives "** Extra hot" above the quantity line.
                         string[] txtN = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                        string txtName = "";
+                        string memoLine = "";
                         if (txtN.Length > 1)
                         {
-                            txtName = "** " + txtN[1] + "\n";
+                            memoLine = "** " + txtN[1] + "\n";
                         }
                         ServiceItem myItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
                         // With OrderByGuest set to "1" the guest number is printed as "G" plus
                         // GuestNoS between the quantity and the name, for example "2 G3 Soup".
                         if (Store.OrderByGuest == "1")
-                            line = txtName + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(myItem);
+                            line = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(myItem);
                         else
-                            line = txtName + ii.Quantity + " " + getItemNameToKitchen(myItem);
+                            line = memoLine + ii.Quantity + " " + getItemNameToKitchen(myItem);
 
                         // line2 gathers the alternate kitchen names of the item and its modifiers,
                         // one per line. It is printed once, in parentheses, after the memo.
@@ -276,24 +276,24 @@ namespace QuateRio.View
                 {
                     string name2 = ii.Name;
                     string[] txtN = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    string txtName = "";
+                    string memoLine = "";
                     if (txtN.Length > 1)
                     {
                         // In single-item mode the prefix starts with a newline, which leaves a
                         // blank line above it. In all-items mode it does not.
-                        txtName = "\n** " + txtN[1] + "\n";
+                        memoLine = "\n** " + txtN[1] + "\n";
                     }
                     ServiceItem myItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
-                        line = txtName + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(myItem);
+                        line = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(myItem);
                     else
-                        line = txtName + ii.Quantity + " " + getItemNameToKitchen(myItem);
+                        line = memoLine + ii.Quantity + " " + getItemNameToKitchen(myItem);
 
                     if (Store.PrintKitchenNameOption == "2" && myItem.NameKitchen.Trim().Length > 0)
                     {
                         // Here the "**" prefix is also repeated inside the bracketed kitchen-name
                         // block.
-                        line2 = line2 + txtName + ii.Quantity + " " + myItem.NameKitchen;
+                        line2 = line2 + memoLine + ii.Quantity + " " + myItem.NameKitchen;
                     }
                     SizeF size2 = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
                     h = size2.Height + 3;

@@ -177,7 +177,7 @@ namespace QuateRio.View
 
             z = "";
             string[] NameArray;
-            string FreeItemType = ""; 
+            string memoLine = ""; 
             if (PageResendAllorItem == 2)
             {
                 foreach (InvoiceItem ii in invoiceItemList)
@@ -204,10 +204,10 @@ namespace QuateRio.View
                     // split on "** ". A second part, when present, is printed as its own "** ..."
                     // line above the quantity.
                     NameArray = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    FreeItemType = "";
+                    memoLine = "";
                     if (NameArray.Length > 1)
                     {
-                        FreeItemType = "** " + NameArray[1] + "\n";
+                        memoLine = "** " + NameArray[1] + "\n";
                     }
 
                     // Find returns null when the menu item is missing, and item.NameKitchen below
@@ -217,11 +217,11 @@ namespace QuateRio.View
                     {
                         // With order-by-guest on, the guest number goes between quantity and name,
                         // for example "2 G3 Burger".
-                        s = FreeItemType + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
+                        s = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
                     }
                     else
                     {
-                        s = FreeItemType + ii.Quantity + " " + getItemNameToKitchen(item);
+                        s = memoLine + ii.Quantity + " " + getItemNameToKitchen(item);
                     }
 
                     // With option "2", kitchen names build up in z (item, then each modifier on an
@@ -299,28 +299,28 @@ namespace QuateRio.View
                 if (ii.PrinterNo7 == true)
                 {
                     NameArray = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    FreeItemType = "";
+                    memoLine = "";
                     if (NameArray.Length > 1)
                     {
                         // In this mode the free-item prefix begins with a literal backslash-n, not
                         // a newline, and z also carries the prefix. This differs from the
                         // all-items branch.
-                        FreeItemType = "\\n" + "** " + NameArray[1] + "\n";
+                        memoLine = "\\n" + "** " + NameArray[1] + "\n";
                     }
 
                     ServiceItem item = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
                     {
-                        s = FreeItemType + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
+                        s = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
                     }
                     else
                     {
-                        s = FreeItemType + ii.Quantity + " " + getItemNameToKitchen(item);
+                        s = memoLine + ii.Quantity + " " + getItemNameToKitchen(item);
                     }
 
                     if (Store.PrintKitchenNameOption == "2" && item.NameKitchen.Trim().Length > 0)
                     {
-                        z = z + FreeItemType + ii.Quantity + " " + item.NameKitchen;
+                        z = z + memoLine + ii.Quantity + " " + item.NameKitchen;
                     }
                     drawSize = e.Graphics.MeasureString(s, FontM, (int)drawWidth);
                     drawHeight = drawSize.Height + 3;

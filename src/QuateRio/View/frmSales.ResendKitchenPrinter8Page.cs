@@ -182,10 +182,10 @@ namespace QuateRio.View
                             System.Text.RegularExpressions.Regex.Replace(
                                             System.Text.RegularExpressions.Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""),
                                                                          "# Discount (.*)#", ""), "\\*\\* ");
-                        String jCMatch = "";
+                        String memoLine = "";
                         if (TempMatch.Length > 1)
                         {
-                            jCMatch = "** " + TempMatch[1] + "\n";
+                            memoLine = "** " + TempMatch[1] + "\n";
                         }
                         // Find returns null when no menu item has this MenuID, and the NameKitchen
                         // check below reads from the result.
@@ -195,11 +195,11 @@ namespace QuateRio.View
                         // GuestNoS between the quantity and the name.
                         if (QuateRio.Common.Store.OrderByGuest == "1")
                         {
-                            text = jCMatch + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itemf);
+                            text = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itemf);
                         }
                         else
                         {
-                                text = jCMatch + ii.Quantity + " " + getItemNameToKitchen(itemf);
+                                text = memoLine + ii.Quantity + " " + getItemNameToKitchen(itemf);
                         }
                         // z collects the kitchen-name versions of the item and its modifiers. They
                         // print together in parentheses after the memo, only when
@@ -281,24 +281,24 @@ namespace QuateRio.View
                         System.Text.RegularExpressions.Regex.Replace(
                                         System.Text.RegularExpressions.Regex.Replace( ii.Name, "\\n # Discount (.*)#", ""), 
                                                                       "# Discount (.*)#", ""), "\\*\\* ");
-                    String jCMatch = "";
+                    String memoLine = "";
                     if (TempMatch.Length > 1)
                     {
-                        jCMatch = "** " + TempMatch[1] + "\n";
+                        memoLine = "** " + TempMatch[1] + "\n";
                     }
 
 
                     var item = serviceItemList.Find(delegate (ServiceItem a) { return a.ID == ii.MenuID; });
                     if (QuateRio.Common.Store.OrderByGuest == "1")
                     {
-                        text = jCMatch + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
+                        text = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(item);
                     }
                     else
                     {
-                        text = jCMatch + ii.Quantity + " " + getItemNameToKitchen(item);
+                        text = memoLine + ii.Quantity + " " + getItemNameToKitchen(item);
                     }
                     if ((QuateRio.Common.Store.PrintKitchenNameOption == "2") && (item != null) && (item.NameKitchen.Trim().Length > 0)) 
-                        z += jCMatch + ii.Quantity + " " + item.NameKitchen;
+                        z += memoLine + ii.Quantity + " " + item.NameKitchen;
                     size = e.Graphics.MeasureString(text, drawFontArial, (int)width);
                     height = size.Height + 3;
                     e.Graphics.DrawString(text, drawFontArial, drawBrush, new RectangleF((float)x, (float)y, (float)width, (float)height), drawFormatLeft);

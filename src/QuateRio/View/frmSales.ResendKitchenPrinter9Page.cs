@@ -197,10 +197,10 @@ namespace QuateRio.View
                         // prefix "** 10% off" plus a newline.
                         mStringD = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
 
-                        string discountString = "";
+                        string memoLine = "";
                         if (mStringD.Length > 1)
                         {
-                            discountString = "** " + mStringD[1] + "\n";
+                            memoLine = "** " + mStringD[1] + "\n";
                         }
                         // The menu item is looked up by MenuID. Its kitchen name text comes from
                         // getItemNameToKitchen.
@@ -209,12 +209,12 @@ namespace QuateRio.View
                         // GuestNoS between the quantity and the name.
                         if (Store.OrderByGuest == "1")
                         {
-                            s = discountString + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem0);
+                            s = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem0);
                         }
                         else
                         {
 
-                            s = discountString + ii.Quantity + " " + getItemNameToKitchen(serviceItem0);
+                            s = memoLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem0);
                         }
                         // With PrintKitchenNameOption "2", kitchen names are collected in z and
                         // printed afterwards in parentheses below the item, its modifiers and its
@@ -306,26 +306,26 @@ namespace QuateRio.View
                     string[] mStringD = { "" };
                     mStringD = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
 
-                    string discountString = "";
+                    string memoLine = "";
                     if (mStringD.Length > 1)
                     {
-                        discountString = "\\n** " + mStringD[1] + "\n";
+                        memoLine = "\\n** " + mStringD[1] + "\n";
                     }
                     var serviceItem0 = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
                     {
-                        s = discountString + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem0);
+                        s = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(serviceItem0);
                     }
                     else
                     {
 
-                        s = discountString + ii.Quantity + " " + getItemNameToKitchen(serviceItem0);
+                        s = memoLine + ii.Quantity + " " + getItemNameToKitchen(serviceItem0);
                     }
                     if (Store.PrintKitchenNameOption == "2")
                     {
                         if (serviceItem0.NameKitchen.Trim().Length > 0)
                         {
-                            z = z + discountString + ii.Quantity + " " + serviceItem0.NameKitchen;
+                            z = z + memoLine + ii.Quantity + " " + serviceItem0.NameKitchen;
                         }
 
                     }
