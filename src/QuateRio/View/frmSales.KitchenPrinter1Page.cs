@@ -351,11 +351,11 @@ namespace QuateRio.View
                         // Text after the first "** " is printed above the quantity line with a "**
                         // " prefix. For example "Soup** Extra hot" gives "** Extra hot" on its own
                         // line.
-                        string[] discArray = System.Text.RegularExpressions.Regex.Split(Regex.Replace(Regex.Replace(orderName, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), @"\*\* ");
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(Regex.Replace(Regex.Replace(orderName, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), @"\*\* ");
                         string addDrawString = "";
-                        if (discArray.Length > 1) 
+                        if (nameParts.Length > 1) 
                         {
-                            addDrawString = "** " + discArray[1] + "\n";
+                            addDrawString = "** " + nameParts[1] + "\n";
                         }
 
                         ServiceItem s = serviceItemList.Find(a => a.ID == ii.MenuID);

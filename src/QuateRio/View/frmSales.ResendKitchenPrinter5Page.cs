@@ -366,9 +366,9 @@ namespace QuateRio.View
             {
                 // In single-item mode the grid's focused handle decides the row. A negative handle
                 // means nothing is focused, and the ticket ends there.
-                var itemId = (gcSales.MainView as GridView).FocusedRowHandle;
+                var rowHandle = (gcSales.MainView as GridView).FocusedRowHandle;
                 var ii = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
-                if (itemId < 0)
+                if (rowHandle < 0)
                 {
                     return;
                 }

@@ -294,9 +294,9 @@ namespace QuateRio.View
             {
                 // When the focused row handle is negative (no data row focused), nothing is
                 // printed in single-item mode.
-                int t = ((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gcSales.MainView as DevExpress.XtraGrid.Views.Grid.GridView)).FocusedRowHandle;
+                int rowHandle = ((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gcSales.MainView as DevExpress.XtraGrid.Views.Grid.GridView)).FocusedRowHandle;
                 InvoiceItem ii = (InvoiceItem)this.gridView1.GetRow(this.gridView1.FocusedRowHandle);
-                if (t < 0) { return; }
+                if (rowHandle < 0) { return; }
 
                 z = "";
                 // A single-item resend prints nothing in the body when the focused line is not
