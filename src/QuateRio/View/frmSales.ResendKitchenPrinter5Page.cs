@@ -251,7 +251,6 @@ namespace QuateRio.View
                         }
 
 
-                        String s0 = ii.Name;
                         // Strips "# Discount ...#" text, with or without a leading newline, from
                         // the name. Because the pattern is greedy, everything from the first
                         // marker to the last '#' is removed.
@@ -376,7 +375,6 @@ namespace QuateRio.View
                 strCombine = "";
                 if (ii.PrinterNo5 == true)
                 {
-                    String s0 = ii.Name;
 
                     String sFixName = Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", "");
                     si = Regex.Split(sFixName, @"\*\* ");
