@@ -33,11 +33,11 @@ namespace QuateRio.View
             if (this.PageResendAllorItem == 1)
             {
                 InvoiceItem selectedItem = (InvoiceItem)this.gridView1.GetRow(this.gridView1.FocusedRowHandle);
-                invoiceItemCount = selectedItem == null ? 0 : this.invoiceItemList.Where(((a => (a.ID == selectedItem.ID) && a.PrinterNo10))).Count();
+                invoiceItemCount = selectedItem == null ? 0 : this.invoiceItemList.Where(a => (a.ID == selectedItem.ID) && a.PrinterNo10).Count();
             }
             else
             {
-                invoiceItemCount = this.invoiceItemList.Where(((a => a.PrinterNo10))).Count();
+                invoiceItemCount = this.invoiceItemList.Where(a => a.PrinterNo10).Count();
             }
             // When nothing matches, this returns before any drawing, so boRunPrintKitchen stays
             // unchanged and the page is left blank.
@@ -70,13 +70,13 @@ namespace QuateRio.View
             string textToPrint = "***** RESEND *****";
             // Each row's rectangle is its measured height plus a 3-unit gap. y then advances by
             // the same amount, so rows never overlap.
-            h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3;
             e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial14Bold, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatBottom);
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3;
             textToPrint = "Kitchen #10";
-            h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3;
             e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial14Bold, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatBottom);
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial14Bold).Height + 3;
             textToPrint = invoice.OrderTypeH;
             if (invoice.OrderType == 1)
             {
@@ -128,31 +128,31 @@ namespace QuateRio.View
                     drawFont = Common.Printing.drawFontArial19Regular;
                 }
             }
-            h = (float)(e.Graphics.MeasureString(textToPrint, drawFontTopOrder).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, drawFontTopOrder).Height + 3;
             e.Graphics.DrawString(textToPrint, drawFontTopOrder, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-            y += (float)(e.Graphics.MeasureString(textToPrint, drawFontTopOrder).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, drawFontTopOrder).Height + 3;
             textToPrint = "Order #" + invoice.OrderNo.ToString();
-            h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial12Regular, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             // This shows the abbreviated weekday, then the short date and short time in the
             // current culture's format. It uses the print time, not the order time.
             textToPrint = DateTime.Today.ToString("ddd") + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
-            h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial12Regular, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             // The customer line prints only for order type 2 with a non-empty name. Other order
             // types skip straight to the items.
             if (invoice.OrderType == 2 && (invoice.CustomerName.Length > 0))
             {
                 textToPrint = "Customer : " + invoice.CustomerName.ToString();
-                h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+                h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
                 e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial12Regular, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-                y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+                y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             }
 
             // This adds a gap one 12-point line tall between the header and the first item.
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial12Regular).Height + 3;
             string kitchenName = "";
 
             // All flagged items are printed in list order, each followed by its modifiers, memo,
@@ -241,9 +241,9 @@ namespace QuateRio.View
                         }
 
                         textToPrint = "------------------------------------------";
-                        h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3);
+                        h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3;
                         e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial10Regular, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-                        y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3);
+                        y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3;
                     }
                 }
             }
@@ -318,17 +318,17 @@ namespace QuateRio.View
                     }
 
                     textToPrint = "------------------------------------------";
-                    h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3);
+                    h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3;
                     e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial10Regular, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-                    y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3);
+                    y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial10Regular).Height + 3;
                 }
             }
 
             // A blank 19-point line at the end adds space after the last separator.
             textToPrint = " ";
-            h = (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial19Bold).Height + 3);
+            h = e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial19Bold).Height + 3;
             e.Graphics.DrawString(textToPrint, Common.Printing.drawFontArial19Bold, brush, new System.Drawing.RectangleF(k, y, x, h), drawFormatLeft);
-            y += (float)(e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial19Bold).Height + 3);
+            y += e.Graphics.MeasureString(textToPrint, Common.Printing.drawFontArial19Bold).Height + 3;
         }
     }
 }

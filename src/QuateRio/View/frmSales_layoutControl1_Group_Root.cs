@@ -37,7 +37,7 @@ namespace QuateRio.View
                     {
                         string str2 = string.Concat("** ", array1[1], "\n");
                     }
-                    ServiceItem serviceItem = serviceItemList.Find((a => a.ID == invoiceItem.MenuID));
+                    ServiceItem serviceItem = serviceItemList.Find(a => a.ID == invoiceItem.MenuID);
                     itemName = getItemNameToKitchen(serviceItem);
                     if (invoiceItem.Modifiers != null)
                     {
@@ -48,7 +48,7 @@ namespace QuateRio.View
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
                             // SingleOrDefault throws if modifierList holds the same ID twice.
-                            Modifier modifier = modifierList.SingleOrDefault((x => x.ID == invoiceItemModifier.ID));
+                            Modifier modifier = modifierList.SingleOrDefault(x => x.ID == invoiceItemModifier.ID);
                             // A modifier found in modifierList appears only if it has
                             // LabelPrinter2 set. A modifier with no match is always printed.
                             if (modifier != null)
@@ -196,7 +196,7 @@ namespace QuateRio.View
                     {
                         string str2 = string.Concat("** ", array1[1], "\n");
                     }
-                    ServiceItem serviceItem = serviceItemList.Find((a => a.ID == invoiceItem.MenuID));
+                    ServiceItem serviceItem = serviceItemList.Find(a => a.ID == invoiceItem.MenuID);
                     itemName = getItemNameToKitchen(serviceItem);
                     if (invoiceItem.Modifiers != null)
                     {
@@ -204,7 +204,7 @@ namespace QuateRio.View
                         int num = 0;
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
-                            Modifier modifier = modifierList.SingleOrDefault((x => x.ID == invoiceItemModifier.ID));
+                            Modifier modifier = modifierList.SingleOrDefault(x => x.ID == invoiceItemModifier.ID);
                             if (modifier != null)
                             {
                                 if (modifier.LabelPrinter2)
@@ -712,7 +712,7 @@ namespace QuateRio.View
                     }
                     foreach (InvoiceItem item in list)
                     {
-                        InvoiceItem item2 = invoiceItemList.SingleOrDefault((x => x.DetailsID == item.DetailsID));
+                        InvoiceItem item2 = invoiceItemList.SingleOrDefault(x => x.DetailsID == item.DetailsID);
                         invoiceItemList.Remove(item2);
                         // voidInvoiceItemList holds all the voided items before any kitchen ticket
                         // is printed below.
