@@ -227,15 +227,15 @@ namespace QuateRio.View
                         // The item name has any "# Discount ...#" tag removed, first the form that
                         // starts with a newline and then the plain one. The greedy (.*) runs to
                         // the last '#' on the line.
-                        string last3 = System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", "");
-                        string last4 = System.Text.RegularExpressions.Regex.Replace(last3, @"# Discount (.*)#", "");
+                        string nameWithoutTagLine = System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", "");
+                        string plainName = System.Text.RegularExpressions.Regex.Replace(nameWithoutTagLine, @"# Discount (.*)#", "");
                         // Text after the first "** " in the name, if there is any, goes on its own
                         // line above the quantity, wrapped in newlines, e.g. "Soup** NO ONION"
                         // gives "\n** NO ONION\n". Any text after a second "** " is dropped.
-                        string[] last5 = System.Text.RegularExpressions.Regex.Split(last4, @"\*\* ");
-                        string last6 = "";
-                        if (last5.Length > 1)
-                        { last6 = "\n** " + last5[1] + "\n"; }
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(plainName, @"\*\* ");
+                        string memoLine = "";
+                        if (nameParts.Length > 1)
+                        { memoLine = "\n** " + nameParts[1] + "\n"; }
                         // Find returns null when the menu item is missing. The item's NameKitchen
                         // is then read when PrintKitchenNameOption is "2", so the item must exist
                         // in serviceItemList.
@@ -244,18 +244,18 @@ namespace QuateRio.View
                         // the name, e.g. "2 G1 Burger".
                         if (Store.OrderByGuest == "1")
                         {
-                            text = last6 + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itm);
+                            text = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itm);
                         }
                         else
                         {
-                            text = last6 + ii.Quantity + " " + getItemNameToKitchen(itm);
+                            text = memoLine + ii.Quantity + " " + getItemNameToKitchen(itm);
                         }
                         // With option "2", the alternate kitchen names for the item and its
                         // modifiers are collected in text2 and printed afterwards in one bracketed
                         // block. NameKitchen must not be null, because Trim is called on it.
                         if (Store.PrintKitchenNameOption == "2" && itm.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
                         {
-                            text2 = text2 + last6 + ii.Quantity + " " + itm.NameKitchen;
+                            text2 = text2 + memoLine + ii.Quantity + " " + itm.NameKitchen;
                         }
 
                         textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
@@ -340,24 +340,24 @@ namespace QuateRio.View
                 // page. The count check at the top has already returned early for that case.
                 if (ii.PrinterNo2 == true)
                 {
-                    string last3 = System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", "");
-                    string last4 = System.Text.RegularExpressions.Regex.Replace(last3, @"# Discount (.*)#", "");
-                    string[] last5 = System.Text.RegularExpressions.Regex.Split(last4, @"\*\* ");
-                    string last6 = "";
-                    if (last5.Length > 1)
-                    { last6 = "\n** " + last5[1] + "\n"; }
+                    string nameWithoutTagLine = System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", "");
+                    string plainName = System.Text.RegularExpressions.Regex.Replace(nameWithoutTagLine, @"# Discount (.*)#", "");
+                    string[] nameParts = System.Text.RegularExpressions.Regex.Split(plainName, @"\*\* ");
+                    string memoLine = "";
+                    if (nameParts.Length > 1)
+                    { memoLine = "\n** " + nameParts[1] + "\n"; }
                     var itm = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
                     {
-                        text = last6 + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itm);
+                        text = memoLine + ii.Quantity + " G" + ii.GuestNoS + " " + getItemNameToKitchen(itm);
                     }
                     else
                     {
-                        text = last6 + ii.Quantity + " " + getItemNameToKitchen(itm);
+                        text = memoLine + ii.Quantity + " " + getItemNameToKitchen(itm);
                     }
                     if (Store.PrintKitchenNameOption == "2" && itm.NameKitchen.Trim().Length > 0) // Kitchen 2 Space
                     {
-                        text2 = text2 + last6 + ii.Quantity + " " + itm.NameKitchen;
+                        text2 = text2 + memoLine + ii.Quantity + " " + itm.NameKitchen;
                     }
 
                     textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);

@@ -17,22 +17,22 @@ namespace QuateRio.View
         /// </summary>
         private void ResendKitchenPrinter8(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            int lo;
+            int itemCount;
             if (PageResendAllorItem == 1)
             {
                 InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
                 if (selectedItem == null) return;
                 // Counts only the focused line, and only if it is routed to printer 8. A zero
                 // count ends the handler before anything is drawn.
-                lo = invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo8 == true).Count();
+                itemCount = invoiceItemList.Where(a => a.ID == selectedItem.ID && a.PrinterNo8 == true).Count();
             }
             else
             {
-                lo = invoiceItemList.Where(a => a.PrinterNo8 == true).Count();
+                itemCount = invoiceItemList.Where(a => a.PrinterNo8 == true).Count();
             }
             // Returning here also leaves boRunPrintKitchen unset, so it becomes true only when at
             // least one line qualifies.
-            if (lo == 0) return;
+            if (itemCount == 0) return;
             boRunPrintKitchen = true;
             float x = 10;
             // Each top-margin unit adds 5 to a base of 5. A KitchenTopMargin of "3" gives y = 20.
