@@ -358,14 +358,14 @@ namespace QuateRio.View
                         // Removes discount markers of the form "# Discount ...#", with or without
                         // a preceding newline, then splits on "** ". For example, "Combo** Spicy"
                         // gives "Spicy" as the second part.
-                        string[] xx = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
+                        string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
 
                         string memoLine="";
-                        if (xx.Length > 1)
+                        if (nameParts.Length > 1)
                         {
                             // Only the text after the first "** " is kept. It is printed as its
                             // own line above the quantity line.
-                            memoLine = "** " + xx[1] + "\n";
+                            memoLine = "** " + nameParts[1] + "\n";
                         }
 
                         ServiceItem menu = serviceItemList.Find(a => a.ID == ii.MenuID);

@@ -733,11 +733,11 @@ namespace QuateRio.View
                             // name, with or without a leading newline. Any text after "** " is
                             // then printed as a separate memo line. For example, "Soup** no salt"
                             // gives the memo "** no salt".
-                            string[] xx = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), "\\*\\* ");
+                            string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), "\\*\\* ");
                             string memoItem = "";
-                            if (xx.Length > 1)
+                            if (nameParts.Length > 1)
                             {
-                                memoItem = "** " + xx[1] + "\n";
+                                memoItem = "** " + nameParts[1] + "\n";
                             }
                             ServiceItem si = serviceItemList.Find(a => a.ID == ii.MenuID);
                             if (Common.Store.OrderByGuest == "1")

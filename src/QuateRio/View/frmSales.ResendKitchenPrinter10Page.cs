@@ -172,11 +172,11 @@ namespace QuateRio.View
                         // "." stops at a newline, so each removal runs from the first "# Discount
                         // " to the last "#" on that line. Any text after the first "** " becomes a
                         // comment line printed above the quantity.
-                        string[] xText = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
                         string comment = "";
-                        if (xText.Length > 1)
+                        if (nameParts.Length > 1)
                         {
-                            comment = "** " + xText[1] + "\n";
+                            comment = "** " + nameParts[1] + "\n";
                         }
 
                         ServiceItem item = serviceItemList.Find(a => a.ID == ii.MenuID);
@@ -259,13 +259,13 @@ namespace QuateRio.View
 
                 if (ii.PrinterNo10)
                 {
-                    string[] xText = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                    string[] nameParts = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
                     string comment = "";
-                    if (xText.Length > 1)
+                    if (nameParts.Length > 1)
                     {
                         // In single-item mode the comment starts with an extra newline. It is also
                         // added to the kitchen-name block.
-                        comment = "\n** " + xText[1] + "\n";
+                        comment = "\n** " + nameParts[1] + "\n";
                     }
                     ServiceItem item = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")

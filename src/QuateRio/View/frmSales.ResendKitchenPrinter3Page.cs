@@ -182,13 +182,13 @@ namespace QuateRio.View
 							// form that follows a newline, then splits on "** ". Text after the
 							// first "** " is treated as the staff memo; for example "Burger** no
 							// onion" gives the staff memo "** no onion".
-							string[] sStk = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
+							string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
 							string staffMemo = "";
-							if (sStk.Length > 1)
+							if (nameParts.Length > 1)
 							{
 								// The memo ends in a newline, so it prints on its own line above
 								// the quantity and name, inside the same measured block.
-								staffMemo = "** " + sStk[1] + "\n";
+								staffMemo = "** " + nameParts[1] + "\n";
 							}
 
 							// Kitchen names are looked up in serviceItemList by the item's MenuID.
@@ -268,11 +268,11 @@ namespace QuateRio.View
                 strC = "";
 				if (ii.PrinterNo3)
 				{
-					string[] sStk = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
+					string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""), "# Discount (.*)#", ""), "\\*\\* ");
 					string staffMemo = "";
-					if (sStk.Length > 1)
+					if (nameParts.Length > 1)
 					{
-						staffMemo = "** " + sStk[1] + "\n";
+						staffMemo = "** " + nameParts[1] + "\n";
 					}
 
 					ServiceItem serviceItem = this.serviceItemList.Find((ServiceItem a) => a.ID == ii.MenuID);

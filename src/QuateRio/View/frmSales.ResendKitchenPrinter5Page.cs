@@ -224,7 +224,7 @@ namespace QuateRio.View
 
             strCombine = "";
 
-            string[] si;
+            string[] nameParts;
             string memoLine;
             // Mode 2 prints the whole order and uses only the PrinterNo5 lines.
             if (PageResendAllorItem == 2)
@@ -256,14 +256,14 @@ namespace QuateRio.View
                         // marker to the last '#' is removed.
                         String sFixName = Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", "");
                         // Text after the first "** " is taken as a cook note and printed as its
-                        // own line above the quantity. Only si[1] is kept, so any later "** "
+                        // own line above the quantity. Only nameParts[1] is kept, so any later "** "
                         // pieces are dropped.
-                        si = Regex.Split(sFixName, @"\*\* ");
+                        nameParts = Regex.Split(sFixName, @"\*\* ");
 
                         memoLine = "";
-                        if (si.Length > 1)
+                        if (nameParts.Length > 1)
                         {
-                            memoLine = "** " + si[1] + "\n";
+                            memoLine = "** " + nameParts[1] + "\n";
                         }
 
                        
@@ -377,15 +377,15 @@ namespace QuateRio.View
                 {
 
                     String sFixName = Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", "");
-                    si = Regex.Split(sFixName, @"\*\* ");
+                    nameParts = Regex.Split(sFixName, @"\*\* ");
 
                     memoLine = "";
-                    if (si.Length > 1)
+                    if (nameParts.Length > 1)
                     {
                         // In this mode the cook note starts with a newline, so a blank line
                         // appears above it. The same text also starts strCombine, unlike in the
                         // whole-order mode.
-                        memoLine = "\n** " + si[1] + "\n";
+                        memoLine = "\n** " + nameParts[1] + "\n";
                     }
                  
                     var serviceItem = serviceItemList.Find(a => a.ID == ii.MenuID);

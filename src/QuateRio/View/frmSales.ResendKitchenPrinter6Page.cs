@@ -189,11 +189,11 @@ namespace QuateRio.View
                         // or without a leading newline. The rest is split on "** ", and the text
                         // after the first "** " becomes its own prefix line; for example "Soup**
                         // Extra hot" gives "** Extra hot" above the quantity line.
-                        string[] txtN = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                        string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
                         string memoLine = "";
-                        if (txtN.Length > 1)
+                        if (nameParts.Length > 1)
                         {
-                            memoLine = "** " + txtN[1] + "\n";
+                            memoLine = "** " + nameParts[1] + "\n";
                         }
                         ServiceItem myItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
                         // With OrderByGuest set to "1" the guest number is printed as "G" plus
@@ -275,13 +275,13 @@ namespace QuateRio.View
                 if (ii.PrinterNo6)
                 {
                     string name2 = ii.Name;
-                    string[] txtN = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                    string[] nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
                     string memoLine = "";
-                    if (txtN.Length > 1)
+                    if (nameParts.Length > 1)
                     {
                         // In single-item mode the prefix starts with a newline, which leaves a
                         // blank line above it. In all-items mode it does not.
-                        memoLine = "\n** " + txtN[1] + "\n";
+                        memoLine = "\n** " + nameParts[1] + "\n";
                     }
                     ServiceItem myItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")

@@ -178,14 +178,14 @@ namespace QuateRio.View
                         // inline form. The name is then split on "** ". For "Burger\n** No onion"
                         // the second piece, "No onion", becomes a separate "** No onion" line
                         // ahead of the quantity. Pieces after the second are dropped.
-                        var TempMatch = System.Text.RegularExpressions.Regex.Split(
+                        var nameParts = System.Text.RegularExpressions.Regex.Split(
                             System.Text.RegularExpressions.Regex.Replace(
                                             System.Text.RegularExpressions.Regex.Replace(ii.Name, "\\n # Discount (.*)#", ""),
                                                                          "# Discount (.*)#", ""), "\\*\\* ");
                         String memoLine = "";
-                        if (TempMatch.Length > 1)
+                        if (nameParts.Length > 1)
                         {
-                            memoLine = "** " + TempMatch[1] + "\n";
+                            memoLine = "** " + nameParts[1] + "\n";
                         }
                         // Find returns null when no menu item has this MenuID, and the NameKitchen
                         // check below reads from the result.
@@ -277,14 +277,14 @@ namespace QuateRio.View
                 // does not draw the voided banner.
                 if (ii.PrinterNo8)
                 {
-                    string[] TempMatch = System.Text.RegularExpressions.Regex.Split(
+                    string[] nameParts = System.Text.RegularExpressions.Regex.Split(
                         System.Text.RegularExpressions.Regex.Replace(
                                         System.Text.RegularExpressions.Regex.Replace( ii.Name, "\\n # Discount (.*)#", ""), 
                                                                       "# Discount (.*)#", ""), "\\*\\* ");
                     String memoLine = "";
-                    if (TempMatch.Length > 1)
+                    if (nameParts.Length > 1)
                     {
-                        memoLine = "** " + TempMatch[1] + "\n";
+                        memoLine = "** " + nameParts[1] + "\n";
                     }
 
 

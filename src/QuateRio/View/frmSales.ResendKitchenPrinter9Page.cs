@@ -187,7 +187,7 @@ namespace QuateRio.View
                     z = "";
                     if (ii.PrinterNo9)
                     {
-                        string[] mStringD = { "" };
+                        string[] nameParts = { "" };
                         // The inner Replace strips a "# Discount ...#" tag that follows a newline.
                         // The outer Replace strips any such tag left without one. The result is
                         // then split on "** ", and element 1 is the text after the first marker.
@@ -195,12 +195,12 @@ namespace QuateRio.View
                         // two tags loses everything from the first "#" to the last "#". For
                         // example, "Soup\n** 10% off" splits to ["Soup\n", "10% off"], giving the
                         // prefix "** 10% off" plus a newline.
-                        mStringD = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                        nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
 
                         string memoLine = "";
-                        if (mStringD.Length > 1)
+                        if (nameParts.Length > 1)
                         {
-                            memoLine = "** " + mStringD[1] + "\n";
+                            memoLine = "** " + nameParts[1] + "\n";
                         }
                         // The menu item is looked up by MenuID. Its kitchen name text comes from
                         // getItemNameToKitchen.
@@ -303,13 +303,13 @@ namespace QuateRio.View
                 // routed to printer 9, but the header is still drawn.
                 if (ii.PrinterNo9)
                 {
-                    string[] mStringD = { "" };
-                    mStringD = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                    string[] nameParts = { "" };
+                    nameParts = Regex.Split(Regex.Replace(Regex.Replace(ii.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
 
                     string memoLine = "";
-                    if (mStringD.Length > 1)
+                    if (nameParts.Length > 1)
                     {
-                        memoLine = "\\n** " + mStringD[1] + "\n";
+                        memoLine = "\\n** " + nameParts[1] + "\n";
                     }
                     var serviceItem0 = serviceItemList.Find(a => a.ID == ii.MenuID);
                     if (Store.OrderByGuest == "1")
