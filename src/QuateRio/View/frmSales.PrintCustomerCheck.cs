@@ -47,9 +47,9 @@ namespace QuateRio.View
                 string businessName = reorganizedBusinessName();
                 string tempString = "";
                 string tempStringS = "";
-                string campName1 = "";
+                string priceNote = "";
                 decimal depositAmount = 0;
-                string ItSubTtl = "";
+                string noteLine = "";
                 string phoneNo= "";
                 // Only a 10-digit number gets dashes. For example, 5551234567 prints as
                 // 555-123-4567. Any other length prints as stored.
@@ -176,8 +176,8 @@ namespace QuateRio.View
                     {
                         tempString = it.Name;
                     }
-                    campName1 = "";
-                    ItSubTtl = "";
+                    priceNote = "";
+                    noteLine = "";
                     // For a name like "Lunch Special # Discount 10% #", everything between "#
                     // Discount " and a later "#" is removed for the description. The text after
                     // the first "#" is kept as a separate line that prints below the item.
@@ -185,19 +185,19 @@ namespace QuateRio.View
                     {
                         string subT1 = System.Text.RegularExpressions.Regex.Replace(tempString, @"# Discount (.*)#", "");
                         var s1 = System.Text.RegularExpressions.Regex.Split(tempString, "#");
-                        ItSubTtl = "# " + s1[1];
+                        noteLine = "# " + s1[1];
                         // When the description is longer than 34 characters, only the part before
-                        // the first "($" is kept. campName1 is still empty on this path.
+                        // the first "($" is kept. priceNote is still empty on this path.
                         if (subT1.Length > 34)
                         {
                             tempString = System.Text.RegularExpressions.Regex.Split(subT1, @"\(\$")[0];
-                            campName1 = campName1.TrimEnd().TrimEnd('\n');
+                            priceNote = priceNote.TrimEnd().TrimEnd('\n');
 
                         }
                         else
                         {
                             tempString = subT1.TrimEnd().TrimEnd('\n');
-                            campName1 = "";
+                            priceNote = "";
                         }
 
                     }
@@ -206,26 +206,26 @@ namespace QuateRio.View
                         var subt = "";
                         // Everything after the first "** " becomes a separate line. In a long
                         // description, the "($..." part is moved to its own line, held in
-                        // campName1.
-                        string[] taxS = System.Text.RegularExpressions.Regex.Split(tempString, @"\*\* ");
-                        ItSubTtl = "** "+taxS[1];
-                        subt=taxS[0].TrimEnd();
+                        // priceNote.
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(tempString, @"\*\* ");
+                        noteLine = "** "+nameParts[1];
+                        subt=nameParts[0].TrimEnd();
                         if (subt.Length > 34)
                         {
                             
-                            string[] taxS2 = System.Text.RegularExpressions.Regex.Split(subt, @"\(\$");
+                            string[] priceParts = System.Text.RegularExpressions.Regex.Split(subt, @"\(\$");
 
-                            if(taxS2.Length>1)
+                            if(priceParts.Length>1)
                             { 
-                                campName1 = "($" + taxS2[1];
+                                priceNote = "($" + priceParts[1];
                             }
-                            tempString = taxS2[0];
-                            campName1 = campName1.TrimEnd().TrimEnd('\n');
+                            tempString = priceParts[0];
+                            priceNote = priceNote.TrimEnd().TrimEnd('\n');
                         }
                         else
                         {
                             tempString = subt.TrimEnd().TrimEnd('\n');
-                            campName1 = "";
+                            priceNote = "";
 
                         }
 
@@ -323,21 +323,21 @@ namespace QuateRio.View
                             // The discount or "** " line, and any "($..." part, print only after
                             // the last piece of the description. tempString is then cleared to end
                             // the wrapping loop.
-                            if (ItSubTtl.Length > 0)
+                            if (noteLine.Length > 0)
                             {
-                                if (campName1 == "")
+                                if (priceNote == "")
                                 {
-                                    tempStringS += "    " + ItSubTtl + "\n";
+                                    tempStringS += "    " + noteLine + "\n";
                                 }
-                                else if (tempString.Length + campName1.Length > 38)
+                                else if (tempString.Length + priceNote.Length > 38)
                                 {
-                                    tempStringS += "\n     " + campName1 + "\n";
-                                    tempStringS += "     " + ItSubTtl + "\n";
+                                    tempStringS += "\n     " + priceNote + "\n";
+                                    tempStringS += "     " + noteLine + "\n";
                                 }
                                 else
                                 {
-                                    tempStringS += "     " + campName1 + "\n";
-                                    tempStringS += "     " + ItSubTtl + "\n";
+                                    tempStringS += "     " + priceNote + "\n";
+                                    tempStringS += "     " + noteLine + "\n";
                                 }
                                 tempString = "";
                             }
