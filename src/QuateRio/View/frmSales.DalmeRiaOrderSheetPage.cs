@@ -72,10 +72,10 @@ namespace QuateRio.View
             HGT = HGT + e.Graphics.MeasureString(nvstr, drawFontArial8Regular, (int)WD).Height;
 
             nvstr = Store.PhoneNo;
-            // The phone number is reformatted only when its length equals PageCategoryNos; any
+            // The phone number is reformatted only when its length equals 10; any
             // other length prints as stored. With a length of 10, "5551234567" becomes
             // "(555)-123-4567".
-            if (nvstr.Length == PageCategoryNos)
+            if (nvstr.Length == 10)
             {
                 nvstr = "(" + nvstr.Substring(0, 3) + ")-" + nvstr.Substring(3, 3) + "-" + nvstr.Substring(6);
             }

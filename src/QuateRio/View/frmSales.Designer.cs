@@ -185,7 +185,7 @@ namespace QuateRio.View
 			}
 			if (gridView.FocusedRowHandle == e.RowHandle)
 			{
-				e.Appearance.ForeColor = Color.FromArgb(PageTOButtonNos, 117, 188);
+				e.Appearance.ForeColor = Color.FromArgb(28, 117, 188);
 				e.Appearance.BackColor = gridView.PaintAppearance.FocusedRow.BackColor;
 			}
 		}

@@ -407,21 +407,21 @@ namespace QuateRio.View
         {
             GuestNoReset();
             // "G 1" on the first button marks the first page. Each page moves all ten buttons by
-            // PageCategoryNos. With a step of 10, buttons 11 to 20 go back to 1 to 10.
+            // 10, so buttons 11 to 20 go back to 1 to 10.
             if(G1.Text != "G 1")
             {
                 // Substring(2) drops the "G " prefix to get the number. Convert.ToInt16 throws if
                 // a label is not in that form.
-                G1.Text = "G " + (Convert.ToInt16(G1.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G2.Text = "G " + (Convert.ToInt16(G2.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G3.Text = "G " + (Convert.ToInt16(G3.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G4.Text = "G " + (Convert.ToInt16(G4.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G5.Text = "G " + (Convert.ToInt16(G5.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G6.Text = "G " + (Convert.ToInt16(G6.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G7.Text = "G " + (Convert.ToInt16(G7.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G8.Text = "G " + (Convert.ToInt16(G8.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G9.Text = "G " + (Convert.ToInt16(G9.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
-                G10.Text = "G " + (Convert.ToInt16(G10.Text.Substring(2)) - frmSales.PageCategoryNos).ToString();
+                G1.Text = "G " + (Convert.ToInt16(G1.Text.Substring(2)) - 10).ToString();
+                G2.Text = "G " + (Convert.ToInt16(G2.Text.Substring(2)) - 10).ToString();
+                G3.Text = "G " + (Convert.ToInt16(G3.Text.Substring(2)) - 10).ToString();
+                G4.Text = "G " + (Convert.ToInt16(G4.Text.Substring(2)) - 10).ToString();
+                G5.Text = "G " + (Convert.ToInt16(G5.Text.Substring(2)) - 10).ToString();
+                G6.Text = "G " + (Convert.ToInt16(G6.Text.Substring(2)) - 10).ToString();
+                G7.Text = "G " + (Convert.ToInt16(G7.Text.Substring(2)) - 10).ToString();
+                G8.Text = "G " + (Convert.ToInt16(G8.Text.Substring(2)) - 10).ToString();
+                G9.Text = "G " + (Convert.ToInt16(G9.Text.Substring(2)) - 10).ToString();
+                G10.Text = "G " + (Convert.ToInt16(G10.Text.Substring(2)) - 10).ToString();
 
             }
 
@@ -434,16 +434,16 @@ namespace QuateRio.View
             // guest number is 100.
             if (G1.Text != "G 91")
             {
-                G1.Text = "G " + (Convert.ToInt16(G1.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G2.Text = "G " + (Convert.ToInt16(G2.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G3.Text = "G " + (Convert.ToInt16(G3.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G4.Text = "G " + (Convert.ToInt16(G4.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G5.Text = "G " + (Convert.ToInt16(G5.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G6.Text = "G " + (Convert.ToInt16(G6.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G7.Text = "G " + (Convert.ToInt16(G7.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G8.Text = "G " + (Convert.ToInt16(G8.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G9.Text = "G " + (Convert.ToInt16(G9.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
-                G10.Text = "G " + (Convert.ToInt16(G10.Text.Substring(2)) + frmSales.PageCategoryNos).ToString();
+                G1.Text = "G " + (Convert.ToInt16(G1.Text.Substring(2)) + 10).ToString();
+                G2.Text = "G " + (Convert.ToInt16(G2.Text.Substring(2)) + 10).ToString();
+                G3.Text = "G " + (Convert.ToInt16(G3.Text.Substring(2)) + 10).ToString();
+                G4.Text = "G " + (Convert.ToInt16(G4.Text.Substring(2)) + 10).ToString();
+                G5.Text = "G " + (Convert.ToInt16(G5.Text.Substring(2)) + 10).ToString();
+                G6.Text = "G " + (Convert.ToInt16(G6.Text.Substring(2)) + 10).ToString();
+                G7.Text = "G " + (Convert.ToInt16(G7.Text.Substring(2)) + 10).ToString();
+                G8.Text = "G " + (Convert.ToInt16(G8.Text.Substring(2)) + 10).ToString();
+                G9.Text = "G " + (Convert.ToInt16(G9.Text.Substring(2)) + 10).ToString();
+                G10.Text = "G " + (Convert.ToInt16(G10.Text.Substring(2)) + 10).ToString();
             }
         }
 

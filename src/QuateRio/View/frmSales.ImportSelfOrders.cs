@@ -368,8 +368,8 @@ namespace QuateRio.View
                                         invoice.CustomerName = "";
                                         // The phone number is stored without dashes and with a
                                         // fixed suffix appended. It is kept only when its length
-                                        // is greater than PageCategoryNos.
-                                        if (sPhoneNumber.Length > PageCategoryNos)
+                                        // is greater than 10.
+                                        if (sPhoneNumber.Length > 10)
                                             invoice.SOption2 = Convert.ToString(dtrUp.Rows[i]["phoneNumber"]).Replace("-", "") + "   !@#";
                                         else
                                             invoice.SOption2 = "";

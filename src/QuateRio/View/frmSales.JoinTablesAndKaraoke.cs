@@ -696,7 +696,7 @@ namespace QuateRio.View
                     unitMinute = 5;
                     break;
                 case 3:
-                    unitMinute = PageCategoryNos;
+                    unitMinute = 10;
                     break;
                 case 4:
                     unitMinute = 15;

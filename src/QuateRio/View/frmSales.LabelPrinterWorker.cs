@@ -416,7 +416,7 @@ namespace QuateRio.View
                     // The 3-3-4 split needs at least 10 characters after trimming, e.g.
                     // "5551234567" becomes "555-123-4567  ". The dashed result no longer has the
                     // trimmed length, so it is not split again on later copies.
-                    if (phoneNumber.Trim().Length == PageCategoryNos)
+                    if (phoneNumber.Trim().Length == 10)
                     {
                         phoneNumber = phoneNumber.Trim().Substring(0, 3) + "-" + phoneNumber.Trim().Substring(3, 3) + "-" + phoneNumber.Trim().Substring(6, 4) + "  ";
                     }
@@ -567,7 +567,7 @@ namespace QuateRio.View
                     iNoOfItem++;
                     data += "Order No. " + orderNo + "\n";
 
-                    if (phoneNumber.Trim().Length == PageCategoryNos)
+                    if (phoneNumber.Trim().Length == 10)
                     {
                         phoneNumber = phoneNumber.Trim().Substring(0, 3) + "-" + phoneNumber.Trim().Substring(3, 3) + "-" + phoneNumber.Trim().Substring(6, 4) + "  ";
                     }
@@ -714,7 +714,7 @@ namespace QuateRio.View
                     iNoOfItem++;
                     data += "Order No. " + orderNo + "\n";
 
-                    if (phoneNumber.Trim().Length == PageCategoryNos)
+                    if (phoneNumber.Trim().Length == 10)
                     {
                         phoneNumber = phoneNumber.Trim().Substring(0, 3) + "-" + phoneNumber.Trim().Substring(3, 3) + "-" + phoneNumber.Trim().Substring(6, 4) + "  ";
                     }

@@ -76,7 +76,7 @@ namespace QuateRio.View
                 topCategoryButtonResetColor();
                 b.Appearance.BackColor = System.Drawing.Color.FromArgb(208, 210, 211);
                 b.Appearance.BackColor2 = System.Drawing.Color.FromArgb(208, 210, 211);
-                b.Appearance.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
+                b.Appearance.ForeColor = System.Drawing.Color.FromArgb(28, 117, 188);
 
                 showPay_CheckButton();
                 btnRefresh.Visible = false;
@@ -301,19 +301,19 @@ namespace QuateRio.View
 
         private void topCategoryButtonResetColor()
         {
-            btnMenu1.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu2.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu3.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu4.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu5.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            bOrderHistory.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
+            btnMenu1.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu2.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu3.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu4.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu5.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
+            bOrderHistory.Appearance.BackColor = System.Drawing.Color.FromArgb(28, 117, 188);
 
-            btnMenu1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            btnMenu5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
-            bOrderHistory.Appearance.BackColor2 = System.Drawing.Color.FromArgb(PageTOButtonNos, 117, 188);
+            btnMenu1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
+            btnMenu5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
+            bOrderHistory.Appearance.BackColor2 = System.Drawing.Color.FromArgb(28, 117, 188);
 
             btnMenu1.Appearance.ForeColor = System.Drawing.Color.White;
             btnMenu2.Appearance.ForeColor = System.Drawing.Color.White;

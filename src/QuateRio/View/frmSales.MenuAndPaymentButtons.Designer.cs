@@ -204,7 +204,7 @@ namespace QuateRio.View {
 			this.bMenu29.Margin = new System.Windows.Forms.Padding(0, 0, 2, 2);
 			this.bMenu29.Name = "bMenu29";
 			this.bMenu29.Size = new System.Drawing.Size(7, 7);
-			this.bMenu29.TabIndex = PageTOButtonNos;
+			this.bMenu29.TabIndex = 28;
 			this.bMenu29.Click += new EventHandler(this.bMenu_Click);
 			// 
 			// bMenu30
@@ -332,7 +332,7 @@ namespace QuateRio.View {
 			this.bMenuN.Margin = new System.Windows.Forms.Padding(0, 0, 1, 1);
 			this.bMenuN.Name = "bMenuN";
 			this.bMenuN.Size = new System.Drawing.Size(12, 9);
-			this.bMenuN.TabIndex = PageButtonNos;
+			this.bMenuN.TabIndex = 34;
 			this.bMenuN.Text = "Next";
 			this.bMenuN.Click += new EventHandler(this.bMenuN_Click);
 			// 
@@ -367,7 +367,7 @@ namespace QuateRio.View {
 			this.simpleButton2.Appearance.BackColor = System.Drawing.Color.Plum;
 			this.simpleButton2.Appearance.Options.UseBackColor = true;
 			this.simpleButton2.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.simpleButton2.Location = new System.Drawing.Point(3, PageTOButtonNos);
+			this.simpleButton2.Location = new System.Drawing.Point(3, 28);
 			this.simpleButton2.Name = "simpleButton2";
 			this.simpleButton2.Size = new System.Drawing.Size(15, 20);
 			this.simpleButton2.TabIndex = 1;
@@ -456,7 +456,7 @@ namespace QuateRio.View {
 			this.lTaxExempt.AutoSize = true;
 			this.lTaxExempt.Location = new System.Drawing.Point(3, 14);
 			this.lTaxExempt.Name = "lTaxExempt";
-			this.lTaxExempt.Size = new System.Drawing.Size(PageTOButtonNos, 13);
+			this.lTaxExempt.Size = new System.Drawing.Size(28, 13);
 			this.lTaxExempt.TabIndex = 3;
 			this.lTaxExempt.Text = "0.00";
 			this.lTaxExempt.Visible = false;
@@ -464,7 +464,7 @@ namespace QuateRio.View {
 			// lTax1
 			// 
 			this.lTax1.AutoSize = true;
-			this.lTax1.Location = new System.Drawing.Point(3, PageTOButtonNos);
+			this.lTax1.Location = new System.Drawing.Point(3, 28);
 			this.lTax1.Name = "lTax1";
 			this.lTax1.Size = new System.Drawing.Size(33, 13);
 			this.lTax1.TabIndex = 0;
@@ -515,7 +515,7 @@ namespace QuateRio.View {
 			// 
 			// btnLogoutR
 			// 
-			this.btnLogoutR.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnLogoutR.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnLogoutR.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.5F, ((System.Drawing.FontStyle.Bold)));
 			this.btnLogoutR.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnLogoutR.Appearance.Options.UseBackColor = true;
@@ -534,7 +534,7 @@ namespace QuateRio.View {
 			// 
 			// btnLogoutG
 			// 
-			this.btnLogoutG.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnLogoutG.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnLogoutG.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnLogoutG.Appearance.Options.UseBackColor = true;
 			this.btnLogoutG.Appearance.Options.UseForeColor = true;
@@ -550,7 +550,7 @@ namespace QuateRio.View {
 			// 
 			// tlPayments
 			// 
-			this.tlPayments.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.tlPayments.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.tlPayments.ColumnCount = 1;
 			this.tlPayments.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.tlPayments.Controls.Add(this.btnRefresh, 0, 11);
@@ -563,7 +563,7 @@ namespace QuateRio.View {
 			this.tlPayments.Controls.Add(this.btnBarcodeSearch, 0, 5);
 			this.tlPayments.Controls.Add(this.btnAddCustomer, 0, 4);
 			this.tlPayments.Controls.Add(this.btnCallID, 0, 9);
-			this.tlPayments.Controls.Add(this.btnLogout, 0, PageCategoryNos);
+			this.tlPayments.Controls.Add(this.btnLogout, 0, 10);
 			this.tlPayments.Controls.Add(this.btnNotify, 0, 8);
 			this.tlPayments.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tlPayments.Location = new System.Drawing.Point(939, 53);
@@ -588,7 +588,7 @@ namespace QuateRio.View {
 			// btnRefresh
 			// 
 			this.btnRefresh.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
-			this.btnRefresh.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnRefresh.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnRefresh.Appearance.Font = new System.Drawing.Font("Segoe UI", 7.5F, ((System.Drawing.FontStyle.Bold)));
 			this.btnRefresh.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnRefresh.Appearance.Options.UseBackColor = true;
@@ -611,7 +611,7 @@ namespace QuateRio.View {
 			// btnGiftcard
 			// 
 			this.btnGiftcard.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
-			this.btnGiftcard.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnGiftcard.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnGiftcard.Appearance.Font = new System.Drawing.Font("Segoe UI", 8F, ((System.Drawing.FontStyle.Bold)));
 			this.btnGiftcard.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnGiftcard.Appearance.Options.UseBackColor = true;
@@ -625,14 +625,14 @@ namespace QuateRio.View {
 			this.btnGiftcard.Margin = new System.Windows.Forms.Padding(0);
 			this.btnGiftcard.Name = "btnGiftcard";
 			this.btnGiftcard.Size = new System.Drawing.Size(85, 60);
-			this.btnGiftcard.TabIndex = PageCategoryNos;
+			this.btnGiftcard.TabIndex = 10;
 			this.btnGiftcard.Text = "GIFTCARD";
 			this.btnGiftcard.Click += new EventHandler(this.btnGiftcard_Click);
 			// 
 			// btnPayout
 			// 
 			this.btnPayout.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
-			this.btnPayout.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnPayout.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnPayout.Appearance.Font = new System.Drawing.Font("Segoe UI", 8F, ((System.Drawing.FontStyle.Bold)));
 			this.btnPayout.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnPayout.Appearance.Options.UseBackColor = true;
@@ -654,7 +654,7 @@ namespace QuateRio.View {
 			// 
 			// btnOrder
 			// 
-			this.btnOrder.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnOrder.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnOrder.Appearance.Font = new System.Drawing.Font("Segoe UI", 8F, ((System.Drawing.FontStyle.Bold)));
 			this.btnOrder.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnOrder.Appearance.Options.UseBackColor = true;
@@ -676,7 +676,7 @@ namespace QuateRio.View {
 			// 
 			// btnPrintCheck
 			// 
-			this.btnPrintCheck.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnPrintCheck.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnPrintCheck.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.btnPrintCheck.Appearance.Font = new System.Drawing.Font("Segoe UI", 7.5F, ((System.Drawing.FontStyle.Bold)));
 			this.btnPrintCheck.Appearance.ForeColor = System.Drawing.Color.White;
@@ -701,7 +701,7 @@ namespace QuateRio.View {
 			// 
 			// bPayment
 			// 
-			this.bPayment.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.bPayment.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.bPayment.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.bPayment.Appearance.Font = new System.Drawing.Font("Segoe UI", 8F, ((System.Drawing.FontStyle.Bold)));
 			this.bPayment.Appearance.ForeColor = System.Drawing.Color.White;
@@ -724,7 +724,7 @@ namespace QuateRio.View {
 			// 
 			// bOrderHistory
 			// 
-			this.bOrderHistory.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.bOrderHistory.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.bOrderHistory.Appearance.Font = new System.Drawing.Font("Segoe UI", 7.5F, ((System.Drawing.FontStyle.Bold)));
 			this.bOrderHistory.Appearance.ForeColor = System.Drawing.Color.White;
 			this.bOrderHistory.Appearance.Options.UseBackColor = true;
@@ -747,7 +747,7 @@ namespace QuateRio.View {
 			// btnBarcodeSearch
 			// 
 			this.btnBarcodeSearch.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
-			this.btnBarcodeSearch.Appearance.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+			this.btnBarcodeSearch.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
 			this.btnBarcodeSearch.Appearance.Font = new System.Drawing.Font("Segoe UI", 7.5F, ((System.Drawing.FontStyle.Bold)));
 			this.btnBarcodeSearch.Appearance.ForeColor = System.Drawing.Color.White;
 			this.btnBarcodeSearch.Appearance.Options.UseBackColor = true;

@@ -77,9 +77,9 @@ namespace QuateRio.View
             ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial8Regular, (int)textWidth).Height;
 
             strText = Store.PhoneNo;
-            // A phone number whose length equals PageCategoryNos is shown as (xxx)-xxx-xxxx. All
+            // A phone number whose length equals 10 is shown as (xxx)-xxx-xxxx. All
             // the remaining digits go after the last dash.
-            if (strText.Length == PageCategoryNos)
+            if (strText.Length == 10)
             {
                 strText = "(" + strText.Substring(0, 3) + ")-" + strText.Substring(3, 3) + "-" + strText.Substring(6);
             }
@@ -507,7 +507,7 @@ namespace QuateRio.View
                     if (invoice.PaidMethod == "")
                         strText = "Other      : ";
                     else if (invoice.PaidMethod.Length > 11)
-                        strText = invoice.PaidMethod.Substring(0, PageCategoryNos).PadRight(11) + ": ";
+                        strText = invoice.PaidMethod.Substring(0, 10).PadRight(11) + ": ";
                     else
                         strText = invoice.PaidMethod.PadRight(11) + ": ";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;

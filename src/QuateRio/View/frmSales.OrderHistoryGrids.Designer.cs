@@ -86,7 +86,7 @@ namespace QuateRio.View
             this.lDeliveryFeeOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lDeliveryFeeOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lDeliveryFeeOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lDeliveryFeeOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lDeliveryFeeOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lDeliveryFeeOH.Location = new System.Drawing.Point(0, 84);
             this.lDeliveryFeeOH.Margin = new System.Windows.Forms.Padding(0);
             this.lDeliveryFeeOH.Name = "lDeliveryFeeOH";
@@ -100,7 +100,7 @@ namespace QuateRio.View
             this.lTipOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lTipOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lTipOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lTipOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lTipOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lTipOH.Location = new System.Drawing.Point(0, 63);
             this.lTipOH.Margin = new System.Windows.Forms.Padding(0);
             this.lTipOH.Name = "lTipOH";
@@ -114,7 +114,7 @@ namespace QuateRio.View
             this.lTotalOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lTotalOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lTotalOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lTotalOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lTotalOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lTotalOH.Location = new System.Drawing.Point(0, 0);
             this.lTotalOH.Margin = new System.Windows.Forms.Padding(0);
             this.lTotalOH.Name = "lTotalOH";
@@ -128,7 +128,7 @@ namespace QuateRio.View
             this.lTaxOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lTaxOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lTaxOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lTaxOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lTaxOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lTaxOH.Location = new System.Drawing.Point(0, 42);
             this.lTaxOH.Margin = new System.Windows.Forms.Padding(0);
             this.lTaxOH.Name = "lTaxOH";
@@ -142,7 +142,7 @@ namespace QuateRio.View
             this.lDiscountOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lDiscountOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lDiscountOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lDiscountOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lDiscountOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lDiscountOH.Location = new System.Drawing.Point(0, 21);
             this.lDiscountOH.Margin = new System.Windows.Forms.Padding(0);
             this.lDiscountOH.Name = "lDiscountOH";
@@ -174,7 +174,7 @@ namespace QuateRio.View
             this.lFinalPriceOH.BackColor = System.Drawing.Color.White;
             this.lFinalPriceOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lFinalPriceOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lFinalPriceOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lFinalPriceOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lFinalPriceOH.Location = new System.Drawing.Point(0, 54);
             this.lFinalPriceOH.Margin = new System.Windows.Forms.Padding(0);
             this.lFinalPriceOH.Name = "lFinalPriceOH";
@@ -271,7 +271,7 @@ namespace QuateRio.View
             this.gridColumn1.AppearanceCell.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn1.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.gridColumn1.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.gridColumn1.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.gridColumn1.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
             this.gridColumn1.AppearanceHeader.Options.UseBackColor = true;
             this.gridColumn1.AppearanceHeader.Options.UseFont = true;
@@ -292,7 +292,7 @@ namespace QuateRio.View
             this.gridColumn2.AppearanceCell.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.gridColumn2.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.gridColumn2.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.gridColumn2.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.gridColumn2.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
             this.gridColumn2.AppearanceHeader.Options.UseBackColor = true;
             this.gridColumn2.AppearanceHeader.Options.UseFont = true;
@@ -323,7 +323,7 @@ namespace QuateRio.View
             this.gridColumn4.AppearanceCell.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn4.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.gridColumn4.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.gridColumn4.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.gridColumn4.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
             this.gridColumn4.AppearanceHeader.Options.UseBackColor = true;
             this.gridColumn4.AppearanceHeader.Options.UseFont = true;
@@ -372,7 +372,7 @@ namespace QuateRio.View
             this.lblCommentOH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lblCommentOH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCommentOH.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lblCommentOH.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lblCommentOH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lblCommentOH.Location = new System.Drawing.Point(3, 429);
             this.lblCommentOH.Name = "lblCommentOH";
             this.lblCommentOH.Size = new System.Drawing.Size(301, 24);
@@ -413,7 +413,7 @@ namespace QuateRio.View
             this.lOHOthers.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lOHOthers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lOHOthers.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lOHOthers.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lOHOthers.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lOHOthers.Location = new System.Drawing.Point(228, 15);
             this.lOHOthers.Margin = new System.Windows.Forms.Padding(0);
             this.lOHOthers.Name = "lOHOthers";
@@ -428,7 +428,7 @@ namespace QuateRio.View
             this.lOHCheck.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lOHCheck.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lOHCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lOHCheck.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lOHCheck.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lOHCheck.Location = new System.Drawing.Point(152, 15);
             this.lOHCheck.Margin = new System.Windows.Forms.Padding(0);
             this.lOHCheck.Name = "lOHCheck";
@@ -443,7 +443,7 @@ namespace QuateRio.View
             this.lOHCCard.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lOHCCard.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lOHCCard.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lOHCCard.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lOHCCard.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lOHCCard.Location = new System.Drawing.Point(76, 15);
             this.lOHCCard.Margin = new System.Windows.Forms.Padding(0);
             this.lOHCCard.Name = "lOHCCard";
@@ -455,7 +455,7 @@ namespace QuateRio.View
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.label16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.label16.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label16.Font = new System.Drawing.Font("Segoe UI", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label16.ForeColor = System.Drawing.Color.White;
@@ -470,7 +470,7 @@ namespace QuateRio.View
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.label15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.label15.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label15.Font = new System.Drawing.Font("Segoe UI", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label15.ForeColor = System.Drawing.Color.White;
@@ -485,7 +485,7 @@ namespace QuateRio.View
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.label14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.label14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label14.Font = new System.Drawing.Font("Segoe UI", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label14.ForeColor = System.Drawing.Color.White;
@@ -500,7 +500,7 @@ namespace QuateRio.View
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.label13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.label13.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label13.Font = new System.Drawing.Font("Segoe UI", 7.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label13.ForeColor = System.Drawing.Color.White;
@@ -518,7 +518,7 @@ namespace QuateRio.View
             this.lOHCash.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
             this.lOHCash.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lOHCash.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.lOHCash.ForeColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.lOHCash.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.lOHCash.Location = new System.Drawing.Point(0, 15);
             this.lOHCash.Margin = new System.Windows.Forms.Padding(0);
             this.lOHCash.Name = "lOHCash";
@@ -543,7 +543,7 @@ namespace QuateRio.View
             this.tableLayoutPanel13.RowCount = 1;
             this.tableLayoutPanel13.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel13.Size = new System.Drawing.Size(307, 24);
-            this.tableLayoutPanel13.TabIndex = PageCategoryNos;
+            this.tableLayoutPanel13.TabIndex = 10;
             // 
             // btnDetailsDownOH
             // 
@@ -751,7 +751,7 @@ namespace QuateRio.View
             this.PickupTime.AppearanceCell.Options.UseTextOptions = true;
             this.PickupTime.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.PickupTime.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.PickupTime.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.PickupTime.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.PickupTime.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.PickupTime.AppearanceHeader.Options.UseBackColor = true;
             this.PickupTime.AppearanceHeader.Options.UseFont = true;
@@ -769,7 +769,7 @@ namespace QuateRio.View
             // 
             this.Platform.AppearanceCell.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
             this.Platform.AppearanceCell.Options.UseFont = true;
-            this.Platform.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.Platform.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.Platform.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.Platform.AppearanceHeader.Options.UseBackColor = true;
             this.Platform.AppearanceHeader.Options.UseFont = true;
@@ -796,7 +796,7 @@ namespace QuateRio.View
             this.Type.AppearanceCell.Options.UseTextOptions = true;
             this.Type.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.Type.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.Type.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.Type.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.Type.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.Type.AppearanceHeader.Options.UseBackColor = true;
             this.Type.AppearanceHeader.Options.UseFont = true;
@@ -818,7 +818,7 @@ namespace QuateRio.View
             this.CustomerName.AppearanceCell.Options.UseTextOptions = true;
             this.CustomerName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.CustomerName.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.CustomerName.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.CustomerName.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.CustomerName.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CustomerName.AppearanceHeader.Options.UseBackColor = true;
             this.CustomerName.AppearanceHeader.Options.UseFont = true;
@@ -837,7 +837,7 @@ namespace QuateRio.View
             this.OrderStationNo.AppearanceCell.Options.UseFont = true;
             this.OrderStationNo.AppearanceCell.Options.UseTextOptions = true;
             this.OrderStationNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.OrderStationNo.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.OrderStationNo.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.OrderStationNo.AppearanceHeader.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.OrderStationNo.AppearanceHeader.Options.UseBackColor = true;
             this.OrderStationNo.AppearanceHeader.Options.UseFont = true;
@@ -856,7 +856,7 @@ namespace QuateRio.View
             this.PaidStationNo.AppearanceCell.Options.UseFont = true;
             this.PaidStationNo.AppearanceCell.Options.UseTextOptions = true;
             this.PaidStationNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.PaidStationNo.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(PageTOButtonNos, ((int)(((byte)(117)))), ((int)(((byte)(188)))));
+            this.PaidStationNo.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(28)))), ((int)(((byte)(117)))), ((int)(((byte)(188)))));
             this.PaidStationNo.AppearanceHeader.Options.UseBackColor = true;
             this.PaidStationNo.AppearanceHeader.Options.UseFont = true;
         }

@@ -598,9 +598,9 @@ namespace QuateRio.View
                 invoice.CustomerID = PageCustomerID;//ClientEmp
                 invoice.CustomerName = strTakeoutGuestName;
                 invoice.SOption2 = strTakeoutGuestPhoneNo; // Use for stroing phone number for To Go              
-                // When the phone number is at least PageCategoryNos characters long, the marker "
+                // When the phone number is at least 10 characters long, the marker "
                 // !@#" is appended to the stored value.
-                if (strTakeoutGuestPhoneNo.Length >= PageCategoryNos)
+                if (strTakeoutGuestPhoneNo.Length >= 10)
                 {
                     invoice.SOption2 += "   !@#";
                 }

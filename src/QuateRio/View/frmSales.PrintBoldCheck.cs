@@ -176,18 +176,18 @@ namespace QuateRio.View
                         {
                             if (boFirst)
                             {
-                                tStr = tStr + i_Item.Substring(0, 27).PadRight(PageTOButtonNos, ' ');
+                                tStr = tStr + i_Item.Substring(0, 27).PadRight(28, ' ');
                                 if (Store.OrderByGuest == "1") //ordering Page order by guests #
                                     tStr = tStr + item.GuestNoS.PadLeft(2, ' ') + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 else
-                                    tStr = tStr + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(PageCategoryNos, ' ') + "\n";
+                                    tStr = tStr + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                             }
                             else
                             {
                                 if (i_Item.Substring(0, 1) != " ")
                                     tStr = tStr + ("-" + i_Item.Substring(0, 27)).PadRight(27, ' ') + "          \n";
                                 else
-                                    tStr = tStr + (i_Item.Substring(0, 27)).PadRight(PageTOButtonNos, ' ') + "          \n";
+                                    tStr = tStr + (i_Item.Substring(0, 27)).PadRight(28, ' ') + "          \n";
                             }
                             // Dropping the printed chunk makes the loop test shorter text each
                             // pass. The loop ends only once i_Item has been emptied.
@@ -197,18 +197,18 @@ namespace QuateRio.View
                         {
                             if (boFirst)
                             {
-                                tStr = tStr + i_Item.PadRight(PageTOButtonNos, ' ');
+                                tStr = tStr + i_Item.PadRight(28, ' ');
                                 if (Store.OrderByGuest == "1") //ordering Page order by guests #
                                     tStr = tStr + item.GuestNoS.PadLeft(2, ' ') + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
                                 else
-                                    tStr = tStr + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(PageCategoryNos, ' ') + "\n";
+                                    tStr = tStr + item.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                             }
                             else
                             {
                                 if (i_Item.Substring(0, 1) != " ")
                                     tStr = tStr + ("-" + i_Item).PadRight(27, ' ');
                                 else
-                                    tStr = tStr + (i_Item).PadRight(PageTOButtonNos, ' ');
+                                    tStr = tStr + (i_Item).PadRight(28, ' ');
                                 tStr = tStr + "          \n";
                                 i_Item = "";
                             }
@@ -262,7 +262,7 @@ namespace QuateRio.View
                                     {
                                         i_Modi = i_Modi + modiOrItem.Substring(0, 24).PadRight(26, ' '); //33-7=26
                                         if (iim.Price > 0)
-                                            i_Modi = i_Modi + iim.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(PageCategoryNos, ' ') + "\n";
+                                            i_Modi = i_Modi + iim.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                                         else
                                             i_Modi = i_Modi + "          \n";
                                     }
@@ -281,7 +281,7 @@ namespace QuateRio.View
                                     {
                                         i_Modi = i_Modi + (modiOrItem).PadRight(26, ' ');
                                         if (iim.Price > 0)
-                                            i_Modi = i_Modi + iim.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(PageCategoryNos, ' ') + "\n";
+                                            i_Modi = i_Modi + iim.Price.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10, ' ') + "\n";
                                         else
                                             i_Modi = i_Modi + "          \n";
                                     }

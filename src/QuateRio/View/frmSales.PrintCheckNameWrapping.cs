@@ -312,7 +312,7 @@ namespace QuateRio.View
 						{
 							// 28 characters plus "..:" gives 31 characters, the same width as a
 							// 30-character padded name followed by ':'.
-							strDiscountName = strDiscountName.Substring(0, PageTOButtonNos) + "..:";
+							strDiscountName = strDiscountName.Substring(0, 28) + "..:";
 						}
 						else
 						{
@@ -330,8 +330,8 @@ namespace QuateRio.View
 					escCMD = escCMD + "                           Tax:" + invoice.Tax.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
 				}
 				// The gratuity line appears only when PaidTipType equals the value of
-				// PageCategoryNos (10) and a tip was actually paid.
-				if (invoice.PaidTipType == PageCategoryNos)
+				// EnumTipType.FullService (10) and a tip was actually paid.
+				if (invoice.PaidTipType == (int)EnumTipType.FullService)
 				{
 					if (invoice.PaidTip > 0)
 						escCMD = escCMD + "                      Gratuity:" + invoice.PaidTip.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";

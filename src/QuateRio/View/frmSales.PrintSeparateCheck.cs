@@ -459,7 +459,7 @@ namespace QuateRio.View
                             discountName = invoice.DiscountName.Trim();
                             if (discountName.Length > 30)
                             {
-                                discountName = discountName.Substring(0, PageTOButtonNos) + "..:";
+                                discountName = discountName.Substring(0, 28) + "..:";
                             }
                             else
                             {                                                               
@@ -503,7 +503,7 @@ namespace QuateRio.View
                             discountName = invoice.DiscountName.Trim();
                             if (discountName.Length > 30)
                             {
-                                discountName = discountName.Substring(0, PageTOButtonNos) + "..:";
+                                discountName = discountName.Substring(0, 28) + "..:";
                             }
                             else
                             {                            

@@ -395,9 +395,9 @@ namespace QuateRio.View
                             PrintDocument pd = new PrintDocument();
                             pd.DocumentName = "Kitchen";
                             pd.PrintController = new StandardPrintController();
-                            // This station sets PagePrinterNo from PageCategoryNos, while stations
+                            // This station sets PagePrinterNo to 10, while stations
                             // 1 to 9 set their own number.
-                            PagePrinterNo = PageCategoryNos;
+                            PagePrinterNo = 10;
                             pd.PrintPage += new PrintPageEventHandler(PrintKitchenPrinterAll_Cancel);
                             PrinterSettings ps = new PrinterSettings();
                             ps.PrinterName = StationSetting.Kitchen10;

@@ -59,9 +59,9 @@ namespace QuateRio.View
             yPos = yPos + e.Graphics.MeasureString(l, Printing.drawFontArial8Regular, (int)width).Height;
 
             l = Store.PhoneNo;
-            // A phone number is reformatted only when its length equals PageCategoryNos; at any
+            // A phone number is reformatted only when its length equals 10; at any
             // other length it prints unchanged. The fixed slices need at least 6 characters.
-            if (l.Length == PageCategoryNos)
+            if (l.Length == 10)
             {
                 l = "(" + l.Substring(0, 3) + ")-" + l.Substring(3, 3) + "-" + l.Substring(6);
             }

@@ -517,7 +517,7 @@ namespace QuateRio.View
                             System.Drawing.Printing.PrintDocument pdKitchen = new System.Drawing.Printing.PrintDocument();
                             pdKitchen.DocumentName = "Kitchen";
                             pdKitchen.PrintController = new System.Drawing.Printing.StandardPrintController();
-                            PagePrinterNo = PageCategoryNos;
+                            PagePrinterNo = 10;
                             pdKitchen.PrintPage += new PrintPageEventHandler(PrintKitchenPrinterAll);
                             PrinterSettings ps = new PrinterSettings();
                             ps.PrinterName = Common.StationSetting.Kitchen10;

@@ -201,7 +201,7 @@ namespace QuateRio.View
                             // This assumes a "#" occurs in the name. A name containing "#
                             // Discount" always has one, so index 1 exists.
                             print2 = "# " + itemDesc[1];
-                            if (itemName.Length > PageButtonNos)
+                            if (itemName.Length > 34)
                             {
                                 // A long discounted name drops its "($...)" price part so that it
                                 // fits the wrapped column.
@@ -220,7 +220,7 @@ namespace QuateRio.View
                             var itemDesc = System.Text.RegularExpressions.Regex.Split(s, "\\*\\* ");
                             print2 = "** " + itemDesc[1];
                             itemName = itemDesc[0].TrimEnd();
-                            if (itemName.Length > PageButtonNos)
+                            if (itemName.Length > 34)
                             {
                                 var itemPrice = System.Text.RegularExpressions.Regex.Split(itemName, "\\(\\$");
                                 if (itemPrice.Length > 1)

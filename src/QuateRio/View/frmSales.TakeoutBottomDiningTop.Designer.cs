@@ -7,8 +7,8 @@ namespace QuateRio.View
             this.bTO28.Margin = new System.Windows.Forms.Padding(1);
             this.bTO28.Name = "bTO28";
             this.bTO28.Padding = new System.Windows.Forms.Padding(5);
-            this.bTO28.Size = new System.Drawing.Size(12, PageCategoryNos);
-            this.bTO28.TabIndex = PageTOButtonNos;
+            this.bTO28.Size = new System.Drawing.Size(12, 10);
+            this.bTO28.TabIndex = 28;
             this.bTO28.Text = "#1";
             this.bTO28.Visible = false;
             this.bTO28.Click += new System.EventHandler(this.bTO_Click);
@@ -27,7 +27,7 @@ namespace QuateRio.View
             this.bTON.Location = new System.Drawing.Point(75, 52);
             this.bTON.Margin = new System.Windows.Forms.Padding(1);
             this.bTON.Name = "bTON";
-            this.bTON.Size = new System.Drawing.Size(12, PageCategoryNos);
+            this.bTON.Size = new System.Drawing.Size(12, 10);
             this.bTON.TabIndex = 29;
             this.bTON.Text = "NEXT";
             this.bTON.Visible = false;
@@ -128,7 +128,7 @@ namespace QuateRio.View
             this.btnVoidTakeout.Margin = new System.Windows.Forms.Padding(1);
             this.btnVoidTakeout.Name = "btnVoidTakeout";
             this.btnVoidTakeout.Size = new System.Drawing.Size(6, 5);
-            this.btnVoidTakeout.TabIndex = PageButtonNos;
+            this.btnVoidTakeout.TabIndex = 34;
             this.btnVoidTakeout.Text = "Void";
             this.btnVoidTakeout.Click += new System.EventHandler(this.btnVoidTakeout_Click);
             // 
