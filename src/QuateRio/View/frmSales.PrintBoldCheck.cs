@@ -110,22 +110,22 @@ namespace QuateRio.View
                     tMo = "";
                     tDis = "";
                     // A discount tag inside the name ("# Discount ...#") is cut out of the item
-                    // text and printed on its own line below the item. CharToTest[1] is the text
+                    // text and printed on its own line below the item. nameParts[1] is the text
                     // between the first and second '#'.
                     if (i_Item.Contains("# Discount"))
                     {
                         string result = System.Text.RegularExpressions.Regex.Replace(i_Item, @"# Discount (.*)#", "");
-                        string[] CharToTest = System.Text.RegularExpressions.Regex.Split(i_Item, "#");
-                        tDis = "# " + CharToTest[1];
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(i_Item, "#");
+                        tDis = "# " + nameParts[1];
 
                         // Names longer than 34 characters are split at "($", so the money part
                         // goes to its own line (tMo) and the rest is wrapped as the item name.
                         if (result.Length > 34)
                         {
-                            string[] charToTst = System.Text.RegularExpressions.Regex.Split(result, @"\(\$");
-                            if (charToTst.Length > 1)
-                                tMo = "($" + charToTst[1];
-                            i_Item = charToTst[0];
+                            string[] priceParts = System.Text.RegularExpressions.Regex.Split(result, @"\(\$");
+                            if (priceParts.Length > 1)
+                                tMo = "($" + priceParts[1];
+                            i_Item = priceParts[0];
                             tMo = tMo.TrimEnd().TrimEnd('\n');
                         }
                         else
@@ -137,25 +137,25 @@ namespace QuateRio.View
                     }
                     else if (i_Item.Contains("** "))
                     {
-                        string charTS = "";
-                        string[] CharToTest = System.Text.RegularExpressions.Regex.Split(i_Item, @"\*\* ");
-                        tDis = "** " + CharToTest[1];
+                        string baseName = "";
+                        string[] nameParts = System.Text.RegularExpressions.Regex.Split(i_Item, @"\*\* ");
+                        tDis = "** " + nameParts[1];
 
-                        charTS = CharToTest[0].TrimEnd();
-                        if (charTS.Length > 34)
+                        baseName = nameParts[0].TrimEnd();
+                        if (baseName.Length > 34)
                         {
-                            string[] charToTst = System.Text.RegularExpressions.Regex.Split(charTS, @"\(\$");
-                            if (charToTst.Length > 1)
+                            string[] priceParts = System.Text.RegularExpressions.Regex.Split(baseName, @"\(\$");
+                            if (priceParts.Length > 1)
                             {
-                                tMo = "($" + charToTst[1];
+                                tMo = "($" + priceParts[1];
                             }
-                            i_Item = charToTst[0];
+                            i_Item = priceParts[0];
 
                             tMo = tMo.TrimEnd().TrimEnd('\n');
                         }
                         else
                         {
-                            i_Item = charTS.TrimEnd().TrimEnd('\n');
+                            i_Item = baseName.TrimEnd().TrimEnd('\n');
                             tMo = "";
                         }
                     }
@@ -402,18 +402,18 @@ namespace QuateRio.View
             {
                 if (Store.Name.Length > 40)
                 {
-                    string[] CharToTest = Store.Name.Split(' ');
-                    if (CharToTest.Length == 2)
+                    string[] nameParts = Store.Name.Split(' ');
+                    if (nameParts.Length == 2)
                     {
-                        StoreName = CharToTest[0].Trim() + "\n" + CharToTest[1].Trim();
+                        StoreName = nameParts[0].Trim() + "\n" + nameParts[1].Trim();
                     }
-                    else if (CharToTest.Length == 3)
+                    else if (nameParts.Length == 3)
                     {
-                        StoreName = CharToTest[0].Trim() + "\n" + CharToTest[1].Trim() + " " + CharToTest[2].Trim();
+                        StoreName = nameParts[0].Trim() + "\n" + nameParts[1].Trim() + " " + nameParts[2].Trim();
                     }
-                    else if (CharToTest.Length == 4)
+                    else if (nameParts.Length == 4)
                     {
-                        StoreName = CharToTest[0].Trim() + " " + CharToTest[1].Trim() + "\n" + CharToTest[2].Trim() + " " + CharToTest[3].Trim();
+                        StoreName = nameParts[0].Trim() + " " + nameParts[1].Trim() + "\n" + nameParts[2].Trim() + " " + nameParts[3].Trim();
                         StoreName = StoreName.Replace("\n\n", "\n");
                     }
                     else
