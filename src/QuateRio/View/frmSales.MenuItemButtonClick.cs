@@ -292,14 +292,14 @@ namespace QuateRio.View
 
                             // When the reserved-minutes dialog is cancelled, nothing is added to
                             // the order.
-                            var dry = new dlgChangeQty();
-                            dry.Quantity = it.Quantity;
-                            dry.Title = "Enter Reserved Minutes.";
-                            dry.ShowDialog();
-                            if(dry.DialogResult == DialogResult.OK)
+                            var minutesDialog = new dlgChangeQty();
+                            minutesDialog.Quantity = it.Quantity;
+                            minutesDialog.Title = "Enter Reserved Minutes.";
+                            minutesDialog.ShowDialog();
+                            if(minutesDialog.DialogResult == DialogResult.OK)
                             {
-                                it.K_Option1 = dry.Quantity;
-                                invoice.TimerSetPeriod = dry.Quantity.ToString();
+                                it.K_Option1 = minutesDialog.Quantity;
+                                invoice.TimerSetPeriod = minutesDialog.Quantity.ToString();
 
                                 if( it.K_Prepaid == true)
                                 {
@@ -360,7 +360,7 @@ namespace QuateRio.View
                                     
                                     saveInvoiceToDB();
                                     InvoiceStatus = (int)InvoiceStatusType.DONE;
-                                    invoice.TimerSetPeriod = dry.Quantity.ToString();
+                                    invoice.TimerSetPeriod = minutesDialog.Quantity.ToString();
 
                                     // When the prepaid payment dialog is not confirmed, the order
                                     // was already saved by saveInvoiceToDB, so its Orders,

@@ -189,22 +189,22 @@ namespace QuateRio.View
 
                     // Server initials such as "J.D." are built from the first letters of the
                     // names; both names must be non-null.
-                    string abcd = "";
+                    string serverInitials = "";
                     if (_invoice.OrderEmpFirstName.Length > 0)
                     {
-                        abcd = _invoice.OrderEmpFirstName.Substring(0, 1) + ".";
+                        serverInitials = _invoice.OrderEmpFirstName.Substring(0, 1) + ".";
                     }
                     else
                     {
-                        abcd = "";
+                        serverInitials = "";
                     }
                     if (_invoice.OrderEmpLastName.Length > 0)
                     {
-                        abcd = abcd + _invoice.OrderEmpLastName.Substring(0, 1) + ".";
+                        serverInitials = serverInitials + _invoice.OrderEmpLastName.Substring(0, 1) + ".";
                     }
                     else
                     {
-                        abcd = abcd ?? "";
+                        serverInitials = serverInitials ?? "";
                     }
                     Util.minusFormat.CurrencyNegativePattern = 1;
 
@@ -217,7 +217,7 @@ namespace QuateRio.View
                         tableButtons[tableNoIndex].Text = tableButtons[tableNoIndex].Text + "<color='red'> P";
                     }
 
-                    tableButtons[tableNoIndex].Text = tableButtons[tableNoIndex].Text + "<br><b><color='black'>#" + _invoice.OrderNo.ToString() + " [" + abcd + "]</b>";
+                    tableButtons[tableNoIndex].Text = tableButtons[tableNoIndex].Text + "<br><b><color='black'>#" + _invoice.OrderNo.ToString() + " [" + serverInitials + "]</b>";
                     if (_invoice.Karaoke)
                     {
                         // Karaoke checks show the pre-tax amount, shown as $0.00 instead of a
