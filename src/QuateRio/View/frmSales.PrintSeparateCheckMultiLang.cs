@@ -37,21 +37,21 @@ namespace QuateRio.View
 								  select x).OrderBy((InvoiceItem x) => x.GuestNo).ToList();
 				}
 				string text = "";
-				string text2 = reorganizedBusinessName();
-				string value = "";
+				string businessName = reorganizedBusinessName();
+				string phoneText = "";
 				decimal prepaid = 0m;
 				// Only a 10-character number is dashed, e.g. "5551234567" becomes "555-123-4567".
 				// Any other length prints unchanged.
 				if (Store.PhoneNo.Length == 10)
 				{
-					value = Store.PhoneNo.Substring(0, 3) + "-" + Store.PhoneNo.Substring(3, 3) + "-" + Store.PhoneNo.Substring(6, 4);
+					phoneText = Store.PhoneNo.Substring(0, 3) + "-" + Store.PhoneNo.Substring(3, 3) + "-" + Store.PhoneNo.Substring(6, 4);
 				}
 				else
 				{
-					value = Store.PhoneNo;
+					phoneText = Store.PhoneNo;
 				}
-				text = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + text2 + "\n";
-				text = text + ESCph.escBigCharOff + value + "\n";
+				text = ESCph.escClear + ESCph.escCenter + ESCph.escEmpOn + businessName + "\n";
+				text = text + ESCph.escBigCharOff + phoneText + "\n";
 				text = text + ESCph.escBigCharOff + Store.Address + "\n" + Store.City + " " + Store.State + " " + Store.Zipcode + "\n";
 				text += "\n";
 				text = text + ESCph.escClear + ESCph.escRight + $"{DateTime.Now:d}" + " " + $"{DateTime.Now:T}" + "\n";
@@ -109,17 +109,17 @@ namespace QuateRio.View
 				if (Store.PrintTotalGuestNo == "1")
 				{
 					// A seat count of 0 prints as 1 guest.
-					int num = ((invoice.Seats == 0) ? 1 : invoice.Seats);
-					text = text + ESCph.escBigCharOff + "Total Guest # : " + num + "\n";
+					int guestCount = ((invoice.Seats == 0) ? 1 : invoice.Seats);
+					text = text + ESCph.escBigCharOff + "Total Guest # : " + guestCount + "\n";
 				}
 				text = text + ESCph.escBigCharOff + ESCph.escCenter + "-----------------------------------------\n";
-				string text3 = "";
-				string text4 = "";
-				string text5 = "";
-				string text6 = "";
-				string text7 = "";
-				string text8 = "";
-				bool flag = false;
+				string itemName = "";
+				string itemLines = "";
+				string modifierLines = "";
+				string priceNote = "";
+				string modifierName = "";
+				string noteLine = "";
+				bool brokeAtSpace = false;
 				List<InvoiceItem> list = new List<InvoiceItem>();
 				if (Store.CombineSameItemReceipt == "1")
 				{
@@ -150,207 +150,207 @@ namespace QuateRio.View
 						// Each prepaid item overwrites this value, so the Prepaid summary line
 						// shows only the last prepaid item's amount.
 						prepaid = item.DepositAmount + item.DepositGiftAmount - item.DepositTax;
-						text3 = item.Name;
+						itemName = item.Name;
 						if (prepaid > 0m)
 						{
-							text3 = text3 + " Prepaid(" + prepaid.ToString("C") + "," + item.K_Option1 + "M)";
+							itemName = itemName + " Prepaid(" + prepaid.ToString("C") + "," + item.K_Option1 + "M)";
 						}
 					}
 					else
 					{
-						text3 = item.Name;
+						itemName = item.Name;
 					}
-					text6 = "";
-					text8 = "";
+					priceNote = "";
+					noteLine = "";
 					// A "# ... ) #" tag is cut out of the name and printed on its own line under
 					// the item. Only the first match is kept for printing, but every match is
 					// removed from the name.
-					MatchCollection matchCollection = Regex.Matches(text3, "# ([^#]+)\\) #");
+					MatchCollection matchCollection = Regex.Matches(itemName, "# ([^#]+)\\) #");
 					if (matchCollection.Count > 0)
 					{
-						text8 = matchCollection[0].Value;
-						text3 = Regex.Replace(text3, "# ([^#]+)\\) #", "").TrimEnd().TrimEnd('\n');
+						noteLine = matchCollection[0].Value;
+						itemName = Regex.Replace(itemName, "# ([^#]+)\\) #", "").TrimEnd().TrimEnd('\n');
 					}
-					else if (text3.Contains("** "))
+					else if (itemName.Contains("** "))
 					{
-						string text9 = "";
-						string[] array = Regex.Split(text3, "\\*\\* ");
+						string baseName = "";
+						string[] nameParts = Regex.Split(itemName, "\\*\\* ");
 						// Only the text between the first and second "** " is kept as the trailing
 						// note. Anything after a second marker is dropped.
-						text8 = "** " + array[1];
-						text9 = array[0].TrimEnd();
+						noteLine = "** " + nameParts[1];
+						baseName = nameParts[0].TrimEnd();
 						// A name part longer than 34 chars is split at "($". The price-like tail
 						// then prints on its own indented line above the note.
-						if (text9.Length > 34)
+						if (baseName.Length > 34)
 						{
-							string[] array2 = Regex.Split(text9, "\\(\\$");
-							if (array2.Length > 1)
+							string[] priceParts = Regex.Split(baseName, "\\(\\$");
+							if (priceParts.Length > 1)
 							{
-								text6 = "($" + array2[1];
+								priceNote = "($" + priceParts[1];
 							}
-							text3 = array2[0];
-							text6 = text6.TrimEnd().TrimEnd('\n');
+							itemName = priceParts[0];
+							priceNote = priceNote.TrimEnd().TrimEnd('\n');
 						}
 						else
 						{
-							text3 = text9.TrimEnd().TrimEnd('\n');
-							text6 = "";
+							itemName = baseName.TrimEnd().TrimEnd('\n');
+							priceNote = "";
 						}
 					}
-					bool flag2 = true;
-					text3 = text3.Replace('\n', ' ');
+					bool firstLine = true;
+					itemName = itemName.Replace('\n', ' ');
 					// The loop stops once only whitespace remains. A name that is empty or all
 					// blank prints no item line at all, not even its quantity.
-					while (text3.Trim().Length > 0)
+					while (itemName.Trim().Length > 0)
 					{
-						if (flag2)
+						if (firstLine)
 						{
-							text4 += item.Quantity.ToString().PadLeft(3, ' ') + " ";
+							itemLines += item.Quantity.ToString().PadLeft(3, ' ') + " ";
 						}
 						else
 						{
-							text4 += "     ";
+							itemLines += "     ";
 						}
 						// The printer's width is estimated from UTF-8 size. An ASCII character is
 						// 1 byte and 1 column, and a CJK character is 3 bytes and 2 columns. So
 						// num2 is the number of wide characters and num3 is the column width. For
 						// example, "Tofu" plus two CJK characters is 10 bytes and 6 chars, so num2
 						// = 2 and num3 = 8 columns.
-						int byteCount = Encoding.UTF8.GetByteCount(text3);
-						int num2 = (byteCount - text3.Length) / 2;
+						int byteCount = Encoding.UTF8.GetByteCount(itemName);
+						int num2 = (byteCount - itemName.Length) / 2;
 						int num3 = byteCount - num2;
 						string s = "";
 						int num4 = 0;
 						int value2 = 0;
 						if (num3 > 27)
 						{
-							if (flag2)
+							if (firstLine)
 							{
-								s = Util.UnicodeSubstring(text3, 27);
+								s = Util.UnicodeSubstring(itemName, 27);
 								int byteCount2 = Encoding.UTF8.GetByteCount(s);
 								num4 = (byteCount2 - s.Length) / 2;
 								value2 = byteCount2 - num4;
 								// PadRight counts characters, not columns, so each wide character
 								// in the chunk lowers the pad by one. This keeps the price column
 								// aligned at column 28.
-								text4 += Util.UnicodeSubstring(text3, 27).PadRight(28 - num4);
+								itemLines += Util.UnicodeSubstring(itemName, 27).PadRight(28 - num4);
 								// This remembers whether the chunk broke at a space. If it did,
 								// the next continuation line starts without a "-" joiner.
 								// Otherwise a hyphen marks a word split across lines.
 								if (s.Last() == ' ')
 								{
-									flag = true;
+									brokeAtSpace = true;
 								}
 								else
 								{
-									flag = false;
+									brokeAtSpace = false;
 								}
 								// In guest mode, a 2-char guest number plus an 8-wide amount fills
 								// the same 10 columns as the plain 10-wide amount. The price
 								// column stays in the same place either way.
-								text4 = ((Store.OrderByGuest == "1") ? (text4 + item.GuestNoS.PadLeft(2, ' ') + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n") : (text4 + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n"));
+								itemLines = ((Store.OrderByGuest == "1") ? (itemLines + item.GuestNoS.PadLeft(2, ' ') + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n") : (itemLines + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n"));
 							}
 							else
 							{
 								// A hyphen is added only when the break fell inside a word. The
 								// hyphen takes one column, so the pad is 27 instead of 28.
-								if (text3.Substring(0, 1) != " " && !flag)
+								if (itemName.Substring(0, 1) != " " && !brokeAtSpace)
 								{
-									s = Util.UnicodeSubstring(text3, 27);
+									s = Util.UnicodeSubstring(itemName, 27);
 									int byteCount3 = Encoding.UTF8.GetByteCount(s);
 									num4 = (byteCount3 - s.Length) / 2;
 									value2 = byteCount3 - num4;
-									text4 = text4 + ("-" + Util.UnicodeSubstring(text3, 27)).PadRight(27 - num4) + "          \n";
+									itemLines = itemLines + ("-" + Util.UnicodeSubstring(itemName, 27)).PadRight(27 - num4) + "          \n";
 								}
 								else
 								{
-									s = Util.UnicodeSubstring(text3, 27);
+									s = Util.UnicodeSubstring(itemName, 27);
 									int byteCount4 = Encoding.UTF8.GetByteCount(s);
 									num4 = (byteCount4 - s.Length) / 2;
 									value2 = byteCount4 - num4;
-									text4 = text4 + Util.UnicodeSubstring(text3, 27).PadRight(28 - num4) + "          \n";
+									itemLines = itemLines + Util.UnicodeSubstring(itemName, 27).PadRight(28 - num4) + "          \n";
 								}
-								if (Util.UnicodeSubstring(text3, 27).Last() == ' ')
+								if (Util.UnicodeSubstring(itemName, 27).Last() == ' ')
 								{
-									flag = true;
+									brokeAtSpace = true;
 								}
 								else
 								{
-									flag = false;
+									brokeAtSpace = false;
 								}
 							}
 							// Dropping the chunk's characters leaves only the text not yet
 							// printed.
-							text3 = text3.Substring(s.Length);
+							itemName = itemName.Substring(s.Length);
 						}
 						else
 						{
-							if (flag2)
+							if (firstLine)
 							{
-								text4 += text3.PadRight(28 - num2);
-								text4 = ((Store.OrderByGuest == "1") ? (text4 + item.GuestNoS.PadLeft(2, ' ') + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n") : (text4 + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n"));
+								itemLines += itemName.PadRight(28 - num2);
+								itemLines = ((Store.OrderByGuest == "1") ? (itemLines + item.GuestNoS.PadLeft(2, ' ') + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n") : (itemLines + (item.Quantity * item.Price).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n"));
 							}
 							else
 							{
-								if (text3.Substring(0, 1) != " ")
+								if (itemName.Substring(0, 1) != " ")
 								{
-									text4 += ("-" + text3).PadRight(27);
+									itemLines += ("-" + itemName).PadRight(27);
 								}
 								else
 								{
-									text4 += text3.PadRight(28);
+									itemLines += itemName.PadRight(28);
 								}
-								text4 += "          \n";
-								text3 = "";
+								itemLines += "          \n";
+								itemName = "";
 							}
-							if (text8.Length > 0)
+							if (noteLine.Length > 0)
 							{
-								if (text6 == "")
+								if (priceNote == "")
 								{
-									text4 = text4 + "    " + text8 + "\n";
+									itemLines = itemLines + "    " + noteLine + "\n";
 								}
-								else if (text3.Length + text6.Length > 38)
+								else if (itemName.Length + priceNote.Length > 38)
 								{
-									text4 = text4 + "\n     " + text6 + "\n";
-									text4 = text4 + "     " + text8 + "\n";
+									itemLines = itemLines + "\n     " + priceNote + "\n";
+									itemLines = itemLines + "     " + noteLine + "\n";
 								}
 								else
 								{
-									text4 = text4 + "     " + text6 + "\n";
-									text4 = text4 + "     " + text8 + "\n";
+									itemLines = itemLines + "     " + priceNote + "\n";
+									itemLines = itemLines + "     " + noteLine + "\n";
 								}
-								text3 = "";
+								itemName = "";
 							}
 							else
 							{
-								text3 = "";
+								itemName = "";
 							}
 						}
-						flag2 = false;
+						firstLine = false;
 					}
 					if (item.Karaoke)
 					{
-						text4 = text4 + "  ---> " + item.Memo1 + "\n";
+						itemLines = itemLines + "  ---> " + item.Memo1 + "\n";
 					}
 					if (item.Modifiers != null)
 					{
-						text5 = "";
+						modifierLines = "";
 						foreach (InvoiceItemModifier modifier in item.Modifiers)
 						{
-							text7 = modifier.Name;
-							flag2 = true;
-							while (text7.Length > 0)
+							modifierName = modifier.Name;
+							firstLine = true;
+							while (modifierName.Length > 0)
 							{
-								if (flag2)
+								if (firstLine)
 								{
-									text5 += modifier.Quantity.ToString().PadLeft(5, ' ') + " ";
+									modifierLines += modifier.Quantity.ToString().PadLeft(5, ' ') + " ";
 								}
 								else
 								{
-									text5 += "       ";
+									modifierLines += "       ";
 								}
-								int byteCount5 = Encoding.UTF8.GetByteCount(text7);
-								int num5 = (byteCount5 - text7.Length) / 2;
+								int byteCount5 = Encoding.UTF8.GetByteCount(modifierName);
+								int num5 = (byteCount5 - modifierName.Length) / 2;
 								int num6 = byteCount5 - num5;
 								string s2 = "";
 								int num7 = 0;
@@ -359,105 +359,105 @@ namespace QuateRio.View
 								// items. The same column arithmetic applies, with padding to 26.
 								if (num6 > 24)
 								{
-									if (flag2)
+									if (firstLine)
 									{
-										s2 = Util.UnicodeSubstring(text7, 24);
+										s2 = Util.UnicodeSubstring(modifierName, 24);
 										int byteCount6 = Encoding.UTF8.GetByteCount(s2);
 										num7 = (byteCount6 - s2.Length) / 2;
 										value3 = byteCount6 - num7;
-										text5 += Util.UnicodeSubstring(text7, 24).PadRight(26 - num7);
+										modifierLines += Util.UnicodeSubstring(modifierName, 24).PadRight(26 - num7);
 										// A zero or negative modifier price leaves the amount
 										// column blank instead of printing 0.00.
 										if (modifier.Price > 0m)
 										{
-											text5 = text5 + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n";
+											modifierLines = modifierLines + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n";
 										}
 										else
 										{
-											text5 += "         \n";
+											modifierLines += "         \n";
 										}
 									}
-									else if (text7.Substring(0, 1) != " ")
+									else if (modifierName.Substring(0, 1) != " ")
 									{
-										s2 = Util.UnicodeSubstring(text7, 24);
+										s2 = Util.UnicodeSubstring(modifierName, 24);
 										int byteCount7 = Encoding.UTF8.GetByteCount(s2);
 										num7 = (byteCount7 - s2.Length) / 2;
 										value3 = byteCount7 - num7;
-										text5 = text5 + ("-" + Util.UnicodeSubstring(text7, 24)).PadRight(25 - num7) + "\n";
+										modifierLines = modifierLines + ("-" + Util.UnicodeSubstring(modifierName, 24)).PadRight(25 - num7) + "\n";
 									}
 									else
 									{
-										s2 = Util.UnicodeSubstring(text7, 24);
+										s2 = Util.UnicodeSubstring(modifierName, 24);
 										int byteCount8 = Encoding.UTF8.GetByteCount(s2);
 										num7 = (byteCount8 - s2.Length) / 2;
 										value3 = byteCount8 - num7;
-										text5 = text5 + Util.UnicodeSubstring(text7, 24).PadRight(26 - num7) + "\n";
+										modifierLines = modifierLines + Util.UnicodeSubstring(modifierName, 24).PadRight(26 - num7) + "\n";
 									}
-									text7 = text7.Substring(s2.Length);
+									modifierName = modifierName.Substring(s2.Length);
 								}
 								else
 								{
-									if (flag2)
+									if (firstLine)
 									{
-										text5 += text7.PadRight(26 - num5);
+										modifierLines += modifierName.PadRight(26 - num5);
 										if (modifier.Price > 0m)
 										{
-											text5 = text5 + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n";
+											modifierLines = modifierLines + (modifier.Price * Convert.ToDecimal(modifier.Quantity)).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(10) + "\n";
 										}
 										else
 										{
-											text5 += "         \n";
+											modifierLines += "         \n";
 										}
 									}
 									else
 									{
-										if (text7.Substring(0, 1) != " ")
+										if (modifierName.Substring(0, 1) != " ")
 										{
-											text5 += ("-" + text7).PadRight(25);
+											modifierLines += ("-" + modifierName).PadRight(25);
 										}
 										else
 										{
-											text5 += text7.PadRight(26);
+											modifierLines += modifierName.PadRight(26);
 										}
-										text5 += "         \n";
+										modifierLines += "         \n";
 									}
-									text7 = "";
+									modifierName = "";
 								}
-								flag2 = false;
+								firstLine = false;
 							}
 						}
 					}
 					// Wherever a line ends in a space and the next one starts with a space, the
 					// newline is removed. The two pieces print as one line.
-					text4 = text4.Replace(" \n ", " ") + text5;
-					text += ESCph.escLeft + text4;
-					text4 = "";
-					text5 = "";
+					itemLines = itemLines.Replace(" \n ", " ") + modifierLines;
+					text += ESCph.escLeft + itemLines;
+					itemLines = "";
+					modifierLines = "";
 				}
-				text += text4;
+				text += itemLines;
 				text += "-----------------------------------------\n\n";
 				if (Store.Name.ToUpper().Contains("EVLELOR"))
 				{
 					text = text + "                 Subtotal:" + ESCph.escDoubleWidth + invoice.Amount.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
 					if (invoice.DiscAmount + invoice.DiscRateAmt > 0m)
 					{
-						string text10 = "";
+						string discountName = "";
 						// A discount name of 3 characters or fewer falls back to the generic
 						// "Discount:" label.
 						if (invoice.DiscountName.Length > 3)
 						{
-							text10 = invoice.DiscountName.Trim();
-							if (text10.Length > 30)
+							discountName = invoice.DiscountName.Trim();
+							if (discountName.Length > 30)
 							{
 								// 28 chars plus "..:" is 31 columns, the same as a padded 30-char
 								// name plus ":". The amounts stay in line.
-								text10 = text10.Substring(0, 28) + "..:";
+								discountName = discountName.Substring(0, 28) + "..:";
 							}
 							else
 							{
-								text10 = text10.PadLeft(30) + ":";
+								discountName = discountName.PadLeft(30) + ":";
 							}
-							text = text + text10 + ESCph.escDoubleWidth + (invoice.DiscAmount + invoice.DiscRateAmt).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
+							text = text + discountName + ESCph.escDoubleWidth + (invoice.DiscAmount + invoice.DiscRateAmt).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(8, ' ') + "\n";
 						}
 						else
 						{
@@ -492,19 +492,19 @@ namespace QuateRio.View
 					text = text + ESCph.escEmpOn + "                      Subtotal:" + invoice.Amount.ToString("0.00", CultureInfo.InvariantCulture).PadLeft(11) + "\n";
 					if (invoice.DiscAmount + invoice.DiscRateAmt > 0m)
 					{
-						string text11 = "";
+						string discountName = "";
 						if (invoice.DiscountName.Length > 3)
 						{
-							text11 = invoice.DiscountName.Trim();
-							if (text11.Length > 30)
+							discountName = invoice.DiscountName.Trim();
+							if (discountName.Length > 30)
 							{
-								text11 = text11.Substring(0, 28) + "..:";
+								discountName = discountName.Substring(0, 28) + "..:";
 							}
 							else
 							{
-								text11 = text11.PadLeft(30) + ":";
+								discountName = discountName.PadLeft(30) + ":";
 							}
-							text = text + text11 + (invoice.DiscAmount + invoice.DiscRateAmt).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(11) + "\n";
+							text = text + discountName + (invoice.DiscAmount + invoice.DiscRateAmt).ToString("0.00", CultureInfo.InvariantCulture).PadLeft(11) + "\n";
 						}
 						else
 						{
@@ -552,27 +552,27 @@ namespace QuateRio.View
 				}
 				// The suggested tips use Amount minus DiscAmount only. DiscRateAmt is not taken
 				// off. For example, Amount 50.00, DiscAmount 10.00 and Tip1 15 gives 6.00.
-				decimal d = (invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01m;
-				decimal d2 = (invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01m;
-				decimal d3 = (invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01m;
+				decimal tip1Amount = (invoice.Amount - invoice.DiscAmount) * Store.Tip1 * 0.01m;
+				decimal tip2Amount = (invoice.Amount - invoice.DiscAmount) * Store.Tip2 * 0.01m;
+				decimal tip3Amount = (invoice.Amount - invoice.DiscAmount) * Store.Tip3 * 0.01m;
 				// Tip guides print only when no tip has been paid on the invoice.
 				if (invoice.PaidTip == 0m)
 				{
 					if (Store.TipGuideOption == 1)
 					{
 						text = text + ESCph.escCenter + "Suggested Tip:\n";
-						text = text + Store.Tip1 + "%:" + d.ToString("C") + "  ";
-						text = text + Store.Tip2 + "%:" + d2.ToString("C") + "  ";
-						text = text + Store.Tip3 + "%:" + d3.ToString("C") + "\n\n";
+						text = text + Store.Tip1 + "%:" + tip1Amount.ToString("C") + "  ";
+						text = text + Store.Tip2 + "%:" + tip2Amount.ToString("C") + "  ";
+						text = text + Store.Tip3 + "%:" + tip3Amount.ToString("C") + "\n\n";
 					}
 					else if (Store.TipGuideOption == 2)
 					{
 						text = text + ESCph.escCenter + "Suggested Tip:\n";
 						// The suggested total adds the tip to the invoice Total, so tax and discount
 						// are included.
-						text = text + Store.Tip1 + "% :" + d.ToString("C") + "    Total:" + (invoice.Total + d).ToString("C") + "\n";
-						text = text + Store.Tip2 + "% :" + d2.ToString("C") + "    Total:" + (invoice.Total + d2).ToString("C") + "\n";
-						text = text + Store.Tip3 + "% :" + d3.ToString("C") + "    Total:" + (invoice.Total + d3).ToString("C") + "\n\n\n";
+						text = text + Store.Tip1 + "% :" + tip1Amount.ToString("C") + "    Total:" + (invoice.Total + tip1Amount).ToString("C") + "\n";
+						text = text + Store.Tip2 + "% :" + tip2Amount.ToString("C") + "    Total:" + (invoice.Total + tip2Amount).ToString("C") + "\n";
+						text = text + Store.Tip3 + "% :" + tip3Amount.ToString("C") + "    Total:" + (invoice.Total + tip3Amount).ToString("C") + "\n\n\n";
 					}
 				}
 				// With forced cut, the cut command is embedded in the same print job, followed by
