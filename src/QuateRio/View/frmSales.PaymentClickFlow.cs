@@ -36,7 +36,7 @@ namespace QuateRio.View
                 {
                     // A single refund item with this ID marks an open refund. It takes its own
                     // path and never reaches the normal save and pay flow below.
-                    if (invoiceItemList.Any<InvoiceItem>(x => x.Refund && (x.ID == "999999999")))
+                    if (invoiceItemList.Any(x => x.Refund && (x.ID == "999999999")))
                     {
                         // When a password is required for every order, a level-4 check runs each
                         // time. In keep-till-logout mode, the check runs only if no employee is

@@ -34,7 +34,7 @@ namespace QuateRio.View
 					// form's item list stays as it is.
 					checkItems = (from x in invoiceItemList
 								  where !x.IsVoid
-								  select x).OrderBy((InvoiceItem x) => x.GuestNo).ToList();
+								  select x).OrderBy(x => x.GuestNo).ToList();
 				}
 				string text = "";
 				string businessName = reorganizedBusinessName();

@@ -32,11 +32,11 @@ namespace QuateRio.View
 				InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
 				// In single-item mode the count is 0 or 1, depending only on whether the focused
 				// row's item goes to kitchen printer 3.
-				num = this.invoiceItemList.Where((InvoiceItem a) => selectedItem != null && a.ID == selectedItem.ID && a.PrinterNo3).Count<InvoiceItem>();
+				num = this.invoiceItemList.Where(a => selectedItem != null && a.ID == selectedItem.ID && a.PrinterNo3).Count();
 			}
 			else
 			{
-				num = this.invoiceItemList.Where((InvoiceItem a) => a.PrinterNo3).Count<InvoiceItem>();
+				num = this.invoiceItemList.Where(a => a.PrinterNo3).Count();
 			}
 			// Nothing for this printer: leave before setting the flag or drawing anything, so the
 			// page stays blank.
@@ -192,7 +192,7 @@ namespace QuateRio.View
 							}
 
 							// Kitchen names are looked up in serviceItemList by the item's MenuID.
-							ServiceItem serviceItem = this.serviceItemList.Find((ServiceItem a) => a.ID == ii.MenuID);
+							ServiceItem serviceItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
 							if (Store.OrderByGuest == "1")
 							{
 								str = staffMemo + ii.Quantity + " G" + ii.GuestNoS + " " + this.getItemNameToKitchen(serviceItem);
@@ -218,7 +218,7 @@ namespace QuateRio.View
 								{
 									// Modifiers are matched to modifierList by MenuModifierID and
 									// indented three spaces under their item.
-									Modifier modifier = this.modifierList.Find((Modifier b) => b.ID == iim.MenuModifierID);
+									Modifier modifier = this.modifierList.Find(b => b.ID == iim.MenuModifierID);
 									str = "   " + iim.Quantity + " " + this.getModifierNameToKitchen(modifier);
 									if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
 									{
@@ -275,7 +275,7 @@ namespace QuateRio.View
 						staffMemo = "** " + nameParts[1] + "\n";
 					}
 
-					ServiceItem serviceItem = this.serviceItemList.Find((ServiceItem a) => a.ID == ii.MenuID);
+					ServiceItem serviceItem = this.serviceItemList.Find(a => a.ID == ii.MenuID);
 					if (Store.OrderByGuest == "1")
 					{
 						str = staffMemo + ii.Quantity + " G" + ii.GuestNoS + " " + this.getItemNameToKitchen(serviceItem);
@@ -296,7 +296,7 @@ namespace QuateRio.View
 					{ // Modifier
 						foreach (InvoiceItemModifier iim in ii.Modifiers)
 						{
-							Modifier modifier = this.modifierList.Find((Modifier b) => b.ID == iim.MenuModifierID);
+							Modifier modifier = this.modifierList.Find(b => b.ID == iim.MenuModifierID);
 							str = "   " + iim.Quantity + " " + this.getModifierNameToKitchen(modifier);
 							if (Store.PrintKitchenNameOption == "2" && modifier != null && modifier.NameKitchen.Trim().Length > 0)
 							{

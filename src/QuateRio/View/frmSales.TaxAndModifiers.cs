@@ -297,7 +297,7 @@ namespace QuateRio.View
                 // edit of the focused grid row, which gcSales_Click selects.
                 if (newItemOrEditItem == 0)
                 {
-                    CurrentItem = invoiceItemList.Last<InvoiceItem>();
+                    CurrentItem = invoiceItemList.Last();
                     currentItem = serviceItemList.FindLast(delegate (ServiceItem x) { return x.ID == intCurrentMenuID; });
 
                     if (currentInvoiceItemModifierList != null)
@@ -416,7 +416,7 @@ namespace QuateRio.View
                     InvoiceItem CurrentItem;
                     if (newItemOrEditItem == 0)
                     {
-                        CurrentItem = invoiceItemList.Last<InvoiceItem>();
+                        CurrentItem = invoiceItemList.Last();
                     }
                     else
                     {
@@ -541,7 +541,7 @@ namespace QuateRio.View
                     InvoiceItem CurrentItem;
                     if (newItemOrEditItem == 0)
                     {
-                        CurrentItem = invoiceItemList.Last<InvoiceItem>();
+                        CurrentItem = invoiceItemList.Last();
                     }
                     else
                     {
