@@ -25,22 +25,22 @@ namespace QuateRio.View
     {
 		private void ResendKitchenPrinter3(object sender, PrintPageEventArgs e)
 		{
-			int num;
+			int itemCount;
 			if (this.PageResendAllorItem == 1)
 			{
 
 				InvoiceItem selectedItem = (InvoiceItem)gridView1.GetRow(gridView1.FocusedRowHandle);
 				// In single-item mode the count is 0 or 1, depending only on whether the focused
 				// row's item goes to kitchen printer 3.
-				num = this.invoiceItemList.Where(a => selectedItem != null && a.ID == selectedItem.ID && a.PrinterNo3).Count();
+				itemCount = this.invoiceItemList.Where(a => selectedItem != null && a.ID == selectedItem.ID && a.PrinterNo3).Count();
 			}
 			else
 			{
-				num = this.invoiceItemList.Where(a => a.PrinterNo3).Count();
+				itemCount = this.invoiceItemList.Where(a => a.PrinterNo3).Count();
 			}
 			// Nothing for this printer: leave before setting the flag or drawing anything, so the
 			// page stays blank.
-			if (num == 0)
+			if (itemCount == 0)
 			{
 				return;
 			}
@@ -80,26 +80,26 @@ namespace QuateRio.View
 			{
 				str = str + " (Table #" + invoice.TableNo + ")"; 
 			}
-			// Two fonts are used. DrawFontRight is for the order type line; DrawFontLeft is for
+			// Two fonts are used. orderTypeFont is for the order type line; itemFont is for
 			// the item, modifier and memo lines. Both grow with KitchenFontSize "M" or "L", and
-			// DrawFontLeft also follows KitchenFontBoldTopOrder.
-			Font DrawFontLeft = Printing.drawFontArial14Regular;
-			Font DrawFontRight = Printing.drawFontArial14Bold;
+			// itemFont also follows KitchenFontBoldTopOrder.
+			Font itemFont = Printing.drawFontArial14Regular;
+			Font orderTypeFont = Printing.drawFontArial14Bold;
 			if (Store.KitchenFontSize == "M")
 			{
-				DrawFontRight = Printing.drawFontArial17Regular;
+				orderTypeFont = Printing.drawFontArial17Regular;
 			}
 			else if (Store.KitchenFontSize == "L")
 			{
-				DrawFontRight = Printing.drawFontArial17Regular;
+				orderTypeFont = Printing.drawFontArial17Regular;
 			}
 			if (Store.KitchenFontBoldTopOrder == "1")
 			{
-				DrawFontLeft = Printing.drawFontArial14Bold;
+				itemFont = Printing.drawFontArial14Bold;
 			}
 			else
 			{
-				DrawFontLeft = Printing.drawFontArial14Regular;
+				itemFont = Printing.drawFontArial14Regular;
 			}
 			// Size overrides the 14-point choice made just above, keeping the bold or regular
 			// setting.
@@ -107,27 +107,27 @@ namespace QuateRio.View
 			{
 				if (Store.KitchenFontBoldTopOrder == "1")
 				{
-					DrawFontLeft = Printing.drawFontArial17Bold;
+					itemFont = Printing.drawFontArial17Bold;
 				}
 				else
 				{
-					DrawFontLeft = Printing.drawFontArial17Regular;
+					itemFont = Printing.drawFontArial17Regular;
 				}
 			}
 			else if (Store.KitchenFontSize == "L")
 			{
 				if (Store.KitchenFontBoldTopOrder == "1")
 				{
-					DrawFontLeft = Printing.drawFontArial19Bold;
+					itemFont = Printing.drawFontArial19Bold;
 				}
 				else
 				{
-					DrawFontLeft = Printing.drawFontArial19Regular;
+					itemFont = Printing.drawFontArial19Regular;
 				}
 			}
-			y = e.Graphics.MeasureString(str, DrawFontRight).Height + 3f;
-			e.Graphics.DrawString(str, DrawFontRight, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-			topMargin += e.Graphics.MeasureString(str, DrawFontRight).Height + 3f;
+			y = e.Graphics.MeasureString(str, orderTypeFont).Height + 3f;
+			e.Graphics.DrawString(str, orderTypeFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+			topMargin += e.Graphics.MeasureString(str, orderTypeFont).Height + 3f;
 			str = "Order #" + invoice.OrderNo;
 			y = e.Graphics.MeasureString(str, Printing.drawFontArial12Regular).Height + 3f;
 			e.Graphics.DrawString(str, Printing.drawFontArial12Regular, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
@@ -173,9 +173,9 @@ namespace QuateRio.View
 								str = "** VOIDED ************";
 								// Passing pageWidth as the layout width lets long names wrap, and
 								// the measured height then covers all the wrapped lines.
-								y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-								e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-								topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height;
+								y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+								e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+								topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height;
 							}
 
 							// Strips the "# Discount ... #" tags from the item name, including the
@@ -207,9 +207,9 @@ namespace QuateRio.View
                             {
 								strC += ii.Quantity + " " + serviceItem.NameKitchen;
 							}
-							y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-							e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-							topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+							y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+							e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+							topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 							// Modifiers may be null; in that case the item prints without modifier
 							// lines.
 							if (ii.Modifiers != null)
@@ -224,9 +224,9 @@ namespace QuateRio.View
 									{
 										strC = strC + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
 									}
-									y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-									e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-									topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+									y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+									e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+									topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 								}
 							}
 							// Only a null memo is skipped, so an empty memo still prints a lone "
@@ -234,16 +234,16 @@ namespace QuateRio.View
 							if (ii.Memo1 != null)
 							{
 								str = "   *" + ii.Memo1;
-								y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-								e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-								topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+								y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+								e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+								topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 							}
 							if (Store.PrintKitchenNameOption == "2" && strC.Length > 0)
 							{ 								
-								y = e.Graphics.MeasureString(strC, DrawFontLeft, (int)pageWidth).Height + 3f;
+								y = e.Graphics.MeasureString(strC, itemFont, (int)pageWidth).Height + 3f;
 								
-								e.Graphics.DrawString("(" + strC + ")", DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-								topMargin += e.Graphics.MeasureString("(" + strC + ")", DrawFontLeft, (int)pageWidth).Height + 3f;
+								e.Graphics.DrawString("(" + strC + ")", itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+								topMargin += e.Graphics.MeasureString("(" + strC + ")", itemFont, (int)pageWidth).Height + 3f;
 							}
 							// The dashed rule separates one item's block from the next.
 							str = "------------------------------------------";
@@ -289,9 +289,9 @@ namespace QuateRio.View
 					{
 						strC += staffMemo + ii.Quantity + " " + serviceItem.NameKitchen;
 					} 										
-					y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-					e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-					topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+					y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+					e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+					topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 					if (ii.Modifiers != null)
 					{ // Modifier
 						foreach (InvoiceItemModifier iim in ii.Modifiers)
@@ -302,24 +302,24 @@ namespace QuateRio.View
 							{
 								strC = strC + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
 							}
-							y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-							e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-							topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+							y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+							e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+							topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 
 						}
 					}
 					if (ii.Memo1 != null)
 					{ // Memo
 						str = "   *" + ii.Memo1;
-						y = e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
-						e.Graphics.DrawString(str, DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-						topMargin += e.Graphics.MeasureString(str, DrawFontLeft, (int)pageWidth).Height + 3f;
+						y = e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
+						e.Graphics.DrawString(str, itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+						topMargin += e.Graphics.MeasureString(str, itemFont, (int)pageWidth).Height + 3f;
 					}
 					if (Store.PrintKitchenNameOption == "2" && strC.Length > 0)					
 					{
-						y = e.Graphics.MeasureString("(" + strC + ")", DrawFontLeft, (int)pageWidth).Height + 3f;
-						e.Graphics.DrawString("(" + strC + ")", DrawFontLeft, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
-						topMargin += e.Graphics.MeasureString("(" + strC + ")", DrawFontLeft, (int)pageWidth).Height + 3f;
+						y = e.Graphics.MeasureString("(" + strC + ")", itemFont, (int)pageWidth).Height + 3f;
+						e.Graphics.DrawString("(" + strC + ")", itemFont, brush, new RectangleF(leftMargin, topMargin, pageWidth, y), strAlignLeft);
+						topMargin += e.Graphics.MeasureString("(" + strC + ")", itemFont, (int)pageWidth).Height + 3f;
 					}
 					str = "------------------------------------------";
 					y = e.Graphics.MeasureString(str, Printing.drawFontArial10Regular).Height + 3f;
