@@ -124,62 +124,62 @@ namespace QuateRio.View
             {
                 strPrint = strPrint + " (Table #" + invoice.TableNo + ")";
             }
-            // drawFontB is used for the order type heading and drawFontR for item, modifier, memo
+            // orderTypeFont is used for the order type heading and itemFont for item, modifier, memo
             // and kitchen name lines. The checks below run in order, and later assignments
             // overwrite earlier ones.
-            Font drawFontR = QuateRio.Common.Printing.drawFontArial14Regular;
-            Font drawFontB = QuateRio.Common.Printing.drawFontArial14Bold;
+            Font itemFont = QuateRio.Common.Printing.drawFontArial14Regular;
+            Font orderTypeFont = QuateRio.Common.Printing.drawFontArial14Bold;
             // The heading moves up to size 17 when KitchenFontBoldTopOrder is "M" or when
             // KitchenFontSize is "L".
             if (Store.KitchenFontBoldTopOrder == "M")
             {
-                drawFontB = QuateRio.Common.Printing.drawFontArial17Regular;
+                orderTypeFont = QuateRio.Common.Printing.drawFontArial17Regular;
             }
             else if (Store.KitchenFontSize == "L")
             {
-                drawFontB = QuateRio.Common.Printing.drawFontArial17Regular;
+                orderTypeFont = QuateRio.Common.Printing.drawFontArial17Regular;
             }
             // A KitchenFontBoldTopOrder of "1" makes item lines bold. KitchenFontSize then raises
             // them to 17 for "M" or 19 for "L". For example, "L" with "1" gives Arial 19 bold.
             if (Store.KitchenFontBoldTopOrder == "1")
             {
-                drawFontR = QuateRio.Common.Printing.drawFontArial14Bold;
+                itemFont = QuateRio.Common.Printing.drawFontArial14Bold;
             }
             else
             {
-                drawFontR = QuateRio.Common.Printing.drawFontArial14Regular;
+                itemFont = QuateRio.Common.Printing.drawFontArial14Regular;
             }
 
             if (Store.KitchenFontSize == "M")
             {
                 if (Store.KitchenFontBoldTopOrder == "1")
                 {
-                    drawFontR = QuateRio.Common.Printing.drawFontArial17Bold;
+                    itemFont = QuateRio.Common.Printing.drawFontArial17Bold;
                 }
                 else
                 {
-                    drawFontR = QuateRio.Common.Printing.drawFontArial17Regular;
+                    itemFont = QuateRio.Common.Printing.drawFontArial17Regular;
                 }
             }
             else if (Store.KitchenFontSize == "L")
             {
                 if (Store.KitchenFontBoldTopOrder == "1")
                 {
-                    drawFontR = QuateRio.Common.Printing.drawFontArial19Bold;
+                    itemFont = QuateRio.Common.Printing.drawFontArial19Bold;
                 }
                 else
                 {
-                    drawFontR = QuateRio.Common.Printing.drawFontArial19Regular;
+                    itemFont = QuateRio.Common.Printing.drawFontArial19Regular;
                 }
             }
 
-            lineHeight = e.Graphics.MeasureString(strPrint, drawFontB).Height + 3;
+            lineHeight = e.Graphics.MeasureString(strPrint, orderTypeFont).Height + 3;
             e.Graphics.DrawString(strPrint,
-                                  drawFontB,
+                                  orderTypeFont,
                                   drawBrush,
                                   new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                   formatLeft);
-            yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontB).Height + 3);
+            yPos = yPos + (e.Graphics.MeasureString(strPrint, orderTypeFont).Height + 3);
 
 
             strPrint = "Order #" + invoice.OrderNo.ToString();
@@ -241,13 +241,13 @@ namespace QuateRio.View
                         if (invoice.Status == 99)
                         {
                             strPrint = "** VOIDED ************";
-                            lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                            lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                             e.Graphics.DrawString(strPrint,
-                                drawFontR,
+                                itemFont,
                                 drawBrush,
                                 new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                 formatLeft);
-                            yPos = yPos + e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height;
+                            yPos = yPos + e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height;
                         }
 
 
@@ -290,13 +290,13 @@ namespace QuateRio.View
                             }
                         }
 
-                        lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                        lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                         e.Graphics.DrawString(strPrint,
-                            drawFontR,
+                            itemFont,
                             drawBrush,
                             new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                             formatLeft);
-                        yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                        yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
 
                         if (ii.Modifiers != null)
                         {
@@ -312,13 +312,13 @@ namespace QuateRio.View
                                     strCombine = strCombine + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
                                 }
 
-                                lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                                lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                                 e.Graphics.DrawString(strPrint,
-                                    drawFontR,
+                                    itemFont,
                                     drawBrush,
                                     new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                     formatLeft);
-                                yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                                yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
                             }
                         }
 
@@ -327,13 +327,13 @@ namespace QuateRio.View
                         if (ii.Memo1 != null)
                         {
                             strPrint = "   *" + ii.Memo1;
-                            lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                            lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                             e.Graphics.DrawString(strPrint,
-                                      drawFontR,
+                                      itemFont,
                                       drawBrush,
                                       new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                       formatLeft);
-                            yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                            yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
                         }
                         // Item Memo
 
@@ -341,13 +341,13 @@ namespace QuateRio.View
                         {
                             // The height is measured without the added brackets, while the advance
                             // below measures the bracketed text.
-                            lineHeight = e.Graphics.MeasureString(strCombine, drawFontR, (int)xPosRightMargin).Height + 3;
+                            lineHeight = e.Graphics.MeasureString(strCombine, itemFont, (int)xPosRightMargin).Height + 3;
                             e.Graphics.DrawString("(" + strCombine + ")",
-                                                  drawFontR,
+                                                  itemFont,
                                                   drawBrush,
                                                   new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                                   formatLeft);
-                            yPos = yPos + (e.Graphics.MeasureString("(" + strCombine + ")", drawFontR, (int)xPosRightMargin).Height + 3);
+                            yPos = yPos + (e.Graphics.MeasureString("(" + strCombine + ")", itemFont, (int)xPosRightMargin).Height + 3);
                         }
 
                         strPrint = "------------------------------------------";
@@ -405,13 +405,13 @@ namespace QuateRio.View
                         }
                     }
 
-                    lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                    lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                     e.Graphics.DrawString(strPrint,
-                        drawFontR,
+                        itemFont,
                         drawBrush,
                         new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                         formatLeft);
-                    yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                    yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
 
                     if (ii.Modifiers != null)
                     {
@@ -423,13 +423,13 @@ namespace QuateRio.View
                             {
                                 strCombine = strCombine + "\n   " + iim.Quantity + " " + modifier.NameKitchen.Trim();
                             }
-                            lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                            lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                             e.Graphics.DrawString(strPrint,
-                                drawFontR,
+                                itemFont,
                                 drawBrush,
                                 new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                 formatLeft);
-                            yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                            yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
                         }
                     }
 
@@ -437,26 +437,26 @@ namespace QuateRio.View
                     if (ii.Memo1 != null)
                     {
                         strPrint = "   *" + ii.Memo1;
-                        lineHeight = e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3;
+                        lineHeight = e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3;
                         e.Graphics.DrawString(strPrint,
-                                  drawFontR,
+                                  itemFont,
                                   drawBrush,
                                   new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                   formatLeft);
-                        yPos = yPos + (e.Graphics.MeasureString(strPrint, drawFontR, (int)xPosRightMargin).Height + 3);
+                        yPos = yPos + (e.Graphics.MeasureString(strPrint, itemFont, (int)xPosRightMargin).Height + 3);
                     }
 
                     if (Store.PrintKitchenNameOption == "2" && strCombine.Length > 0)
                     {
                         // This height is measured on the bracketed kitchen names being drawn, the
                         // same text the advance below uses.
-                        lineHeight = e.Graphics.MeasureString("(" + strCombine + ")", drawFontR, (int)xPosRightMargin).Height + 3;
+                        lineHeight = e.Graphics.MeasureString("(" + strCombine + ")", itemFont, (int)xPosRightMargin).Height + 3;
                         e.Graphics.DrawString("(" + strCombine + ")",
-                                              drawFontR,
+                                              itemFont,
                                               drawBrush,
                                               new System.Drawing.RectangleF(xPosLeftMargin, yPos, xPosRightMargin, lineHeight),
                                               formatLeft);
-                        yPos = yPos + (e.Graphics.MeasureString("(" + strCombine + ")", drawFontR, (int)xPosRightMargin).Height + 3);
+                        yPos = yPos + (e.Graphics.MeasureString("(" + strCombine + ")", itemFont, (int)xPosRightMargin).Height + 3);
                     }
 
                     strPrint = "------------------------------------------";

@@ -87,28 +87,28 @@ namespace QuateRio.View
             {
                 line = line + " (Table #" + invoice.TableNo + ")";
             }
-            // drawFontArial17 is the font for the order type line: 14 bold by default, 17 regular
-            // for size M or L. drawFontArial14 is the font for item lines despite its name.
-            Font drawFontArial14, drawFontArial17;
-            drawFontArial14 = Printing.drawFontArial14Regular;
-            drawFontArial17 = Printing.drawFontArial14Bold;
+            // orderTypeFont is the font for the order type line: 14 bold by default, 17 regular
+            // for size M or L. itemFont is the font for item lines.
+            Font itemFont, orderTypeFont;
+            itemFont = Printing.drawFontArial14Regular;
+            orderTypeFont = Printing.drawFontArial14Bold;
             if (Store.KitchenFontSize == "M")
             {
-                drawFontArial17 = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
             }
             else if (Store.KitchenFontSize == "L")
             {
-                drawFontArial17 = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
             }
 
 
             if (Store.KitchenFontBoldTopOrder == "1")
             {
-                drawFontArial14 = Printing.drawFontArial14Bold;
+                itemFont = Printing.drawFontArial14Bold;
             }
             else
             {
-                drawFontArial14 = Printing.drawFontArial14Regular;
+                itemFont = Printing.drawFontArial14Regular;
             }
             // The item font grows with the size setting (S 14, M 17, L 19), and
             // KitchenFontBoldTopOrder picks bold or regular at each size.
@@ -116,27 +116,27 @@ namespace QuateRio.View
             {
                 if (Store.KitchenFontBoldTopOrder == "1")
                 {
-                    drawFontArial14 = Printing.drawFontArial17Bold;
+                    itemFont = Printing.drawFontArial17Bold;
                 }
                 else
                 {
-                    drawFontArial14 = Printing.drawFontArial17Regular;
+                    itemFont = Printing.drawFontArial17Regular;
                 }
             }
             else if (Store.KitchenFontSize == "L")
             {
                 if (Store.KitchenFontBoldTopOrder == "1")
                 {
-                    drawFontArial14 = Printing.drawFontArial19Bold;
+                    itemFont = Printing.drawFontArial19Bold;
                 }
                 else
                 {
-                    drawFontArial14 = Printing.drawFontArial19Regular;
+                    itemFont = Printing.drawFontArial19Regular;
                 }
             }
-            size = e.Graphics.MeasureString(line, drawFontArial17);
+            size = e.Graphics.MeasureString(line, orderTypeFont);
             h = size.Height + 3;
-            e.Graphics.DrawString(line, drawFontArial17, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+            e.Graphics.DrawString(line, orderTypeFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
             y = y + (size.Height + 3);
 
             line = "Order #" + invoice.OrderNo;
@@ -178,9 +178,9 @@ namespace QuateRio.View
                         if (invoice.Status == 99)
                         {
                             line = "** VOIDED ************";
-                            size = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                            size = e.Graphics.MeasureString(line, itemFont, (int)w);
                             h = size.Height + 3;
-                            e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                            e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
                             y = y + size.Height;
                         }
 
@@ -211,9 +211,9 @@ namespace QuateRio.View
                         }
                         // Measuring with the column width returns the wrapped height, so a long
                         // name that wraps still moves y down by its full height.
-                        SizeF size2 = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                        SizeF size2 = e.Graphics.MeasureString(line, itemFont, (int)w);
                         h = size2.Height + 3;
-                        e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                        e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
                         y = y + size2.Height + 3;
                         if (ii.Modifiers != null)
                         {
@@ -227,9 +227,9 @@ namespace QuateRio.View
                                     // lines to match the modifier lines above.
                                     line2 = line2 + "\n   " + iim.Quantity + " " + myMod.NameKitchen.Trim();
                                 }
-                                size2 = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                                size2 = e.Graphics.MeasureString(line, itemFont, (int)w);
                                 h = size2.Height + 3;
-                                e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                                e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
 
                                 y = y + size2.Height + 3;
                             }
@@ -239,17 +239,17 @@ namespace QuateRio.View
                         if (ii.Memo1 != null)
                         {
                             line = "   *" + ii.Memo1;
-                            size = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                            size = e.Graphics.MeasureString(line, itemFont, (int)w);
                             h = size.Height + 3;
-                            e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                            e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
                             y = y + (size.Height + 3);
                         }
                         if (Store.PrintKitchenNameOption == "2" && line2.Length > 0)
                         {
-                            size = e.Graphics.MeasureString(line2, drawFontArial14, (int)w);
+                            size = e.Graphics.MeasureString(line2, itemFont, (int)w);
                             h = size.Height + 3;
-                            e.Graphics.DrawString("(" + line2 + ")", drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
-                            size = e.Graphics.MeasureString("(" + line2 + ")", drawFontArial14, (int)w);
+                            e.Graphics.DrawString("(" + line2 + ")", itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                            size = e.Graphics.MeasureString("(" + line2 + ")", itemFont, (int)w);
 
                             y = y + (size.Height + 3);
                         }
@@ -295,9 +295,9 @@ namespace QuateRio.View
                         // block.
                         line2 = line2 + memoLine + ii.Quantity + " " + myItem.NameKitchen;
                     }
-                    SizeF size2 = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                    SizeF size2 = e.Graphics.MeasureString(line, itemFont, (int)w);
                     h = size2.Height + 3;
-                    e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                    e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
                     y = y + size2.Height + 3;
                     if (ii.Modifiers != null)
                     {
@@ -309,9 +309,9 @@ namespace QuateRio.View
                             {
                                 line2 = line2 + "\n   " + iim.Quantity + " " + myMod.NameKitchen.Trim();
                             }
-                            size2 = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                            size2 = e.Graphics.MeasureString(line, itemFont, (int)w);
                             h = size2.Height + 3;
-                            e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                            e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
 
                             y = y + size2.Height + 3;
                         }
@@ -319,17 +319,17 @@ namespace QuateRio.View
                     if (ii.Memo1 != null)
                     {
                         line = "   *" + ii.Memo1;
-                        size = e.Graphics.MeasureString(line, drawFontArial14, (int)w);
+                        size = e.Graphics.MeasureString(line, itemFont, (int)w);
                         h = size.Height + 3;
-                        e.Graphics.DrawString(line, drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                        e.Graphics.DrawString(line, itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
                         y = y + (size.Height + 3);
                     }
                     if (Store.PrintKitchenNameOption == "2" && line2.Length > 0)
                     {
-                        size = e.Graphics.MeasureString(line2, drawFontArial14, (int)w);
+                        size = e.Graphics.MeasureString(line2, itemFont, (int)w);
                         h = size.Height + 3;
-                        e.Graphics.DrawString("(" + line2 + ")", drawFontArial14, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
-                        size = e.Graphics.MeasureString("(" + line2 + ")", drawFontArial14, (int)w);
+                        e.Graphics.DrawString("(" + line2 + ")", itemFont, drawBrush, new RectangleF(x, y, w, h), drawFormatLeft);
+                        size = e.Graphics.MeasureString("(" + line2 + ")", itemFont, (int)w);
 
                         y = y + (size.Height + 3);
                     }

@@ -76,17 +76,17 @@ namespace QuateRio.View
             }
 
             var drawFontArial = Printing.drawFontArial14Regular;
-            var drawFontArialBold = Printing.drawFontArial14Bold;
+            var orderTypeFont = Printing.drawFontArial14Bold;
 
             // Header font is 17 regular when KitchenFontBoldTopOrder is "M" or KitchenFontSize is
             // "L". In every other case it stays 14 bold.
             if (QuateRio.Common.Store.KitchenFontBoldTopOrder == "M")
             {
-                drawFontArialBold = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
             }
             else if (QuateRio.Common.Store.KitchenFontSize == "L")
             {
-                drawFontArialBold = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
 
             }
 
@@ -124,9 +124,9 @@ namespace QuateRio.View
                 }
             }
 
-            size = e.Graphics.MeasureString(text, drawFontArialBold);
+            size = e.Graphics.MeasureString(text, orderTypeFont);
             height = size.Height + 3;
-            e.Graphics.DrawString(text, drawFontArialBold, drawBrush, new RectangleF((float)x, (float)y, (float)width, (float)height), drawFormatLeft);
+            e.Graphics.DrawString(text, orderTypeFont, drawBrush, new RectangleF((float)x, (float)y, (float)width, (float)height), drawFormatLeft);
             y += (size.Height + 3);
 
             text = "Order #" + invoice.OrderNo;

@@ -98,16 +98,16 @@ namespace QuateRio.View
                 s = s + " (Table #" + invoice.TableNo + ")";
             }
             System.Drawing.Font myFont = Printing.drawFontArial14Regular;
-            System.Drawing.Font myFontBold = Printing.drawFontArial14Bold;
+            System.Drawing.Font orderTypeFont = Printing.drawFontArial14Bold;
             // The order-type header font is enlarged to Arial 17 when KitchenFontBoldTopOrder is
             // "M" or KitchenFontSize is "L". Otherwise it stays Arial 14 bold.
             if (Store.KitchenFontBoldTopOrder == "M")
             {
-                myFontBold = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
             }
             else if (Store.KitchenFontSize == "L")
             {
-                myFontBold = Printing.drawFontArial17Regular;
+                orderTypeFont = Printing.drawFontArial17Regular;
             }
 
             // The item font starts at Arial 14 (bold only when KitchenFontBoldTopOrder is "1").
@@ -144,9 +144,9 @@ namespace QuateRio.View
                 }
             }
 
-            stringSizeA = e.Graphics.MeasureString(s, myFontBold);
+            stringSizeA = e.Graphics.MeasureString(s, orderTypeFont);
             height = stringSizeA.Height + 3;
-            e.Graphics.DrawString(s, myFontBold, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
+            e.Graphics.DrawString(s, orderTypeFont, drawBrush, new RectangleF(x, y, width, height), drawFormatLeft);
             y = y + (stringSizeA.Height + 3);
 
             s = "Order #" + invoice.OrderNo;
