@@ -186,7 +186,7 @@ namespace QuateRio.View
             drawFormatLeft.Alignment = StringAlignment.Near;
             StringFormat drawFormatRight = new StringFormat(StringFormatFlags.NoClip);
             drawFormatRight.Alignment = StringAlignment.Far;
-            Font boldFont;
+            Font itemFont;
             Font printFont;
             string tm54 = "";
 
@@ -251,7 +251,7 @@ namespace QuateRio.View
 
             // printFont, used for the order-type line, is 14 bold unless KitchenFontTopOrder is S,
             // M or L. In those cases it becomes 15, 19 or 21 points.
-            boldFont = Printing.drawFontArial14Bold;
+            itemFont = Printing.drawFontArial14Bold;
             printFont = Printing.drawFontArial14Bold;
             switch (Common.Store.KitchenFontTopOrder)
             {
@@ -289,49 +289,49 @@ namespace QuateRio.View
                     break;
             }
 
-            // boldFont is used for item lines. It defaults to 16 points. KitchenFontSize S, M or L
+            // itemFont is used for item lines. It defaults to 16 points. KitchenFontSize S, M or L
             // changes it to 14, 17 or 19 points. KitchenFontBoldTopOrder picks bold or regular for
             // both fonts.
             if (Common.Store.KitchenFontBoldTopOrder == "1")
             {
-                boldFont = Printing.drawFontArial16Bold;
+                itemFont = Printing.drawFontArial16Bold;
             }
             else
             {
-                boldFont = Printing.drawFontArial16Regular;
+                itemFont = Printing.drawFontArial16Regular;
             }
 
             if (Common.Store.KitchenFontSize == "S")
             {
                 if (Common.Store.KitchenFontBoldTopOrder == "1")
                 {
-                    boldFont = Printing.drawFontArial14Bold;
+                    itemFont = Printing.drawFontArial14Bold;
                 }
                 else
                 {
-                    boldFont = Printing.drawFontArial14Regular;
+                    itemFont = Printing.drawFontArial14Regular;
                 }
             }
             else if (Common.Store.KitchenFontSize == "M")
             {
                 if (Common.Store.KitchenFontBoldTopOrder == "1")
                 {
-                    boldFont = Printing.drawFontArial17Bold;
+                    itemFont = Printing.drawFontArial17Bold;
                 }
                 else
                 {
-                    boldFont = Printing.drawFontArial17Regular;
+                    itemFont = Printing.drawFontArial17Regular;
                 }
             }
             else if (Common.Store.KitchenFontSize == "L")
             {
                 if (Common.Store.KitchenFontBoldTopOrder == "1")
                 {
-                    boldFont = Printing.drawFontArial19Bold;
+                    itemFont = Printing.drawFontArial19Bold;
                 }
                 else
                 {
-                    boldFont = Printing.drawFontArial19Regular;
+                    itemFont = Printing.drawFontArial19Regular;
                 }
             }
 
@@ -510,11 +510,11 @@ namespace QuateRio.View
                     if (boPrinter && ii.Printed == 1)
                     {
                         tm54 = "** VOIDED ************";
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         fieldHeight = tt.Height + 3;
-                        e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                        e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                         yPos = topOffset;
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         topOffset = yPos + tt.Height;
                         // si can be null when the menu item is gone. getItemNameToKitchen is then
                         // given null.
@@ -530,11 +530,11 @@ namespace QuateRio.View
                         {
                             tm54 = ii.Quantity + " " + getItemNameToKitchen(si);
                         }
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         fieldHeight = tt.Height + 3;
-                        e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                        e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                         yPos = topOffset;
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         topOffset = yPos + tt.Height;
 
                         if (ii.Modifiers != null)
@@ -554,12 +554,12 @@ namespace QuateRio.View
                                 {
                                     tm54 = "   " + iim.Quantity + " " + getSpecialMemoNameToKitchen(iim);
                                 }
-                                tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                                tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                                 fieldHeight = tt.Height + 3;
-                                e.Graphics.DrawString(tm54, boldFont, myBrush,
+                                e.Graphics.DrawString(tm54, itemFont, myBrush,
                                     new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                                 yPos = topOffset;
-                                tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                                tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                                 topOffset = yPos + tt.Height;
                             }
                         }
@@ -568,11 +568,11 @@ namespace QuateRio.View
                         if (ii.Memo1 != null)
                         {
                             tm54 = "   *" + ii.Memo1;
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             fieldHeight = tt.Height + 3;
-                            e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                            e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                             yPos = topOffset;
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             topOffset = yPos + tt.Height;
                         }
                         tm54 = "-----------------------------------------------";
@@ -749,11 +749,11 @@ namespace QuateRio.View
                                 tm54 = ii.Quantity + " " + getItemNameToKitchen(si);
                             }
 
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             fieldHeight = tt.Height + 3;
-                            e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                            e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                             yPos = topOffset;
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             topOffset = yPos + tt.Height;
 
                             if (memoItem.Length > 0)
@@ -831,13 +831,13 @@ namespace QuateRio.View
                                         // quantity gets its own column.
                                         if (iim.Quantity2 == 1)
                                         {
-                                            tt = e.Graphics.MeasureString(modifierName, boldFont, 240);
+                                            tt = e.Graphics.MeasureString(modifierName, itemFont, 240);
                                             fieldHeight = tt.Height + 3;
 
-                                            e.Graphics.DrawString(modifierName.TrimStart(), boldFont, myBrush,
+                                            e.Graphics.DrawString(modifierName.TrimStart(), itemFont, myBrush,
                                                 new RectangleF(30, topOffset, 240, fieldHeight), drawFormatLeft);
                                             yPos = topOffset;
-                                            tt = e.Graphics.MeasureString(modifierName, boldFont, 240);
+                                            tt = e.Graphics.MeasureString(modifierName, itemFont, 240);
                                             topOffset = yPos + tt.Height;
                                             
                                         }
@@ -856,21 +856,21 @@ namespace QuateRio.View
                                                 modifierWidth = 47;
                                             }
 
-                                            tt = e.Graphics.MeasureString(modifierName.Trim(), boldFont, 240-modifierWidth + 25);
+                                            tt = e.Graphics.MeasureString(modifierName.Trim(), itemFont, 240-modifierWidth + 25);
                                             // The step down uses the name's wrapped height, with
                                             // no +3, so a long name wraps and pushes the next line
                                             // below all of it.
                                             float fp2 = tt.Height;
-                                            tt = e.Graphics.MeasureString(modifierQty.Trim(), boldFont, modifierWidth);
+                                            tt = e.Graphics.MeasureString(modifierQty.Trim(), itemFont, modifierWidth);
                                             fieldHeight = tt.Height + 3;
 
-                                            e.Graphics.DrawString(modifierQty.Trim(), boldFont, myBrush,
+                                            e.Graphics.DrawString(modifierQty.Trim(), itemFont, myBrush,
                                                 new RectangleF(30, topOffset, modifierWidth, fieldHeight), drawFormatLeft);
                                             
-                                            tt = e.Graphics.MeasureString(modifierName.Trim(), boldFont, (240-modifierWidth + 25));
+                                            tt = e.Graphics.MeasureString(modifierName.Trim(), itemFont, (240-modifierWidth + 25));
                                             fieldHeight = tt.Height + 3;
                                             
-                                            e.Graphics.DrawString(modifierName.TrimStart(), boldFont, myBrush,
+                                            e.Graphics.DrawString(modifierName.TrimStart(), itemFont, myBrush,
                                                 new RectangleF(modifierWidth, topOffset, 240-modifierWidth + 25, fieldHeight), drawFormatLeft);
                                             topOffset = topOffset + fp2;
                                             
@@ -880,14 +880,14 @@ namespace QuateRio.View
                                     {
                                         if (iim.Quantity2 == 1)
                                         {
-                                            tt = e.Graphics.MeasureString(modifierName, boldFont, 240);
+                                            tt = e.Graphics.MeasureString(modifierName, itemFont, 240);
                                             fieldHeight = tt.Height + 3;
 
                                             e.Graphics.FillRectangle(Brushes.Black, new RectangleF(30, topOffset, 240, fieldHeight));
-                                            e.Graphics.DrawString(modifierName.TrimStart(), boldFont, myBrushWhite,
+                                            e.Graphics.DrawString(modifierName.TrimStart(), itemFont, myBrushWhite,
                                                 new RectangleF(30, topOffset, 240, fieldHeight), drawFormatLeft);
                                             yPos = topOffset;
-                                            tt = e.Graphics.MeasureString(modifierName, boldFont, 240);
+                                            tt = e.Graphics.MeasureString(modifierName, itemFont, 240);
                                             topOffset = yPos + tt.Height;
                                             
                                         }
@@ -902,7 +902,7 @@ namespace QuateRio.View
                                                 modifierWidth = 47;
                                             }
 
-                                            tt = e.Graphics.MeasureString(modifierName.Trim(), boldFont, (240-modifierWidth + 25));
+                                            tt = e.Graphics.MeasureString(modifierName.Trim(), itemFont, (240-modifierWidth + 25));
                                             float fp2 = tt.Height;
                                             // The black bar is sized to the wrapped name height
                                             // before the text is drawn. The text boxes are 3 units
@@ -910,16 +910,16 @@ namespace QuateRio.View
                                             e.Graphics.FillRectangle(Brushes.Black, new RectangleF(30, topOffset, 240, fp2));
 
 
-                                            tt = e.Graphics.MeasureString(modifierQty.Trim(), boldFont, modifierWidth);
+                                            tt = e.Graphics.MeasureString(modifierQty.Trim(), itemFont, modifierWidth);
                                             fieldHeight = tt.Height + 3;
 
-                                            e.Graphics.DrawString(modifierQty.Trim(), boldFont, myBrushWhite,
+                                            e.Graphics.DrawString(modifierQty.Trim(), itemFont, myBrushWhite,
                                                 new RectangleF(30, topOffset, modifierWidth, fieldHeight), drawFormatLeft);
                                             
-                                            tt = e.Graphics.MeasureString(modifierName.Trim(), boldFont, (240-modifierWidth + 25));
+                                            tt = e.Graphics.MeasureString(modifierName.Trim(), itemFont, (240-modifierWidth + 25));
                                             fieldHeight = tt.Height + 3;
 
-                                            e.Graphics.DrawString(modifierName.TrimStart(), boldFont, myBrushWhite,
+                                            e.Graphics.DrawString(modifierName.TrimStart(), itemFont, myBrushWhite,
                                                 new RectangleF(modifierWidth, topOffset, 240-modifierWidth + 25, fieldHeight), drawFormatLeft);
                                             topOffset = topOffset + fp2;
                                             
@@ -927,12 +927,12 @@ namespace QuateRio.View
                                     }
                                 }
                             }
-                            // The memo is measured in boldFont but drawn and advanced in 13 bold,
+                            // The memo is measured in itemFont but drawn and advanced in 13 bold,
                             // so the clip box height can differ from the text drawn.
                             if (ii.Memo1 != null)
                             {
                                 tm54 = "   *" + ii.Memo1;
-                                tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                                tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                                 fieldHeight = tt.Height + 3;
                                 e.Graphics.DrawString(tm54, Printing.drawFontArial13Bold, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                                 yPos = topOffset;
@@ -967,20 +967,20 @@ namespace QuateRio.View
                             tm54 = ii.Quantity + " " + getItemNameToKitchen(si);
                         }
 
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         fieldHeight = tt.Height + 3;
-                        e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                        e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                         yPos = topOffset;
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         topOffset = yPos + tt.Height;
                         // This path prints every current modifier under a "*Modified*" marker, not
                         // only the ones that changed.
                         tm54 = "*Modified*  ";
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         fieldHeight = tt.Height + 3;
-                        e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
+                        e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                         yPos = topOffset;
-                        tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                        tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                         topOffset = yPos + tt.Height;
 
                         if (ii.Modifiers != null)
@@ -995,12 +995,12 @@ namespace QuateRio.View
                             {
                                 tm54 = "   " + iim.Quantity + " " + getSpecialMemoNameToKitchen(iim);
                             }
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             fieldHeight = tt.Height + 3;
-                            e.Graphics.DrawString(tm54, boldFont, myBrush,
+                            e.Graphics.DrawString(tm54, itemFont, myBrush,
                                 new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatLeft);
                             yPos = topOffset;
-                            tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                            tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                             topOffset = yPos + tt.Height;
                         }
 
@@ -1021,11 +1021,11 @@ namespace QuateRio.View
             if (Common.Store.KitchenPrintTotalQuantity == "1")
             {
                 tm54 = "Total Item Quantity : " + totalItemQty.ToString();
-                tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                 fieldHeight = tt.Height + 3;
-                e.Graphics.DrawString(tm54, boldFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatCenter);
+                e.Graphics.DrawString(tm54, itemFont, myBrush, new RectangleF(leftOffset, topOffset, fieldWidth, fieldHeight), drawFormatCenter);
                 yPos = topOffset;
-                tt = e.Graphics.MeasureString(tm54, boldFont, (int)fieldWidth);
+                tt = e.Graphics.MeasureString(tm54, itemFont, (int)fieldWidth);
                 topOffset = yPos + tt.Height;
             }
             // The dot is drawn 20 units below the last line, so the printer feeds past the final
