@@ -222,11 +222,11 @@ namespace QuateRio.View
                     btnSalesCancel.PerformClick();
                 }
                 else if (frmMore.Result == "CombineOrders")
-                    frmCombineOrders(frmMore.TargetOrderNo);
+                    combineWithOrder(frmMore.TargetOrderNo);
             }
 
         }
-        private void frmCombineOrders(string parTargetOrderID)
+        private void combineWithOrder(string parTargetOrderID)
         {
             try
             {
@@ -272,7 +272,7 @@ namespace QuateRio.View
             }
 
         }
-        private void frmCombineOrders_OLD(string parTargetOrderID)
+        private void combineWithOrder_OLD(string parTargetOrderID)
         {
             try
             {

@@ -50,7 +50,7 @@ namespace QuateRio.View
                 }
                 else if (fs.Result == "CombineOrders")
                 {
-                    frmCombineOrders(fs.TargetOrderNo);
+                    combineWithOrder(fs.TargetOrderNo);
                 }
             }
         }
