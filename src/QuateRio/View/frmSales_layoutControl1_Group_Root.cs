@@ -32,10 +32,10 @@ namespace QuateRio.View
                 if (invoiceItem.LabelNo2 && invoiceItem.PrintedLabel2 == 0 && invoiceItem.BOption2)
                 {
                     string name = invoiceItem.Name;
-                    string[] array1 = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(invoiceItem.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    if (array1.Length > 1)
+                    string[] nameParts = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(invoiceItem.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                    if (nameParts.Length > 1)
                     {
-                        string str2 = string.Concat("** ", array1[1], "\n");
+                        string str2 = string.Concat("** ", nameParts[1], "\n");
                     }
                     ServiceItem serviceItem = serviceItemList.Find(a => a.ID == invoiceItem.MenuID);
                     itemName = getItemNameToKitchen(serviceItem);
@@ -44,7 +44,7 @@ namespace QuateRio.View
                         // This sorts the item's own modifier list in place by DispOrder, so the
                         // stored order changes as well as the printed one.
                         invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList();
-                        int num = 0;
+                        int modifierCount = 0;
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
                             // SingleOrDefault throws if modifierList holds the same ID twice.
@@ -57,54 +57,54 @@ namespace QuateRio.View
                                 {
                                     // Modifiers are joined with a newline, each starting with "
                                     // -". Two modifiers give " -A\n -B".
-                                    if (num != 0)
+                                    if (modifierCount != 0)
                                     {
                                         modifierNames += "\n";
                                     }
                                     modifierNames = string.Concat(modifierNames, " -", invoiceItemModifier.Description);
-                                    num++;
+                                    modifierCount++;
                                 }
                             }
                             else
                             {
-                                if (num != 0)
+                                if (modifierCount != 0)
                                 {
                                     modifierNames += "\n";
                                 }
                                 modifierNames = string.Concat(modifierNames, " -", invoiceItemModifier.Description);
-                                num++;
+                                modifierCount++;
                             }
                         }
                     }
                     string str3 = string.Concat("Customer : ", getGuestInfo(invoice));
-                    string str4 = "";
-                    string str5 = invoice.OrderNoH;
+                    string orderType = "";
+                    string orderNO = invoice.OrderNoH;
                     // Stations with an ID of 9999981 or more, whose SOption5 is at least five
                     // characters long, show SOption5 as the order number and a platform and
                     // order-type heading. All other stations use OrderNoH and OrderTypeH.
                     if (invoice.StationID >= 9999981L && invoice.SOption5.Length >= 5)
                     {
-                        str5 = invoice.SOption5;
-                        if (str5.Length == 4 && Convert.ToInt32(str5) > 9000)
+                        orderNO = invoice.SOption5;
+                        if (orderNO.Length == 4 && Convert.ToInt32(orderNO) > 9000)
                         {
-                            str5 = (Convert.ToInt32(str5) - 9000).ToString().PadLeft(4, '0');
+                            orderNO = (Convert.ToInt32(orderNO) - 9000).ToString().PadLeft(4, '0');
                         }
-                        str4 = convertPlatformName(invoice.StationID).ToUpper() + " - " + invoice.OnlineOrderType.ToUpper();
+                        orderType = convertPlatformName(invoice.StationID).ToUpper() + " - " + invoice.OnlineOrderType.ToUpper();
                     }
                     else
                     {
-                        str5 = invoice.OrderNoH;
-                        str4 = invoice.OrderTypeH;
+                        orderNO = invoice.OrderNoH;
+                        orderType = invoice.OrderTypeH;
                     }
                     // Only OrderType 1 gets the table number appended, for example "0012 (Table
                     // #5)".
                     if (invoice.OrderType == 1)
                     {
-                        str5 = str5 + " (Table #" + invoice.TableNo + ")";
+                        orderNO = orderNO + " (Table #" + invoice.TableNo + ")";
                     }
                     if (invoice.StationID == 9999988L)
                     {
-                        str5 += " Ktown";
+                        orderNO += " Ktown";
                     }
                     string customerName = invoice.CustomerName;
                     // Both marker sequences are removed from SOption2 before it is printed.
@@ -124,11 +124,11 @@ namespace QuateRio.View
                     string printerKind = QuateRio.Common.StationSetting.LabelPrinter2Kind;
                     if (printerKind == "Brother")
                     {
-                        brotherLabel2Print(invoice, invoiceItem, str5, customerName, sOption, itemName, modifierNames, str4, hereOrToGo, i, labelItemCount);
+                        brotherLabel2Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, orderType, hereOrToGo, i, labelItemCount);
                     }
                     else
                     {
-                        thermalLabel2Print(invoice, invoiceItem, str5, customerName, sOption, itemName, modifierNames, str4, hereOrToGo, i, labelItemCount);
+                        thermalLabel2Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, orderType, hereOrToGo, i, labelItemCount);
                     }
                     path = DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt";
                     QuateRio.Common.Util.writeLogToFile(" L3. Label#2 printing end", path);
@@ -191,17 +191,17 @@ namespace QuateRio.View
                 if (invoiceItem.LabelNo3 && invoiceItem.PrintedLabel3 == 0 && invoiceItem.BOption2)
                 {
                     string name = invoiceItem.Name;
-                    string[] array1 = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(invoiceItem.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
-                    if (array1.Length > 1)
+                    string[] nameParts = System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(invoiceItem.Name, @"\n # Discount (.*)#", ""), @"# Discount (.*)#", ""), @"\*\* ");
+                    if (nameParts.Length > 1)
                     {
-                        string str2 = string.Concat("** ", array1[1], "\n");
+                        string str2 = string.Concat("** ", nameParts[1], "\n");
                     }
                     ServiceItem serviceItem = serviceItemList.Find(a => a.ID == invoiceItem.MenuID);
                     itemName = getItemNameToKitchen(serviceItem);
                     if (invoiceItem.Modifiers != null)
                     {
                         invoiceItem.Modifiers = invoiceItem.Modifiers.OrderBy(z => z.DispOrder).ToList();
-                        int num = 0;
+                        int modifierCount = 0;
                         foreach (InvoiceItemModifier invoiceItemModifier in invoiceItem.Modifiers)
                         {
                             Modifier modifier = modifierList.SingleOrDefault(x => x.ID == invoiceItemModifier.ID);
@@ -209,28 +209,28 @@ namespace QuateRio.View
                             {
                                 if (modifier.LabelPrinter2)
                                 {
-                                    if (num != 0)
+                                    if (modifierCount != 0)
                                     {
                                         modifierNames += "\n";
                                     }
                                     modifierNames = string.Concat(modifierNames, " -", invoiceItemModifier.Description);
-                                    num++;
+                                    modifierCount++;
                                 }
                             }
                             else
                             {
-                                if (num != 0)
+                                if (modifierCount != 0)
                                 {
                                     modifierNames += "\n";
                                 }
                                 modifierNames = string.Concat(modifierNames, " -", invoiceItemModifier.Description);
-                                num++;
+                                modifierCount++;
                             }
                         }
                     }
                     string str3 = string.Concat("Customer : ", getGuestInfo(invoice));
                     string orderNO = invoice.OrderNoH;
-                    string str4 = "";
+                    string orderType = "";
                     if (invoice.StationID >= 9999981L && invoice.SOption5.Length >= 5)
                     {
                         orderNO = invoice.SOption5;
@@ -238,12 +238,12 @@ namespace QuateRio.View
                         {
                             orderNO = (Convert.ToInt32(orderNO) - 9000).ToString().PadLeft(4, '0');
                         }
-                        str4 = convertPlatformName(invoice.StationID).ToUpper() + " - " + invoice.OnlineOrderType.ToUpper();
+                        orderType = convertPlatformName(invoice.StationID).ToUpper() + " - " + invoice.OnlineOrderType.ToUpper();
                     }
                     else
                     {
                         orderNO = invoice.OrderNoH;
-                        str4 = invoice.OrderTypeH;
+                        orderType = invoice.OrderTypeH;
                     }
                     if (invoice.OrderType == 1)
                     {
@@ -265,11 +265,11 @@ namespace QuateRio.View
                     string printerKind = QuateRio.Common.StationSetting.LabelPrinter3Kind;
                     if (printerKind == "Brother")
                     {
-                        brotherLabel3Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, str4, hereOrToGo, i, labelItemCount);
+                        brotherLabel3Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, orderType, hereOrToGo, i, labelItemCount);
                     }
                     else
                     {
-                        thermalLabel3Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, str4, hereOrToGo, i, labelItemCount);
+                        thermalLabel3Print(invoice, invoiceItem, orderNO, customerName, sOption, itemName, modifierNames, orderType, hereOrToGo, i, labelItemCount);
                     }
                     path = DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Year + "-CardLog.txt";
                     QuateRio.Common.Util.writeLogToFile(" L3. Label#2 printing end", path);
