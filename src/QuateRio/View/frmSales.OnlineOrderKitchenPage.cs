@@ -24,8 +24,8 @@ namespace QuateRio.View
             BindingList<InvoiceItem> BindingListInvoiceKitchen = (BindingList<InvoiceItem>)obj[1];
             int intKitChenNumber = (int)obj[2];
 
-            int max = 0;
-            int i = 0;
+            int itemCount = 0;
+            int totalItemQty = 0;
 
             // On a normal run this counts items routed to this kitchen that are unprinted or whose
             // modifiers changed. On a resend it counts every item routed to this kitchen, whatever
@@ -39,34 +39,34 @@ namespace QuateRio.View
                 switch (intKitChenNumber)
                 {
                     case 1:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo1 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo1 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 2:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo2 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo2 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 3:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo3 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo3 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 4:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo4 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo4 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 5:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo5 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo5 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 6:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo6 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo6 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 7:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo7 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo7 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 8:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo8 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo8 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 9:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo9 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo9 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                     case 10:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo10 && (a.Printed == 0 || a.ModifierModified == true)).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo10 && (a.Printed == 0 || a.ModifierModified == true)).Count();
                         break;
                 }
             }
@@ -77,40 +77,40 @@ namespace QuateRio.View
                 switch (intKitChenNumber)
                 {
                     case 1:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo1).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo1).Count();
                         break;
                     case 2:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo2).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo2).Count();
                         break;
                     case 3:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo3).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo3).Count();
                         break;
                     case 4:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo4).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo4).Count();
                         break;
                     case 5:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo5).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo5).Count();
                         break;
                     case 6:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo6).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo6).Count();
                         break;
                     case 7:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo7).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo7).Count();
                         break;
                     case 8:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo8).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo8).Count();
                         break;
                     case 9:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo9).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo9).Count();
                         break;
                     case 10:
-                        max = BindingListInvoiceKitchen.Where(a => a.PrinterNo10).Count();
+                        itemCount = BindingListInvoiceKitchen.Where(a => a.PrinterNo10).Count();
                         break;
                 }
             }
             // Nothing is drawn and boRunPrintKitchen stays untouched when no item targets this
-            // kitchen. A kitchen number outside 1 to 10 also ends here, because max stays 0.
-            if (max == 0)
+            // kitchen. A kitchen number outside 1 to 10 also ends here, because itemCount stays 0.
+            if (itemCount == 0)
             {
                 return;
             }
@@ -748,7 +748,7 @@ namespace QuateRio.View
                     {
                         // The total counts only quantities printed in the full layout. Items shown
                         // only as modified are not added.
-                        i += ii.Quantity;
+                        totalItemQty += ii.Quantity;
 
                         // First a newline-led "# Discount ...#" marker is removed, then any
                         // remaining one. The (.*) is greedy, so it removes everything up to the
@@ -1085,7 +1085,7 @@ namespace QuateRio.View
             // printed in the full layout.
             if (Store.KitchenPrintTotalQuantity == "1")
             {
-                drawItem = "Total Item Quantity : " + i.ToString();
+                drawItem = "Total Item Quantity : " + totalItemQty.ToString();
                 lineHeight = e.Graphics.MeasureString(drawItem, drawFontArial14Bold, (int)pageWidth).Height + 3;
                 e.Graphics.DrawString(
                     drawItem,
