@@ -117,8 +117,8 @@ namespace QuateRio.View
 
 
             var StringColor = new SolidBrush(Color.Black);
-            var StringFormat = new StringFormat();
-            StringFormat.Alignment = StringAlignment.Center;
+            var StringCenter = new StringFormat();
+            StringCenter.Alignment = StringAlignment.Center;
 
             var StringLeft = new StringFormat();
             StringLeft.Alignment = StringAlignment.Near;
@@ -137,28 +137,28 @@ namespace QuateRio.View
             {
                 prnText = "##  REFUND  ##";
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
-                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
                 topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
             }
             else if (invoice.Status == (int)QuateRio.View.Status.Void)
             {
                 prnText = "##  VOIDED  ##";
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
-                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
                 topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
             }
             else
             {
                 prnText = "***** RESEND *****";
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
-                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+                e.Graphics.DrawString(prnText, Printing.drawFontArial21Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
                 topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial21Bold).Height + 3;
             }
 
 
             prnText = "Kitchen #" + PagePrinterNo.ToString();
             lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial14Bold).Height;
-            e.Graphics.DrawString(prnText, Printing.drawFontArial14Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+            e.Graphics.DrawString(prnText, Printing.drawFontArial14Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
             // The line is drawn with the 14-point font but the advance is measured with the
             // 13-point font, so the next line starts slightly closer than this line's own height.
             topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial13Bold).Height;
@@ -173,7 +173,7 @@ namespace QuateRio.View
                 prnText = "COOK TIME :" + invoice.CookTime.Replace("1/1/2100", "");
                 prnText = prnText.Replace(":00 ", " ");
                 lineHeight = e.Graphics.MeasureString(prnText, Printing.drawFontArial14Bold).Height + 3;
-                e.Graphics.DrawString(prnText, Printing.drawFontArial14Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+                e.Graphics.DrawString(prnText, Printing.drawFontArial14Bold, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
                 topMargin += e.Graphics.MeasureString(prnText, Printing.drawFontArial14Bold, (int)lMaxLength).Height;
             }
 
@@ -204,7 +204,7 @@ namespace QuateRio.View
 
 
             lineHeight = e.Graphics.MeasureString(prnText, drawFontKitchenFontOption2).Height;
-            e.Graphics.DrawString(prnText, drawFontKitchenFontOption2, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+            e.Graphics.DrawString(prnText, drawFontKitchenFontOption2, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
             topMargin += e.Graphics.MeasureString(prnText, drawFontKitchenFontOption2).Height;
 
 
@@ -592,7 +592,7 @@ namespace QuateRio.View
 
                 prnText = "Total Item Quantity : " + TotalItemQty.ToString();
                 lineHeight = e.Graphics.MeasureString(prnText, drawFontKitchenFontOption, (int)lMaxLength).Height + 3;
-                e.Graphics.DrawString(prnText, drawFontKitchenFontOption, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringFormat);
+                e.Graphics.DrawString(prnText, drawFontKitchenFontOption, StringColor, new RectangleF(leftMargin, topMargin, lPageWidth, lineHeight), StringCenter);
                 topMargin += e.Graphics.MeasureString(prnText, drawFontKitchenFontOption, (int)lMaxLength).Height;
             }
 
