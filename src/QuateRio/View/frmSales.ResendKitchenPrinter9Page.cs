@@ -294,7 +294,7 @@ namespace QuateRio.View
             {
                 // When the focused row handle is negative (no data row focused), nothing is
                 // printed in single-item mode.
-                int rowHandle = ((DevExpress.XtraGrid.Views.Base.ColumnView)(this.gcSales.MainView as DevExpress.XtraGrid.Views.Grid.GridView)).FocusedRowHandle;
+                int rowHandle = (this.gcSales.MainView as DevExpress.XtraGrid.Views.Grid.GridView).FocusedRowHandle;
                 InvoiceItem ii = (InvoiceItem)this.gridView1.GetRow(this.gridView1.FocusedRowHandle);
                 if (rowHandle < 0) { return; }
 
