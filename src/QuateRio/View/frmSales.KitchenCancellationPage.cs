@@ -84,9 +84,9 @@ namespace QuateRio.View
             // of "3" starts at 5 + 15 = 20. Convert.ToInt16 throws if the setting is not a whole
             // number in Int16 range.
             float yPos = 5 + (5 * Convert.ToInt16(Store.KitchenTopMargin));
-            // Despite its name, this value is used as the layout width for every line and as the
+            // This value is used as the layout width for every line and as the
             // wrap width passed to MeasureString.
-            float pageHight = 270f;
+            float pageWidth = 270f;
             // A height of 0 in the first RectangleF means no clipping height, so the station title
             // can wrap downward freely.
             float stringHeight = 0;
@@ -109,8 +109,8 @@ namespace QuateRio.View
             string drawStringPrinter = "Kitchen #" + PagePrinterNo.ToString();
             // X is topMargin and Y is yPos. Every line is drawn at yPos, and yPos then advances by
             // the wrapped height, so the order of these blocks is the order on paper.
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial14Bold, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatCenter);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial14Bold, (int)pageHight).Height;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial14Bold, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatCenter);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial14Bold, (int)pageWidth).Height;
 
             // The dine-in / to-go line is printed only for order type 5, and only when the store
             // asks for it. BOption1 set means "HERE".
@@ -127,8 +127,8 @@ namespace QuateRio.View
                 // The 3 extra units keep descenders from being clipped. The same 3 is added to
                 // yPos so the next line does not overlap.
                 stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial14Bold).Height + 3;
-                e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial14Bold, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatCenter);
-                yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial14Bold, (int)pageHight).Height + 3;
+                e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial14Bold, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatCenter);
+                yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial14Bold, (int)pageWidth).Height + 3;
             }
 
             drawStringPrinter = convertOrderType(invoice.OrderType);
@@ -139,20 +139,20 @@ namespace QuateRio.View
             }
 
             stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold).Height + 3;
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatLeft);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageHight).Height;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatLeft);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageWidth).Height;
 
             drawStringPrinter = "Order #" + invoice.OrderNoWithSplitNo;
             stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold).Height + 3;
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatLeft);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageHight).Height;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatLeft);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageWidth).Height;
 
             // Uses the current clock and the local culture's formats, not the order time. Example:
             // "Mon 1/6/2025 2:05 PM" under en-US.
             drawStringPrinter = DateTime.Today.ToString("ddd") + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
             stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular).Height + 3;
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial12Regular, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatLeft);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageHight).Height;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial12Regular, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatLeft);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageWidth).Height;
 
             if (invoice.OrderType == 2 || invoice.OrderType == 5)
             {
@@ -170,24 +170,24 @@ namespace QuateRio.View
                     {
                         drawStringPrinter = "Customer : " + invoice.CustomerName;
                     }
-                    stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageHight).Height + 3;
-                    e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial12Regular, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatLeft);
-                    yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageHight).Height;
+                    stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageWidth).Height + 3;
+                    e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial12Regular, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatLeft);
+                    yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial12Regular, (int)pageWidth).Height;
                 }
             }
             // Adds one blank line of 12pt text plus 5 units of space before the banner.
-            yPos = yPos + e.Graphics.MeasureString("     ", Printing.drawFontArial12Regular, (int)pageHight).Height + 5;
+            yPos = yPos + e.Graphics.MeasureString("     ", Printing.drawFontArial12Regular, (int)pageWidth).Height + 5;
 
             drawStringPrinter = "** Cancelled **";
             stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold).Height + 3;
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageHight, stringHeight), drawFormatCenter);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageHight).Height;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial21Bold, drawBrush, new RectangleF(topMargin, yPos, pageWidth, stringHeight), drawFormatCenter);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial21Bold, (int)pageWidth).Height;
 
             // End Print KitchenPrinter
             drawStringPrinter = ".";
-            stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial10Regular, (int)pageHight).Height + 3;
-            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial10Regular, drawBrush, new RectangleF(topMargin, yPos+20, pageHight, stringHeight), drawFormatLeft);
-            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial10Regular, (int)pageHight).Height;
+            stringHeight = e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial10Regular, (int)pageWidth).Height + 3;
+            e.Graphics.DrawString(drawStringPrinter, Printing.drawFontArial10Regular, drawBrush, new RectangleF(topMargin, yPos+20, pageWidth, stringHeight), drawFormatLeft);
+            yPos = yPos + e.Graphics.MeasureString(drawStringPrinter, Printing.drawFontArial10Regular, (int)pageWidth).Height;
         }
     }
 }

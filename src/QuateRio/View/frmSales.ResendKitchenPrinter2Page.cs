@@ -111,21 +111,21 @@ namespace QuateRio.View
 
             // For Print ITEMS qty and Description // TOP
             Font drawFontArial;
-            // drawFontArialB is the font for the order-type header and for item, modifier and note
-            // lines, whatever its name suggests. It is 17 regular when KitchenFontBoldTopOrder is
+            // ticketFont is the font for the order-type header and for item, modifier and note
+            // lines. It is 17 regular when KitchenFontBoldTopOrder is
             // "M" or KitchenFontSize is "L", and 14 bold otherwise.
-            Font drawFontArialB;
+            Font ticketFont;
             if (Store.KitchenFontBoldTopOrder == "M")
             {
-                drawFontArialB = Printing.drawFontArial17Regular;
+                ticketFont = Printing.drawFontArial17Regular;
             }
             else if (Store.KitchenFontSize == "L")
             {
-                drawFontArialB = Printing.drawFontArial17Regular;
+                ticketFont = Printing.drawFontArial17Regular;
             }
             else
             {
-                drawFontArialB = Printing.drawFontArial14Bold;
+                ticketFont = Printing.drawFontArial14Bold;
             }
 
             // drawFontArial is chosen from size and bold settings but is never used for drawing
@@ -162,10 +162,10 @@ namespace QuateRio.View
                 }
             }
 
-            textSize = e.Graphics.MeasureString(text, drawFontArialB);
+            textSize = e.Graphics.MeasureString(text, ticketFont);
             lineheight = textSize.Height + 3;
             e.Graphics.DrawString(text,
-                drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
             topMagin = topMagin + textSize.Height + 3;
 
             text = "Order #" + invoice.OrderNo.ToString();
@@ -217,10 +217,10 @@ namespace QuateRio.View
                         if (invoice.Status == 99)
                         {
                             text = "** VOIDED ************";
-                            textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                            textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                             lineheight = textSize.Height + 3;
                             e.Graphics.DrawString(text,
-                                drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                                ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                             topMagin = topMagin + textSize.Height;
                         }
 
@@ -258,10 +258,10 @@ namespace QuateRio.View
                             text2 = text2 + memoLine + ii.Quantity + " " + itm.NameKitchen;
                         }
 
-                        textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                        textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                         lineheight = textSize.Height + 3;
                         e.Graphics.DrawString(text,
-                            drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                            ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                         topMagin = topMagin + textSize.Height + 3;
 
 
@@ -277,10 +277,10 @@ namespace QuateRio.View
                                 {
                                     text2 = text2 + "\n   " + iim.Quantity + " " + modf.NameKitchen.Trim();
                                 }
-                                textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                                textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                                 lineheight = textSize.Height + 3;
                                 e.Graphics.DrawString(text,
-                                    drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                                    ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                                 topMagin = topMagin + textSize.Height + 3;
                             }
                         }
@@ -290,23 +290,23 @@ namespace QuateRio.View
                         if (ii.Memo1 != null)
                         {
                             text = "   *" + ii.Memo1;
-                            textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                            textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                             lineheight = textSize.Height + 3;
                             e.Graphics.DrawString(text,
-                                drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                                ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                             topMagin = topMagin + textSize.Height + 3;
                         }
 
                         if (Store.PrintKitchenNameOption == "2" && text2.Length > 0) // Kitchen 2 Space
                         {
-                            textSize = e.Graphics.MeasureString(text2, drawFontArialB, (int)maxlinewidth);
+                            textSize = e.Graphics.MeasureString(text2, ticketFont, (int)maxlinewidth);
                             lineheight = textSize.Height + 3;
                             // The advance uses the height of the bracketed text, which is the
                             // string actually drawn. The earlier textSize, measured without the
                             // brackets, only sets the clip rectangle.
                             e.Graphics.DrawString("(" + text2 + ")",
-                                drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
-                            topMagin = topMagin + e.Graphics.MeasureString("(" + text2 + ")", drawFontArialB, (int)maxlinewidth).Height + 3;
+                                ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                            topMagin = topMagin + e.Graphics.MeasureString("(" + text2 + ")", ticketFont, (int)maxlinewidth).Height + 3;
                         }
 
                         text = "-----------------------------------------------";
@@ -360,10 +360,10 @@ namespace QuateRio.View
                         text2 = text2 + memoLine + ii.Quantity + " " + itm.NameKitchen;
                     }
 
-                    textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                    textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                     lineheight = textSize.Height + 3;
                     e.Graphics.DrawString(text,
-                        drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                        ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                     topMagin = topMagin + textSize.Height + 3;
 
 
@@ -377,16 +377,16 @@ namespace QuateRio.View
                             {
                                 text2 = text2 + "\n   " + iim.Quantity + " " + modf.NameKitchen.Trim();
                             }
-                            textSize = e.Graphics.MeasureString(text, drawFontArialB, (int)maxlinewidth);
+                            textSize = e.Graphics.MeasureString(text, ticketFont, (int)maxlinewidth);
                             lineheight = textSize.Height + 3;
                             e.Graphics.DrawString(text,
-                                drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                                ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
                             topMagin = topMagin + textSize.Height + 3;
                         }
                     }
 
                     // In one-item mode the note uses a fixed 13-point bold font and no 3-unit gap.
-                    // In all-items mode it uses drawFontArialB with the gap, so the two tickets
+                    // In all-items mode it uses ticketFont with the gap, so the two tickets
                     // are laid out differently.
                     if (ii.Memo1 != null)
                     {
@@ -400,11 +400,11 @@ namespace QuateRio.View
 
                     if (Store.PrintKitchenNameOption == "2" && text2.Length > 0) // Kitchen 2 Space
                     {
-                        textSize = e.Graphics.MeasureString(text2, drawFontArialB, (int)maxlinewidth);
+                        textSize = e.Graphics.MeasureString(text2, ticketFont, (int)maxlinewidth);
                         lineheight = textSize.Height + 3;
                         e.Graphics.DrawString("(" + text2 + ")",
-                            drawFontArialB, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
-                        topMagin = topMagin + e.Graphics.MeasureString("(" + text2 + ")", drawFontArialB, (int)maxlinewidth).Height + 3;
+                            ticketFont, drawBrush, new RectangleF(leftMargin, topMagin, maxlinewidth, lineheight), drawFormatLeft);
+                        topMagin = topMagin + e.Graphics.MeasureString("(" + text2 + ")", ticketFont, (int)maxlinewidth).Height + 3;
                     }
 
                     text = "-----------------------------------------------";
