@@ -245,7 +245,7 @@ namespace QuateRio.View
             e.Graphics.DrawString(strText, Printing.drawFontArial10Regular, drawBrush, new RectangleF(leftMargine, ItemTopMargine, textWidth + 20, fHeightPos), sideLeftFormat);
             ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial7Regular, (int)textWidth).Height;
 
-            String strPrtQty = "";
+            String strPrtAmount = "";
             // TotalCount adds up the item quantities, not the number of lines. Two lines of qty 3
             // count as 6.
             foreach (InvoiceItem ii in itemList)
@@ -263,11 +263,11 @@ namespace QuateRio.View
                 {
                     // The line price is quantity times the discounted unit price, in invariant
                     // culture. For example, 2 × (5.50 − 0.50) prints 10.00.
-                    strPrtQty = ((ii.Quantity * (ii.Price - ii.Discount))).ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 3;
+                    strPrtAmount = ((ii.Quantity * (ii.Price - ii.Discount))).ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 3;
                     // Prices sit in a right-aligned column from x 220 to 280, which ends at
                     // textWidth. Item names are kept to addWidth so they stay clear of most of it.
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(220, ItemTopMargine, 60, fHeightPos), sideRightFormat);
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(220, ItemTopMargine, 60, fHeightPos), sideRightFormat);
                 }
                 // The cursor advances by the item name's wrapped height only. A taller price cell
                 // would not push the next line down.
@@ -334,9 +334,9 @@ namespace QuateRio.View
                         if (Store.PrintPriceOrderSheet == "1")
                         {
                             // TotalPrice is already a string and is printed exactly as stored.
-                            strPrtQty = iim.TotalPrice;
-                            fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial11Bold, (int)addWidth).Height + 1;
-                            e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(220, ItemTopMargine, 60, fHeightPos), sideRightFormat);
+                            strPrtAmount = iim.TotalPrice;
+                            fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial11Bold, (int)addWidth).Height + 1;
+                            e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(220, ItemTopMargine, 60, fHeightPos), sideRightFormat);
                         }
 
                         // The row advances by the modifier name's height wrapped at 200. The
@@ -382,12 +382,12 @@ namespace QuateRio.View
                 // Labels are right-aligned to x 190 and amounts are right-aligned from 170 to 280.
                 // The two boxes overlap, so long labels can touch the amount.
                 e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                strPrtQty = invoice.Amount.ToString("0.00", CultureInfo.InvariantCulture);
-                fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                strPrtAmount = invoice.Amount.ToString("0.00", CultureInfo.InvariantCulture);
+                fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                 // Only the "$" is stripped before parsing. The value was formatted with the
                 // invariant culture, so it parses with a dot decimal separator.
-                calAmt = calAmt + Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                calAmt = calAmt + Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                 ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 // Whether the discount line prints depends on the form's discount label text, not
                 // on the invoice passed in.
@@ -396,10 +396,10 @@ namespace QuateRio.View
                     strText = "Discount :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = invoice.DiscAmount.ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
-                    calAmt = calAmt - Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                    strPrtAmount = invoice.DiscAmount.ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    calAmt = calAmt - Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                     ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 }
                 if (invoice.Tax1 > 0)
@@ -410,10 +410,10 @@ namespace QuateRio.View
                     // Tax is rounded half away from zero before printing, so 0.125 prints as 0.13.
                     // It is formatted and parsed back with the current culture, so the two steps
                     // agree.
-                    strPrtQty = Math.Round(invoice.Tax1, 2, MidpointRounding.AwayFromZero).ToString("0.00");
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
-                    calAmt = calAmt + Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                    strPrtAmount = Math.Round(invoice.Tax1, 2, MidpointRounding.AwayFromZero).ToString("0.00");
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    calAmt = calAmt + Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                     ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 }
                 if (invoice.Tax2 > 0)
@@ -421,10 +421,10 @@ namespace QuateRio.View
                     strText = Store.Tax2Name + " :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = Math.Round(invoice.Tax2, 2, MidpointRounding.AwayFromZero).ToString("0.00");
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
-                    calAmt = calAmt + Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                    strPrtAmount = Math.Round(invoice.Tax2, 2, MidpointRounding.AwayFromZero).ToString("0.00");
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    calAmt = calAmt + Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                     ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 }
                 if (invoice.Tax3 > 0)
@@ -432,10 +432,10 @@ namespace QuateRio.View
                     strText = Store.Tax3Name + " :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = Math.Round(invoice.Tax3, 2, MidpointRounding.AwayFromZero).ToString("0.00");
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
-                    calAmt = calAmt + Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                    strPrtAmount = Math.Round(invoice.Tax3, 2, MidpointRounding.AwayFromZero).ToString("0.00");
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    calAmt = calAmt + Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                     ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 }
 
@@ -448,19 +448,19 @@ namespace QuateRio.View
                     strText = "Tip :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = totalTipAmount.ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
-                    calAmt = calAmt + Convert.ToDecimal(strPrtQty.Replace("$", ""));
+                    strPrtAmount = totalTipAmount.ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    calAmt = calAmt + Convert.ToDecimal(strPrtAmount.Replace("$", ""));
                     ItemTopMargine += e.Graphics.MeasureString(strText, Printing.drawFontArial9Regular, (int)textWidth).Height + 5;
                 }
 
                 strText = "Total :";
                 fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                 e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                strPrtQty = calAmt.ToString("0.00", CultureInfo.InvariantCulture);
-                fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                strPrtAmount = calAmt.ToString("0.00", CultureInfo.InvariantCulture);
+                fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
 
                 // The Total line above did not advance the cursor, so each payment line moves down
                 // first. That advance is measured from the previous label in strText.
@@ -470,9 +470,9 @@ namespace QuateRio.View
                     strText = "Cash :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = (invoice.PaidCash + invoice.PaidCashTip).ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    strPrtAmount = (invoice.PaidCash + invoice.PaidCashTip).ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                 }
 
                 // The line appears only when PaidGift is positive, but the amount shown includes
@@ -483,9 +483,9 @@ namespace QuateRio.View
                     strText = "Giftcard :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = (invoice.PaidGift + invoice.PaidGiftTip).ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    strPrtAmount = (invoice.PaidGift + invoice.PaidGiftTip).ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                 }
                 // Card and cash lines appear when the payment plus its tip is positive, so a
                 // tip-only payment still prints.
@@ -495,9 +495,9 @@ namespace QuateRio.View
                     strText = "Creditcard :";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = (invoice.PaidCard + invoice.PaidCardTip).ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    strPrtAmount = (invoice.PaidCard + invoice.PaidCardTip).ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                 }
                 if (invoice.PaidOther1 > 0)
                 {
@@ -512,9 +512,9 @@ namespace QuateRio.View
                         strText = invoice.PaidMethod.PadRight(11) + ": ";
                     fHeightPos = e.Graphics.MeasureString(strText, Printing.drawFontArial12Bold, (int)textWidth).Height + 5;
                     e.Graphics.DrawString(strText, Printing.drawFontArial12Bold, drawBrush, new RectangleF(0, ItemTopMargine, 190, fHeightPos), sideRightFormat);
-                    strPrtQty = invoice.PaidOther1.ToString("0.00", CultureInfo.InvariantCulture);
-                    fHeightPos = e.Graphics.MeasureString(strPrtQty, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
-                    e.Graphics.DrawString(strPrtQty, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
+                    strPrtAmount = invoice.PaidOther1.ToString("0.00", CultureInfo.InvariantCulture);
+                    fHeightPos = e.Graphics.MeasureString(strPrtAmount, Printing.drawFontArial12Bold, (int)addWidth).Height + 5;
+                    e.Graphics.DrawString(strPrtAmount, Printing.drawFontArial12Bold, drawBrush, new RectangleF(170, ItemTopMargine, 110, fHeightPos), sideRightFormat);
                 }
 
             }
