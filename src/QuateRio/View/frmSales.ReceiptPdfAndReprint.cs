@@ -113,7 +113,6 @@ namespace QuateRio.View
 
                 foreach (InvoiceItem invoiceitem in PageinvoiceItemList)
                 {
-                    string Selected = "";
                     
                     // TotalQty counts quantities after merging. Merging combines lines without
                     // changing quantities, so the sum is the same either way.
@@ -121,11 +120,11 @@ namespace QuateRio.View
 
 					if (Convert.ToString(Store.OrderByGuest) == "1")
 					{
-						strData = Selected + invoiceitem.Quantity + " G" + invoiceitem.GuestNoS + " " + invoiceitem.Name;
+						strData = invoiceitem.Quantity + " G" + invoiceitem.GuestNoS + " " + invoiceitem.Name;
 					}
 					else
 					{
-						strData = Selected + invoiceitem.Quantity + " " + invoiceitem.Name;
+						strData = invoiceitem.Quantity + " " + invoiceitem.Name;
 					}
 					drawHeight = e.Graphics.MeasureString(strData, Printing.drawFontArial12Bold, (int)drawWidth1).Height + 3;
 					e.Graphics.DrawString(strData, Printing.drawFontArial12Bold, printBrush, new RectangleF(drawX, drawY, drawWidth1, drawHeight), drawStringLeft);
