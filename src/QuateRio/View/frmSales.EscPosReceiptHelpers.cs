@@ -196,7 +196,6 @@ namespace QuateRio.View
             byte[] width = BitConverter.GetBytes(data.Width);
 
             int offset = 0;
-            MemoryStream stream = new MemoryStream();
             // ESC @ resets the printer. ESC 3 24 then sets line spacing to 24 dots so consecutive
             // bands touch without gaps.
             blist.Add(Convert.ToByte(Convert.ToChar(0x1B)));

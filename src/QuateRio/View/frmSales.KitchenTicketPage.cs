@@ -176,7 +176,6 @@ namespace QuateRio.View
             // These brushes and StringFormats are created on every page and never disposed.
             SolidBrush myBrush = new SolidBrush(Color.Black);
             SolidBrush myBrushWhite = new SolidBrush(Color.White);
-            SolidBrush myBrushRed = new SolidBrush(Color.Red);
             // NoClip: under Mono (libgdiplus) a print page clips each layout rectangle at 0.72 of its
             // place (display units taken as points) while the text stays in place, so every line
             // lower than about 2.6 times its own height was cut away.

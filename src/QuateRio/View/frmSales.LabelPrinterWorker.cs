@@ -120,7 +120,6 @@ namespace QuateRio.View
             {
                 if (ii.LabelNo1 && ii.PrintedLabel1 == 0 && ii.BOption2)
                 {
-                    string _itemName = ii.Name;
                     string itemComment = "";
                     // Discount markers of the form "# Discount ...#", with or without a leading
                     // newline, are removed first. The name is then split on "** ". The text after

@@ -96,7 +96,6 @@ namespace QuateRio.View
             // The title is drawn with a zero-height rectangle, which GDI+ does not clip. y is
             // advanced by the wrapped height measured at the printable width.
             var bufY = y;
-            var bufs = s;
             SizeF sizeText = e.Graphics.MeasureString(s, Printing.drawFontArial14Bold, (int)width);
             y = bufY + sizeText.Height;
 
