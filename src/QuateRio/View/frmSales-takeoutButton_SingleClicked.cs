@@ -695,9 +695,9 @@ namespace QuateRio.View
         private void addTip()
         {
             frmSalesMoreTip frmTip = new frmSalesMoreTip();
-            // PaidTipType equal to PageCategoryNos marks a gratuity tip. Editing it needs a
+            // Editing a gratuity tip needs a
             // confirmation and opens the tip form with type 9.
-            if (invoice.PaidTipType == PageCategoryNos)
+            if (invoice.PaidTipType == (int)Constants.TipType.GRATUITY)
             {
                 if (new frmMessageYesNoSmall()
                 {
@@ -720,7 +720,7 @@ namespace QuateRio.View
 
                 // Replacing a gratuity clears GratuityAddType and GratuityAdd, so the gratuity is
                 // not added again on top of the new tip.
-                if (invoice.PaidTipType == PageCategoryNos)
+                if (invoice.PaidTipType == (int)Constants.TipType.GRATUITY)
                 {
                     invoice.PaidTip = frmTip.TotalTipAmount;
                     invoice.PaidTipType = frmTip.TipType;

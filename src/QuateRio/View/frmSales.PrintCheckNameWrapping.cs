@@ -329,9 +329,8 @@ namespace QuateRio.View
 				{
 					escCMD = escCMD + "                           Tax:" + invoice.Tax.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";
 				}
-				// The gratuity line appears only when PaidTipType equals the value of
-				// EnumTipType.FullService (10) and a tip was actually paid.
-				if (invoice.PaidTipType == (int)EnumTipType.FullService)
+				// The gratuity line appears only for a gratuity tip that was actually paid.
+				if (invoice.PaidTipType == (int)Constants.TipType.GRATUITY)
 				{
 					if (invoice.PaidTip > 0)
 						escCMD = escCMD + "                      Gratuity:" + invoice.PaidTip.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(11, ' ') + "\n";

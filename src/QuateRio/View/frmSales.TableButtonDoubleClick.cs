@@ -172,7 +172,7 @@ namespace QuateRio.View {
                         // left grid is collapsed to zero height.
                         if (Store.EnableGratuity == "1"
                             && ((Convert.ToInt16(invoice.Seats) >= noOfCustomers) || (Convert.ToInt16(PageNoOfCustomersDining) >= noOfCustomers))
-                            && (invoice.PaidTipType == 0 || invoice.PaidTipType == (int)EnumTipType.FullService)) {
+                            && (invoice.PaidTipType == 0 || invoice.PaidTipType == (int)Constants.TipType.GRATUITY)) {
                             lblComment.Text = "";
                         }
                         else {
