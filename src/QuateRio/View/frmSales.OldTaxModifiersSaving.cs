@@ -337,11 +337,16 @@ namespace QuateRio.View
                 this.Show();
 
                 // The item list is restored from the deep copy taken before the modifier screen
-                // opened. The item keeps its earlier options.
+                // opened. modifierOptions cleared the item's own list, so the copy goes back on
+                // the item too, with its upcharge. The item keeps its earlier options.
                 if (ResultFromModifierScreen == "Cancel" && bModifierDefault == false)//revert the modifiers back if cancelled
                 {
                     currentInvoiceItemModifierList = escapedCurrentInvoiceItemModifierList;
                     escapedCurrentInvoiceItemModifierList = null;
+                    InvoiceItem _cancelledItem = newItemOrEditItem == 0 ? invoiceItemList.Last() : invoiceItemList[(gcSales.MainView as GridView).FocusedRowHandle];
+                    _cancelledItem.Modifiers = currentInvoiceItemModifierList;
+                    _cancelledItem.Description = _cancelledItem.Description;
+                    _cancelledItem.Upcharge = _cancelledItem.Modifiers.Sum(x => x.Price);
                     return;
                 }
 
