@@ -559,6 +559,39 @@ namespace QuateRio.Tests
             Scalar("Delete From Orders Where OrderID = @p0", order);
         }
 
+        // With ID cards on, the sync holds back the last half hour: a later card payment of an
+        // order sent now is not sent, and stays unmarked for a later sync.
+        [Fact]
+        public void SchedulerLeavesACardPaymentOfTheHeldBackHalfHourForALaterSync()
+        {
+            string store = random.Next(600000, 699999).ToString();
+            Guid order = AddPaidOrder(DateTime.Now.AddHours(-1), 30m);
+            Guid sent = Guid.NewGuid(), later = Guid.NewGuid();
+            foreach (var cc in new[] { Tuple.Create(sent, DateTime.Now.AddHours(-1), 17.31m), Tuple.Create(later, DateTime.Now.AddMinutes(-5), 12.69m) })
+                Scalar("Insert Into CCTransactions (CCID, StationID, CustomerID, OrderID, TrDate, Amount, BogusNum, ExpDate, AuthCode, RefNum, Message, Comment, Kinds, InvoiceNos, Tip, Status, " +
+                    "ProcessStatus, EntryMode, NameOnCard, CardType, BatchNum, Type) Values (@p0, 1, 0, @p1, @p2, @p3, '4242', '1230', 'A1', '1', 'APPROVED', '', 1, '5001', 0, 1, 1, 1, 'KIM/MINA', 'VISA', '-1', 'SALE')",
+                    cc.Item1, order, cc.Item2, cc.Item3);
+            string now = ThisMinute("h:mm tt");
+            int nfc = Store.NFCCardType;
+            try
+            {
+                Store.NFCCardType = 1;
+                using (new Schedule("CloudStoreCode", store, "SyncTime", now, "SyncedDate", ""))
+                using (var menu = new frmMainNew())
+                    RunTick(menu, "schedulerTimer_Tick");
+            }
+            finally
+            {
+                Store.NFCCardType = nfc;
+            }
+            Assert.Equal(1, Convert.ToInt32(Cloud("Select Count(*) From CreditCardTransactions Where StoreCode = @p0 And Amount = 17.31", store)));
+            Assert.True(Convert.ToBoolean(Scalar("Select BOption3 From CCTransactions Where CCID = @p0", sent)));
+            Assert.Equal(0, Convert.ToInt32(Cloud("Select Count(*) From CreditCardTransactions Where StoreCode = @p0 And Amount = 12.69", store)));
+            Assert.False(Convert.ToBoolean(Scalar("Select BOption3 From CCTransactions Where CCID = @p0", later)));
+            Scalar("Delete From CCTransactions Where OrderID = @p0", order);
+            Scalar("Delete From Orders Where OrderID = @p0", order);
+        }
+
         // Ten seconds after the menu shows, the last two days' timecards go to the cloud; a
         // second run replaces them instead of adding them again.
         [Fact]
