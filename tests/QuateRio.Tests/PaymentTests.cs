@@ -543,6 +543,43 @@ namespace QuateRio.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("Select Count(*) From CCTransactions Where OrderID = @p0", inv.OrderID)));
         }
 
+        // The card slip with the items wraps a long modifier name without spaces at 27 columns,
+        // its first part on the quantity's row.
+        [Fact]
+        public void CardSlipWithItemsWrapsALongModifierWithoutSpaces()
+        {
+            Invoice inv;
+            NewPaymentScreen(out inv).Close();
+            string name = "Extrasesameandchilisauceontheside";
+            var item = new InvoiceItem { DetailsID = Guid.NewGuid(), OrderID = inv.OrderID, Name = "Bibimbap", Price = 10m, Quantity = 1, Subtotal = 10m, Active = true };
+            Blank(item);
+            item.Modifiers = new List<InvoiceItemModifier> { new InvoiceItemModifier { Name = name, Quantity = "1", Price = 0m } };
+            var card = new frmCreditcardNew2 { Total = "10.00", invoice = inv, invoiceItemList = new List<InvoiceItem> { item }, payDetailsList = new List<PaymentDetails>() };
+            string withItems = Store.PrintingCreditcardWItems, merge = Store.AllowMergeModifierPrice;
+            long printed = ReceiptLength;
+            List<string> boxes;
+            try
+            {
+                Store.PrintingCreditcardWItems = Store.AllowMergeModifierPrice = "1";
+                boxes = ClosingModals(() =>
+                {
+                    card.Show();
+                    Field<Control>(card, "txtPay").Text = "10.00";
+                    Call(card, "btnCharge_Click", card, EventArgs.Empty);
+                    // The terminal answers on a worker thread; the approval sets OK after the receipt.
+                    WaitUntil(() => card.DialogResult != DialogResult.None, 15000);
+                });
+            }
+            finally
+            {
+                Store.PrintingCreditcardWItems = withItems;
+                Store.AllowMergeModifierPrice = merge;
+            }
+            card.Close();
+            Assert.True(card.DialogResult == DialogResult.OK, string.Join("\n", boxes));
+            Assert.Contains("    1 " + name.Substring(0, 27), ReceiptSince(printed));
+        }
+
         /// <summary>A card sale of the whole 10.00 through the payment screen.</summary>
         internal static Invoice PaidByCard()
         {
