@@ -214,6 +214,32 @@ namespace QuateRio.Tests
             }
         }
 
+        // The self-order server's database is reached over TLS, as the kiosk jobs connect to it (the login goes in it).
+        [Fact]
+        public void SelfOrderConnectionIsEncrypted()
+        {
+            using (new StoreSettings("SelfOrderUrl", "127.0.0.1", "SelfOrderUsername", "pos", "SelfOrderPassword", "pos"))
+            {
+            QuateRio.Model.MySqlDB.SetInstanceToNull();
+            QuateRio.Model.MySqlDB dbCon = QuateRio.Model.MySqlDB.Instance();
+            dbCon.DatabaseName = "selforder";
+            try
+            {
+                Assert.True(dbCon.IsConnect(Store.SelfOrderUrl, Store.SelfOrderUsername, Store.SelfOrderPassword, "3306"), dbCon.ErrorMessage);
+                using (var cmd = new MySqlCommand("Show Session Status Like 'Ssl_cipher'", dbCon.Connection))
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.NotEqual("", Convert.ToString(r[1]));
+                }
+            }
+            finally
+            {
+                dbCon.Close();
+            }
+            }
+        }
+
         // A kiosk order with a zero-quantity option doesn't keep the orders fetched after it from being imported.
         [Fact]
         public void SelfOrderAfterOneWithAZeroQuantityOptionIsStillImported()
