@@ -293,6 +293,30 @@ namespace QuateRio.Tests
             Assert.Equal(0.88m, (decimal)sales["tax"]);
         }
 
+        // The online kitchen's sales on the store's own platform reach the sales summary's other-online line.
+        [Fact]
+        public void OnlineKitchenOwnPlatformSalesReachTheSalesSummary()
+        {
+            using (new StoreSettings("OnlineOrderUrl", "http://127.0.0.1:18101", "OnlineKitStoreCode", "P" + Guid.NewGuid().ToString("N").Substring(0, 6), "UseOnlineOrder", "1"))
+            {
+            var order = Order(); order["storeCode"] = Store.OnlineKitStoreCode;
+            Post(Store.OnlineOrderUrl + "/Api/_onlineorder/placeOrder.php", order);
+            Util.TxtFromText = Util.TxtToText = DateTime.Today.ToShortDateString();
+            bool chowly = Store.EnableChowly;
+            Store.EnableChowly = true;
+            try
+            {
+                DevExpress.XtraReports.UI.XtraReport report = null;
+                ClosingModals(() => report = Util.createSalesTotalSelfOnlineFromDB());
+                Assert.Equal(12.88m.ToString("C"), report.Parameters["otherOnlineGrossSalesA"].Value);
+            }
+            finally
+            {
+                Store.EnableChowly = chowly;
+            }
+            }
+        }
+
         // The paid orders of the last week go to the Torrarex server one by one and are flagged as uploaded.
         [Fact]
         public void PaidOrdersOfTheWeekAreUploadedToTorrarexAndFlagged()

@@ -112,6 +112,13 @@ namespace QuateRio.Common
                 var _sales = Newtonsoft.Json.JsonConvert.DeserializeObject<ResponseSales>(responseString).sales;
 
                 dynamic result = Newtonsoft.Json.JsonConvert.DeserializeObject(responseString);
+                pOtherOnlineTaxAmount = 0;
+                pOtherOnlineTipAmount = 0;
+                pOtherOnlineGrossSalesAmount = 0;
+                pOtherOnlineNetSalesAmount = 0;
+                pOtherOnlineDeliveryFee = 0;
+                pOtherOnlinePickupTotal = 0;
+                pOtherOnlineDeliveryTotal = 0;
                 // With no platforms key, the loop is skipped and the method still returns true.
                 if (result.platforms != null)
                 {
@@ -159,13 +166,6 @@ namespace QuateRio.Common
                         pOtherOnlineDeliveryTotal = Convert.ToDecimal(item.deliveryTotal);
                     }
                 }
-                pOtherOnlineTaxAmount = 0;
-                pOtherOnlineTipAmount = 0;
-                pOtherOnlineGrossSalesAmount = 0;
-                pOtherOnlineNetSalesAmount = 0;
-                pOtherOnlineDeliveryFee = 0;
-                pOtherOnlinePickupTotal = 0;
-                pOtherOnlineDeliveryTotal = 0;
                 status = true;
             }
             catch (Exception e1int)
