@@ -110,6 +110,13 @@ namespace QuateRio.Common
                 var response_ = Newtonsoft.Json.JsonConvert.DeserializeObject<QuateRio.View.Report.ResponseSales>(resultData_).sales;
 
                 dynamic salesSummaries_ = Newtonsoft.Json.JsonConvert.DeserializeObject(resultData_);
+                pOtherOnlineTaxAmount = 0;
+                pOtherOnlineTipAmount = 0;
+                pOtherOnlineGrossSalesAmount = 0;
+                pOtherOnlineNetSalesAmount = 0;
+                pOtherOnlineDeliveryFee = 0;
+                pOtherOnlinePickupTotal = 0;
+                pOtherOnlineDeliveryTotal = 0;
                 if (salesSummaries_.platforms != null)
                 {
                     foreach (var sales in salesSummaries_.platforms)
@@ -131,14 +138,6 @@ namespace QuateRio.Common
                         pOtherOnlineDeliveryTotal = Convert.ToDecimal(sales.deliveryTotal);
                     }
                 }
-
-                pOtherOnlineTaxAmount = 0;
-                pOtherOnlineTipAmount = 0;
-                pOtherOnlineGrossSalesAmount = 0;
-                pOtherOnlineNetSalesAmount = 0;
-                pOtherOnlineDeliveryFee = 0;
-                pOtherOnlinePickupTotal = 0;
-                pOtherOnlineDeliveryTotal = 0;
 
                 return true;
             }
