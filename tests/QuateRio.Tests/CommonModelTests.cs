@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using QuateRio.Common;
 using QuateRio.Model;
@@ -53,6 +54,30 @@ namespace QuateRio.Tests
             Store.AllowMergeModifierPrice = "1";
             InvoiceItem item = new InvoiceItem { Quantity = 2, Price = 5.00m, Discount = 0.50m, Upcharge = 1.00m };
             Assert.Equal("10.00", item.SubtotalS);
+        }
+
+        [Fact]
+        public void LineTaxIsTakenOnTheLinesSubtotal()
+        {
+            TestProgram.Ensure();
+            string rule = Store.Tax1Rule;
+            Store.Tax1Rule = "%";
+            ServiceItem menu = new ServiceItem { ID = -4461, Tax1 = 10 };
+            Global.pos.serviceItemList.Add(menu);
+            try
+            {
+                // Two at 5.00 with a 1.00 upcharge and a 0.50 discount on the line: 10.50, taxed at 10%.
+                InvoiceItem item = new InvoiceItem { MenuID = menu.ID, Quantity = 2, Price = 5.00m, Upcharge = 1.00m, Discount = 0.50m };
+                Invoice invoice = Util.calculateTotal(new Invoice(), new List<InvoiceItem> { item });
+                Assert.Equal(10.50m, item.Subtotal);
+                Assert.Equal(1.05m, item.Tax1);
+                Assert.Equal(1.05m, invoice.Tax);
+            }
+            finally
+            {
+                Global.pos.serviceItemList.Remove(menu);
+                Store.Tax1Rule = rule;
+            }
         }
     }
 }

@@ -455,10 +455,9 @@ namespace QuateRio.Common
 
             try
             {
-                // The taxable base is per-unit price plus upcharge minus discount, times quantity.
-                // Note that this multiplies the upcharge and discount by quantity, unlike Subtotal
-                // in calculateTotal.
-                itemTaxAMt = parInvoiceItem.Quantity * (parInvoiceItem.Price + parInvoiceItem.Upcharge - parInvoiceItem.Discount);
+                // The taxable base is price times quantity plus the line's upcharge minus its
+                // discount, the same as Subtotal in calculateTotal.
+                itemTaxAMt = parInvoiceItem.Price * parInvoiceItem.Quantity + parInvoiceItem.Upcharge - parInvoiceItem.Discount;
 
                 ServiceItem serviceItem;
                 if (parInvoiceItem.Kind == 11)
