@@ -8,7 +8,7 @@
 # fails on the NULL collation ids of MariaDB 10.10+, so the server gives ids (old_mode
 # NO_NULL_COLLATION_IDS). Each instance keeps its temporary files in <statedir>/tmp, so instances
 # started at the same moment don't meet in /tmp. Like a MySQL 8 server, it offers TLS, with a
-# self-signed certificate made once into <statedir> (the self-order connection requires TLS).
+# self-signed certificate made once into <statedir>.
 #   mariadb.sh start <statedir>   install once into <statedir>/mysql, start, load schema.sql once
 #   mariadb.sh stop <statedir>    stop the server by its pid file
 set -u

@@ -135,6 +135,32 @@ namespace QuateRio.Tests
             Assert.Equal(10m, Convert.ToDecimal(Scalar("Select Change From PayHistory Where OrderID = @p0 And PayType = 1", inv.OrderID)));
         }
 
+        // The payment screen taxes a line on its subtotal: a line's upcharge and discount are not multiplied by its quantity.
+        [Fact]
+        public void PaymentScreenTaxesALineOnItsSubtotal()
+        {
+            Invoice inv;
+            var frm = NewPaymentScreen(out inv);
+            string rule = Store.Tax1Rule;
+            Store.Tax1Rule = "%";
+            var menu = new ServiceItem { ID = -4462, Tax1 = 10 };
+            Global.pos.serviceItemList.Add(menu);
+            try
+            {
+                // Two at 5.00 with a 1.00 upcharge and a 0.50 discount on the line: 10.50, taxed at 10%.
+                InvoiceItem item = frm.invoiceItemList[0];
+                item.MenuID = menu.ID; item.Quantity = 2; item.Price = 5.00m; item.Upcharge = 1.00m; item.Discount = 0.50m;
+                Call(frm, "calculateTotal", 0);
+                Assert.Equal(1.05m, item.Tax1);
+            }
+            finally
+            {
+                Global.pos.serviceItemList.Remove(menu);
+                Store.Tax1Rule = rule;
+                frm.Close();
+            }
+        }
+
         /// <summary>A menu category with one 10.00 untaxed item, saved through the menu model.</summary>
         private static (int category, ServiceItem item) SeedMenu()
         {

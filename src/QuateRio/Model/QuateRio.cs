@@ -183,9 +183,9 @@ namespace QuateRio.Model
 
         /// <summary>
         /// Same rules as IsConnect, with a caller-supplied server and account. This string sets
-        /// SslMode=Required, so the open fails when the server offers no TLS, and omits Convert
-        /// Zero Datetime and the charset, so zero dates and text encoding follow the driver
-        /// defaults here.
+        /// SslMode=Preferred, so the connection is encrypted whenever the server offers TLS, and
+        /// omits Convert Zero Datetime and the charset, so zero dates and text encoding follow the
+        /// driver defaults here.
         /// </summary>
         public bool IsConnect(string parServerAddress, string parUsername, string parPassword)
         {
@@ -200,7 +200,7 @@ namespace QuateRio.Model
                     string userName = parUsername;
                     string password = parPassword;
 
-                    string connStr = string.Format("Server=" + server + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=Required", databaseName);
+                    string connStr = string.Format("Server=" + server + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=Preferred", databaseName);
                     MySqlConnection newConnection = new MySqlConnection(connStr);
                     newConnection.Open();
                     connection = newConnection;
@@ -234,7 +234,7 @@ namespace QuateRio.Model
                     string userName = parUsername;
                     string password = parPassword;
 
-                    string connStr = string.Format("Server=" + server + "; Port= " + parPort + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=Required", databaseName);
+                    string connStr = string.Format("Server=" + server + "; Port= " + parPort + "; database={0}; UID=" + userName + "; password =" + password + "; SslMode=Preferred", databaseName);
                     MySqlConnection newConnection = new MySqlConnection(connStr);
                     newConnection.Open();
                     connection = newConnection;

@@ -430,8 +430,9 @@ namespace QuateRio.View
             }
             try
             {
-                // This is the taxable base for the line before the invoice discount.
-                result = parInvoiceItem.Quantity * (parInvoiceItem.Price + parInvoiceItem.Upcharge - parInvoiceItem.Discount);
+                // This is the taxable base for the line before the invoice discount: the line's
+                // Subtotal, so the upcharge and discount are not multiplied by quantity.
+                result = parInvoiceItem.Price * parInvoiceItem.Quantity + parInvoiceItem.Upcharge - parInvoiceItem.Discount;
                 ServiceItem si;
                
                 if (parInvoiceItem.Kind == (int)KindOfData.InventoryItem)
