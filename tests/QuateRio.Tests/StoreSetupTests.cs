@@ -139,6 +139,35 @@ namespace QuateRio.Tests
             TestProgram.Scalar("Update StationInfo Set Active = 'false' Where StationID = 78");
         }
 
+        // A station's number changed and saved moves its row in the sorted list; a second Save
+        // without clicking a row still writes to that station, not to the one now in its old row.
+        [Fact]
+        public void TerminalListSavesTheSameStationTwiceAfterItsNumberChanged()
+        {
+            foreach (int no in new[] { 81, 82 })
+                new StationInfo { StationID = no, CreditcardIP = "10.0.0." + no, RegisterDate = DateTime.Now, DatExt1 = new DateTime(2000, 1, 1), DatExt2 = new DateTime(2000, 1, 1), DatExt3 = new DateTime(2000, 1, 1),
+                    StrExt1 = "", StrExt2 = "", StrExt3 = "", StrExt4 = "", StrExt5 = "", StrExt6 = "", Active = true }.SaveStationInfoToDB(0);
+            try
+            {
+                BackOfficeHub.Dialog<frmTerminalList>("btnTerminalList", frm =>
+                {
+                    var grid = TestProgram.Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gvTerminalList");
+                    int row = Enumerable.Range(0, grid.RowCount).Single(i => ((StationInfo)grid.GetRow(i)).StationID == 81);
+                    BackOfficeHub.ClickRow(grid, row, e => TestProgram.Call(frm, "gvTerminalList_MouseDown", grid, e));
+                    TestProgram.Field<TextBox>(frm, "txtStationNo").Text = "89";
+                    BackOfficeHub.Press(frm, "btnSave");
+                    TestProgram.Field<TextBox>(frm, "txtIPAddress").Text = "10.0.0.89";
+                    BackOfficeHub.Press(frm, "btnSave");
+                });
+                Assert.Equal("10.0.0.82", Convert.ToString(TestProgram.Scalar("Select CreditcardIP From StationInfo Where StationID = 82 And Active = 'True'")));
+                Assert.Equal("10.0.0.89", Convert.ToString(TestProgram.Scalar("Select CreditcardIP From StationInfo Where StationID = 89 And Active = 'True'")));
+            }
+            finally
+            {
+                TestProgram.Scalar("Update StationInfo Set Active = 'false' Where StationID In (81, 82, 89)");
+            }
+        }
+
         [Fact]
         public void UtilityScreenSavesTheSettingsTheHubReadsBack()
         {

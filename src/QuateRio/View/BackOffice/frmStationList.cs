@@ -22,7 +22,8 @@ namespace QuateRio.View.BackOffice
 
         /// <summary>
         /// Grid row handle captured on mouse down; updateTerminal reads the row at this handle, not
-        /// the focused row.
+        /// the focused row. displayTerminalList moves it to the same station's row in the
+        /// re-sorted list.
         /// </summary>
         int SelectedRowHandle = -1;
 
@@ -82,6 +83,7 @@ namespace QuateRio.View.BackOffice
         {
             try
             {
+                Model.StationInfo picked = (Model.StationInfo)gvTerminalList.GetRow(SelectedRowHandle);
                 Model.StationInfo SI = new Model.StationInfo();
                 // Fills Global.pos.stationInfoList; the grid then binds to a sorted copy, so row
                 // handles follow StationID order, not load order.
@@ -94,6 +96,7 @@ namespace QuateRio.View.BackOffice
                 // assigned again.
                 gcTerminalList.DataSource = null;
                 gcTerminalList.DataSource = stationListTemp;
+                if (picked != null) SelectedRowHandle = gvTerminalList.GetRowHandle(stationListTemp.FindIndex(x => x.ID == picked.ID));
                 gvTerminalList.FocusInvalidRow();
                 gvTerminalList.ClearSelection();
 
