@@ -102,6 +102,37 @@ namespace QuateRio.Tests
             }
         }
 
+        // A station number that another station already uses is warned about and not taken: no
+        // second row gets that number and the station keeps its own.
+        [Fact]
+        public void StationScreenKeepsItsNumberWhenTheTypedOneIsTaken()
+        {
+            string own = StationSetting.StationNo;
+            new StationInfo { StationID = 83, CreditcardIP = "10.0.0.83", RegisterDate = DateTime.Now, DatExt1 = new DateTime(2000, 1, 1), DatExt2 = new DateTime(2000, 1, 1), DatExt3 = new DateTime(2000, 1, 1),
+                StrExt1 = "", StrExt2 = "", StrExt3 = "", StrExt4 = "", StrExt5 = "", StrExt6 = "", Active = true }.SaveStationInfoToDB(0);
+            Assert.True(new StationInfo().GetStationInfo(Global.pos.stationInfoList, 0));
+            frmStation frm = null;
+            try
+            {
+                frm = BackOfficeHub.Screen<frmStation>("btnStation");
+                var box = TestProgram.Field<TextBox>(frm, "txtStationNo");
+                List<string> shown = BackOfficeHub.Answering(() =>
+                {
+                    box.Text = "83";
+                    TestProgram.Call(frm, "txtStationNo_Leave", box, EventArgs.Empty);
+                });
+                Assert.Contains(shown, t => t.Contains("Duplicated Station No"));
+                Assert.Equal(own, StationSetting.StationNo);
+                Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("Select Count(*) From StationInfo Where StationID = 83 And Active = 'True'")));
+            }
+            finally
+            {
+                BackOfficeHub.CloseAll(frm);
+                StationSetting.StationNo = own;
+                TestProgram.Scalar("Update StationInfo Set Active = 'false' Where StationID = 83 And CreditcardIP = '10.0.0.83'");
+            }
+        }
+
         [Fact]
         public void TerminalListChangesAndRemovesAStationsCardTerminal()
         {
