@@ -268,6 +268,36 @@ namespace QuateRio.Tests
             Store.OnlineOrderUrl = oldUrl; Store.OnlineKitStoreCode = oldCode;
         }
 
+        // The utility's OrdersKD menu sync gives an item's OrdersKD image (option 4) its address under
+        // the image address typed without a scheme.
+        [Fact]
+        public void UtilitySendsTheOrdersKDImageAddressOfAnItem()
+        {
+            string code = "K" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            frmUtility utility = null;
+            using (var menu = new MenuOnHand(selfOrder: false, online: true))
+            {
+                menu.Item.SOption4 = "kimbap.png";
+                menu.Item.SOption5 = "";
+                try
+                {
+                    utility = BackOfficeHub.Screen<frmUtility>("btnUtility");
+                    Field<TextBox>(utility, "txtOrdersKD_URL").Text = "http://127.0.0.1:18102";
+                    Field<TextBox>(utility, "txtOrdersKDStoreCode").Text = code;
+                    Field<TextBox>(utility, "txtOrdersKDImageURL").Text = "images.example/kd";
+                    Field<CheckEdit>(utility, "chkOrdersKD").Checked = true;
+                    BackOfficeHub.Answering(() => Call(utility, "btnUpdateOrderKDMenu_Click", null, EventArgs.Empty));
+                }
+                finally
+                {
+                    BackOfficeHub.CloseAll(utility);
+                }
+                JObject sent = Get("http://127.0.0.1:18102/menu-sync?storeId=DALMERIA_" + code);
+                JToken item = sent["sections"].SelectMany(s => s["subsections"]).SelectMany(s => s["items"]).Single(i => (string)i["plu"] == "b" + menu.Item.ID);
+                Assert.Equal("https://images.example/kd/kimbap.png", (string)item["image_url"]);
+            }
+        }
+
         // The (hidden) Upgrade button applies its fixed data fix to the rows it names.
         [Fact]
         public void UpgradeAppliesTheDataFixToTheNamedRows()
