@@ -30,6 +30,13 @@ namespace QuateRio.Common
         public static string SelfOrderPassword = "";
 
         /// <summary>
+        /// Login to the FTP server that the menu screen uploads item images to (ChowlyImageURL,
+        /// OrdersKDImageURL); on no screen.
+        /// </summary>
+        public static string ImageFtpID = "";
+        public static string ImageFtpPwd = "";
+
+        /// <summary>
         /// Torrarex upload settings; the store code and seed key must be numbers, as the partner
         /// key is computed from them.
         /// </summary>

@@ -259,6 +259,7 @@ namespace QuateRio.Common
                 EnableChowly = V("EnableChowly", "0") == "1"; EnableChowlyOthers = V("EnableChowlyOthers", "0") == "1";
                 ChowlyMenuApi = V("ChowlyMenuApi", ""); ChowlyOrderApi = V("ChowlyOrderApi", "");
                 ChowlyImageURL = V("ChowlyImageURL", ""); ChowlyLocalImageFolder = V("ChowlyLocalImageFolder", "");
+                ImageFtpID = V("ImageFtpID", ""); ImageFtpPwd = V("ImageFtpPwd", "");
                 UpdateCompleteAtDalmeria = V("UpdateCompleteAtDalmeria", "0") == "1"; SendCustomerData = V("SendCustomerData", "0") == "1";
                 EnableOrdersKD = V("EnableOrdersKD", "0") == "1"; OrdersKDstoreCode = V("OrdersKDstoreCode", ""); OrdersKD_URL = V("OrdersKD_URL", "");
                 OrdersKDImageURL = V("OrdersKDImageURL", ""); OrdersKDLocalImageFolder = V("OrdersKDLocalImageFolder", "");

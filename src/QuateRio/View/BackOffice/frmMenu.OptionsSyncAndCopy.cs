@@ -485,7 +485,7 @@ namespace QuateRio.View.BackOffice
                     if (!copyImageToLocalFolder(strFileName1)) return;
 
                     // Upload file to www.chowly.com.
-                    string strResult = UploadFile(Common.Store.ChowlyImageURL, strFileName1, "uploader@mail.example", "<FTP_PASSWORD>");
+                    string strResult = UploadFile(Common.Store.ChowlyImageURL, strFileName1, Common.Store.ImageFtpID, Common.Store.ImageFtpPwd);
                     if (strResult.ToUpper().Contains("SUCCESS"))    // Successfully uploaded.
                     {
                         txtImageFileNameDvApps.Text = currentCategoryItem.SOption5 = menuItem.SOption5 = selectedItemLocal.SOption5;
@@ -682,7 +682,7 @@ namespace QuateRio.View.BackOffice
                     if (!copyImageToLocalFolder(strFileName1)) return;
 
                     // Upload file to the order image server.
-                    string strResult = UploadFile(Common.Store.OrdersKDImageURL, strFileName1, "uploader@mail.example", "<FTP_PASSWORD>");
+                    string strResult = UploadFile(Common.Store.OrdersKDImageURL, strFileName1, Common.Store.ImageFtpID, Common.Store.ImageFtpPwd);
                     if (strResult.ToUpper().Contains("SUCCESS"))    // Successfully uploaded.
                     {
                         txtImageFileNameOrderKD.Text = currentCategoryItem.SOption4 = menuItem.SOption4 = selectedItemLocal.SOption4;
