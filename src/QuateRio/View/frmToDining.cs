@@ -337,7 +337,8 @@ namespace QuateRio.View
             if (tableButtons.Count == 0) return;
             try
             {
-                DiningOpenOrders.FindAll(x => x.OrderType == (short)GlobalOrderType.DiningIn && x.Status == (short)GlobalOpenOrderStatus.Open && x.TableGroupID == PageTableGroupID && x.SplitNo == 0 && (x.Memo3 == null || !(x.Memo3.Contains("VoidPayment")))).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList().RemoveAll(x => x.VoidPaidDate > DateTime.Parse("1/1/2010"));
+                diningOrderList = DiningOpenOrders.FindAll(x => x.OrderType == (short)GlobalOrderType.DiningIn && x.Status == (short)GlobalOpenOrderStatus.Open && x.TableGroupID == PageTableGroupID && x.SplitNo == 0 && (x.Memo3 == null || !(x.Memo3.Contains("VoidPayment")))).OrderBy(p => p.CreateDate).ThenBy(p => p.OrderNo).ToList();
+                diningOrderList.RemoveAll(x => x.VoidPaidDate > DateTime.Parse("1/1/2010"));
                 this.returnTableButtonBorder();
                 //load Groups then get the tables from cache for the selected group
                 this.fillTableButtons();
@@ -345,10 +346,10 @@ namespace QuateRio.View
 
                 int i = 0;
                 int buttonIndex = 0;
-                // Every order in DiningOpenOrders whose TableID matches a table button's ToolTip
-                // greys that button and disables it. Occupied tables then cannot be clicked, so
-                // they can never become tableButtonClicked.
-                foreach (Invoice openOrder in DiningOpenOrders)
+                // Every open dining order of this group whose TableID matches a table button's
+                // ToolTip greys that button and disables it. Occupied tables then cannot be
+                // clicked, so they can never become tableButtonClicked.
+                foreach (Invoice openOrder in diningOrderList)
                 {
                     if (buttonIndex > tableButtons.Count - 1)
                     {
