@@ -306,9 +306,13 @@ namespace QuateRio.Model
             }
             catch (Exception)
             {
-                // Exceptions are passed to the caller unchanged; there is no finally block, so
-                // this method does not close the connection itself.
+                // Exceptions are passed to the caller unchanged.
                 throw;
+            }
+            finally
+            {
+                // Closing the connection also closes the reader.
+                db.DbClose();
             }
 
             return arg;
