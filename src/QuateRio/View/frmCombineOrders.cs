@@ -71,9 +71,8 @@ namespace QuateRio.View
         }
 
         /// <summary>
-        /// Confirms with the user and, on Yes, combines the orders and closes with OK. Errors
-        /// inside combineOrders only show a message box, so OK is still returned after a failed
-        /// update.
+        /// Confirms with the user and, on Yes, combines the orders and closes with OK. When the
+        /// combine fails, or the source order has no items, the dialog stays open.
         /// </summary>
         private void btnCombine_Click(object sender, EventArgs e)
         {
@@ -86,7 +85,7 @@ namespace QuateRio.View
             args.Showing += new EventHandler<DevExpress.XtraEditors.XtraMessageShowingArgs>(Util.Args_Showing_YesNo);
             if (DevExpress.XtraEditors.XtraMessageBox.Show(args) == DialogResult.Yes)
             {
-                this.combineOrders();
+                if (!this.combineOrders()) return;
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }
@@ -104,9 +103,9 @@ namespace QuateRio.View
 
         /// <summary>
         /// Merges the source order into the target. TargetInvoiceItemList ends up holding the
-        /// target's items followed by the source's items.
+        /// target's items followed by the source's items. Returns false when it was not set.
         /// </summary>
-        private void combineOrders()
+        private bool combineOrders()
         {
             Database database;
             BindingList<InvoiceItem> invoiceItemList = null;
@@ -145,9 +144,11 @@ namespace QuateRio.View
                     else
                     {
                         this.TargetInvoiceItemList = invoiceItemList;
+                        return true;
                     }
                 }
             }
+            return false;
         }
 
         private void frmCombineOrders_Load(object sender, EventArgs e)
