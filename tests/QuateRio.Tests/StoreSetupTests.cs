@@ -153,7 +153,7 @@ namespace QuateRio.Tests
                 BackOfficeHub.Press(frm, "btnSave");
                 Assert.Equal("10.0.0.78", Convert.ToString(TestProgram.Scalar("Select CreditcardIP From StationInfo Where StationID = 77 And Active = 'True'")));
 
-                clickStation77();
+                // Delete right after Save, which leaves no row focused, removes the saved station.
                 BackOfficeHub.Press(frm, "btnDelete");
                 Assert.DoesNotContain(Global.pos.stationInfoList, x => x.StationID == 77);
 

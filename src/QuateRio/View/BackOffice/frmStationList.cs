@@ -200,9 +200,9 @@ namespace QuateRio.View.BackOffice
         {
             try
             {
-                // An empty station number means no row has been picked, so there is nothing to
-                // delete.
-                if (txtStationNo.Text == "")
+                // An empty station number, or a mode other than a clicked row, means no row has
+                // been picked, so there is nothing to delete.
+                if (txtStationNo.Text == "" || bInsertOrUpdate != 2)
                     return;
 
                 XtraMessageBoxArgs args = new XtraMessageBoxArgs();
@@ -213,8 +213,8 @@ namespace QuateRio.View.BackOffice
 
                 if (XtraMessageBox.Show(args) == DialogResult.Yes)
                 {
-                    // Uses the focused row, not SelectedRowHandle, to pick the station to delete.
-                    Model.StationInfo SI = (Model.StationInfo)gvTerminalList.GetRow(gvTerminalList.FocusedRowHandle);
+                    // Uses the clicked row, as updateTerminal does; a Save leaves no row focused.
+                    Model.StationInfo SI = (Model.StationInfo)gvTerminalList.GetRow(SelectedRowHandle);
                     // -999 is the argument this form passes for a delete.
                     SI.SaveStationInfoToDB(-999);
 
