@@ -1452,8 +1452,9 @@ namespace QuateRio.Common
                 pTotalPayAmount = pCashPayAmount + pCCardPayAmount + pCheckPayAmount + pOtherPayAmount;
 
                 // The chained assignment also overwrites pAmount. Kiosk gross is taken out because
-                // it is reported on its own line.
-                pGrossSalesAmount = pAmount = pAmount - pSelfPOSGrossSalesAmount;
+                // it is reported on its own line; with self-order on, the kiosk's station 8888888
+                // orders were never in pAmount.
+                pGrossSalesAmount = pAmount = pAmount - (Store.UseSelfOrder == "1" ? 0 : pSelfPOSGrossSalesAmount);
                 pNetSalesAmount = pGrossSalesAmount - pDiscountTotal - pRefundTotalBeforeTax + pRefundTipTotal;
 
                 pRefundTipTotal = pCashRefundTip + pCCardRefundTip + pCheckRefundTip + pOtherRefundTip ;
