@@ -1001,6 +1001,50 @@ namespace QuateRio.Tests
     
 
         [Fact]
+        public void MoveToDiningLeavesTheTableOfAnOrderWithAVoidedPaymentFree()
+        {
+            var menu = SeedMenu();
+            var tables = SeedTables(2);
+            frmSales frm = OpenOrderScreen();
+            try
+            {
+                List<string> boxes = Answering(null, () =>
+                {
+                    foreach (var t in tables)
+                    {
+                        OpenTable(frm, t);
+                        Order(frm, menu.category, menu.burger);
+                        Field<SimpleButton>(frm, "btnSaleOk").PerformClick();
+                    }
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                // The first table's order had its payment voided and stays open: the dining map leaves its table free.
+                Scalar("Update Orders Set VoidPaidDate = @p0 Where TableID = @p1 And Status = 1", DateTime.Now, tables[0].table);
+                Guid takeout = SendTakeout(frm, menu.category, menu.soda);
+                TapTicket(frm, takeout);
+                var shown = new Dictionary<int, (bool enabled, System.Drawing.Color color)>();
+                boxes = Answering(null, () => Field<SimpleButton>(frm, "btnDining").PerformClick(), f =>
+                {
+                    if (!(f is frmToDining)) return false;
+                    Later(f, () =>
+                    {
+                        Field<List<SimpleButton>>(f, "tableGroupButtons").First(b => b.ToolTip == tables[0].group.ToString()).PerformClick();
+                        foreach (SimpleButton b in Field<List<SimpleButton>>(f, "tableButtons").Where(b => tables.Any(t => b.ToolTip == t.table.ToString())))
+                            shown[Convert.ToInt32(b.ToolTip)] = (b.Enabled, b.Appearance.BackColor);
+                        Field<SimpleButton>(f, "btnCancel").PerformClick();
+                    });
+                    return true;
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal((true, System.Drawing.Color.White), shown[tables[0].table]);
+                Assert.Equal((false, System.Drawing.Color.DimGray), shown[tables[1].table]);
+            }
+            finally { Close(frm); }
+            Assert.Equal(2, Convert.ToInt32(Scalar("Select OrderType From Orders Where OrderID = @p0", SavedOrderOf(menu.soda))));
+        }
+    
+
+        [Fact]
         public void VoidingATakeoutOrderCancelsItAndItsLines()
         {
             var menu = SeedMenu();
