@@ -1680,6 +1680,52 @@ namespace QuateRio.Tests
             Assert.Equal(14.50m, Convert.ToDecimal(Scalar("Select Amount From Orders Where OrderID = @p0", target)));
             Assert.Equal(2, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And Active = 1", target)));
         }
+
+        [Fact]
+        public void CombiningAnOrderWithoutItemsLeavesTheTargetOrderAsItWas()
+        {
+            var menu = SeedMenu();
+            frmSales frm = OpenOrderScreen();
+            Guid source, target;
+            try
+            {
+                target = SendTakeout(frm, menu.category, menu.burger);
+                // An open take-out order of no items, from another station; ORDER REFRESH lists it.
+                source = SeedOrder(2, 0m);
+                List<string> boxes = Answering(null, () =>
+                {
+                    TopButton(frm, "ORDER HISTORY").PerformClick();
+                    Field<SimpleButton>(frm, "btnRefresh").PerformClick();
+                    Field<SimpleButton>(frm, "btnCombineOrders_OH").PerformClick();
+                }, f =>
+                {
+                    if (f is XtraMessageBoxForm && string.Join(" ", FindAll<Control>(f).Select(c => c.Text)).Contains("combine orders"))
+                    {
+                        f.DialogResult = DialogResult.Yes;
+                        return true;
+                    }
+                    if (!(f is frmCombineOrders)) return false;
+                    Later(f, () =>
+                    {
+                        var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvOrderHistory");
+                        foreach (Guid id in new[] { source, target })
+                        {
+                            int row = Enumerable.Range(0, grid.RowCount).First(r => ((Invoice)grid.GetRow(r)).OrderID == id);
+                            var bounds = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo)grid.GetViewInfo()).RowsInfo.First(r => r.RowHandle == row).Bounds;
+                            Call(f, "gvOrderHistory_MouseDown", grid, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0));
+                        }
+                        Press(f, "btnCombine");
+                        // Nothing was combined, so the dialog is still open: the cashier leaves it.
+                        if (f.DialogResult == DialogResult.None) Press(f, "btnCancel");
+                    });
+                    return true;
+                });
+                Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+            }
+            finally { Close(frm); }
+            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And Active = 1", target)));
+            Assert.Equal(12.50m, Convert.ToDecimal(Scalar("Select Amount From Orders Where OrderID = @p0", target)));
+        }
     
 
         /// <summary>An open take-out order saved through the invoice model, as another station (or an
