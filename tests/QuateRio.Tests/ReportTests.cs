@@ -232,6 +232,37 @@ namespace QuateRio.Tests
             finally { Close(report); }
         }
 
+        // A day's summary keeps its tax and tips after the summary of a day paid by a pay type
+        // kept out of the other payments (PaymentType slot 6, Ext2 "-1").
+        [Fact]
+        public void SalesSummaryReport_AfterADayOfAnExcludedPayTypeKeepsTheNextDaysTax()
+        {
+            DateTime dayA = new DateTime(2018, 6, 11), dayB = dayA.AddDays(1);
+            string name = "House " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var d = new CDictionary { GroupName = "PaymentType", Kind = "", Code = "", Name = name, Name2 = "", Name3 = "", DisplayOrder = 6, Ext1 = "", Ext2 = "-1", Active = true };
+            Assert.True(d.SaveDictionary(d) && d.ErrorMessage == null, d.ErrorMessage);
+            try
+            {
+                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
+                int menu = NewMenu("House cat 0611", "Bossam", 10.00m);
+                PaidOrder(o => { o.PaidOther1 = 21.60m; o.PaidOther1Tip = 3.00m; o.PaidMethod = name; }, dayA.AddHours(12), 0, 0, 1.60m, Line(menu, "Bossam", 2, 10.00m, 1.60m));
+                PaidOrder(dayB.AddHours(12), 10.80m, 0, 0.80m, Line(menu, "Bossam", 1, 10.00m, 0.80m));
+                DevExpress.XtraReports.UI.XtraReport report = null;
+                foreach (DateTime day in new[] { dayA, dayB })
+                {
+                    Util.TxtFromText = Util.TxtToText = day.ToShortDateString();
+                    Assert.Empty(ClosingModals(() => report = Util.createSalesTotalSelfOnlineFromDB()));
+                }
+                Assert.Equal(0.80m.ToString("C"), report.Parameters["taxA"].Value);
+                Assert.Equal(0m.ToString("C"), report.Parameters["otherT"].Value);
+            }
+            finally
+            {
+                Scalar("Delete From Dictionary Where GroupName = 'PaymentType' And Name = @p0", name);
+                new CDictionary().GetDictionaryInfo(Global.pos.dictionaryList);
+            }
+        }
+
         [Fact]
         public void SalesByItem_SumsEachItemOfTheDayUnderItsName()
         {
