@@ -298,6 +298,33 @@ namespace QuateRio.Tests
             }
         }
 
+        // The utility's OrdersKD menu export writes the same image address (option 4) into the saved file.
+        [Fact]
+        public void UtilityExportsTheOrdersKDImageAddressOfAnItem()
+        {
+            string json = Path.Combine(Path.GetTempPath(), "orderskd-" + Guid.NewGuid().ToString("N") + ".json");
+            frmUtility utility = null;
+            using (var menu = new MenuOnHand(selfOrder: false, online: true))
+            {
+                menu.Item.SOption4 = "kimbap.png";
+                menu.Item.SOption5 = "";
+                try
+                {
+                    utility = BackOfficeHub.Screen<frmUtility>("btnUtility");
+                    Field<TextBox>(utility, "txtOrdersKDStoreCode").Text = "K" + Guid.NewGuid().ToString("N").Substring(0, 6);
+                    Field<TextBox>(utility, "txtOrdersKDImageURL").Text = "images.example/kd";
+                    BackOfficeHub.Answering(() => Call(utility, "btnExcelOrderKDMenu_Click", null, EventArgs.Empty), json);
+                    JToken item = JObject.Parse(File.ReadAllText(json))["sections"].SelectMany(s => s["subsections"]).SelectMany(s => s["items"]).Single(i => (string)i["plu"] == "b" + menu.Item.ID);
+                    Assert.Equal("https://images.example/kd/kimbap.png", (string)item["image_url"]);
+                }
+                finally
+                {
+                    BackOfficeHub.CloseAll(utility);
+                    File.Delete(json);
+                }
+            }
+        }
+
         // The (hidden) Upgrade button applies its fixed data fix to the rows it names.
         [Fact]
         public void UpgradeAppliesTheDataFixToTheNamedRows()
