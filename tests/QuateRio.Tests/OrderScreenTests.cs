@@ -1647,32 +1647,7 @@ namespace QuateRio.Tests
             {
                 source = SendTakeout(frm, menu.category, menu.burger);
                 target = SendTakeout(frm, menu.category, menu.soda);
-                List<string> boxes = Answering(null, () =>
-                {
-                    TopButton(frm, "ORDER HISTORY").PerformClick();
-                    Field<SimpleButton>(frm, "btnCombineOrders_OH").PerformClick();
-                }, f =>
-                {
-                    if (f is XtraMessageBoxForm && string.Join(" ", FindAll<Control>(f).Select(c => c.Text)).Contains("combine orders"))
-                    {
-                        f.DialogResult = DialogResult.Yes;
-                        return true;
-                    }
-                    if (!(f is frmCombineOrders)) return false;
-                    // A touch on the source order's row, then on the target's, then COMBINE.
-                    Later(f, () =>
-                    {
-                        var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvOrderHistory");
-                        foreach (Guid id in new[] { source, target })
-                        {
-                            int row = Enumerable.Range(0, grid.RowCount).First(r => ((Invoice)grid.GetRow(r)).OrderID == id);
-                            var bounds = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo)grid.GetViewInfo()).RowsInfo.First(r => r.RowHandle == row).Bounds;
-                            Call(f, "gvOrderHistory_MouseDown", grid, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0));
-                        }
-                        Press(f, "btnCombine");
-                    });
-                    return true;
-                });
+                List<string> boxes = CombineInOrderHistory(frm, source, target);
                 Assert.True(boxes.Count == 0, string.Join("\n", boxes));
             }
             finally { Close(frm); }
@@ -1686,45 +1661,49 @@ namespace QuateRio.Tests
         {
             var menu = SeedMenu();
             frmSales frm = OpenOrderScreen();
-            Guid source, target;
             try
             {
-                target = SendTakeout(frm, menu.category, menu.burger);
+                Guid target = SendTakeout(frm, menu.category, menu.burger);
                 // An open take-out order of no items, from another station; ORDER REFRESH lists it.
-                source = SeedOrder(2, 0m);
-                List<string> boxes = Answering(null, () =>
-                {
-                    TopButton(frm, "ORDER HISTORY").PerformClick();
-                    Field<SimpleButton>(frm, "btnRefresh").PerformClick();
-                    Field<SimpleButton>(frm, "btnCombineOrders_OH").PerformClick();
-                }, f =>
-                {
-                    if (f is XtraMessageBoxForm && string.Join(" ", FindAll<Control>(f).Select(c => c.Text)).Contains("combine orders"))
-                    {
-                        f.DialogResult = DialogResult.Yes;
-                        return true;
-                    }
-                    if (!(f is frmCombineOrders)) return false;
-                    Later(f, () =>
-                    {
-                        var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvOrderHistory");
-                        foreach (Guid id in new[] { source, target })
-                        {
-                            int row = Enumerable.Range(0, grid.RowCount).First(r => ((Invoice)grid.GetRow(r)).OrderID == id);
-                            var bounds = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo)grid.GetViewInfo()).RowsInfo.First(r => r.RowHandle == row).Bounds;
-                            Call(f, "gvOrderHistory_MouseDown", grid, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0));
-                        }
-                        Press(f, "btnCombine");
-                        // Nothing was combined, so the dialog is still open: the cashier leaves it.
-                        if (f.DialogResult == DialogResult.None) Press(f, "btnCancel");
-                    });
-                    return true;
-                });
+                List<string> boxes = CombineInOrderHistory(frm, SeedOrder(2, 0m), target);
                 Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And Active = 1", target)));
+                Assert.Equal(12.50m, Convert.ToDecimal(Scalar("Select Amount From Orders Where OrderID = @p0", target)));
             }
             finally { Close(frm); }
-            Assert.Equal(1, Convert.ToInt32(Scalar("Select Count(*) From Order_Details Where OrderID = @p0 And Active = 1", target)));
-            Assert.Equal(12.50m, Convert.ToDecimal(Scalar("Select Amount From Orders Where OrderID = @p0", target)));
+        }
+
+        /// <summary>ORDER HISTORY, ORDER REFRESH, Combine Orders: a touch on the source order's row, then on the
+        /// target's, COMBINE and Yes; Cancel when nothing was combined and the dialog stays open.</summary>
+        static List<string> CombineInOrderHistory(frmSales frm, Guid source, Guid target)
+        {
+            return Answering(null, () =>
+            {
+                TopButton(frm, "ORDER HISTORY").PerformClick();
+                Field<SimpleButton>(frm, "btnRefresh").PerformClick();
+                Field<SimpleButton>(frm, "btnCombineOrders_OH").PerformClick();
+            }, f =>
+            {
+                if (f is XtraMessageBoxForm && string.Join(" ", FindAll<Control>(f).Select(c => c.Text)).Contains("combine orders"))
+                {
+                    f.DialogResult = DialogResult.Yes;
+                    return true;
+                }
+                if (!(f is frmCombineOrders)) return false;
+                Later(f, () =>
+                {
+                    var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvOrderHistory");
+                    foreach (Guid id in new[] { source, target })
+                    {
+                        int row = Enumerable.Range(0, grid.RowCount).First(r => ((Invoice)grid.GetRow(r)).OrderID == id);
+                        var bounds = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo)grid.GetViewInfo()).RowsInfo.First(r => r.RowHandle == row).Bounds;
+                        Call(f, "gvOrderHistory_MouseDown", grid, new DevExpress.Utils.DXMouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0));
+                    }
+                    Press(f, "btnCombine");
+                    if (f.DialogResult == DialogResult.None) Press(f, "btnCancel");
+                });
+                return true;
+            });
         }
     
 
