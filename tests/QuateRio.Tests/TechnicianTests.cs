@@ -268,12 +268,13 @@ namespace QuateRio.Tests
             Store.OnlineOrderUrl = oldUrl; Store.OnlineKitStoreCode = oldCode;
         }
 
-        // The utility's OrdersKD menu sync gives an item's OrdersKD image (option 4) its address under
-        // the image address typed without a scheme.
+        // The utility's OrdersKD menu sync, and its export to a file, give an item's OrdersKD image
+        // (option 4) its address under the image address typed without a scheme.
         [Fact]
         public void UtilitySendsTheOrdersKDImageAddressOfAnItem()
         {
             string code = "K" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string json = Path.Combine(Path.GetTempPath(), "orderskd-" + code + ".json");
             frmUtility utility = null;
             using (var menu = new MenuOnHand(selfOrder: false, online: true))
             {
@@ -287,35 +288,12 @@ namespace QuateRio.Tests
                     Field<TextBox>(utility, "txtOrdersKDImageURL").Text = "images.example/kd";
                     Field<CheckEdit>(utility, "chkOrdersKD").Checked = true;
                     BackOfficeHub.Answering(() => Call(utility, "btnUpdateOrderKDMenu_Click", null, EventArgs.Empty));
-                }
-                finally
-                {
-                    BackOfficeHub.CloseAll(utility);
-                }
-                JObject sent = Get("http://127.0.0.1:18102/menu-sync?storeId=DALMERIA_" + code);
-                JToken item = sent["sections"].SelectMany(s => s["subsections"]).SelectMany(s => s["items"]).Single(i => (string)i["plu"] == "b" + menu.Item.ID);
-                Assert.Equal("https://images.example/kd/kimbap.png", (string)item["image_url"]);
-            }
-        }
-
-        // The utility's OrdersKD menu export writes the same image address (option 4) into the saved file.
-        [Fact]
-        public void UtilityExportsTheOrdersKDImageAddressOfAnItem()
-        {
-            string json = Path.Combine(Path.GetTempPath(), "orderskd-" + Guid.NewGuid().ToString("N") + ".json");
-            frmUtility utility = null;
-            using (var menu = new MenuOnHand(selfOrder: false, online: true))
-            {
-                menu.Item.SOption4 = "kimbap.png";
-                menu.Item.SOption5 = "";
-                try
-                {
-                    utility = BackOfficeHub.Screen<frmUtility>("btnUtility");
-                    Field<TextBox>(utility, "txtOrdersKDStoreCode").Text = "K" + Guid.NewGuid().ToString("N").Substring(0, 6);
-                    Field<TextBox>(utility, "txtOrdersKDImageURL").Text = "images.example/kd";
                     BackOfficeHub.Answering(() => Call(utility, "btnExcelOrderKDMenu_Click", null, EventArgs.Empty), json);
-                    JToken item = JObject.Parse(File.ReadAllText(json))["sections"].SelectMany(s => s["subsections"]).SelectMany(s => s["items"]).Single(i => (string)i["plu"] == "b" + menu.Item.ID);
-                    Assert.Equal("https://images.example/kd/kimbap.png", (string)item["image_url"]);
+                    foreach (JObject menuSent in new[] { Get("http://127.0.0.1:18102/menu-sync?storeId=DALMERIA_" + code), JObject.Parse(File.ReadAllText(json)) })
+                    {
+                        JToken item = menuSent["sections"].SelectMany(s => s["subsections"]).SelectMany(s => s["items"]).Single(i => (string)i["plu"] == "b" + menu.Item.ID);
+                        Assert.Equal("https://images.example/kd/kimbap.png", (string)item["image_url"]);
+                    }
                 }
                 finally
                 {
