@@ -345,7 +345,6 @@ namespace QuateRio.View
                     escapedCurrentInvoiceItemModifierList = null;
                     InvoiceItem _cancelledItem = newItemOrEditItem == 0 ? invoiceItemList.Last() : invoiceItemList[(gcSales.MainView as GridView).FocusedRowHandle];
                     _cancelledItem.Modifiers = currentInvoiceItemModifierList;
-                    _cancelledItem.Description = _cancelledItem.Description;
                     _cancelledItem.Upcharge = _cancelledItem.Modifiers.Sum(x => x.Price);
                     return;
                 }
