@@ -513,46 +513,6 @@ namespace QuateRio.Tests
             Assert.False(Convert.ToBoolean(Scalar("Select BitExt2 From CompanyMembers Where ID = @p0", m.ID)), string.Join(" | ", boxes));
         }
 
-        /// <summary>A cash-paid order of one line with tax; at station 8888888 with the order type the self-order import gives it.</summary>
-        private static void CashOrder(int stationID, DateTime paid, decimal subtotal, decimal tax)
-        {
-            DateTime none = new DateTime(2000, 1, 1);
-            var inv = new Invoice { OrderID = Guid.NewGuid(), OrderType = stationID == 8888888 ? 21 : 2, Status = 2, Active = true, StationID = stationID, OrderDate = paid, CreateDate = paid, PaidDate = paid,
-                Amount = subtotal, Tax = tax, Tax1 = tax, Total = subtotal + tax, PaidCash = subtotal + tax, Payment = subtotal + tax, PaidMethod = "Cash", OrderEmp = -1, CreateEmp = -1 };
-            inv.ModifiedDate = inv.OrderCancelDate = inv.OrderHoldDate = inv.VoidPaidDate = inv.RefundDate = inv.TimerStartTime = inv.TimerEndTime = none;
-            inv.OrderReportDate = paid;
-            inv.DiscountName = inv.TaxExemptName = inv.TaxExemptCode = inv.TaxExemptNo = inv.VIPCardNo = inv.Memos = inv.VoidPaidReason = inv.RefundReason = "";
-            inv.TimerSetPeriod = inv.TimerNotifyPhoneNo = inv.SOption1 = inv.SOption2 = inv.SOption3 = inv.SOption4 = inv.SOption5 = "";
-            Assert.Equal("0", inv.saveInvoiceToDB(0));
-            var line = new InvoiceItem { DetailsID = Guid.NewGuid(), OrderID = inv.OrderID, MenuID = 990302, Name = "Bibimbap", Kind = 5, Quantity = 1, Quantity2 = 1,
-                Price = subtotal, Subtotal = subtotal, Tax = tax, Tax1 = tax, CreateDate = paid, CreateEmp = -1, Active = true };
-            Assert.Equal("0", line.saveInvoiceItemsToDB(0));
-        }
-
-        // With self-order on, a kiosk order imported unpaid (station 8888888, no SelfOrderPaid) and paid at
-        // the counter is summed on the kiosk line only: the in-store amount collected is the in-store order's.
-        [Fact]
-        public void KioskOrderPaidAtTheCounterLeavesTheInStoreAmountCollectedAlone()
-        {
-            DateTime day = new DateTime(2017, 6, 13);
-            CashOrder(8888888, day.AddHours(12), 8.00m, 0.64m);
-            CashOrder(Convert.ToInt32(StationSetting.StationNo), day.AddHours(13), 10.00m, 0.80m);
-            string useSelfOrder = Store.UseSelfOrder;
-            Store.UseSelfOrder = "1";
-            try
-            {
-                Util.TxtFromText = Util.TxtToText = day.ToShortDateString();
-                DevExpress.XtraReports.UI.XtraReport report = null;
-                ClosingModals(() => report = Util.createSalesTotalSelfOnlineFromDB());
-                Assert.Equal(8.64m.ToString("C"), report.Parameters["selfGrossSalesA"].Value);
-                Assert.Equal(10.80m.ToString("C", Util.minusFormat), report.Parameters["amtCollectA"].Value);
-            }
-            finally
-            {
-                Store.UseSelfOrder = useSelfOrder;
-            }
-        }
-
         [Fact]
         public void GiftcardScreenFindsAdjustsShowsTheHistoryAndPrintsTheBalance()
         {

@@ -263,6 +263,31 @@ namespace QuateRio.Tests
             }
         }
 
+        // With self-order on, a kiosk order imported unpaid (station 8888888, no SelfOrderPaid) and paid at
+        // the counter is summed on the kiosk line only: the in-store amount collected is the in-store order's.
+        [Fact]
+        public void SalesSummaryReport_KioskOrderPaidAtTheCounterLeavesTheInStoreAmountCollectedAlone()
+        {
+            DateTime day = new DateTime(2017, 6, 13);
+            int menu = NewMenu("Kiosk cat 0613", "Bibimbap", 8.00m);
+            PaidOrder(o => { o.StationID = 8888888; o.OrderType = 21; }, day.AddHours(12), 8.64m, 0, 0.64m, Line(menu, "Bibimbap", 1, 8.00m, 0.64m));
+            PaidOrder(day.AddHours(13), 10.80m, 0, 0.80m, Line(menu, "Bibimbap", 1, 10.00m, 0.80m));
+            string useSelfOrder = Store.UseSelfOrder;
+            Store.UseSelfOrder = "1";
+            try
+            {
+                Util.TxtFromText = Util.TxtToText = day.ToShortDateString();
+                DevExpress.XtraReports.UI.XtraReport report = null;
+                Assert.Empty(ClosingModals(() => report = Util.createSalesTotalSelfOnlineFromDB()));
+                Assert.Equal(8.64m.ToString("C"), report.Parameters["selfGrossSalesA"].Value);
+                Assert.Equal(10.80m.ToString("C", Util.minusFormat), report.Parameters["amtCollectA"].Value);
+            }
+            finally
+            {
+                Store.UseSelfOrder = useSelfOrder;
+            }
+        }
+
         [Fact]
         public void SalesByItem_SumsEachItemOfTheDayUnderItsName()
         {
